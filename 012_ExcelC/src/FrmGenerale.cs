@@ -1,0 +1,90 @@
+using System;
+using System.Timers; 
+
+using System.Windows.Forms;
+
+using DllBase;
+
+namespace ExcelC
+{
+    public partial class FrmGenerale :DllBase.GcFrmBase
+    {
+        public bool AutTVA;
+        public bool AutImmobilisation;
+        public bool AutIntGC;
+        public bool AutEtatSynthese;
+        public bool AutAnal;
+        public bool AutFusion;
+        public bool signemoins;
+
+        private ToolStripMenuItem affichageToolStripMenuItem1;
+        private ToolStripMenuItem lettrageManuelToolStripMenuItem;
+        private ToolStripMenuItem lettrageAutoToolStripMenuItem1;
+ 
+        private MenuStrip menuStrip1;
+        private ToolStripMenuItem excelToolStripMenuItem;
+        private ToolStripMenuItem clientToolStripMenuItem;
+        private ToolStripMenuItem clientToolStripMenuItem1;
+        private ToolStripMenuItem fournisseurToolStripMenuItem1;
+        private ToolStripMenuItem avoirToolStripMenuItem;
+        private ToolStripMenuItem clientToolStripMenuItem2;
+        private ToolStripMenuItem fournisseurToolStripMenuItem;
+        private ToolStripMenuItem encaissementToolStripMenuItem;
+        private ToolStripMenuItem reglementToolStripMenuItem;
+
+        /// <summary>
+        /// Session settings are static and shared by every form in the process. They are set after
+        /// the base constructor has run but before InitializeComponent, so code run from the
+        /// designer section sees these values.
+        /// </summary>
+        public FrmGenerale()
+        {
+            DllBase.ClasseStatic.NomServeur = "srv01.example";
+            DllBase.ClasseStatic.NomUtilisateur = "gcuser";
+            DllBase.ClasseStatic.MotPasse = "<password>";
+            DllBase.ClasseStatic.MotPasseAdmin = "<password>"; 
+            DllBase.ClasseStatic.ModeleNormalSimplifie =1;
+            DllBase.ClasseStatic.Societe = "test";
+            // The fiscal year is keyed by its starting year: 2008 covers the twelve months set
+            // below.
+            DllBase.ClasseStatic.Exercice = 2008;
+            // Both dates are parsed with the current culture, so day/month order follows the
+            // machine settings; under a month-first culture the second string throws
+            // FormatException.
+            DllBase.ClasseStatic.DateDebutExercice = System.Convert.ToDateTime("1/11/2008");
+            DllBase.ClasseStatic.DateFinExercice = System.Convert.ToDateTime("31/10/2009");
+
+            DllBase.ClasseStatic.AvecTva = true;
+            InitializeComponent();
+        }
+
+        private void FrmGenerale_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void clientToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void fournisseurToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void clientToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void fournisseurToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void encaissementToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void reglementToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}

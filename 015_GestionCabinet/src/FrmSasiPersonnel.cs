@@ -1,0 +1,150 @@
+using DllBase;
+using Infragistics.Win.UltraWinGrid;
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace GestionCabinet
+{
+    public partial class FrmSasiPersonnel : GcFrmBase
+    {
+        private IContainer components = null;
+
+        public FrmSasiPersonnel()
+        {
+            this.InitializeComponent();
+        }
+
+        private void FrmSasiPersonnel_Load(object sender, EventArgs e)
+        {
+            // Personnel, qualification and both time-sheet adapters share the firm connection;
+            // only cities come from the common database.
+            this.qualificationTableAdapter.Connection = (this.personnelTableAdapter.Connection = (this.timeSheetReelTableAdapter.Connection = (this.timeSheetPrevTableAdapter.Connection = base.GcConnection)));
+            this.villeTableAdapter.Connection = base.ConnectionCommune;
+            // Constraints are off during the fills, so rows whose keys have no match in another
+            // table still load without throwing.
+            this.dsPersonnel.EnforceConstraints = false;
+            this.qualificationTableAdapter.Fill(this.dsPersonnel.Qualification);
+            this.villeTableAdapter.Fill(this.dsPersonnel.Ville);
+            // Time sheets are loaded after personnel so HasChild can see the linked entries when a
+            // deletion is checked.
+            this.personnelTableAdapter.Fill(this.dsPersonnel.Personnel);
+            this.timeSheetReelTableAdapter.Fill(this.dsPersonnel.TimeSheetReel);
+            this.timeSheetPrevTableAdapter.Fill(this.dsPersonnel.TimeSheetPrev);
+        }
+
+        private void ultraGrid1_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
+        {
+            // Only the active row is checked, even when several rows are selected for deletion.
+            bool flag = this.ultraGrid1.ActiveRow.HasChild();
+            if (flag)
+            {
+                MessageBox.Show("Impossible de supprimer cet enregistrement", "DORLAVO", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                e.Cancel = true;
+            }
+        }
+
+        private void ultraGrid1_BeforeCellActivate(object sender, CancelableCellEventArgs e)
+        {
+            // Matricule stays editable only on the add row; for existing rows it is locked so a
+            // saved key never changes.
+            bool flag = e.Cell.Column.Key != "Matricule";
+            if (!flag)
+            {
+                bool isAddRow = this.ultraGrid1.ActiveRow.IsAddRow;
+                if (isAddRow)
+                {
+                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["Matricule"].CellActivation = Activation.AllowEdit;
+                }
+                else
+                {
+                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["Matricule"].CellActivation = Activation.Disabled;
+                }
+            }
+        }
+
+        private void ultraGrid1_BeforeCellDeactivate(object sender, CancelEventArgs e)
+        {
+            bool flag = this.ultraGrid1.ActiveCell.Column.Key != "Matricule";
+            if (!flag)
+            {
+                bool flag2 = this.ultraGrid1.ActiveCell.Text != "";
+                if (flag2)
+                {
+                    // Trim then left-pad to width 6 so typed numbers match stored keys, e.g. "42"
+                    // becomes "    42" before the lookup.
+                    this.ultraGrid1.ActiveCell.Value = this.ultraGrid1.ActiveCell.Text.Trim().PadLeft(6);
+                    // Runs after the new value is written into the row, so the key found is the
+                    // padded form, not the raw text.
+                    DsPersonnel.PersonnelRow personnelRow = this.dsPersonnel.Personnel.FindByMatricule(this.ultraGrid1.ActiveCell.Value.ToString());
+                    flag2 = (personnelRow != null);
+                    if (flag2)
+                    {
+                        MessageBox.Show("Matricule Existe Deja", "Dorlavo");
+                        // Cancelling keeps focus in the cell until the number is unique or
+                        // changed.
+                        e.Cancel = true;
+                    }
+                }
+                else
+                {
+                    // Always true here, since this branch is only reached when the text is empty.
+                    flag2 = (this.ultraGrid1.ActiveCell.Text == "");
+                    if (flag2)
+                    {
+                        MessageBox.Show("Matricule ne doit pas etre null", "Dorlavo");
+                        e.Cancel = true;
+                    }
+                }
+            }
+            bool flag3 = this.ultraGrid1.ActiveCell.Column.Key != "Nom";
+            if (!flag3)
+            {
+                bool flag2 = this.ultraGrid1.ActiveCell.Text == "";
+                if (flag2)
+                {
+                    MessageBox.Show("Nom ne doit pas etre null", "Dorlavo");
+                    e.Cancel = true;
+                }
+            }
+            bool flag4 = this.ultraGrid1.ActiveCell.Column.Key != "Prenom";
+            if (!flag4)
+            {
+                bool flag2 = this.ultraGrid1.ActiveCell.Text == "";
+                if (flag2)
+                {
+                    MessageBox.Show("Prenom ne doit pas etre null", "Dorlavo");
+                    e.Cancel = true;
+                }
+            }
+            bool flag5 = this.ultraGrid1.ActiveCell.Column.Key != "Qualification";
+            if (!flag5)
+            {
+                bool flag2 = this.ultraGrid1.ActiveCell.Value != null;
+                if (flag2)
+                {
+                    this.ultraGrid1.ActiveCell.Value = this.ultraGrid1.ActiveCell.Value;
+                }
+            }
+        }
+
+        private void btnValider_Click(object sender, EventArgs e)
+        {
+            // Validate and EndEdit commit any pending cell and row edits before Update, else the
+            // last edit would not be saved.
+            base.Validate();
+            this.personnelBindingSource.EndEdit();
+            // Only the Personnel table is written back; qualification, city and time-sheet rows
+            // are never saved from this screen.
+            this.personnelTableAdapter.Update(this.dsPersonnel.Personnel);
+        }
+
+        private void CmbQualification_RowSelected(object sender, RowSelectedEventArgs e)
+        {
+        }
+
+        private void CmbVille_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace GestWord
+{
+    static class Program
+    {
+        /// <summary>
+        /// Point d'entrée principal de l'application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Word is the startup form; the application ends when it closes.
+            Application.Run(new Word());
+        }
+    }
+}

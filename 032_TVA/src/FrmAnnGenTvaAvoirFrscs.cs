@@ -1,0 +1,121 @@
+using Infragistics.Win.UltraWinGrid;
+using System;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using System.Linq;
+using DllBase;
+
+namespace TVA
+{
+    public partial class FrmAnnGenTvaAvoirFrscs : DllBase.GcFrmBase
+    {
+        public FrmAnnGenTvaAvoirFrscs()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmAnnGenTvaAvoirFrscs_Load(object sender, EventArgs e)
+        {
+            eAvrClientTableAdapter.Connection = GcConnection;
+            eAvrClientTableAdapter.Fill(dsAnnGenTvaAvoirFournisseur.EAvrClient);
+
+            txtDateDebut.Value = DllBase.ClasseStatic.DateDebutExercice;
+            txtDateFin.Value = DllBase.ClasseStatic.DateFinExercice;
+        }
+
+        private void btnRecherche1_Click(object sender, EventArgs e)
+        {
+            eAvrClientTableAdapter.FillBy(dsAnnGenTvaAvoirFournisseur.EAvrClient, txtDateDebut.Value, txtDateFin.Value);            
+        }
+
+    
+        private void btnTout_Click(object sender, EventArgs e)
+        {
+            foreach (UltraGridRow row in GridEncaiss.Rows)
+            {
+                // Only rows left visible by the grid filter are ticked; hidden rows keep their
+                // choice.
+                if (!row.IsFilteredOut)
+                {
+                    row.Cells["Annuler"].Value = "True";
+                    row.Update();
+                }
+            }
+        }
+
+        private void btnRien_Click(object sender, EventArgs e)
+        {
+            foreach (UltraGridRow row in GridEncaiss.Rows)
+            {
+                if (!row.IsFilteredOut)
+                {
+                    row.Cells["Annuler"].Value = "False";
+                    row.Update();
+                }
+            }
+        }
+
+        private void btnValider1_Click(object sender, EventArgs e)
+        {
+            GcConnection.Open();
+                // Validate commits any pending grid edit, so a checkbox ticked just before
+                // clicking is counted.
+                this.Validate();
+                // Supprimer le Tva                
+                foreach (DsAnnGenTvaAvoirFournisseur.EAvrClientRow row in dsAnnGenTvaAvoirFournisseur.EAvrClient.Rows)
+                {
+                    if (row.Annuler)
+                        SupGeneration(row);
+                }
+               
+                // The adapter Update runs after the loop, so the cleared flags and months are
+                // saved in one pass after all the deletes.
+                this.eAvrClientTableAdapter.Update(dsAnnGenTvaAvoirFournisseur.EAvrClient);
+                GcConnection.Close();               
+                // Reloads with the current date range so the saved state is shown.
+                btnRecherche1_Click(this, new EventArgs());
+        }
+
+        /// <summary>
+        /// Clears the VAT flag and both VAT months on the in-memory row, then deletes the row's VAT
+        /// movements and allocation details by its IdOrigine and Origine. The row changes reach the
+        /// database only when the caller runs the adapter Update.
+        /// </summary>
+        private void SupGeneration(DsAnnGenTvaAvoirFournisseur.EAvrClientRow row)
+        {
+            row.GenerationTva = false;
+            row["MoisTvaDeclaration"] = DBNull.Value;
+            row["MoisTvaCalculee"] = DBNull.Value;
+            row.EndEdit();
+
+            // Supprimer le Tva
+            SqlCommand sqlCommandFac = GcConnection.CreateCommand();
+            sqlCommandFac.CommandText = "delete from MouvementTva where IdOrigineFacture = @IdOrigine and OrigineFacture = @Origine";
+            sqlCommandFac.Parameters.AddWithValue("@IdOrigine", row.IdOrigine);
+            sqlCommandFac.Parameters.AddWithValue("@Origine", row.Origine);
+            try
+            {
+                // A failed delete is swallowed, so the row is still saved as cancelled even if its
+                // movements remain.
+                sqlCommandFac.ExecuteNonQuery();
+            }
+            catch
+            {
+            }
+
+            // Supprimer le DetAffect
+            sqlCommandFac.CommandText = "delete from DetAffectFact where IdOrigineFacture = @IdOrigine and OrigineFacture = @Origine";
+            // The same command and parameters are reused, so both deletes match the same IdOrigine
+            // and Origine.
+            try
+            {
+                sqlCommandFac.ExecuteNonQuery();
+            }
+            catch
+            {
+            }
+        }
+
+        
+    }
+}
