@@ -1430,7 +1430,7 @@ namespace DllBase
                 Grid.DisplayLayout.MaxColScrollRegions = 4;
             else
                 Grid.DisplayLayout.MaxColScrollRegions = 1;
-            if (ScrolHorizontal)
+            if (ScrolVertical)
                 Grid.DisplayLayout.MaxRowScrollRegions = 4;
             else
                 Grid.DisplayLayout.MaxRowScrollRegions = 1;

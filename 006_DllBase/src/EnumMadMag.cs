@@ -27,6 +27,40 @@ namespace DllBase
         /// <summary>
         /// None vide
         /// </summary>
-        None
+        None,
+        // Valeurs que les écrans des autres parties donnent à leurs zones ; sans traitement propre.
+        Alphanumerique,
+        Aucun,
+        Aucune,
+        Capitale,
+        Cosmétique,
+        Date,
+        Dateur,
+        de,
+        Deb,
+        Decimal,
+        ForméeEnded,
+        Inf,
+        lecture,
+        Mad,
+        Madame,
+        Mag,
+        MagMajuscule,
+        MAJ,
+        Maj,
+        MAJUSCULE,
+        Majuscule,
+        Modif,
+        Modifiable_Saisie_pas_forcement_obligatoire,
+        NonDefini,
+        Normal,
+        Nothing,
+        Null,
+        Obligatoire,
+        Rien,
+        Tous,
+        Tout,
+        ToutMajuscule,
+        yyyyMMdd,
     }
 }

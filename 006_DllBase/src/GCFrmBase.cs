@@ -110,6 +110,7 @@ namespace DllBase
 			this.btnFermer1.TabIndex = 0;
 			this.btnFermer1.TabStop = false;
 			this.btnFermer1.Text = "&Fermer";
+			this.btnFermer1.Click += new System.EventHandler(this.btnFermer_Click);
 			// 
 			// GcFrmBase
 			// 

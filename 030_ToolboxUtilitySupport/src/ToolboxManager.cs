@@ -44,7 +44,7 @@ namespace ToolboxUtilitySupport
             // For "7" the object comes from DTEClass directly instead of from the ProgID type.
             if (visualStudioProgId == "7")
             {
-                dte = new DTEClass();
+                dte = (DTE)new DTEClass();
             }
             else
             {

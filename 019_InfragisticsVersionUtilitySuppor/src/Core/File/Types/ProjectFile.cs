@@ -582,9 +582,9 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
 
         private void CheckForjQueryMobile() 
         {
-            // The decision is made once, while the state is still Null. This method can only set
+            // The decision is made once, while the state is still Unknown. This method can only set
             // Unnecessary, when a reference is already the Mobile assembly.
-            if (SourceChanger.Options.NeedjQueryMobile == jQueryMobileChange.Null)
+            if (SourceChanger.Options.NeedjQueryMobile == jQueryMobileChange.Unknown)
             {
                 foreach (XmlNode reference in this.ProjectReferenceNodes)
                 {

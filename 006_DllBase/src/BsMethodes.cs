@@ -1,0 +1,11 @@
+using System;
+
+namespace DllBase
+{
+    /// <summary>
+    /// Méthodes communes que les écrans instancient.
+    /// </summary>
+    public class BsMethodes
+    {
+    }
+}

@@ -1,0 +1,106 @@
+// Stand-in for Infragistics.Win.UltraWinCalcManager and Infragistics.Win.CalcEngine: the calc
+// manager that the grids and combos point at, and the evaluation of the formulas the code writes
+// on columns and summaries ([Column], [Summary()], sum( [../childBand/column] ), + - * /).
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+
+namespace Infragistics.Win.UltraWinCalcManager
+{
+    public class UltraCalcManager : Component, ISupportInitialize
+    {
+        public UltraCalcManager() { }
+        public UltraCalcManager(IContainer container) { if (container != null) container.Add(this); }
+        public ContainerControl ContainingControl { get; set; }
+        public NamedReferencesCollection NamedReferences { get; } = new NamedReferencesCollection();
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class NamedReference
+    {
+        public NamedReference(string key, string formula, object tag, object formulaValueConverter) { Key = key; Formula = formula; Tag = tag; }
+        public string Key { get; set; }
+        public string Formula { get; set; }
+        public object Tag { get; set; }
+    }
+
+    public class NamedReferencesCollection : System.Collections.Generic.List<NamedReference>
+    {
+        public new void AddRange(System.Collections.Generic.IEnumerable<NamedReference> items) { base.AddRange(items); }
+    }
+}
+
+namespace Infragistics.Win.CalcEngine
+{
+    /// <summary>Evaluates a grid formula over a row (column formulas) or a rows collection (summary formulas).</summary>
+    internal static class GridFormula
+    {
+        internal static decimal Num(object v)
+        {
+            if (v == null || v is DBNull) return 0m;
+            try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch { return 0m; }
+        }
+
+        static string Lit(decimal d) { return d.ToString(CultureInfo.InvariantCulture); }
+
+        static decimal Compute(string expr)
+        {
+            using (var t = new DataTable()) return Num(t.Compute(expr, ""));
+        }
+
+        /// <summary>A column formula for one row: [Col] is the row's cell, [Summary()] a summary of the row's collection,
+        /// sum( [../band/col] ) the sum of that column over the row's child rows of that band.</summary>
+        internal static object ForRow(string formula, UltraGridRow row)
+        {
+            var expr = formula;
+            // innermost sums over child bands first
+            var sum = new Regex(@"(?i)sum\(\s*([^()]*?)\s*\)");
+            for (int guard = 0; guard < 10 && sum.IsMatch(expr); guard++)
+                expr = sum.Replace(expr, m => Lit(SumChildren(m.Groups[1].Value, row)));
+            expr = Regex.Replace(expr, @"\[([^\]\(]+)\(\)\]", m =>
+            {
+                var key = m.Groups[1].Value.Trim();
+                return row.Band.Summaries.Exists(key) ? Lit(Num(SummaryValue.Compute(row.Band.Summaries[key], row.ParentCollection))) : "0";
+            });
+            expr = Regex.Replace(expr, @"\[([^\]]+)\]", m => Lit(Num(CellOf(row, m.Groups[1].Value.Trim()))));
+            return Compute(expr);
+        }
+
+        static object CellOf(UltraGridRow row, string key)
+        {
+            return row.Band.Columns.Exists(key) ? row.Cells[key].Value : 0m;
+        }
+
+        // "[../band/col] - [../band2/col2]" inside sum(): each reference is summed over that child band's rows
+        static decimal SumChildren(string inner, UltraGridRow row)
+        {
+            var expr = Regex.Replace(inner, @"\[\.\./([^/\]]+)/([^\]]+)\]", m =>
+            {
+                var band = m.Groups[1].Value.Trim(); var col = m.Groups[2].Value.Trim();
+                var cb = row.ChildBands.FirstOrDefault(c => string.Equals(c.Key, band, StringComparison.OrdinalIgnoreCase));
+                return Lit(cb == null ? 0m : cb.Rows.Where(r => r.Band.Columns.Exists(col)).Sum(r => Num(r.Cells[col].Value)));
+            });
+            expr = Regex.Replace(expr, @"\[([^\]]+)\]", m => Lit(Num(CellOf(row, m.Groups[1].Value.Trim()))));
+            return Compute(expr);
+        }
+
+        /// <summary>A summary formula: [Key()] is the summary Key over the rows, [Col] the column's sum.</summary>
+        internal static object ForRows(string formula, RowsCollection rows)
+        {
+            var band = rows.Band;
+            var expr = Regex.Replace(formula, @"\[([^\]\(]+)(\(\))?\]", m =>
+            {
+                var key = m.Groups[1].Value.Trim();
+                if (band.Summaries.Exists(key)) return Lit(Num(SummaryValue.Compute(band.Summaries[key], rows)));
+                return Lit(rows.Where(r => band.Columns.Exists(key)).Sum(r => Num(r.Cells[key].Value)));
+            });
+            return Compute(expr);
+        }
+    }
+}

@@ -1,0 +1,456 @@
+// Stand-in for the data side of Infragistics.Win.UltraWinGrid: rows collections, rows, child bands,
+// cells and the grid's selection. A row wraps one item of the bound list (a DataRowView for a
+// DataView); a bound cell reads and writes that item's property, an unbound cell keeps its value.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class RowsCollection : IEnumerable<UltraGridRow>
+    {
+        internal readonly UltraGridBase Grid;
+        readonly UltraGridRow parent;
+        readonly IList rootList;
+        List<UltraGridRow> items;
+        int version = -1;
+        readonly Dictionary<object, UltraGridRow> cache = new Dictionary<object, UltraGridRow>();
+
+        internal RowsCollection(UltraGridBase grid, UltraGridBand band, UltraGridRow parent, IList rootList)
+        {
+            Grid = grid; Band = band; this.parent = parent; this.rootList = rootList;
+        }
+        public UltraGridBand Band { get; }
+        public UltraGridRow ParentRow { get { return parent; } }
+        public SummaryValuesCollection SummaryValues { get { return new SummaryValuesCollection(this); } }
+
+        internal IList List
+        {
+            get
+            {
+                if (parent == null) return rootList;
+                if (Band.ChildProperty == null || parent.ListObject == null) return null;
+                try { return Band.ChildProperty.GetValue(parent.ListObject) as IList; } catch { return null; }
+            }
+        }
+
+        internal static object KeyOf(object item) { var v = item as DataRowView; return v != null ? (object)v.Row : item; }
+
+        internal List<UltraGridRow> Items
+        {
+            get
+            {
+                if (items != null && version == Grid.Version) return items;
+                var fresh = new List<UltraGridRow>();
+                var created = new List<UltraGridRow>();
+                var list = List;
+                var seen = new HashSet<object>();
+                if (list != null)
+                    for (int i = 0; i < list.Count; i++)
+                    {
+                        var item = list[i];
+                        var key = KeyOf(item);
+                        UltraGridRow r;
+                        if (!cache.TryGetValue(key, out r)) { r = new UltraGridRow(this, item); cache[key] = r; created.Add(r); }
+                        r.ListObject = item; r.ListIndex = i;
+                        seen.Add(key);
+                        fresh.Add(r);
+                    }
+                foreach (var k in cache.Keys.Where(k => !seen.Contains(k)).ToList()) cache.Remove(k);
+                var sort = Band.SortedColumns.Where(c => c.Band == Band).ToList();
+                if (sort.Count > 0)
+                {
+                    IOrderedEnumerable<UltraGridRow> o = null;
+                    foreach (var c in sort)
+                    {
+                        Func<UltraGridRow, object> k = r => { var v = r.Cells[c.Key].Value; return v is DBNull ? null : v; };
+                        var desc = c.SortIndicator == SortIndicator.Descending;
+                        o = o == null ? (desc ? fresh.OrderByDescending(k, Cmp.Instance) : fresh.OrderBy(k, Cmp.Instance))
+                                      : (desc ? o.ThenByDescending(k, Cmp.Instance) : o.ThenBy(k, Cmp.Instance));
+                    }
+                    fresh = o.ToList();
+                }
+                for (int i = 0; i < fresh.Count; i++) fresh[i].Index = i;
+                items = fresh; version = Grid.Version;
+                foreach (var r in created) Grid.RaiseInitializeRow(r);
+                return items;
+            }
+        }
+
+        class Cmp : IComparer<object>
+        {
+            public static readonly Cmp Instance = new Cmp();
+            public int Compare(object a, object b)
+            {
+                if (a == null) return b == null ? 0 : -1;
+                if (b == null) return 1;
+                if (a.GetType() == b.GetType() && a is IComparable) return ((IComparable)a).CompareTo(b);
+                return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture);
+            }
+        }
+
+        public int Count { get { return Items.Count; } }
+        public UltraGridRow this[int index] { get { return Items[index]; } }
+        public int IndexOf(UltraGridRow row) { return Items.IndexOf(row); }
+        public bool Contains(UltraGridRow row) { return Items.Contains(row); }
+        public UltraGridRow[] GetFilteredInNonGroupByRows() { return Items.Where(r => !r.IsFilteredOut).ToArray(); }
+        public void Refresh(RefreshRow how) { Grid.Version++; Grid.OnDataChanged(); }
+        public void Refresh(RefreshRow how, bool recursive) { Refresh(how); }
+
+        /// <summary>Adds an item to the list behind this collection (the add row), raising BeforeRowInsert and AfterRowInsert.</summary>
+        internal UltraGridRow AddNewRow()
+        {
+            var before = new BeforeRowInsertEventArgs(Band, parent);
+            Grid.RaiseBeforeRowInsert(before);
+            if (before.Cancel) return null;
+            var bl = List as IBindingList;
+            if (bl == null) return null;
+            Grid.SummariesChanged(this, true);
+            var item = bl.AddNew();
+            Grid.Version++;
+            var row = Items.FirstOrDefault(r => r.ListObject == item || KeyOf(r.ListObject) == KeyOf(item));
+            if (row == null) return null;
+            row.IsAddRow = true;
+            foreach (var c in Band.Columns)
+                if (c.DefaultCellValue != null && c.IsBound) row.Cells[c].Store(c.DefaultCellValue);
+            Grid.ActiveRow = row;
+            Grid.RaiseAfterRowInsert(new RowEventArgs(row));
+            Grid.SummariesChanged(this, false);
+            Grid.OnDataChanged();
+            return row;
+        }
+
+        Dictionary<SummarySettings, object> lastSummaries;
+
+        /// <summary>Recomputes the summaries; with report, hands on each one whose value moved since the last time.</summary>
+        internal void CheckSummaries(Action<SummaryValue> report)
+        {
+            if (Band.Summaries.Count == 0) return;
+            var first = lastSummaries == null;
+            if (first) lastSummaries = new Dictionary<SummarySettings, object>();
+            foreach (var s in Band.Summaries)
+            {
+                var v = new SummaryValue(s, this);
+                object now, before;
+                try { now = v.Value; } catch (Exception) { continue; }
+                if (!first && report != null && (!lastSummaries.TryGetValue(s, out before) || !object.Equals(before, now))) { lastSummaries[s] = now; report(v); }
+                else lastSummaries[s] = now;
+            }
+        }
+
+        public IEnumerator<UltraGridRow> GetEnumerator() { return Items.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public enum RefreshRow { None, FireInitializeRow, RefreshDisplay, ReloadData }
+
+    public class UltraGridChildBand
+    {
+        internal UltraGridChildBand(UltraGridRow parent, UltraGridBand band)
+        {
+            ParentRow = parent; Band = band;
+            Rows = new RowsCollection(parent.Grid, band, parent, null);
+        }
+        public UltraGridRow ParentRow { get; }
+        public UltraGridBand Band { get; }
+        public RowsCollection Rows { get; }
+        public string Key { get { return Band.Key; } }
+    }
+
+    public class ChildBandsCollection : IEnumerable<UltraGridChildBand>
+    {
+        readonly UltraGridRow row;
+        List<UltraGridChildBand> list;
+        internal ChildBandsCollection(UltraGridRow row) { this.row = row; }
+        List<UltraGridChildBand> List
+        {
+            get
+            {
+                if (list == null || (list.Count > 0 && list[0].Band.Layout == null) || list.Any(c => !row.Grid.DisplayLayout.Bands.List.Contains(c.Band)))
+                    list = row.Grid.DisplayLayout.Bands.Where(b => b.ParentIndex == row.Band.Index && b.Index != row.Band.Index && b.ChildProperty != null)
+                        .Select(b => new UltraGridChildBand(row, b)).ToList();
+                return list;
+            }
+        }
+        public int Count { get { return List.Count; } }
+        public UltraGridChildBand this[int i] { get { return List[i]; } }
+        public UltraGridChildBand this[string key] { get { return List.First(c => string.Equals(c.Band.Key, key, StringComparison.OrdinalIgnoreCase)); } }
+        public UltraGridChildBand this[UltraGridBand band] { get { return List.First(c => c.Band == band); } }
+        public bool Exists(string key) { return List.Any(c => string.Equals(c.Band.Key, key, StringComparison.OrdinalIgnoreCase)); }
+        public IEnumerator<UltraGridChildBand> GetEnumerator() { return List.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class UltraGridRow
+    {
+        internal UltraGridRow(RowsCollection owner, object item)
+        {
+            ParentCollection = owner; ListObject = item;
+            Cells = new CellsCollection(this);
+            ChildBands = new ChildBandsCollection(this);
+        }
+        internal UltraGridBase Grid { get { return ParentCollection.Grid; } }
+        public RowsCollection ParentCollection { get; }
+        public UltraGridBand Band { get { return ParentCollection.Band; } }
+        public UltraGridRow ParentRow { get { return ParentCollection.ParentRow; } }
+        public object ListObject { get; internal set; }
+        internal int ListIndex { get; set; }
+        public int Index { get; internal set; }
+        public CellsCollection Cells { get; }
+        public ChildBandsCollection ChildBands { get; }
+        public bool IsAddRow { get; internal set; }
+        public bool IsFilterRow { get { return false; } }
+        public bool IsActiveRow { get { return Grid.ActiveRow == this; } }
+        public bool IsFilteredOut { get { return !Band.ColumnFilters.Passes(this); } }
+        internal bool DataChanged { get; set; }
+        public bool Hidden { get; set; }
+        public bool Fixed { get; set; }
+        public int Height { get; set; }
+        public string Description { get; set; }
+        public string ToolTipText { get; set; }
+        public object Tag { get; set; }
+        public Activation Activation { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance CellAppearance { get; set; } = new Appearance();
+        public Appearance RowSelectorAppearance { get; set; } = new Appearance();
+        public bool Selected
+        {
+            get { return Grid.Selected.Rows.Contains(this); }
+            set { if (value) { if (!Selected) Grid.Selected.Rows.Add(this); } else Grid.Selected.Rows.Remove(this); Grid.OnSelectionSet(); }
+        }
+
+        /// <summary>Whether some child band of this row holds rows.</summary>
+        public bool HasParent() { return ParentRow != null; }
+        public bool IsDeleted { get { var v = ListObject as DataRowView; return v != null && (v.Row.RowState == DataRowState.Deleted || v.Row.RowState == DataRowState.Detached && !IsAddRow); } }
+        public bool HasChild() { return ChildBands.Any(c => c.Rows.Count > 0); }
+        public bool HasChild(bool includeHidden) { return HasChild(); }
+        public bool HasChild(UltraGridBand band) { return ChildBands.Any(c => c.Band == band && c.Rows.Count > 0); }
+        public UltraGridRow GetChild(ChildRow which)
+        {
+            var rows = ChildBands.SelectMany(c => c.Rows).ToList();
+            if (rows.Count == 0) return null;
+            return which == ChildRow.Last ? rows[rows.Count - 1] : rows[0];
+        }
+        public UltraGridRow GetChild(ChildRow which, UltraGridBand band)
+        {
+            var rows = ChildBands[band].Rows;
+            if (rows.Count == 0) return null;
+            return which == ChildRow.Last ? rows[rows.Count - 1] : rows[0];
+        }
+
+        public bool Activate() { Grid.ActiveRow = this; return Grid.ActiveRow != this; }
+        public void Refresh() { Grid.OnDataChanged(); }
+        public void Refresh(RefreshRow how) { if (how == RefreshRow.FireInitializeRow) Grid.RaiseInitializeRow(this); Grid.OnDataChanged(); }
+
+        /// <summary>Commits the pending changes of this row to its list item, raising BeforeRowUpdate and AfterRowUpdate.</summary>
+        public bool Update()
+        {
+            if (!DataChanged && !IsAddRow) return true;
+            var e = new CancelableRowEventArgs(this);
+            Grid.RaiseBeforeRowUpdate(e);
+            if (e.Cancel) return false;
+            var ed = ListObject as IEditableObject;
+            try { if (ed != null) ed.EndEdit(); }
+            catch (Exception ex) { Grid.RaiseUpdateError(this, ex); return false; }
+            DataChanged = false; IsAddRow = false;
+            foreach (var c in Cells.Created) c.OriginalValueSet = false;
+            Grid.Version++;
+            Grid.RaiseAfterRowUpdate(new RowEventArgs(this));
+            Grid.OnDataChanged();
+            return true;
+        }
+
+        /// <summary>Drops the pending changes of this row (the add row goes away).</summary>
+        internal void CancelUpdate()
+        {
+            if (!DataChanged && !IsAddRow) return;
+            var ed = ListObject as IEditableObject;
+            if (ed != null) ed.CancelEdit();
+            foreach (var c in Cells.Created)
+                if (c.OriginalValueSet) { if (!c.Column.IsBound) c.Store(c.OriginalValue); c.OriginalValueSet = false; }
+            DataChanged = false; IsAddRow = false;
+            Grid.Version++;
+            Grid.OnDataChanged();
+        }
+
+        public bool Delete() { return Delete(false); }
+        public bool Delete(bool displayPrompt) { return Grid.DeleteRows(new[] { this }, displayPrompt); }
+        public override string ToString() { return Band.Key + "[" + Index + "]"; }
+    }
+
+
+    public class CellsCollection : IEnumerable<UltraGridCell>
+    {
+        readonly UltraGridRow row;
+        readonly Dictionary<UltraGridColumn, UltraGridCell> cells = new Dictionary<UltraGridColumn, UltraGridCell>();
+        internal CellsCollection(UltraGridRow row) { this.row = row; }
+        internal IEnumerable<UltraGridCell> Created { get { return cells.Values; } }
+        public int Count { get { return row.Band.Columns.Count; } }
+        public UltraGridCell this[UltraGridColumn column]
+        {
+            get
+            {
+                UltraGridCell c;
+                if (!cells.TryGetValue(column, out c)) cells[column] = c = new UltraGridCell(row, column);
+                return c;
+            }
+        }
+        public UltraGridCell this[string key] { get { return this[row.Band.Columns[key]]; } }
+        public UltraGridCell this[int index] { get { return this[row.Band.Columns[index]]; } }
+        public bool Exists(string key) { return row.Band.Columns.Exists(key); }
+        public IEnumerator<UltraGridCell> GetEnumerator() { return row.Band.Columns.Select(c => this[c]).GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class UltraGridCell
+    {
+        object unbound = DBNull.Value;
+        internal bool OriginalValueSet;
+        object original;
+        internal UltraGridCell(UltraGridRow row, UltraGridColumn column)
+        {
+            Row = row; Column = column;
+            if (!column.IsBound && column.DefaultCellValue != null) unbound = column.DefaultCellValue;
+        }
+        public UltraGridRow Row { get; }
+        public UltraGridColumn Column { get; }
+        public UltraGridBand Band { get { return Row.Band; } }
+        public Activation Activation { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ButtonAppearance { get; set; } = new Appearance();
+        public object Tag { get; set; }
+        public string ToolTipText { get; set; }
+        public bool Hidden { get; set; }
+        public IValueList ValueList { get; set; }
+        public System.Windows.Forms.Control EditorComponent { get; set; }
+        public ColumnStyle Style { get; set; }
+        public string SelText { get; set; }
+        internal bool DataChanged { get { return OriginalValueSet; } }
+        public bool IsInEditMode { get { return Row.Grid.CellInEditMode(this); } }
+        public bool Selected
+        {
+            get { return Row.Grid.Selected.Cells.Contains(this); }
+            set { if (value) { if (!Selected) Row.Grid.Selected.Cells.Add(this); } else Row.Grid.Selected.Cells.Remove(this); }
+        }
+        public bool DroppedDown
+        {
+            get { return false; }
+            set { if (value) Row.Grid.DropDownCell(this); }
+        }
+        internal object OriginalValue { get { return OriginalValueSet ? original : Value; } }
+        internal IValueList ValueListResolved { get { return ValueList ?? Column.ValueList; } }
+
+        public object Value
+        {
+            get
+            {
+                if (!Column.IsBound)
+                {
+                    if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null)
+                        try { return Infragistics.Win.CalcEngine.GridFormula.ForRow(Column.Formula, Row); } catch (Exception) { return DBNull.Value; }
+                    return unbound;
+                }
+                try
+                {
+                    var v = Column.Property.GetValue(Row.ListObject);
+                    return v ?? (Row.ListObject is DataRowView ? DBNull.Value : null);
+                }
+                catch (Exception) { return DBNull.Value; }
+            }
+            set { SetValue(value, true); }
+        }
+
+        /// <summary>The text the cell shows: the value list's text for the value, else the value formatted with the column's Format.</summary>
+        public string Text
+        {
+            get
+            {
+                var edit = Row.Grid.EditText(this);
+                if (edit != null) return edit;
+                return Display(Value);
+            }
+        }
+        internal string Display(object v)
+        {
+            var vl = ValueListResolved;
+            if (vl != null && v != null && !(v is DBNull)) return vl.GetText(v);
+            if (v == null || v is DBNull) return Column.NullText ?? "";
+            var f = v as IFormattable;
+            if (f != null && !string.IsNullOrEmpty(Column.Format)) return f.ToString(Column.Format, CultureInfo.CurrentCulture);
+            return Convert.ToString(v, CultureInfo.CurrentCulture);
+        }
+
+        internal object Convert2(object value)
+        {
+            if (value == null || value is DBNull) return Row.ListObject is DataRowView || !Column.IsBound ? DBNull.Value : null;
+            var t = Column.DataType;
+            if (t == null || t.IsInstanceOfType(value)) return value;
+            if (value is string && ((string)value).Length == 0 && t != typeof(string)) return DBNull.Value;
+            if (t == typeof(Guid)) return new Guid(value.ToString());
+            if (t == typeof(bool) && value is string) return bool.Parse((string)value);
+            return Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>Writes the list item (or the unbound value) without events.</summary>
+        internal void Store(object value)
+        {
+            if (!Column.IsBound) { unbound = value; return; }
+            var v = Convert2(value);
+            var drv = Row.ListObject as DataRowView;
+            if (drv != null) drv[Column.Property.Name] = v;
+            else Column.Property.SetValue(Row.ListObject, v is DBNull ? null : v);
+        }
+
+        /// <summary>Sets the value as the user's edit does: BeforeCellUpdate (Cancel keeps the old value), the write, AfterCellUpdate, InitializeRow.</summary>
+        internal bool SetValue(object value, bool events)
+        {
+            var grid = Row.Grid;
+            object newValue;
+            try { newValue = Convert2(value); }
+            catch (Exception ex) { if (events && grid.RaiseCellDataError(this, ex)) return false; throw; }
+            if (events)
+            {
+                var e = new BeforeCellUpdateEventArgs(this, newValue);
+                grid.RaiseBeforeCellUpdate(e);
+                if (e.Cancel) return false;
+                grid.SummariesChanged(Row.ParentCollection, true);
+            }
+            if (!OriginalValueSet) { original = Value; OriginalValueSet = true; }
+            Store(newValue);
+            Row.DataChanged = true;
+            if (events)
+            {
+                grid.RaiseAfterCellUpdate(new CellEventArgs(this));
+                grid.RaiseInitializeRow(Row);
+                grid.SummariesChanged(Row.ParentCollection, false);
+                grid.OnDataChanged();
+            }
+            return true;
+        }
+
+        public bool Activate() { Row.Grid.ActiveCell = this; return false; }
+        public void SelectAll() { }
+        internal void CancelUpdate() { if (OriginalValueSet) { Store(original); OriginalValueSet = false; Row.Grid.OnDataChanged(); } }
+        public void Refresh() { Row.Grid.OnDataChanged(); }
+        public override string ToString() { return Text; }
+    }
+
+    public class SelectedRowsCollection : List<UltraGridRow>
+    {
+        public void AddRange(UltraGridRow[] rows, bool ensureNotAlreadySelected, bool fireSelectionChangeEvent) { foreach (var r in rows) if (!Contains(r)) Add(r); }
+    }
+    public class SelectedCellsCollection : List<UltraGridCell> { }
+    public class SelectedColsCollection : List<ColumnHeader> { }
+
+    public class Selected
+    {
+        public SelectedRowsCollection Rows { get; } = new SelectedRowsCollection();
+        public SelectedCellsCollection Cells { get; } = new SelectedCellsCollection();
+        public SelectedColsCollection Columns { get; } = new SelectedColsCollection();
+    }
+}
