@@ -32,6 +32,7 @@ namespace AutreEdition
             calculMontantTableAdapter.Fill(dsAvisVersem.CalculMontant, ClasseStatic.Exercice);
             impIsTableAdapter.Fill(dsAvisVersem.ImpIs, ClasseStatic.Exercice);
             mouvementTableAdapter.Fill(dsRecapImprimIs.Mouvement, ClasseStatic.Exercice);
+            dsRecapImprimIs.Merge(dsAvisVersem);
             // This Societe row supplies TauxCM and PhysiqueMorale for the minimum contribution
             // case.
             row = dsRecapImprimIs.Societe.FindBySociete(ClasseStatic.Societe);

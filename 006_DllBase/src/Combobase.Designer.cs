@@ -29,6 +29,23 @@ namespace DllBase
            set{Majdroite = value;} 
         }
 
+        /// <summary>Les colonnes de la liste déroulante (la première bande).</summary>
+        public ColumnsCollection Columns
+        {
+            get { return this.DisplayLayout.Bands[0].Columns; }
+        }
+
+        /// <summary>Le formatage des valeurs affichées ; la grille déroulante le fait toujours.</summary>
+        public bool FormattingEnabled { get; set; }
+
+        /// <summary>Levé quand l'utilisateur choisit une autre ligne de la liste.</summary>
+        public event EventHandler SelectionChanged;
+
+        private void ComboBase_RowSelected(object sender, RowSelectedEventArgs e)
+        {
+            if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
+        }
+
         private void ComboBase_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
@@ -75,6 +92,7 @@ namespace DllBase
 				this.SuspendLayout();
 
                 this.KeyDown += new KeyEventHandler(ComboBase_KeyDown);
+                this.RowSelected += new RowSelectedEventHandler(ComboBase_RowSelected);
 
 			    ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 				this.ResumeLayout(false);

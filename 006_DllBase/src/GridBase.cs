@@ -32,6 +32,13 @@ namespace DllBase
             get { return Majdroite; }
             set { Majdroite = value; }
             }
+
+            /// <summary>Le titre affiché au-dessus de la grille.</summary>
+            public string Title
+            {
+            get { return this.Text; }
+            set { this.Text = value; }
+            }
             /// <summary>
             /// On F12, a combo editor on an editable cell gets its rows filtered by the cell text.
             /// Otherwise a search control opens under the grid.

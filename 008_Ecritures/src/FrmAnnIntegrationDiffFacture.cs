@@ -30,9 +30,11 @@ namespace Ecritures
             // Validate commits the grid's pending cell edit, so an Annuler box ticked just before
             // clicking is seen by the loop below.
             Validate();
+            GcConnection.Open();
             foreach (DsAnnIntegrationDiffFacture.EFacClientRow row  in  dsAnnIntegrationDiffFacture.EFacClient.Rows)
                 if (row.Annuler)
                     SupIntegration(row);
+            GcConnection.Close();
             
             // The cleared flags and dates are written only here, after every ticked row's
             // movements have been deleted one by one.

@@ -10,6 +10,8 @@ namespace Ecritures
     using System.Data.SqlClient;
     using System.Drawing;
     using System.Windows.Forms;
+    using Appearance = Infragistics.Win.Appearance;
+    using AutoCompleteMode = Infragistics.Win.AutoCompleteMode;
 
     public class FrmAnnIntegrationReglement : GcFrmBase
     {
@@ -247,10 +249,10 @@ namespace Ecritures
             this.ultraGroupBox1.BeginInit();
             this.ultraGroupBox1.SuspendLayout();
             this.dsAnnIntegrationEncaiss.BeginInit();
-            this.encaisReglBindingSource.BeginInit();
-            this.mouvementBindingSource.BeginInit();
+            ((ISupportInitialize)this.encaisReglBindingSource).BeginInit();
+            ((ISupportInitialize)this.mouvementBindingSource).BeginInit();
             this.ultraGrid1.BeginInit();
-            this.planComptableBindingSource.BeginInit();
+            ((ISupportInitialize)this.planComptableBindingSource).BeginInit();
             base.SuspendLayout();
             this.GcConnection.ConnectionString = "data source='';initial catalog='';persist security info=True;user id='';password=''";
             this.ConnectionCommune.ConnectionString = "data source='';initial catalog='Commune';persist security info=True;user id='';password=''";
@@ -679,10 +681,10 @@ namespace Ecritures
             this.ultraGroupBox1.ResumeLayout(false);
             this.ultraGroupBox1.PerformLayout();
             this.dsAnnIntegrationEncaiss.EndInit();
-            this.encaisReglBindingSource.EndInit();
-            this.mouvementBindingSource.EndInit();
+            ((ISupportInitialize)this.encaisReglBindingSource).EndInit();
+            ((ISupportInitialize)this.mouvementBindingSource).EndInit();
             this.ultraGrid1.EndInit();
-            this.planComptableBindingSource.EndInit();
+            ((ISupportInitialize)this.planComptableBindingSource).EndInit();
             base.ResumeLayout(false);
         }
     }

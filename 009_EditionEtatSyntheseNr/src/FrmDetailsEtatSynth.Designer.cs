@@ -1,3 +1,4 @@
+using DllBase;
 namespace EditionEtatSyntheseNr
 {
     partial class FrmDetailsEtatSynth

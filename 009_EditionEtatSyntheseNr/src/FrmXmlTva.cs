@@ -2,6 +2,7 @@ namespace EditionEtatSyntheseNr
 {
     using DllBase;
     using Ecritures;
+    using ExcelC;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
     using System;

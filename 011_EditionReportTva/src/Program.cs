@@ -12,6 +12,9 @@ namespace EditionReportTva
         static void Main()
         {
             Application.EnableVisualStyles();
+            // The session comes from the environment that the launcher sets, as for CgLogin.
+            DllBase.ClasseStatic.RecupEnvironementVariables();
+            DllBase.ClasseStatic.Application = "CG";
             // The report form is the main window; closing it ends the application.
             Application.Run(new EditionReportTva());
         }

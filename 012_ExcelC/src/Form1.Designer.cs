@@ -7,6 +7,8 @@ namespace ExcelC
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        // Dispose and InitializeComponent stand twice: Form1.2.cs holds the same Dispose and Form1.3.cs the fuller layout; this copy stays out of the build.
+#if false
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -546,6 +548,7 @@ namespace ExcelC
         }
 
         #endregion
+#endif
 
         private DllBase.GridBase ultraGrid1;
         private ExcelC.TestImportDataSet testImportDataSet;

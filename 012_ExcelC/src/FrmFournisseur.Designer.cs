@@ -1726,5 +1726,54 @@ namespace ExcelC
         }
 
         #endregion
+
+        private DllBase.ComboBase CmbCompte;
+        private Infragistics.Win.UltraWinCalcManager.UltraCalcManager ultraCalcManager1;
+        private System.Windows.Forms.BindingSource planComptableFournisseurBindingSource;
+        private ExcelC.DsFacFournisseur dsFacFournisseur;
+        private DllBase.ComboBase cmbMd;
+        private System.Windows.Forms.BindingSource eModeleFactureAvoirBindingSource;
+        private DllBase.ComboBase cmbTimbre;
+        private System.Windows.Forms.BindingSource planTimbreBindingSource;
+        private DllBase.ComboBase cmbDebours;
+        private System.Windows.Forms.BindingSource planDeboursBindingSource;
+        private DllBase.ComboBase cmbEscompte;
+        private System.Windows.Forms.BindingSource planEscompteBindingSource;
+        private DllBase.ComboBase CmbCompteHt;
+        private System.Windows.Forms.BindingSource planComptableBindingSource;
+        private DllBase.ComboBase CmbCompteTva;
+        private System.Windows.Forms.BindingSource planComptableTvaBindingSource;
+        private Infragistics.Win.Misc.UltraButton btnRien;
+        private Infragistics.Win.Misc.UltraButton btnTout;
+        private System.Windows.Forms.Button BtnRafraichir;
+        private System.Windows.Forms.Button BtnActualiser;
+        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Button BtnAffecterModel;
+        private System.Windows.Forms.Button BtnAffecter;
+        private DllBase.ComboBase CmbxModele;
+        private System.Windows.Forms.BindingSource eModeleFactureAvoirCmbBindingSource;
+        private System.Windows.Forms.TextBox txtLibelleModele;
+        private DllBase.ComboBase CmbxClient;
+        private System.Windows.Forms.TextBox txtLibelle;
+        private DllBase.btnValider btnValider1;
+        private DllBase.GridBase ultraGrid1;
+        private System.Windows.Forms.BindingSource impFacFournisseurBindingSource;
+        private DllBase.ComboBase cmbTxRegion;
+        private System.Windows.Forms.BindingSource planTxRegionBindingSource;
+        private ExcelC.DsFacFournisseurTableAdapters.ImpFacFournisseurTableAdapter impFacFournisseurTableAdapter;
+        private System.Windows.Forms.BindingSource impMvtfacFournisseurBindingSource;
+        private ExcelC.DsFacFournisseurTableAdapters.ImpMvtfacFournisseurTableAdapter impMvtfacFournisseurTableAdapter;
+        private ExcelC.DsFacFournisseurTableAdapters.PlanComptableTableAdapter planComptableTableAdapter;
+        private ExcelC.DsFacFournisseurTableAdapters.PlanComptableFournisseurTableAdapter planComptableFournisseurTableAdapter;
+        private ExcelC.DsFacFournisseurTableAdapters.PlanComptableTvaTableAdapter planComptableTvaTableAdapter;
+        private ExcelC.DsFacFournisseurTableAdapters.EModeleFactureAvoirTableAdapter eModeleFactureAvoirTableAdapter;
+        private ExcelC.DsFacFournisseurTableAdapters.PlanTimbreTableAdapter planTimbreTableAdapter;
+        private ExcelC.DsFacFournisseurTableAdapters.PlanTxRegionTableAdapter planTxRegionTableAdapter;
+        private ExcelC.DsFacFournisseurTableAdapters.PlanEscompteTableAdapter planEscompteTableAdapter;
+        private ExcelC.DsFacFournisseurTableAdapters.PlanDeboursTableAdapter planDeboursTableAdapter;
+        private ExcelC.DsFacFournisseurTableAdapters.EModeleFactureAvoirCmbTableAdapter eModeleFactureAvoirCmbTableAdapter;
+        private System.Windows.Forms.Button BtnSage1000;
     }
 }

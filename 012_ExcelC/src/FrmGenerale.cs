@@ -39,12 +39,22 @@ namespace ExcelC
         /// </summary>
         public FrmGenerale()
         {
+            // The session comes from the environment that the launcher sets, as for CgLogin; the
+            // built-in values only when the launcher sets none.
+            if (Environment.GetEnvironmentVariable("NomMachine") != null)
+            {
+                DllBase.ClasseStatic.RecupEnvironementVariables();
+                DllBase.ClasseStatic.Application = "CG";
+            }
+            else
+            {
             DllBase.ClasseStatic.NomServeur = "srv01.example";
             DllBase.ClasseStatic.NomUtilisateur = "gcuser";
             DllBase.ClasseStatic.MotPasse = "<password>";
             DllBase.ClasseStatic.MotPasseAdmin = "<password>"; 
-            DllBase.ClasseStatic.ModeleNormalSimplifie =1;
             DllBase.ClasseStatic.Societe = "test";
+            }
+            DllBase.ClasseStatic.ModeleNormalSimplifie =1;
             // The fiscal year is keyed by its starting year: 2008 covers the twelve months set
             // below.
             DllBase.ClasseStatic.Exercice = 2008;

@@ -20,6 +20,8 @@ namespace ExcelC
             base.Dispose(disposing);
         }
 
+        // InitializeComponent stands twice: FrmReference.2.Designer.cs holds the fuller layout; this copy stays out of the build.
+#if false
         #region Code généré par le Concepteur Windows Form
 
         /// <summary>
@@ -472,6 +474,7 @@ namespace ExcelC
         }
 
         #endregion
+#endif
         private Infragistics.Win.Misc.UltraButton btnRien;
         private Infragistics.Win.Misc.UltraButton btnTout;
         private System.Windows.Forms.Button BtnRafraichir;

@@ -13,6 +13,8 @@ namespace ExcelC
 	/// </summary>
 	public class FrmSolvetroTiers : DllBase.GcFrmBase
 	{
+		/// <summary>The MySQL database's connection: server, port, user id and password, one a line (FrmConnection writes it).</summary>
+		public const string FichierConnexion = @"C:\Program Files\Dorlavo\SOLVETRO.txt";
 		private DllBase.GridBase ultraGrid1;
 
         private DllBase.btnValider btnValider1;

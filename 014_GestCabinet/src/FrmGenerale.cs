@@ -6,7 +6,7 @@ using GestWord;
 
 namespace GestCabinet
 {
-    public class FrmGenerale : System.Windows.Forms.Form
+    public partial class FrmGenerale : System.Windows.Forms.Form
     {
 
  

@@ -31,7 +31,7 @@ namespace Importation
             // With no company selected, nothing loads and both lists stay empty.
             if(ClasseStatic.SocieteGc=="" ) return  ;
             SqlConnection  stg = new SqlConnection(GcConnection.ConnectionString);
-            stg.ConnectionString = @"Data Source=dbserver.example;Initial Catalog=GC" 
+            stg.ConnectionString = @"Data Source=" + ClasseStatic.NomServeur + ";Initial Catalog=GC"
             + ClasseStatic.SocieteGc  + ";Persist Security Info=True;User ID=Gc"
             +  ClasseStatic.NomUtilisateur + ";Password=" + ClasseStatic.MotPasse;
             
@@ -63,7 +63,7 @@ namespace Importation
                 // Every changed supplier row gets a ledger account inserted before the links are
                 // saved. A failing insert, for example an account that already exists, is caught
                 // and the loop moves on.
-                foreach (dsLiaisonTiers.ClientRow  sam in this.dsLiaisonTiers.Fournisseur.GetChanges().Rows)
+                foreach (dsLiaisonTiers.FournisseurRow sam in this.dsLiaisonTiers.Fournisseur.GetChanges().Rows)
                 {
                     try
                     {

@@ -18,7 +18,7 @@ namespace Importation
             if (DllBase.ClasseStatic.SocieteGc == "")
                 return;
             SqlConnection connexionClient = new SqlConnection(GcConnection.ConnectionString);
-            connexionClient.ConnectionString = "Data Source=dbserver.example;Initial Catalog=GC" + DllBase.ClasseStatic.SocieteGc
+            connexionClient.ConnectionString = "Data Source=" + DllBase.ClasseStatic.NomServeur + ";Initial Catalog=GC" + DllBase.ClasseStatic.SocieteGc
                 + ";Persist Security Info=True;User ID=Gc" + DllBase.ClasseStatic.NomUtilisateur
                 + ";Password=" + DllBase.ClasseStatic.MotPasse;
             clientTableAdapter.Connection = connexionClient;

@@ -14,7 +14,8 @@ namespace IntegrationImmobilier
         private void FrmAnnIntegrationEncaiss_Load(object sender, EventArgs e)
         {
             encaisReglTableAdapter.Connection = GcConnection;
-            con.ConnectionString = @"Data Source=sqlserver.example;Initial Catalog=IM0001
+            // The property-management database sits on the session's server.
+            con.ConnectionString = @"Data Source=" + ClasseStatic.NomServeur + @";Initial Catalog=IM0001
                 ;Persist Security Info=True;User ID=IM" + ClasseStatic.NomUtilisateur + ";Password=" + ClasseStatic.MotPasse;
             // Both pickers are limited to the current fiscal year and open on its full span.
             DateDebut.MinDate = ClasseStatic.DateDebutExercice;

@@ -366,7 +366,6 @@ namespace Lettrage
             // 
             this.planComptableBindingSource.DataMember = "PlanComptable";
             this.planComptableBindingSource.DataSource = this.DsLtrgeMnl1;
-            this.planComptableBindingSource.Sort = "Compte";
             // 
             // DsLtrgeMnl1
             // 
@@ -909,6 +908,8 @@ namespace Lettrage
             ((System.ComponentModel.ISupportInitialize)(this.ultraCalcManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.planComptableBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DsLtrgeMnl1)).EndInit();
+            // Set once the binding source and its DataSet have left their initialisation: Mono's BindingSource refuses a sort before.
+            this.planComptableBindingSource.Sort = "Compte";
             ((System.ComponentModel.ISupportInitialize)(this.mouvementBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eLettrageBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eLettrageMouvementBindingSource)).EndInit();

@@ -55,7 +55,6 @@ namespace Special
         private System.Windows.Forms.BindingSource planComptablecomptehtBindingSource;
         private Special.DsFctQuanelinTableAdapters.PlanComptablecomptehtTableAdapter planComptablecomptehtTableAdapter;
         bool Calcul = false;
-        private System.ComponentModel.IContainer components = null;
         public FrmFactQuanelin()
         {
             InitializeComponent();

@@ -1,3 +1,4 @@
+using DllBase;
 namespace SuiviReleve
 {
     partial class FrmCsRappReleveCompta

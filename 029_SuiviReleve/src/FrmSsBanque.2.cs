@@ -383,7 +383,7 @@ namespace SuiviReleve
         private void RempEcrituresIntegration()
         {
             bool Achat = false;
-            if (CmbCompte.ActiveRow.Cells["Compte"].Text.Substring(0, 4) == "3421" || CmbCompte.ActiveRow.Cells["Compte"].Text.Substring(0, 4) == "3423")
+            if (!(CmbCompte.ActiveRow.Cells["Compte"].Text.Substring(0, 4) == "3421" || CmbCompte.ActiveRow.Cells["Compte"].Text.Substring(0, 4) == "3423"))
                 Achat = true;
             DsSsModele.MouvementRow row = dsSsModele.Mouvement.NewMouvementRow();
 

@@ -1,10 +1,4 @@
 namespace AutreEdition.DsCalculISTableAdapters {
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
-    [System.ComponentModel.DataObject(true)]
-    [System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VS" +
-        "Designer, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
     public partial class CalculISTableAdapter : System.ComponentModel.Component {
         /// <summary>
         /// Update overload that takes no new Exercice, so a caller cannot move a computation to

@@ -17,9 +17,9 @@ namespace Ouverture
         {
             this.viewCompteExerciceTableAdapter.Connection = this.GcConnection;
             this.Text = "Cloture de l'Exercice " + DllBase.ClasseStatic.Exercice;
-            txtDateCloture.Value = DllBase.ClasseStatic.DateFinExercice;
-            txtDateCloture.MinDate = DllBase.ClasseStatic.DateDebutExercice;
             txtDateCloture.MaxDate = DllBase.ClasseStatic.DateFinExercice;
+            txtDateCloture.MinDate = DllBase.ClasseStatic.DateDebutExercice;
+            txtDateCloture.Value = DllBase.ClasseStatic.DateFinExercice;
             btnValider.Select();
         }
 

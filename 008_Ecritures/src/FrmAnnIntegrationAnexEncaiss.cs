@@ -1,0 +1,20 @@
+namespace Ecritures
+{
+    /// <summary>Cancels the integration of the client receipts that FrmIntegrationEncaissement integrated.</summary>
+    public class FrmAnnIntegrationAnexEncaiss : FrmAnnIntegrationDoc
+    {
+        public FrmAnnIntegrationAnexEncaiss()
+        {
+            Name = "FrmAnnIntegrationAnexEncaiss";
+            Text = "Annulation Annexe Intégration Encaissements";
+            TableDoc = "EncaisRegl";
+            Cle = "IdEncaisReglNC";
+            Colonnes = "NumDocument, DateEncaisRegl, CompteClient, Montant";
+            ColDate = "DateEncaisRegl";
+            Drapeau = "Integration";
+            DateDrapeau = "DateIntegration";
+            Filtre = "CompteClient IS NOT NULL";
+            FiltreMvt = null;
+        }
+    }
+}

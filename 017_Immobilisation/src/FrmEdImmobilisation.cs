@@ -1,0 +1,23 @@
+namespace Immobilisation
+{
+    /// <summary>
+    /// Table of the fixed assets: per reference, the original value at the start of the range, the
+    /// acquisitions and disposals of the range and the value at its end, handed to the report
+    /// viewer.
+    /// </summary>
+    public class FrmEdImmobilisation : FrmImmoListe
+    {
+        public FrmEdImmobilisation()
+        {
+            Name = "FrmEdImmobilisation";
+            Text = "Tableau des Immobilisations";
+            Edition = true;
+            Requete = "SELECT R.Reference, R.Libelle, R.CompteImmobilisation,"
+                + " ISNULL((SELECT SUM(A.VOAcquisition) FROM Acquisition A WHERE A.Reference = R.Reference AND A.DateAcquisition < @DateDebut), 0) - ISNULL((SELECT SUM(C.VOCession) FROM Cession C WHERE C.Reference = R.Reference AND C.DateCession < @DateDebut), 0) AS ValeurDebut,"
+                + " ISNULL((SELECT SUM(A.VOAcquisition) FROM Acquisition A WHERE A.Reference = R.Reference AND A.DateAcquisition BETWEEN @DateDebut AND @DateFin), 0) AS Augmentations,"
+                + " ISNULL((SELECT SUM(C.VOCession) FROM Cession C WHERE C.Reference = R.Reference AND C.DateCession BETWEEN @DateDebut AND @DateFin), 0) AS Diminutions,"
+                + " ISNULL((SELECT SUM(A.VOAcquisition) FROM Acquisition A WHERE A.Reference = R.Reference AND A.DateAcquisition <= @DateFin), 0) - ISNULL((SELECT SUM(C.VOCession) FROM Cession C WHERE C.Reference = R.Reference AND C.DateCession <= @DateFin), 0) AS ValeurFin"
+                + " FROM Reference R ORDER BY R.Reference";
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DllBase;
+using Infragistics.Win.UltraWinGrid;
+
+namespace BasesAnalytique
+{
+    /// <summary>
+    /// List of the analytic sections (SectionAnalytique).
+    /// </summary>
+    public class FrmssSection : GcFrmBase
+    {
+        private UltraGrid ultraGrid1;
+        private DsBasesAnalytique dsBasesAnalytique1;
+        private BindingSource sectionAnalytiqueBindingSource;
+        private DsBasesAnalytiqueTableAdapters.SectionAnalytiqueTableAdapter sectionAnalytiqueTableAdapter;
+        private btnValider btnValider1;
+        private IContainer components = null;
+
+        public FrmssSection()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmssSection_Load(object sender, EventArgs e)
+        {
+            sectionAnalytiqueTableAdapter.Connection = GcConnection;
+            sectionAnalytiqueTableAdapter.Fill(dsBasesAnalytique1.SectionAnalytique);
+        }
+
+        private void btnValider1_Click(object sender, EventArgs e)
+        {
+            Validate();
+            sectionAnalytiqueBindingSource.EndEdit();
+            sectionAnalytiqueTableAdapter.Update(dsBasesAnalytique1.SectionAnalytique);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("SectionAnalytique", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn cSectionAnalytique = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SectionAnalytique");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn cLibelle = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Libelle");
+            this.ultraGrid1 = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.sectionAnalytiqueBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.dsBasesAnalytique1 = new BasesAnalytique.DsBasesAnalytique();
+            this.sectionAnalytiqueTableAdapter = new BasesAnalytique.DsBasesAnalytiqueTableAdapters.SectionAnalytiqueTableAdapter();
+            this.btnValider1 = new DllBase.btnValider();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionAnalytiqueBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsBasesAnalytique1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ultraGrid1
+            // 
+            this.ultraGrid1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.ultraGrid1.DataSource = this.sectionAnalytiqueBindingSource;
+            this.ultraGrid1.DisplayLayout.AddNewBox.Hidden = false;
+            this.ultraGrid1.DisplayLayout.AddNewBox.Prompt = "Ajouter ...";
+            cSectionAnalytique.Header.VisiblePosition = 0;
+            cLibelle.Header.VisiblePosition = 1;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            cSectionAnalytique,
+            cLibelle});
+            ultraGridBand1.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom;
+            this.ultraGrid1.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.ultraGrid1.Location = new System.Drawing.Point(0, 0);
+            this.ultraGrid1.Name = "ultraGrid1";
+            this.ultraGrid1.Size = new System.Drawing.Size(800, 400);
+            this.ultraGrid1.TabIndex = 0;
+            // 
+            // sectionAnalytiqueBindingSource
+            // 
+            this.sectionAnalytiqueBindingSource.DataMember = "SectionAnalytique";
+            this.sectionAnalytiqueBindingSource.DataSource = this.dsBasesAnalytique1;
+            // 
+            // dsBasesAnalytique1
+            // 
+            this.dsBasesAnalytique1.DataSetName = "DsBasesAnalytique";
+            // 
+            // sectionAnalytiqueTableAdapter
+            // 
+            this.sectionAnalytiqueTableAdapter.ClearBeforeFill = true;
+            // 
+            // btnValider1
+            // 
+            this.btnValider1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnValider1.Location = new System.Drawing.Point(12, 406);
+            this.btnValider1.Name = "btnValider1";
+            this.btnValider1.Size = new System.Drawing.Size(100, 23);
+            this.btnValider1.TabIndex = 1;
+            this.btnValider1.Text = "&Valider";
+            this.btnValider1.Click += new System.EventHandler(this.btnValider1_Click);
+            // 
+            // FrmssSection
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BtnFermerVisible = true;
+            this.ClientSize = new System.Drawing.Size(800, 434);
+            this.Controls.Add(this.btnValider1);
+            this.Controls.Add(this.ultraGrid1);
+            this.Name = "FrmssSection";
+            this.Text = "Section Analytique";
+            this.Load += new System.EventHandler(this.FrmssSection_Load);
+            this.Controls.SetChildIndex(this.ultraGrid1, 0);
+            this.Controls.SetChildIndex(this.btnValider1, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sectionAnalytiqueBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsBasesAnalytique1)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
