@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using System.Data.SqlClient;
-using DllStandard;
+using DllBase;
 using System.Data.SqlTypes;
 
 namespace CgAdmin
