@@ -40,18 +40,5 @@ namespace Canevas_SE
             canevasCCImpBindingSource.Filter = canevasCCBindingSource1.Filter = canevasTRImpBindingSource.Filter = canevasTRBindingSource1.Filter = canevasCCImpBindingSource.Filter + " and  IdEtatRecepteur = " + CmbCompteDebut.ActiveRow.Cells["IdEtat"].Text;
         }
         #endregion
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

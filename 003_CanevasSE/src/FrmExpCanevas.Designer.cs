@@ -147,7 +147,7 @@ namespace Canevas_SE
             this.CmbCompteDebut.Name = "CmbCompteDebut";
             this.CmbCompteDebut.Size = new System.Drawing.Size(355, 21);
             this.CmbCompteDebut.TabIndex = 5;
-            this.CmbCompteDebut.SelectionChanged += new System.EventHandler(this.CmbCompteDebut_SelectionChanged);
+            this.CmbCompteDebut.SelectionChanged += new System.EventHandler(this.CmbCompteDebut_ValueChanged);
             // 
             // lCanevasBindingSource
             // 
@@ -397,7 +397,7 @@ namespace Canevas_SE
             this.CmbModele.Name = "CmbModele";
             this.CmbModele.Size = new System.Drawing.Size(115, 21);
             this.CmbModele.TabIndex = 31;
-            this.CmbModele.ValueChanged += new System.EventHandler(this.CmbModele_ValueChanged);
+            this.CmbModele.ValueChanged += new System.EventHandler(this.CmbCompteDebut_ValueChanged);
             // 
             // BtnValider
             // 

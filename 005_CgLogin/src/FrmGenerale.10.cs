@@ -17,6 +17,7 @@ namespace CgLogin
     using Canevas_SE;
     using Tva;
     using Gestion;
+    using SaisiedeBase;
 
 
 

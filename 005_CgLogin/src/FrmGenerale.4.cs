@@ -197,7 +197,7 @@ namespace CgLogin
         }
         private void facturesClientsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmFactQuanelin frm = new FrmFactQuanelin();
+            Gestion.FrmFactQuanelin frm = new Gestion.FrmFactQuanelin();
             if (ClasseStatic.FormOpened(this, frm.Name, frm.Text)) return;
             frm.MdiParent = this;
             frm.Show();
@@ -211,7 +211,7 @@ namespace CgLogin
         }
         private void mnFacturesFournissseurs_Click(object sender, EventArgs e)
         {
-            FrmFctrFrs frm = new FrmFctrFrs();
+            Gestion.FrmFctrFrs frm = new Gestion.FrmFctrFrs();
             if (ClasseStatic.FormOpened(this, frm.Name, frm.Text)) return;
             frm.MdiParent = this;
             frm.Show();
@@ -381,7 +381,7 @@ namespace CgLogin
         {
             // No completion message is shown here, unlike the upgrade entry below. Any feedback
             // depends on Lancement itself.
-            new CgMajSql().Lancement();
+            new CgMiseANiveauSql().Lancement();
         }
 
      

@@ -63,7 +63,6 @@ namespace DllBase
         AutoriseCaractereCarE,
         Caractere__0_A_Z_et_a_z,
         CharactereAutorise,
-        Decimal = Numeric2,
         Defaut,
         Format,
         Lettre,
@@ -71,7 +70,6 @@ namespace DllBase
         NonDefini,
         Normal,
         NumDecimalAutorise,
-        NumericDecimal = Numeric2,
         Numerique,
         PasUtilisé,
         SansValidation,
@@ -79,5 +77,7 @@ namespace DllBase
         Tous,
         TouslesCaracteres,
         Tout,
+        Decimal = Numeric2,
+        NumericDecimal = Numeric2,
     }
 }

@@ -148,7 +148,7 @@ namespace DllBase
 
             // Column menus are attached only when the session flag allows it. Without the flag, no
             // grid gets a menu, a filter provider or a key handler.
-            if (ClasseStatic.AutBtnDroit) Recherche1Niveau(this);
+            if (ClasseStatic.AutBtnDroit && Drawmenu) Recherche1Niveau(this);
         }
         /// <summary>
         /// Walks up to four nesting levels below the form. A control whose Tag is "300" is skipped
@@ -196,7 +196,7 @@ namespace DllBase
 
                 grd1 = (UltraGrid)ctrl;
                 ClasseStatic.GridMenu(grd1);
-                grd1.DisplayLayout.Override.FilterUIProvider = (IFilterUIProvider)filterUIProvider;
+                if (IsFilterManaged) grd1.DisplayLayout.Override.FilterUIProvider = (IFilterUIProvider)filterUIProvider;
                 grd1.KeyDown +=new KeyEventHandler(ultraGrid1_KeyDown);
 
             }
@@ -361,6 +361,16 @@ private void Recherche3Niveau(Control Pere)
             }
 
         }
+
+        /// <summary>
+        /// Whether the load attaches the column menus to the form's grids and combos.
+        /// </summary>
+        public bool Drawmenu { get; set; } = true;
+
+        /// <summary>
+        /// Whether the grids found by the scan get the shared filter dialog.
+        /// </summary>
+        public bool IsFilterManaged { get; set; } = true;
 
         public bool BtnFermerVisible
         {

@@ -1,5 +1,23 @@
 namespace GestionCabinet
 {
+    /// <summary>Qualifications of the staff (each collaborator has one; prices go by qualification).</summary>
+    public class FrmQualification : FrmTableCabinet
+    {
+        public FrmQualification()
+            : base("FrmQualification", "Qualification", "Qualification", "IdQualification", "Qualification:NChar,Libelle:NVarChar", null)
+        {
+        }
+    }
+
+    /// <summary>Natures of the flat expenses.</summary>
+    public class frmNatureFrais : FrmTableCabinet
+    {
+        public frmNatureFrais()
+            : base("frmNatureFrais", "Nature Frais", "NatureFrais", "idNatureFrais", "LibelleNatureFrais:NVarChar,Rubrique:NChar,Commentaire:NVarChar", null)
+        {
+        }
+    }
+
     /// <summary>Billing units (hour, day, flat...).</summary>
     public class FrmUniteFacturation : FrmTableCabinet
     {
