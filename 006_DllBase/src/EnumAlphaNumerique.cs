@@ -52,7 +52,6 @@ namespace DllBase
         // sauf les zones décimales, saisies comme Numeric2.
         Alphabetic,
         AlphaNum,
-        AlphaNum97,
         Alphanumeric,
         Alphanumerique,
         AlphaNumerique,
@@ -77,6 +76,7 @@ namespace DllBase
         Tous,
         TouslesCaracteres,
         Tout,
+        AlphaNum97 = Numeric2,
         Decimal = Numeric2,
         NumericDecimal = Numeric2,
     }
