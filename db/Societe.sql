@@ -428,10 +428,10 @@ CREATE TABLE [dbo].[EFacClient](
 	[NumFacture] [nvarchar](20) NULL,
 	[Origine] [smallint] NULL CONSTRAINT [DF_EFacClient_Origine]  DEFAULT ((10)),
 	[LibOpr] [nvarchar](100) NULL,
-	[ValAvoir] [decimal](18, 2) NULL,
+	[ValAvoir] [decimal](18, 2) NULL CONSTRAINT [DF_EFacClient_ValAvoir]  DEFAULT ((0)),
 	[Compte] [nvarchar](10) NULL,
 	[ValTt] [decimal](18, 2) NULL,
-	[ValAffectee] [decimal](18, 2) NULL,
+	[ValAffectee] [decimal](18, 2) NULL CONSTRAINT [DF_EFacClient_ValAffectee]  DEFAULT ((0)),
 	[Modele] [nvarchar](20) NULL,
 	[CompteTimbre] [nvarchar](10) NULL,
 	[Timbre] [decimal](18, 2) NULL,
@@ -452,7 +452,7 @@ CREATE TABLE [dbo].[EFacClient](
 	[ValAutCompte] [decimal](18, 2) NULL,
 	[FactureInitiale] [bit] NULL CONSTRAINT [DF_EFacClient_FactureInitiale]  DEFAULT ((0)),
 	[TypeFacture] [smallint] NULL,
-	[DifFacture] [decimal](18, 2) NULL,
+	[DifFacture] [decimal](18, 2) NULL CONSTRAINT [DF_EFacClient_DifFacture]  DEFAULT ((0)),
 	[AuComptant] [bit] NULL CONSTRAINT [DF_EFacClient_AuComptant]  DEFAULT ((0)),
 	[Commentaire] [nvarchar](300) NULL,
 	[GenerationTva] [bit] NULL CONSTRAINT [DF_EFacClient_GenerationTva]  DEFAULT ((0)),
@@ -470,6 +470,7 @@ CREATE TABLE [dbo].[EFacClient](
 	[MoisTvaCalculee] [int] NULL,
 	[MoisTvaDeclaration] [int] NULL,
 	[Scan] [nvarchar](50) NULL,
+	[DossierSOLVETRO] [nvarchar](50) NULL,
  CONSTRAINT [PK_EFacClient] PRIMARY KEY CLUSTERED 
 (
 	[IdOrigine] ASC
@@ -486,7 +487,7 @@ CREATE TABLE [dbo].[EFacFournisseur](
 	[LibOpr] [nvarchar](100) NULL,
 	[Integration] [bit] NULL CONSTRAINT [DF_EFacFournisseur_Integration]  DEFAULT ((0)),
 	[DateIntegration] [datetime] NULL,
-	[ValAvoir] [decimal](18, 2) NULL,
+	[ValAvoir] [decimal](18, 2) NULL CONSTRAINT [DF_EFacFournisseur_ValAvoir]  DEFAULT ((0)),
 	[TypeFacture] [smallint] NULL,
 	[Modele] [nvarchar](20) NULL,
 	[CompteTimbre] [nvarchar](10) NULL,
@@ -502,7 +503,7 @@ CREATE TABLE [dbo].[EFacFournisseur](
 	[Commentaire] [nvarchar](300) NULL,
 	[ValHt] [decimal](18, 2) NULL,
 	[ValTva] [decimal](18, 2) NULL,
-	[ValAffectee] [decimal](18, 2) NULL,
+	[ValAffectee] [decimal](18, 2) NULL CONSTRAINT [DF_EFacFournisseur_ValAffectee]  DEFAULT ((0)),
 	[NumAvoir] [nvarchar](20) NULL,
 	[DateAvoir] [datetime] NULL,
 	[ValTt] [decimal](18, 2) NULL,
@@ -510,7 +511,7 @@ CREATE TABLE [dbo].[EFacFournisseur](
 	[TauxChange] [decimal](18, 6) NULL,
 	[IntegrationDifFacture] [bit] NULL CONSTRAINT [DF_EFacFournisseur_IntegrationDifFacture]  DEFAULT ((0)),
 	[DateIntegrationDifFacture] [datetime] NULL,
-	[DifFacture] [nvarchar](50) NULL,
+	[DifFacture] [decimal](18, 2) NULL CONSTRAINT [DF_EFacFournisseur_DifFacture]  DEFAULT ((0)),
 	[NumDossier] [nvarchar](20) NULL,
 	[IdOrigineTransitaire] [int] NULL,
 	[OrigineTransitaire] [smallint] NULL,
@@ -734,6 +735,7 @@ CREATE TABLE [dbo].[EncaisRegl](
 	[NumOprEspece] [int] NULL,
 	[IdMvtReleveImpaye] [int] NULL,
 	[IdOrigineAvoir] [int] NULL,
+	[Scan] [nvarchar](50) NULL,
  CONSTRAINT [PK_EncaisRegl] PRIMARY KEY CLUSTERED 
 (
 	[IdEncaisReglNC] ASC
@@ -1636,6 +1638,20 @@ CREATE TABLE [dbo].[NatureAnalytique](
 ) ON [PRIMARY]
 GO
 
+CREATE TABLE [dbo].[ObligationFiscal](
+	[IdObligationFiscal] [int] IDENTITY(1,1) NOT NULL,
+	[Libelle] [nvarchar](100) NOT NULL,
+	[Periodicite] [smallint] NOT NULL CONSTRAINT [DF_ObligationFiscal_Periodicite]  DEFAULT ((1)),
+	[DelaiMois] [smallint] NOT NULL CONSTRAINT [DF_ObligationFiscal_DelaiMois]  DEFAULT ((1)),
+	[JourEcheance] [smallint] NOT NULL CONSTRAINT [DF_ObligationFiscal_JourEcheance]  DEFAULT ((20)),
+	[Commentaire] [nvarchar](max) NULL,
+ CONSTRAINT [PK_ObligationFiscal] PRIMARY KEY CLUSTERED 
+(
+	[IdObligationFiscal] ASC
+)
+) ON [PRIMARY]
+GO
+
 CREATE TABLE [dbo].[Pays](
 	[Pays] [nvarchar](20) NOT NULL,
 	[Libelle] [nvarchar](60) NULL,
@@ -1877,6 +1893,22 @@ CREATE TABLE [dbo].[SocieteCabinet](
  CONSTRAINT [PK_SocieteCabinet] PRIMARY KEY CLUSTERED 
 (
 	[SocieteCabinet] ASC
+)
+) ON [PRIMARY]
+GO
+
+CREATE TABLE [dbo].[SuiviFiscal](
+	[IdSuiviFiscal] [int] IDENTITY(1,1) NOT NULL,
+	[IdObligationFiscal] [int] NOT NULL,
+	[Exercice] [smallint] NOT NULL,
+	[Periode] [smallint] NOT NULL,
+	[Echeance] [datetime] NULL,
+	[DateDepot] [datetime] NULL,
+	[Fait] [bit] NULL CONSTRAINT [DF_SuiviFiscal_Fait]  DEFAULT ((0)),
+	[Commentaire] [nvarchar](max) NULL,
+ CONSTRAINT [PK_SuiviFiscal] PRIMARY KEY CLUSTERED 
+(
+	[IdSuiviFiscal] ASC
 )
 ) ON [PRIMARY]
 GO
