@@ -153,8 +153,10 @@ namespace Infragistics.Win.UltraWinEditors
 
     public enum DropDownStyle { Default, DropDown, DropDownList }
 
-    public class UltraTextEditor : TextBox
+    public class UltraTextEditor : TextBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Appearance Appearance { get; set; } = new Appearance();
         public object Value { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
         public bool Nullable { get; set; }
