@@ -139,11 +139,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         void OnPositionChanged(object sender, EventArgs e)
         {
-            if (syncing || currency == null || list == null || positionPosted) return;
-            // The first row coming into an empty list (an adapter still filling the table) moves the position:
-            // the grid takes it once the load is over
-            bool loading = knownCount == 0 && currency.Count > 0; knownCount = currency.Count;
-            if (currency.Position < 0) return;
+            if (syncing || currency == null || currency.Position < 0 || list == null) return;
+            // A position moved by rows coming or going (an adapter still filling the table) is taken once the load is over
+            if (positionPosted) return;
+            bool loading = currency.Count != knownCount; knownCount = currency.Count;
             if (loading && IsHandleCreated)
             {
                 positionPosted = true;
@@ -249,7 +248,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             // a source that got its shape late (a BindingSource that ends its initialisation after the grid) binds again
             if ((e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged) && ShapeChanged()) { Rebind(); return; }
-            if (e.ListChangedType != ListChangedType.ItemChanged) { Version++; Emptied(); }
+            if (e.ListChangedType != ListChangedType.ItemChanged) Version++;
             OnDataChanged();
         }
 
@@ -260,8 +259,7 @@ namespace Infragistics.Win.UltraWinGrid
             return !now.SequenceEqual(DisplayLayout.Bands[0].ItemProperties.Cast<PropertyDescriptor>().Select(p => p.Name));
         }
         void OnTableChanged(object sender, DataRowChangeEventArgs e) { if (e.Action != DataRowAction.Change && e.Action != DataRowAction.Commit) Version++; OnDataChanged(); }
-        void OnTableCleared(object sender, DataTableClearEventArgs e) { Emptied(); Version++; OnDataChanged(); }
-        void Emptied() { if (currency != null && currency.Count == 0) knownCount = 0; }
+        void OnTableCleared(object sender, DataTableClearEventArgs e) { Version++; OnDataChanged(); }
 
         void BuildBands()
         {

@@ -11,7 +11,7 @@ namespace Cg.Tests.Base
         public void RecupEnvironementVariables_LitLaSessionQuePasseLeLanceur()
         {
             Environment.SetEnvironmentVariable("NomMachine", "poste1");
-            Environment.SetEnvironmentVariable("NomServeur", "localhost");
+            Environment.SetEnvironmentVariable("NomServeur", Cg.Tests.SaisiedeBaseSansTva.Demo.Serveur);
             Environment.SetEnvironmentVariable("NomUtilisateur", "Admin");
             Environment.SetEnvironmentVariable("MotPasse", "secret");
             Environment.SetEnvironmentVariable("Societe", "Test");
@@ -21,7 +21,7 @@ namespace Cg.Tests.Base
 
             ClasseStatic.RecupEnvironementVariables();
 
-            Assert.Equal("localhost", ClasseStatic.NomServeur);
+            Assert.Equal(Cg.Tests.SaisiedeBaseSansTva.Demo.Serveur, ClasseStatic.NomServeur);
             Assert.Equal("Admin", ClasseStatic.NomUtilisateur);
             Assert.Equal("secret", ClasseStatic.MotPasse);
             Assert.Equal("Test", ClasseStatic.Societe);

@@ -11,7 +11,7 @@ namespace Cg.Tests.Base
     {
         private static void Session()
         {
-            ClasseStatic.NomServeur = "localhost";
+            ClasseStatic.NomServeur = Cg.Tests.SaisiedeBaseSansTva.Demo.Serveur;
             ClasseStatic.Application = "Cg";
             ClasseStatic.Societe = "Test";
             ClasseStatic.NomUtilisateur = "Admin";
@@ -29,7 +29,7 @@ namespace Cg.Tests.Base
                 var societe = new SqlConnectionStringBuilder(ecran.GcConnection.ConnectionString);
                 var commune = new SqlConnectionStringBuilder(ecran.ConnectionCommune.ConnectionString);
                 var pr = new SqlConnectionStringBuilder(ecran.PrConnection.ConnectionString);
-                Assert.Equal("localhost", societe.DataSource);
+                Assert.Equal(Cg.Tests.SaisiedeBaseSansTva.Demo.Serveur, societe.DataSource);
                 Assert.Equal("CgTest", societe.InitialCatalog);
                 Assert.Equal("CgAdmin", societe.UserID);
                 Assert.Equal("motpasse", societe.Password);

@@ -12,8 +12,16 @@ namespace Cg.Tests.Helpers
     /// </summary>
     public sealed class Dialogues : IDisposable
     {
+        private static readonly List<Dialogues> actifs = new List<Dialogues>();
         private readonly Timer timer = new Timer { Interval = 50 };
         public readonly List<string> Textes = new List<string>();
+
+        /// <summary>An exception that a screen's event handler let through: its message is kept as a box's text.</summary>
+        internal static void Erreur(Exception e)
+        {
+            foreach (Dialogues d in actifs)
+                d.Textes.Add(e.Message);
+        }
 
         public Dialogues()
         {
@@ -32,10 +40,12 @@ namespace Cg.Tests.Helpers
                 }
             };
             timer.Start();
+            actifs.Add(this);
         }
 
         public void Dispose()
         {
+            actifs.Remove(this);
             timer.Stop();
             timer.Dispose();
         }

@@ -14,12 +14,12 @@ namespace Cg.Tests.SqlServer
     /// </summary>
     public class StandInTests
     {
-        const string Commune = "data source='localhost';initial catalog='CgCommune';user id='CGAdmin';password='x'";
+        static readonly string Commune = "data source='" + Cg.Tests.SaisiedeBaseSansTva.Demo.Serveur + "';initial catalog='CgCommune';user id='CGAdmin';password='x'";
 
         static void Session(string utilisateur)
         {
             ClasseStatic.Application = "CG";
-            ClasseStatic.NomServeur = "localhost";
+            ClasseStatic.NomServeur = Cg.Tests.SaisiedeBaseSansTva.Demo.Serveur;
             ClasseStatic.NomUtilisateur = utilisateur;
             ClasseStatic.MotPasse = "x";
             ClasseStatic.AvecTva = true;

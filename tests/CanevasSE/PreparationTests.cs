@@ -1,0 +1,66 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using Canevas_SE;
+using Cg.Tests.Helpers;
+using Cg.Tests.SaisiedeBaseSansTva;
+using Xunit;
+
+namespace Cg.Tests.CanevasSE
+{
+    /// <summary>
+    /// The preparation of the statements, as its menu item opens it: an entry of the exercise
+    /// reaches the cell that a treated zone maps its account to, and a calculated zone doubles that
+    /// cell. Calculated zones with no receiving cell would stop the preparation: they are set aside
+    /// for the run and put back.
+    /// </summary>
+    public class PreparationTests
+    {
+        private const string SansCellule = "IdEtatRecepteur is null or PageReceptrice is null or LigneReceptrice is null or ColonneReceptrice is null";
+
+        private static decimal Cellule(int ligne)
+        {
+            return Convert.ToDecimal(Demo.Sql("CgTest", "select Montant from EtatsSynthese where IdEtat = 9905 and Page = 1 and Ligne = @p0 and Colonne = 1 and Exercice = 2026", ligne));
+        }
+
+        [Fact]
+        public void Preparation_LaCelluleRecoitLEcritureDuCompte()
+        {
+            Demo.Session();
+            var cote = new DataTable();
+            new SqlDataAdapter("select * from CanevasCC where " + SansCellule, "Data Source=" + Demo.Serveur + ";Initial Catalog=CgCommune;User ID=CgAdmin;Password=admin").Fill(cote);
+            Demo.Sql("CgCommune", "delete from CanevasCC where " + SansCellule);
+            try
+            {
+                Demo.Sql("CgCommune", "insert into CanevasTR (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, CompteDebut, CompteFin, NatureValeur, Sens, AjoutSoustraction, Coefficient, ModeleNormalSimplifie) values (9905, 1, 3, 1, '6121000000', '6121999999', 3, 0, 1, 1, 1); "
+                    + "insert into CanevasCC (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, IdEtatEmetteur, PageEmettrice, LigneEmettrice, ColonneEmettrice, ExerciceEmetteur, AjoutSoustraction, Coefficient, MultiplicateurZonePositive, MultiplicateurZoneNegative, ModeleNormalSimplifie, OrdredeCalcul) values (9905, 1, 4, 1, 9905, 1, 3, 1, 0, 1, 2, 0, 0, 1, 0)");
+                Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('6121000000', 'AC', 321, 0, 'ZPR-1', 2026, '20260315')");
+                using (var equilibre = new Timer { Interval = 50 })
+                using (new Dialogues())
+                using (var ecran = new FrmPreparartion())
+                {
+                    // The preparation ends on the balance check, shown modal: close it once shown.
+                    equilibre.Tick += delegate { foreach (var f in Application.OpenForms.OfType<FrmEquilibreAvantPrepa>().Where(f => f.Visible).ToList()) f.DialogResult = DialogResult.Cancel; };
+                    equilibre.Start();
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnPreparation").PerformClick();
+                }
+                Assert.Equal(321m, Cellule(3));
+                Assert.Equal(642m, Cellule(4));
+            }
+            finally
+            {
+                Demo.Sql("CgCommune", "delete from CanevasTR where IdEtatRecepteur = 9905; delete from CanevasCC where IdEtatRecepteur = 9905");
+                Demo.Sql("CgTest", "delete from Mouvement where NumPiece = 'ZPR-1'; delete from EtatsSynthese where IdEtat = 9905");
+                foreach (DataRow r in cote.Rows)
+                {
+                    var colonnes = cote.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList();
+                    Demo.Sql("CgCommune", "set identity_insert CanevasCC on; insert into CanevasCC (" + string.Join(", ", colonnes) + ") values ("
+                        + string.Join(", ", colonnes.Select((c, i) => "@p" + i)) + "); set identity_insert CanevasCC off", r.ItemArray);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cg.Tests.SaisiedeBaseSansTva;
+using DotNetSauv;
+using Xunit;
+
+namespace Cg.Tests.DotNetSauv
+{
+    /// <summary>
+    /// Backup and restore through SMO. The restore replaces the database: run these against a
+    /// stand-in of one's own (CG_SQLSERVER=localhost,port), never the shared one.
+    /// </summary>
+    public class DotNetSauvTests
+    {
+        // The screens' backup folder is a Windows path; the stand-in server runs on this machine,
+        // so the tests point it at a folder both sides can reach.
+        private static readonly string Dossier = Path.Combine(Path.GetTempPath(), "cg-sauvegarde") + "/";
+
+        [Fact]
+        public void Sauvegarde_PuisRestauration_RendLaSocieteSauvegardee()
+        {
+            Demo.Session();
+            Directory.CreateDirectory(Dossier);
+            foreach (string f in Directory.GetFiles(Dossier)) File.Delete(f);
+            Demo.Sql("CgTest", "delete from Journal where Journal = 'ZS'; insert into Journal (Journal, Libelle, TypeJournal) values ('ZS', @p0, 50)", "Avant sauvegarde");
+            using (var dialogues = new Cg.Tests.Helpers.Dialogues())
+            using (var ecran = new FrmSauvegarde())
+            {
+                typeof(FrmSauvegarde).GetField("RepSauv", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ecran, Dossier);
+                ecran.Show();
+                Demo.Champ<CheckBox>(ecran, "cbCommune").Checked = false;
+                var grille = Demo.Champ<global::DllBase.GridBase>(ecran, "GridSociete");
+                var ligne = grille.Rows.Single(r => r.Cells["Societe"].Text.Trim() == "Test");
+                ligne.Cells["Selection"].Value = "True";
+                Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                Assert.Contains("Sauvegarde terminée", dialogues.Textes);
+            }
+            string sauvegarde = Directory.GetFiles(Dossier, "CgTest_*.bak").Single();
+
+            Demo.Sql("CgTest", "delete from Journal where Journal = 'ZS'");
+            using (var oui = new Oui())
+            using (var ecran = new FrmRestoration())
+            {
+                ecran.Show();
+                Demo.Champ<OpenFileDialog>(ecran, "openRestore").FileName = sauvegarde;
+                typeof(FrmRestoration).GetField("NomBase", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ecran, "CgTest");
+                Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                Assert.Contains("Restoration terminé avec succés.", oui.Textes);
+            }
+            Assert.Equal("Avant sauvegarde", Demo.Sql("CgTest", "select Libelle from Journal where Journal = 'ZS'"));
+            Demo.Sql("CgTest", "delete from Journal where Journal = 'ZS'");
+        }
+
+        /// <summary>Answers Yes to the restore's question, then OK.</summary>
+        private sealed class Oui : IDisposable
+        {
+            private readonly Timer timer = new Timer { Interval = 50 };
+            public readonly System.Collections.Generic.List<string> Textes = new System.Collections.Generic.List<string>();
+
+            public Oui()
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f.GetType().Name.IndexOf("MessageBox", StringComparison.OrdinalIgnoreCase) < 0) continue;
+                        var texte = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        Textes.Add(texte != null ? (string)texte.GetValue(f) : f.Text);
+                        Button bouton = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? f.AcceptButton as Button;
+                        if (bouton != null) bouton.PerformClick();
+                        else { f.DialogResult = DialogResult.OK; f.Close(); }
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+    }
+}

@@ -1,0 +1,202 @@
+using System;
+using System.Data;
+using Cg.Tests.Helpers;
+using Ecritures;
+using Xunit;
+
+namespace Cg.Tests.Ecritures
+{
+    public class IntegrationTests
+    {
+        private const string Reference = "TSTAMORT";
+
+        private static void Nettoyer()
+        {
+            Session.Sql("delete from Mouvement where NumPiece = @p0", Reference);
+            Session.Sql("delete from Amortissement where Reference = @p0", Reference);
+            Session.Sql("delete from Reference where Reference = @p0", Reference);
+        }
+
+        [Fact]
+        public void DotationAmortissement_IntegreePuisAnnulee()
+        {
+            Session.Demo();
+            Nettoyer();
+            try
+            {
+                Session.Sql("insert into Reference (Reference, Libelle, CompteAmortissement, CompteDotation, JournalAmortissement) values (@p0, 'Test', '2834000000', '6193000000', 'OD')", Reference);
+                Session.Sql("insert into Amortissement (Reference, DateAmortissement, Dotation, Origine, Integration) values (@p0, @p1, 1200, 60, 0)", Reference, new DateTime(2026, 12, 31));
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from Amortissement where Reference = @p0", Reference));
+
+                using (var ecran = new FrmIntegrationAmortissement())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    var ds = Session.Champ<DsIntegrationAmortissement>(ecran, "dsIntegrationAmortissement");
+                    foreach (DsIntegrationAmortissement.AmortissementRow ligne in ds.Amortissement.Rows)
+                        ligne.Integration = ligne.IdOrigine == id;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(1200m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Compte = '2834000000'", id)));
+                Assert.Equal(1200m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Compte = '6193000000'", id)));
+                Assert.True(Convert.ToBoolean(Session.Sql("select Integration from Amortissement where IdOrigine = @p0", id)));
+
+                using (var ecran = new FrmAnnIntegrationAmortissement())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    DataTable documents = Session.Champ<DataTable>(ecran, "Documents");
+                    foreach (DataRow r in documents.Rows)
+                        if (Convert.ToInt32(r["IdOrigine"]) == id)
+                            r["Annuler"] = true;
+                    ecran.Valider();
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and NumPiece = @p1", id, Reference)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from Amortissement where IdOrigine = @p0", id)));
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
+        public void FactureClient_IntegreePuisAnnulee()
+        {
+            Session.Demo();
+            Session.Sql("delete from Mouvement where NumPiece = 'TSTFA1'");
+            Session.Sql("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture = 'TSTFA1')");
+            Session.Sql("delete from EFacClient where NumFacture = 'TSTFA1'");
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Modele, ValHt, ValTva, ValTt, Origine, Integration) values ('TSTFA1', @p0, '3421000001', 'VTE', 1000, 200, 1200, 10, 0)", new DateTime(2026, 3, 5));
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = 'TSTFA1'"));
+                Session.Sql("insert into MvtFacClient (IdOrigine, Origine, CompteHt, CompteTva, MontantHt, MontantTva, TauxTva) values (@p0, 10, '7111000000', '4455100000', 1000, 200, 20)", id);
+
+                using (var ecran = new FrmIntegrationFacture(10))
+                {
+                    ecran.Show();
+                    var ds = Session.Champ<dsIntegration>(ecran, "dsIntegration1");
+                    foreach (dsIntegration.EFacClientRow f in ds.EFacClient.Rows)
+                        if (f.IdOrigine == id)
+                        {
+                            Assert.False(f.MontantErrone);
+                            f.Integration = true;
+                            f.DateIntegration = new DateTime(2026, 3, 31);
+                        }
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal(1200m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 10 and Compte = '3421000001'", id)));
+                Assert.Equal(1000m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 10 and Compte = '7111000000'", id)));
+                Assert.Equal("VT", Session.Sql("select Journal from Mouvement where IdOrigine = @p0 and Origine = 10 and Compte = '4455100000'", id));
+
+                using (var ecran = new FrmAnnIntegrationFacture())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    foreach (DataRow r in Session.Champ<DataTable>(ecran, "Documents").Rows)
+                        r["Annuler"] = Convert.ToInt32(r["IdOrigine"]) == id;
+                    ecran.Valider();
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 10", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EFacClient where IdOrigine = @p0", id)));
+            }
+            finally
+            {
+                Session.Sql("delete from Mouvement where NumPiece = 'TSTFA1'");
+                Session.Sql("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture = 'TSTFA1')");
+                Session.Sql("delete from EFacClient where NumFacture = 'TSTFA1'");
+            }
+        }
+
+        [Fact]
+        public void FactureFournisseur_IntegreePuisAnnulee()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTFF1'; delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where NumFacture = 'TSTFF1'); delete from EFacFournisseur where NumFacture = 'TSTFF1'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Modele, ValHt, ValTva, ValTt, Origine, Integration) values ('TSTFF1', @p0, '4411000001', 'ACH', 500, 100, 600, 20, 0)", new DateTime(2026, 4, 8));
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacFournisseur where NumFacture = 'TSTFF1'"));
+                Session.Sql("insert into MvtFacFournisseur (IdOrigine, Origine, CompteHt, CompteTva, MontantHt, MontantTva, TauxTva) values (@p0, 20, '6111000000', '3455200000', 500, 100, 20)", id);
+                using (var ecran = new FrmIntegrationFacFrs(20))
+                {
+                    ecran.Show();
+                    ecran.cbDateFacture.Checked = true;
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal(600m, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where IdOrigine = @p0 and Origine = 20", id)));
+                Assert.Equal(600m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 20 and Compte = '4411000001'", id)));
+                using (var ecran = new FrmAnnIntegrationFactureFrs { TypeRubrique = 20 })
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    foreach (DataRow r in Session.Champ<DataTable>(ecran, "Documents").Rows)
+                        r["Annuler"] = Convert.ToInt32(r["IdOrigine"]) == id;
+                    ecran.Valider();
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 20", id)));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        [Fact]
+        public void Cession_IntegreeEquilibreePuisAnnulee()
+        {
+            Session.Demo();
+            Nettoyer();
+            try
+            {
+                Session.Sql("insert into Reference (Reference, Libelle, CompteImmobilisation, CompteAmortissement, CompteVNA, CompteTresorerie, CompteProduitCession, JournalCession) values (@p0, 'Test', '2340000000', '2834000000', '6193000000', '5141000000', '7111000000', 'OD')", Reference);
+                // ValeurOrigine and CumulAmortissement are computed from the disposal's own columns.
+                Session.Sql("insert into Cession (Reference, DateCession, VOCession, AmortissementCession, ProduitCession) values (@p0, @p1, 10000, 7000, 4000)", Reference, new DateTime(2026, 10, 1));
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from Cession where Reference = @p0", Reference));
+                using (var ecran = new FrmIntegrationCession())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    foreach (DataRow r in Session.Champ<DataTable>(ecran, "cessions").Rows)
+                        r["Integration"] = Convert.ToInt32(r["IdOrigine"]) == id;
+                    ecran.Valider();
+                }
+                Assert.Equal(14000m, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where IdOrigine = @p0 and NumPiece = @p1", id, Reference)));
+                Assert.Equal(14000m, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and NumPiece = @p1", id, Reference)));
+                Assert.Equal(3000m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Compte = '6193000000'", id)));
+                using (var ecran = new FrmAnnIntegrationCession())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    foreach (DataRow r in Session.Champ<DataTable>(ecran, "Documents").Rows)
+                        r["Annuler"] = Convert.ToInt32(r["IdOrigine"]) == id;
+                    ecran.Valider();
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = @p0", Reference)));
+            }
+            finally
+            {
+                Session.Sql("delete from Cession where Reference = @p0", Reference);
+                Nettoyer();
+            }
+        }
+
+        [Fact]
+        public void AnnulationDifferences_NeListeQueLeCoteDemande()
+        {
+            Session.Demo();
+            Session.Sql("delete from EncaisRegl where NumDocument like 'TSTDIF%'");
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, NumDocument, DateEncaisRegl, CompteClient, Montant, IntegrationDifEncaisRegl) values (50, 'TSTDIFC', @p0, '3421000001', 10, 1)", new DateTime(2026, 2, 1));
+                Session.Sql("insert into EncaisRegl (Origine, NumDocument, DateEncaisRegl, CompteFournisseur, Montant, IntegrationDifEncaisRegl) values (50, 'TSTDIFF', @p0, '4411000001', 10, 1)", new DateTime(2026, 2, 1));
+                using (var ecran = new FrmAnnIntegrationDiffEncaisRegl { Client = false })
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    DataTable documents = Session.Champ<DataTable>(ecran, "Documents");
+                    Assert.Contains(documents.Select(), r => (string)r["NumDocument"] == "TSTDIFF");
+                    Assert.DoesNotContain(documents.Select(), r => (string)r["NumDocument"] == "TSTDIFC");
+                }
+            }
+            finally { Session.Sql("delete from EncaisRegl where NumDocument like 'TSTDIF%'"); }
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.SaisiedeBaseSansTva;
+using CrystalDecisions.CrystalReports.Engine;
+using EditionEtatSyntheseNr;
+using Xunit;
+
+namespace Cg.Tests.EditionEtatSyntheseNr
+{
+    /// <summary>The manual statements and editions of 009_EditionEtatSyntheseNr on the demo company, each screen created as its menu item does.</summary>
+    public class EditionEtatSyntheseNrTests
+    {
+        public EditionEtatSyntheseNrTests()
+        {
+            Demo.Session();
+        }
+
+        [Fact]
+        public void RepartitionDuCapital_ValiderEnregistreLAssocie()
+        {
+            Demo.Sql("CgTest", "delete from EtatMCAPS where CodeAssocie = 'TSTA'");
+            try
+            {
+                using (var ecran = new FrmEtatCAPS())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsEtatManuel>(ecran, "dsEtatManuel");
+                    ds.EtatMCAPS.AddEtatMCAPSRow("TSTA", "Associé Test", "Casablanca", 0, 500, 100, 50000, 50000, 50000);
+                    Demo.Champ<Infragistics.Win.Misc.UltraButton>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(500, Convert.ToInt32(Demo.Sql("CgTest", "select NbrTitreExerciceActuel from EtatMCAPS where CodeAssocie = 'TSTA'")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from EtatMCAPS where CodeAssocie = 'TSTA'");
+            }
+        }
+
+        [Fact]
+        public void Tableau15_SaisiPuisEditeAvecLaSociete()
+        {
+            Demo.Sql("CgTest", "delete from Tableau15 where Designation = 'TST-INV'");
+            try
+            {
+                using (var ecran = new FrmTableau15())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsTableau15>(ecran, "dsTableau15");
+                    ds.Tableau15.AddTableau15Row(2026, "TST-INV", 80000, new DateTime(2026, 5, 1), 10, 8000);
+                    Demo.Champ<Infragistics.Win.Misc.UltraButton>(ecran, "btnValider").PerformClick();
+                }
+                using (var ecran = new FrmRptTableau15())
+                {
+                    ecran.Show();
+                    var rpt = (ReportDocument)Demo.Champ<CrystalDecisions.Windows.Forms.CrystalReportViewer>(ecran, "crystalReportViewer1").ReportSource;
+                    string texte = rpt.Render();
+                    Assert.Contains(";TST-INV;80000", texte.Replace(",00", ""));
+                }
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from Tableau15 where Designation = 'TST-INV'");
+            }
+        }
+
+        [Fact]
+        public void OperationsEnDevise_SaisiesPuisEditeesAvecLaSociete()
+        {
+            Demo.Sql("CgTest", "delete from EtatC4 where NumOrdre = 9901");
+            try
+            {
+                using (var ecran = new FrmSsEtatC4())
+                {
+                    ecran.Show();
+                    Demo.Champ<DsEtatsC4>(ecran, "dsEtatsC4").EtatC4.AddEtatC4Row(9901, 1, "Importations", 12000, 0);
+                    Demo.Champ<DllBase.btnValider>(ecran, "btnValider1").PerformClick();
+                }
+                using (var ecran = new FrmRptEtatC4())
+                {
+                    ecran.Show();
+                    string texte = ((ReportDocument)Demo.Champ<CrystalDecisions.Windows.Forms.CrystalReportViewer>(ecran, "crystalReportViewer1").ReportSource).Render();
+                    Assert.Contains("9901;1;Importations;12000", texte.Replace(",00", ""));
+                    Assert.Contains("= Société de Test", texte);
+                }
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from EtatC4 where NumOrdre = 9901");
+            }
+        }
+    }
+}

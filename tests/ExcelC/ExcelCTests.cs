@@ -1,0 +1,218 @@
+using System;
+using System.IO;
+using Cg.Tests.Helpers;
+using ExcelC;
+using Xunit;
+
+namespace Cg.Tests.ExcelC
+{
+    /// <summary>The InterCom imports: a workbook written under the name the screen opens, the
+    /// screen created and shown as its menu item does on the demo company, its buttons pressed,
+    /// the result read back from CgTest.</summary>
+    public class ExcelCTests
+    {
+        [Fact]
+        public void Journal_ImporteLesJournauxDuClasseur()
+        {
+            Session.Demo();
+            Session.Sql("delete from Journal where Journal = '  ZX'");
+            Classeur.Ecrire("Journal.xlsx", new[] { "Journal", "Libelle" },
+                new object[] { "ZX", "Journal d'essai" },
+                new object[] { "VT", "Autre libellé" });
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmJournal())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                }
+                // Codes are right-aligned on four characters; a quote becomes '_'.
+                Assert.Equal("Journal d_essai", Session.Sql("select Libelle from Journal where Journal = '  ZX'"));
+                // A journal that exists keeps its label.
+                Assert.Equal("Journal des ventes", Session.Sql("select Libelle from Journal where Journal = 'VT'"));
+            }
+            finally
+            {
+                Session.Sql("delete from Journal where Journal = '  ZX'");
+                File.Delete(Classeur.Chemin("Journal.xlsx"));
+            }
+        }
+
+        [Fact]
+        public void PlanComptable_ImporteLesComptesAbsents()
+        {
+            Session.Demo();
+            Session.Sql("delete from PlanComptable where Compte = '6199990000'");
+            Classeur.Ecrire("PlanComptable.xlsx", new[] { "Compte", "Intitule" },
+                new object[] { 619999, "Compte d'essai" },
+                new object[] { 6111000000, "Autre intitulé" });
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmPlanComptable())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                }
+                Assert.Equal("Compte d_essai", Session.Sql("select Intitule from PlanComptable where Compte = '6199990000'"));
+                Assert.NotEqual("Autre intitulé", Session.Sql("select Intitule from PlanComptable where Compte = '6111000000'"));
+            }
+            finally
+            {
+                Session.Sql("delete from PlanComptable where Compte = '6199990000'");
+                File.Delete(Classeur.Chemin("PlanComptable.xlsx"));
+            }
+        }
+
+        [Fact]
+        public void Encaissement_ImporteLesLignesSelonLeurMode()
+        {
+            Session.Demo();
+            Session.Sql("delete from ImpEncaisRegl");
+            var date = new DateTime(2026, 4, 2);
+            Classeur.Ecrire("Encaissements.xlsx", new[] { "Compte", "Mode", "Date", "Document", "montant", "DateEchéance", "Libelle" },
+                new object[] { "4411000001", "Espèce", date, "E1", 120, null, "Essai espèce" },
+                new object[] { "4411000001", "Effet", date, "E2", 80.25, new DateTime(2026, 6, 30), "Essai effet" },
+                new object[] { "4411000001", "Effet", null, "E3", 5, null, "Sans date" });
+            try
+            {
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmEncaissement())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                    Assert.Contains("2 Lignes Importées", dialogues.Textes);
+                }
+                // Cash is posted as cash (10); any other mode keeps its own mode and is posted as 20.
+                Assert.Equal("10/10", Session.Sql("select cast(ModeEncaisRegl as nvarchar) + '/' + cast(TypeComptabilisation as nvarchar) from ImpEncaisRegl where NumDocument = 'E1'"));
+                Assert.Equal("30/20", Session.Sql("select cast(ModeEncaisRegl as nvarchar) + '/' + cast(TypeComptabilisation as nvarchar) from ImpEncaisRegl where NumDocument = 'E2'"));
+                Assert.Equal(80.25m, Convert.ToDecimal(Session.Sql("select Montant from ImpEncaisRegl where NumDocument = 'E2'")));
+            }
+            finally
+            {
+                Session.Sql("delete from ImpEncaisRegl");
+                File.Delete(Classeur.Chemin("Encaissements.xlsx"));
+            }
+        }
+
+        [Fact]
+        public void Reference_ImporteLesReferencesDImmobilisation()
+        {
+            Session.Demo();
+            Classeur.Ecrire("Reference.xlsx", new[] { "Référence", "Libellé", "Taux", "JournalAmortissement", "JournalAcquisition", "JournalCession", "JournalTrésorerie",
+                    "CompteImmobillisation", "CompteAmortissement", "CompteDotation", "CompteVNA", "CompteProdCes", "CompteTrésorerie", "CompteTva", "NumSerie", "Fournisseur", "CodeBarre", "Marque" },
+                new object[] { "MAT1", "Matériel d'essai", 12.5, "OD", "AC", "OD", "BQ", "2355", "28355", "61935", "6513", "7513", "5141", "34552", "S1", "F1", "C1", "M1" });
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmReference())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                }
+                // References are right-aligned on ten characters, accounts filled with zeros to ten.
+                Assert.Equal("Matériel d_essai|12.50|2355000000|  AC", Session.Sql("select Libelle + '|' + cast(TauxAmortissement as nvarchar) + '|' + CompteImmobilisation + '|' + JournalAcquisition from ImpReference where Reference = '      MAT1'"));
+            }
+            finally
+            {
+                Session.Sql("delete from ImpReference");
+                File.Delete(Classeur.Chemin("Reference.xlsx"));
+            }
+        }
+
+        [Fact]
+        public void Immobilisation_ImporteLesAcquisitions()
+        {
+            Session.Demo();
+            Classeur.Ecrire("Acquisition.xlsx", new[] { "Reference", "Date", "VO", "Qte", "VOTtc", "VOTva", "DateAmrtInitial", "AmrtInitial", "DateVirement", "NumInventaire", "Departement", "Sections" },
+                new object[] { "MAT1", new DateTime(2026, 2, 15), 10000, 2, null, 2000, null, 0, null, 17, "D1", "S1" },
+                new object[] { "", new DateTime(2026, 2, 15), 5, 1, null, null, null, 0, null, 18, "", "" });
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmImmobilisation())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                }
+                // A line without reference is left out; an empty incl. tax value is taken as 0.
+                Assert.Equal(1, Convert.ToInt32(Session.Sql("select count(*) from ImpAcquisition")));
+                Assert.Equal("10000.00|2|0.00|2000.00", Session.Sql("select cast(VOAcquisition as nvarchar) + '|' + cast(QteAcquisition as nvarchar) + '|' + cast(VOTtcAcquisition as nvarchar) + '|' + cast(VOTvaAcquisition as nvarchar) from ImpAcquisition where Reference = '      MAT1'"));
+            }
+            finally
+            {
+                Session.Sql("delete from ImpAcquisition");
+                File.Delete(Classeur.Chemin("Acquisition.xlsx"));
+            }
+        }
+
+        [Fact]
+        public void Connection_EnregistreLeServeurMySqlQueLisentLesEcransSolvetro()
+        {
+            Session.Demo();
+            string fichier = FrmSolvetroTiers.FichierConnexion;
+            File.WriteAllLines(fichier, new[] { "ancien", "3307", "u", "p" });
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmConnection())
+                {
+                    ecran.Show();
+                    Assert.Equal("ancien", ecran.TxtServeur.Text);
+                    ecran.TxtServeur.Text = "localhost";
+                    ecran.TxtPort.Text = "3306";
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(new[] { "localhost", "3306", "u", "p" }, File.ReadAllLines(fichier));
+            }
+            finally { File.Delete(fichier); }
+        }
+
+        private static void NettoyerMouvements()
+        {
+            Session.Sql("delete from Mouvement where Journal in ('  ZM', '  JO') and LibOpr like 'Essai import%'");
+            Session.Sql("delete from ImpMouvement");
+            Session.Sql("delete from Journal where Journal = '  ZM'");
+        }
+
+        [Fact]
+        public void Mouvement_ImporteEtPasseLesLignesValides()
+        {
+            Session.Demo();
+            NettoyerMouvements();
+            Session.Sql("insert into Journal (Journal, Libelle) values ('  ZM', 'Essai')");
+            var date = new DateTime(2026, 3, 10);
+            Classeur.Ecrire("Mouvements.xlsx", new[] { "Journal", "Date", "Compte", "Libelle", "NumPiece", "Debit", "Credit", "Tiers", "LibContrePartie" },
+                new object[] { "ZM", date, "6111", "Essai import 1", "P1", 250.5, null, "", "" },
+                new object[] { "ZM", date, "5141", "Essai import 2", "P1", null, 250.5, "", "" },
+                // The account 4999999999 is not in the chart: the line stays in the import table.
+                new object[] { "ZM", date, "4999999999", "Essai import 3", "P2", 10, null, "", "" },
+                new object[] { "JO", date, "5141", "Essai import 4", "P3", 100, null, "", "" });
+            try
+            {
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmMouvement())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                    Assert.Contains("4 Lignes Importées", dialogues.Textes);
+                    Session.Appeler(ecran, "btnTout_Click");
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(250.5m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where Journal = '  ZM' and Compte = '6111000000' and LibOpr = 'Essai import 1' and Exercice = 2026")));
+                Assert.Equal(250.5m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where Journal = '  ZM' and Compte = '5141000000' and LibOpr = 'Essai import 2'")));
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where LibOpr = 'Essai import 3'")));
+                Assert.Equal("Essai import 3", Session.Sql("select LibOpr from ImpMouvement"));
+                // An opening line keeps its amount as the initial one.
+                Assert.Equal(100m, Convert.ToDecimal(Session.Sql("select DebitInitial from Mouvement where Journal = '  JO' and LibOpr = 'Essai import 4'")));
+                Assert.Equal(0m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where Journal = '  JO' and LibOpr = 'Essai import 4'")));
+            }
+            finally
+            {
+                NettoyerMouvements();
+                File.Delete(Classeur.Chemin("Mouvements.xlsx"));
+            }
+        }
+    }
+}

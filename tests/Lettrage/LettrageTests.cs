@@ -1,0 +1,211 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using Cg.Tests.SaisiedeBaseSansTva;
+using Lettrage;
+using Xunit;
+
+namespace Cg.Tests.Lettrage
+{
+    /// <summary>The lettering jobs of 022_Lettrage on the demo company's client account 3421000001.</summary>
+    public class LettrageTests
+    {
+        private const string Client = "3421000001";
+
+        /// <summary>A debit of 500 and a credit of 500 on the client, unlettered; returns their NumOpr.</summary>
+        private static int[] Ecritures()
+        {
+            Nettoyer();
+            foreach (var sens in new[] { "Debit", "Credit" })
+                Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, " + sens + ", NumLettrage) values ('20260315', 2026, @p0, 'VT', 'test', 'ZZ-LET', 500, 0)", Client);
+            return new[] { "Debit", "Credit" }.Select(s => Convert.ToInt32(Demo.Sql("CgTest", "select NumOpr from Mouvement where NumPiece = 'ZZ-LET' and " + s + " = 500"))).ToArray();
+        }
+
+        private static void Nettoyer()
+        {
+            Demo.Sql("CgTest", "delete from ELettrage where NumLettrage in (9901, 9902) or NumLettrage in (select NumLettrage from Mouvement where NumPiece = 'ZZ-LET'); delete from Mouvement where NumPiece = 'ZZ-LET'");
+        }
+
+        /// <summary>
+        /// Answers each message box with its default button clicked (Mono's buttons carry no
+        /// DialogResult, so Dialogues' answer to an OK/Cancel question would be Cancel).
+        /// </summary>
+        private sealed class Confirmations : IDisposable
+        {
+            private readonly Timer timer = new Timer { Interval = 50 };
+
+            public Confirmations()
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f.GetType().Name.IndexOf("MessageBox", StringComparison.OrdinalIgnoreCase) >= 0 && f.AcceptButton is Button)
+                            ((Button)f.AcceptButton).PerformClick();
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>A field of a screen, declared by its class or a base (LettrageAuto, FrmLettrageMan and FrmEdtGrdLvrLetrg derive from their twins).</summary>
+        private static T Champ<T>(object ecran, string nom)
+        {
+            for (var t = ecran.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(ecran);
+            }
+            throw new ArgumentException(nom);
+        }
+
+        private static object Lettre(int numOpr)
+        {
+            return Demo.Sql("CgTest", "select NumLettrage from Mouvement where NumOpr = @p0", numOpr);
+        }
+
+        [Fact]
+        public void LettrageAuto_LettreLeDebitEtLeCreditDeMemeMontant()
+        {
+            Demo.Session();
+            var ops = Ecritures();
+            try
+            {
+                using (new Confirmations())
+                using (var ecran = new LettrageAuto())
+                {
+                    ecran.Show();
+                    Champ<Button>(ecran, "btMontant").PerformClick();
+                }
+                var num = Lettre(ops[0]);
+                Assert.NotEqual(0, Convert.ToInt32(num));
+                Assert.Equal(num, Lettre(ops[1]));
+                Assert.Equal(500m, Demo.Sql("CgTest", "select Debit from ELettrage where NumLettrage = @p0", num));
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
+        public void LettrageAuto_DesMontantsDifferentsRestentNonLettres()
+        {
+            Demo.Session();
+            var ops = Ecritures();
+            Demo.Sql("CgTest", "update Mouvement set Credit = 450 where NumOpr = @p0", ops[1]);
+            try
+            {
+                using (new Confirmations())
+                using (var ecran = new LettrageAuto())
+                {
+                    ecran.Show();
+                    Champ<Button>(ecran, "btMontant").PerformClick();
+                }
+                Assert.Equal(0, Convert.ToInt32(Lettre(ops[0])));
+                Assert.Equal(0, Convert.ToInt32(Lettre(ops[1])));
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
+        public void LettrageManuelNumAuto_LeNouveauLettrageRecoitLeNumeroSuivant()
+        {
+            Demo.Session();
+            var ops = Ecritures();
+            try
+            {
+                int max = Convert.ToInt32(Demo.Sql("CgTest", "select isnull(max(NumLettrage), 0) from ELettrage"));
+                using (var ecran = new FrmLettrageManNumAuto())
+                {
+                    ecran.Show();
+                    var ds = Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1");
+                    var lettrage = ds.ELettrage.NewELettrageRow();
+                    lettrage.NumLettrage = lettrage.NumNegatif;
+                    lettrage.Compte = Client;
+                    lettrage.Exercice = 2026;
+                    ds.ELettrage.AddELettrageRow(lettrage);
+                    foreach (int op in ops)
+                        ds.Mouvement.FindByNumOpr(op).NumLettrage = lettrage.NumLettrage;
+                    Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(max + 1, Convert.ToInt32(Lettre(ops[0])));
+                Assert.Equal(max + 1, Convert.ToInt32(Lettre(ops[1])));
+                Assert.Equal(Client, Demo.Sql("CgTest", "select Compte from ELettrage where NumLettrage = @p0", max + 1));
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
+        public void LettrageManuel_LeNumeroSaisiResteCeluiDuLettrage()
+        {
+            Demo.Session();
+            var ops = Ecritures();
+            try
+            {
+                using (var ecran = new FrmLettrageMan())
+                {
+                    ecran.Show();
+                    var ds = Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1");
+                    ds.ELettrage.AddELettrageRow(9901, 2026, DateTime.Today, Client, 1, 0, 0, "manuel");
+                    foreach (int op in ops)
+                        ds.Mouvement.FindByNumOpr(op).NumLettrage = 9901;
+                    Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(9901, Convert.ToInt32(Lettre(ops[0])));
+                Assert.Equal(9901, Convert.ToInt32(Lettre(ops[1])));
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
+        public void SaisieLettrabilite_ValiderEnregistreLeDrapeau()
+        {
+            Demo.Session();
+            try
+            {
+                using (var ecran = new FrmSsLettrabilité())
+                {
+                    ecran.Show();
+                    var ds = Champ<DsLetrblt>(ecran, "dsLetrblt");
+                    Assert.True(ds.PlanComptable.Count > 30);
+                    ds.PlanComptable.FindByCompte("5141000000").Lettrabilite = true;
+                    Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(true, Demo.Sql("CgTest", "select Lettrabilite from PlanComptable where Compte = '5141000000'"));
+            }
+            finally { Demo.Sql("CgTest", "update PlanComptable set Lettrabilite = 0 where Compte = '5141000000'"); }
+        }
+
+        [Fact]
+        public void ConsultationEtGrandLivreLettre_MontrentLesEcrituresLettreesDuCompte()
+        {
+            Demo.Session();
+            var ops = Ecritures();
+            try
+            {
+                Demo.Sql("CgTest", "insert into ELettrage (NumLettrage, Exercice, Compte, TypeLettrage, Debit, Credit) values (9902, 2026, @p0, 1, 500, 500); update Mouvement set NumLettrage = 9902 where NumPiece = 'ZZ-LET'", Client);
+                using (var ecran = new FrmCsLettrage())
+                {
+                    ecran.Show();
+                    Champ<TextBox>(ecran, "txtCompte").Text = Client;
+                    Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var lettrage = Champ<BindingSource>(ecran, "eLettrageBindingSource").Cast<System.Data.DataRowView>().Select(v => (DsLtrgeMnl.ELettrageRow)v.Row).Single(r => r.NumLettrage == 9902);
+                    Assert.Equal(Client, lettrage.Compte);
+                    Assert.Equal(2, lettrage.GetMouvementRows().Length);
+                }
+                using (var ecran = new FrmEdtGrdLvrLetrg())
+                {
+                    ecran.Show();
+                    Champ<TextBox>(ecran, "txtCompteDebut").Text = Client;
+                    Champ<TextBox>(ecran, "txtCompteFin").Text = Client;
+                    Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var rapport = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Champ<CrystalDecisions.Windows.Forms.CrystalReportViewer>(ecran, "crystalReportViewer1").ReportSource;
+                    Assert.Contains("ZZ-LET", rapport.Render());
+                }
+            }
+            finally { Nettoyer(); }
+        }
+    }
+}
