@@ -12,61 +12,6 @@ namespace Gestion
     {
         private bool Calcul = false;
 
-        private Label label17;
-        private Label label16;
-        private Label label15;
-        private TxtBox txtDeclaration2;
-        private TxtBox txtCompte2;
-        private TxtBox txtIntitule2;
-        private Panel panel2;
-        private ComboBase CmbDossiersTransit;
-        private DsFacTransitaire dsFacTransitaire;
-        private BindingSource dossierImportBindingSource;
-        private DsFacTransitaireTableAdapters.DossierImportTableAdapter dossierImportTableAdapter;
-        private BindingSource eFacFournisseurBindingSource;
-        private DsFacTransitaireTableAdapters.EFacFournisseurTableAdapter eFacFournisseurTableAdapter;
-        private DsFacTransitaireTableAdapters.EFacIntervenantTableAdapter eFacIntervenantTableAdapter;
-        private BindingSource eFacIntervenantBindingSource;
-        private BindingSource eModeleFactureBindingSource;
-        private DsFacTransitaireTableAdapters.EModeleFactureTableAdapter eModeleFactureTableAdapter;
-        private DsFacTransitaireTableAdapters.MvtFacFournisseurTableAdapter mvtFacFournisseurTableAdapter;
-        private BindingSource mvtFacFournisseurBindingSource;
-        private BindingSource mvtModeleBindingSource;
-        private DsFacTransitaireTableAdapters.MvtModeleTableAdapter mvtModeleTableAdapter;
-        private BindingSource planComptableBindingSource;
-        private DsFacTransitaireTableAdapters.PlanComptableTableAdapter planComptableTableAdapter;
-        private BindingSource rubriqueBindingSource;
-        private DsFacTransitaireTableAdapters.RubriqueTableAdapter rubriqueTableAdapter;
-        private GridBase GridTransit;
-        private ComboBase cmbMdFactureTransit;
-        private Label label18;
-        private TxtBox txtlibModeleTransit;
-        private Label label19;
-        private GridBase GridIntervenant;
-        private ComboBase CmbRubrique;
-        private btnValider btnValider;
-        private BindingSource planDeboursBindingSource;
-        private DsFacTransitaireTableAdapters.PlanDeboursTableAdapter planDeboursTableAdapter;
-        private BindingSource planEscompteBindingSource;
-        private DsFacTransitaireTableAdapters.PlanEscompteTableAdapter planEscompteTableAdapter;
-        private BindingSource planTimbreBindingSource;
-        private DsFacTransitaireTableAdapters.PlanTimbreTableAdapter planTimbreTableAdapter;
-        private BindingSource planTxRegionBindingSource;
-        private DsFacTransitaireTableAdapters.PlanTxRegionTableAdapter planTxRegionTableAdapter;
-        private ComboBase cmbTxRegion;
-        private ComboBase cmbEscompte;
-        private ComboBase cmbDebours;
-        private ComboBase cmbTimbre;
-        private Infragistics.Win.UltraWinCalcManager.UltraCalcManager ultraCalcManager1;
-        private TxtBox txtDateQuittance2;
-        private Label label13;
-        private ComboBase CmbCompteTva;
-        private ComboBase CmbCompteHt;
-        private BindingSource planComptablecomptehtBindingSource;
-        private DsFacTransitaireTableAdapters.PlanComptablecomptehtTableAdapter planComptablecomptehtTableAdapter;
-        private BindingSource planComptableTvaBindingSource;
-        private DsFacTransitaireTableAdapters.PlanComptableTvaTableAdapter planComptableTvaTableAdapter;
-        private System.ComponentModel.IContainer components = null;
 
         public FrmFacTransitaire()
         {

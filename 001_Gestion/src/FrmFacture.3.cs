@@ -15,30 +15,10 @@ namespace Gestion
 {
     public partial class FrmFacture : GcFrmBase
     {
-        private DsFacture dsFacture;
-        private BindingSource eFacClientBindingSource;
       
      
-        private TabPage Client;
-        private TabPage Fournisseur;
 
-        private DsFactureTableAdapters.PlanComptableTableAdapter planComptableTableAdapter;
-        private DsFactureTableAdapters.PlanComptablecomptehtTableAdapter planComptablecomptehtTableAdapter;
-        private DsFactureTableAdapters.PlanComptableTvaTableAdapter planComptableTvaTableAdapter;
-        private DsFactureTableAdapters.PlanDeboursTableAdapter planDeboursTableAdapter;
-        private DsFactureTableAdapters.PlanEscompteTableAdapter planEscompteTableAdapter;
-        private DsFactureTableAdapters.PlanTimbreTableAdapter planTimbreTableAdapter;
-        private DsFactureTableAdapters.PlanTxRegionTableAdapter planTxRegionTableAdapter;
-        private DsFactureTableAdapters.RubriqueTableAdapter rubriqueTableAdapter;   
-        private GridBase ultraGrid2;       
-        private BindingSource eFacFournisseurBindingSource;
-        private GridBase ultraGrid1;
-        private DsFactureTableAdapters.DetAffectFactTableAdapter detAffectFactTableAdapter;
-        private DateTimePicker txtDateFin;
-        private DateTimePicker txtDateDb;
-        bool TabClient;
 
-        private IContainer components; 
 
         /// <summary>
         /// Reloads every account list whenever the form is entered. The tables are cleared first,

@@ -80,7 +80,6 @@ namespace Gestion
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label5;
         private DllBase.ComboBase CmbCompteTvaFrs;
-        private System.ComponentModel.IContainer components = null;
 
         public FrmFacture()
         {

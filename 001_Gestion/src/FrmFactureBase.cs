@@ -14,30 +14,7 @@ namespace Gestion
       
 
 
-        private decimal i=0;
-        private decimal j = 0;
-        private decimal a = 0;
 
-        private DsFacture dsFacture;
-        private Gestion.DsFactureTableAdapters.EFacClientTableAdapter eFacClientTableAdapter;
-        private Gestion.DsFactureTableAdapters.EModeleFactureTableAdapter eModeleFactureTableAdapter;
-        private Gestion.DsFactureTableAdapters.MvtFacClientTableAdapter mvtFacClientTableAdapter = new Gestion.DsFactureTableAdapters.MvtFacClientTableAdapter();
-        private Gestion.DsFactureTableAdapters.MvtModeleFactureTableAdapter mvtModeleFactureTableAdapter;
-        private Gestion.DsFactureTableAdapters.PlanComptableTableAdapter planComptableTableAdapter;
-        private Gestion.DsFactureTableAdapters.PlanComptablecomptehtTableAdapter planComptablecomptehtTableAdapter;
-        private Gestion.DsFactureTableAdapters.PlanComptableTvaTableAdapter planComptableTvaTableAdapter;
-        private Gestion.DsFactureTableAdapters.PlanDeboursTableAdapter planDeboursTableAdapter;
-        private Gestion.DsFactureTableAdapters.PlanEscompteTableAdapter planEscompteTableAdapter;
-        private Gestion.DsFactureTableAdapters.PlanTimbreTableAdapter planTimbreTableAdapter;
-        private Gestion.DsFactureTableAdapters.PlanTxRegionTableAdapter planTxRegionTableAdapter;
-        private Gestion.DsFactureTableAdapters.RubriqueTableAdapter rubriqueTableAdapter;
-        private TextBox txtLibelle;
-        private ComboBase CmbModelFacture;
-        private GridBase ultraGrid2;
-        private Gestion.DsFactureTableAdapters.MvtFacFournisseurTableAdapter mvtFacFournisseurTableAdapter;
-        private Gestion.DsFactureTableAdapters.EFacFournisseurTableAdapter eFacFournisseurTableAdapter;
-        private bool TabClient;
-        private bool Calcul;
        
         
 

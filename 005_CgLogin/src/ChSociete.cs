@@ -157,6 +157,8 @@ namespace CgLogin
         return;
       }
       GcConnection.Close();
+      // The chosen company's database is brought up to date at each sign-in.
+      new CgMiseANiveauSql().Lancement();
       FrmGenerale FrmGenerale1 = new FrmGenerale();
       // The form is hidden, not closed, because closing it ends the application through
       // ChSociete_FormClosing.
@@ -198,8 +200,10 @@ namespace CgLogin
 
     private void ChSociete_FormClosing(object sender, FormClosingEventArgs e)
     {
-      // Closing this form exits the whole application, including an open main menu.
-      Application.Exit();
+      // Closing this form exits the whole application, including an open main menu. Exit raises
+      // FormClosing on this form once more, which Mono does not stop, hence the reason test.
+      if (e.CloseReason != CloseReason.ApplicationExitCall)
+        Application.Exit();
     }
 
         private void ChSociete_Shown(object sender, EventArgs e)

@@ -482,18 +482,21 @@ namespace CgLogin
             this.toolStripMenuItem103.Name = "toolStripMenuItem103";
             this.toolStripMenuItem103.Size = new System.Drawing.Size(190, 22);
             this.toolStripMenuItem103.Text = "Mosaique &Horizontale";
+            this.toolStripMenuItem103.Click += new System.EventHandler(this.mosaiqueHorizontaleToolStripMenuItem_Click);
             // 
             // toolStripMenuItem104
             // 
             this.toolStripMenuItem104.Name = "toolStripMenuItem104";
             this.toolStripMenuItem104.Size = new System.Drawing.Size(190, 22);
             this.toolStripMenuItem104.Text = "Mosaique &Verticale";
+            this.toolStripMenuItem104.Click += new System.EventHandler(this.mosaiqueVerticaleToolStripMenuItem_Click);
             // 
             // toolStripMenuItem105
             // 
             this.toolStripMenuItem105.Name = "toolStripMenuItem105";
             this.toolStripMenuItem105.Size = new System.Drawing.Size(190, 22);
             this.toolStripMenuItem105.Text = "&Cascade";
+            this.toolStripMenuItem105.Click += new System.EventHandler(this.cascadeToolStripMenuItem_Click);
             // 
             // toolStripMenuItem106
             // 
@@ -510,18 +513,21 @@ namespace CgLogin
             this.toolStripMenuItem107.Name = "toolStripMenuItem107";
             this.toolStripMenuItem107.Size = new System.Drawing.Size(190, 22);
             this.toolStripMenuItem107.Text = "Mosaique Horizontale";
+            this.toolStripMenuItem107.Click += new System.EventHandler(this.mosaiqueHorizontaleToolStripMenuItem1_Click);
             // 
             // toolStripMenuItem108
             // 
             this.toolStripMenuItem108.Name = "toolStripMenuItem108";
             this.toolStripMenuItem108.Size = new System.Drawing.Size(190, 22);
             this.toolStripMenuItem108.Text = "Mosaique Verticale";
+            this.toolStripMenuItem108.Click += new System.EventHandler(this.mosaiqueVerticaleToolStripMenuItem1_Click);
             // 
             // toolStripMenuItem109
             // 
             this.toolStripMenuItem109.Name = "toolStripMenuItem109";
             this.toolStripMenuItem109.Size = new System.Drawing.Size(190, 22);
             this.toolStripMenuItem109.Text = "Cascade";
+            this.toolStripMenuItem109.Click += new System.EventHandler(this.cascadeToolStripMenuItem1_Click);
             // 
             // menuStrip2
             // 

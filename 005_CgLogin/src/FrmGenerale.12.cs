@@ -11,13 +11,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using SaisiedeBase;
 using SaisiedeBaseSansTva;
-using Status;
-using TypeDataSet.ADODB;
-using TypeDataSet.MenuDataTableAdapters;
 using PreparationAnalytique;
 using EditionEtatSyntheseNr;
-using CGMethodeExcel;
-using EtatGestionCom;
 namespace CgLogin
 {
     public partial class FrmGenerale : Form

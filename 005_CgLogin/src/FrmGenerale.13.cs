@@ -191,18 +191,21 @@ namespace CgLogin {
             this.mosaiqueHorizontaleToolStripMenuItem.Name = "mosaiqueHorizontaleToolStripMenuItem";
             this.mosaiqueHorizontaleToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
             this.mosaiqueHorizontaleToolStripMenuItem.Text = "Mosaique Horizontale";
+            this.mosaiqueHorizontaleToolStripMenuItem.Click += new System.EventHandler(this.mosaiqueHorizontaleToolStripMenuItem_Click);
             // 
             // mosaiqueVerticaleToolStripMenuItem
             // 
             this.mosaiqueVerticaleToolStripMenuItem.Name = "mosaiqueVerticaleToolStripMenuItem";
             this.mosaiqueVerticaleToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
             this.mosaiqueVerticaleToolStripMenuItem.Text = "Mosaique Verticale";
+            this.mosaiqueVerticaleToolStripMenuItem.Click += new System.EventHandler(this.mosaiqueVerticaleToolStripMenuItem_Click);
             // 
             // cascadeToolStripMenuItem
             // 
             this.cascadeToolStripMenuItem.Name = "cascadeToolStripMenuItem";
             this.cascadeToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
             this.cascadeToolStripMenuItem.Text = "Cascade";
+            this.cascadeToolStripMenuItem.Click += new System.EventHandler(this.cascadeToolStripMenuItem_Click);
             // 
             // mDIToolStripMenuItem
             // 
@@ -219,18 +222,21 @@ namespace CgLogin {
             this.mosaiqueHorizontaleToolStripMenuItem1.Name = "mosaiqueHorizontaleToolStripMenuItem1";
             this.mosaiqueHorizontaleToolStripMenuItem1.Size = new System.Drawing.Size(190, 22);
             this.mosaiqueHorizontaleToolStripMenuItem1.Text = "Mosaique Horizontale";
+            this.mosaiqueHorizontaleToolStripMenuItem1.Click += new System.EventHandler(this.mosaiqueHorizontaleToolStripMenuItem1_Click);
             // 
             // mosaiqueVerticaleToolStripMenuItem1
             // 
             this.mosaiqueVerticaleToolStripMenuItem1.Name = "mosaiqueVerticaleToolStripMenuItem1";
             this.mosaiqueVerticaleToolStripMenuItem1.Size = new System.Drawing.Size(190, 22);
             this.mosaiqueVerticaleToolStripMenuItem1.Text = "Mosaique Verticale";
+            this.mosaiqueVerticaleToolStripMenuItem1.Click += new System.EventHandler(this.mosaiqueVerticaleToolStripMenuItem1_Click);
             // 
             // cascadeToolStripMenuItem1
             // 
             this.cascadeToolStripMenuItem1.Name = "cascadeToolStripMenuItem1";
             this.cascadeToolStripMenuItem1.Size = new System.Drawing.Size(190, 22);
             this.cascadeToolStripMenuItem1.Text = "Cascade";
+            this.cascadeToolStripMenuItem1.Click += new System.EventHandler(this.cascadeToolStripMenuItem1_Click);
             // 
             // mnAnalytique
             // 

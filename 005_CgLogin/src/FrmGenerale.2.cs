@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using Ouverture;
 using Immobilisation;
 using TVA;
-using AnnulationAvoirClients;
 using AutreEdition;
 using Importation;
 using PreparationAnalytique;

@@ -378,7 +378,7 @@ namespace CgLogin
 
         #region AUTRE
 
-        private void mnBalanceAnwar_Click(object sender, EventArgs e)
+        private void mnBalanceCyrenex_Click(object sender, EventArgs e)
         {
             var frB = new FrmBalanceAnwar();
             if (DllBase.ClasseStatic.FormOpened(this, frB.Name, frB.Text))
@@ -387,7 +387,7 @@ namespace CgLogin
             frB.Show();
         }
 
-        private void mnGrandLivreAnwar_Click(object sender, EventArgs e)
+        private void mnGrandLivreCyrenex_Click(object sender, EventArgs e)
         {
             var frB = new FrmGrLivreAnwar();
             if (DllBase.ClasseStatic.FormOpened(this, frB.Name, frB.Text))
@@ -396,7 +396,7 @@ namespace CgLogin
             frB.Show();
         }
 
-        private void mnGrlvExerciceAnwar_Click(object sender, EventArgs e)
+        private void mnGrlvExerciceCyrenex_Click(object sender, EventArgs e)
         {
             var frG = new FrmGrLvExercice();
             if (DllBase.ClasseStatic.FormOpened(this, frG.Name, frG.Text))

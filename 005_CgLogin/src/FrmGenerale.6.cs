@@ -340,9 +340,7 @@ namespace CgLogin
         #region GESTION DES DIFFERENCES
         private void différencesFacturesToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            // The class name is fully qualified here. It resolves to the same Gestion namespace
-            // the other handlers reach with the short form.
-            CgLogin.Gestion.FrmDiffFactureFournisseur frm = new CgLogin.Gestion.FrmDiffFactureFournisseur();
+            Gestion.FrmDiffFactureFournisseur frm = new Gestion.FrmDiffFactureFournisseur();
             if (DllBase.ClasseStatic.FormOpened(this, frm.Name, frm.Text))
                 return;
             frm.MdiParent = this;
@@ -353,7 +351,7 @@ namespace CgLogin
 
         private void différencesReglementsToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            CgLogin.Gestion.FrmDiffReglement frm = new CgLogin.Gestion.FrmDiffReglement();
+            Gestion.FrmDiffReglement frm = new Gestion.FrmDiffReglement();
             if (DllBase.ClasseStatic.FormOpened(this, frm.Name, frm.Text))
                 return;
             frm.MdiParent = this;
@@ -363,7 +361,7 @@ namespace CgLogin
         #region INTEGRATON ECRITURE MODULE GESTION
         private void différencesEncaissementsToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            CgLogin.Gestion.FrmDiffEncaissement frm = new CgLogin.Gestion.FrmDiffEncaissement();
+            Gestion.FrmDiffEncaissement frm = new Gestion.FrmDiffEncaissement();
             if (DllBase.ClasseStatic.FormOpened(this, frm.Name, frm.Text))
                 return;
             frm.MdiParent = this;

@@ -6,7 +6,6 @@ using Gestion;
 using Infragistics.Win;
 using Ecritures;
 using Canevas_SE;
-using AnnulationAvoirClients;
 using Ouverture;
 
 namespace CgLogin

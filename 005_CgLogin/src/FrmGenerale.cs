@@ -24,6 +24,11 @@ namespace CgLogin
 		public bool AutIntercom = false;
 		public bool AutExperts = false;
 		/// <summary>
+		/// Keeps the background image at Load. ChSociete reads it from the user's settings file and
+		/// FrmStyleSelect changes it.
+		/// </summary>
+		public static bool ImageFond = true;
+		/// <summary>
 		/// From here on every field is private, so only this class can reach them, counting all of
 		/// its partial files. The numbered names do not follow declaration order, and some numbers
 		/// never appear, so a number in a name says nothing about where the item sits in a menu.

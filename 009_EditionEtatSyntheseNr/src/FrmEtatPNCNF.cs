@@ -393,7 +393,6 @@ namespace EditionEtatSyntheseNr
             this.etatPRNFBindingSource.DataMember = "EtatPRNF";
             this.etatPRNFBindingSource.DataSource = this.dsPRNF;
             this.etatPRNFBindingSource.Filter = "";
-            this.etatPRNFBindingSource.Sort = "Ordre asc";
             // 
             // dsPRNF
             // 
@@ -455,6 +454,8 @@ namespace EditionEtatSyntheseNr
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.etatPRNFBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsPRNF)).EndInit();
+            // Set once the binding source and its DataSet have left their initialisation: Mono's BindingSource refuses a sort before.
+            this.etatPRNFBindingSource.Sort = "Ordre asc";
             ((System.ComponentModel.ISupportInitialize)(this.etatsSyntheseBindingSource)).EndInit();
             this.ResumeLayout(false);
 

@@ -1,0 +1,30 @@
+using System;
+
+namespace Gestion
+{
+    /// <summary>
+    /// Reconciliation of credit notes with the accounting: each credit note of the range with the ledger entries that carry its origin (the receipts twin is FrmRappEncMouvement).
+    /// </summary>
+    public class FrmRappAvoirMOuement : FrmConsultationDocuments
+    {
+        /// <summary>Must be set before the form loads: customers when true, suppliers when false.</summary>
+        public bool client = true;
+
+        public FrmRappAvoirMOuement()
+        {
+            Name = "FrmRappAvoirMOuement";
+            Text = "Rapprochement Avoirs/Compta";
+            ColonnesParent = new string[] { "IdOrigine", "Origine" };
+            ColonnesDetail = new string[] { "IdOrigine", "Origine" };
+            Load += new EventHandler(FrmRappAvoirMOuement_Load);
+        }
+
+        private void FrmRappAvoirMOuement_Load(object sender, EventArgs e)
+        {
+            TypeCompte = (short)(client ? 10 : 20);
+            string doc = client ? "EAvrClient" : "EAvrFournisseur";
+            Requete = "SELECT D.IdOrigine, D.Origine, D.NumAvoir, D.DateAvoir, D.Compte, P.Intitule, D.ValHt, D.ValTva, D.ValTt, D.ValAffectee, ISNULL(D.ValTt, 0) - ISNULL(D.ValAffectee, 0) AS Solde FROM DOC D LEFT OUTER JOIN PlanComptable P ON P.Compte = D.Compte WHERE (D.Compte BETWEEN @CompteDebut AND @CompteFin) AND (D.DateAvoir BETWEEN @DateDebut AND @DateFin) ORDER BY D.DateAvoir, D.NumAvoir".Replace("DOC", doc);
+            RequeteDetail = "SELECT M.IdOrigine, M.Origine, M.NumOpr, M.DateOpr, M.Journal, M.Compte, M.LibOpr, M.Debit, M.Credit FROM Mouvement M INNER JOIN " + doc + " D ON D.IdOrigine = M.IdOrigine AND D.Origine = M.Origine WHERE (D.Compte BETWEEN @CompteDebut AND @CompteFin) AND (D.DateAvoir BETWEEN @DateDebut AND @DateFin)";
+        }
+    }
+}

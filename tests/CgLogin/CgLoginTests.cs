@@ -1,0 +1,234 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CgLogin;
+using Cg.Tests.Helpers;
+using DllBase;
+using Xunit;
+
+namespace Cg.Tests.CgLogin
+{
+    /// <summary>
+    /// The program's start as a user runs it: Program.Main with the launcher's environment for the
+    /// demo user, the company choice, then the main menu of company Test. Each step runs once the
+    /// windows of the step before are up.
+    /// </summary>
+    public class CgLoginTests
+    {
+        private static readonly string Serveur = Cg.Tests.SaisiedeBaseSansTva.Demo.Serveur;
+
+        private static T Champ<T>(object o, string nom)
+        {
+            return (T)o.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static T Ouvert<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault();
+        }
+
+        private static object Scalaire(string catalogue, string sql)
+        {
+            using (var cn = new SqlConnection("data source=" + Serveur + ";initial catalog=" + catalogue + ";user id=CGAdmin;password=admin"))
+            {
+                cn.Open();
+                return new SqlCommand(sql, cn).ExecuteScalar();
+            }
+        }
+
+        /// <summary>
+        /// Runs the real start with the given user, and the steps one after the other on the
+        /// message loop; the last step closes the company choice, which ends the program.
+        /// </summary>
+        private static void Demarrer(string utilisateur, params Action[] etapes)
+        {
+            foreach (var v in new Dictionary<string, string> { { "NomMachine", "localhost" }, { "NomServeur", Serveur }, { "NomUtilisateur", utilisateur }, { "MotPasse", "admin" }, { "MotPasseAdmin", "admin" }, { "Societe", "Test" }, { "NomSociete", "Société de Test" } })
+                Environment.SetEnvironmentVariable(v.Key, v.Value);
+            // Windows that an earlier run left behind (a screen's own dialog) would take the place of this run's.
+            foreach (Form reste in Application.OpenForms.Cast<Form>().ToList()) reste.Dispose();
+            Exception erreur = null;
+            int suivante = 0;
+            bool enCours = false;
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                var choix = Ouvert<ChSociete>();
+                // A step that opens a modal window lets the timer run: the next step waits for it.
+                if (choix == null || enCours || suivante >= etapes.Length) return;
+                Action etape = etapes[suivante++];
+                enCours = true;
+                // Outside the tick, so that a step may open a modal window.
+                choix.BeginInvoke((MethodInvoker)delegate
+                {
+                    try { etape(); }
+                    catch (Exception ex) { erreur = erreur ?? ex; suivante = etapes.Length; Ouvert<FrmGenerale>()?.Close(); choix.Close(); }
+                    enCours = false;
+                });
+            };
+            timer.Start();
+            typeof(ChSociete).Assembly.GetType("CgLogin.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            timer.Dispose();
+            if (erreur != null) throw new Exception(erreur.Message, erreur);
+        }
+
+        [Fact]
+        public void Demarrage_ChoixDeLaSocieteOuvreLeMenuGeneralAvecLesDroits()
+        {
+            Scalaire("CgCommune", "update AutSoc set DateAcces = '20200101' where NomUtilisateur = 'Admin'");
+            Demarrer("Admin",
+                () =>
+                {
+                    var grille = Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                    var test = grille.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["Societe"].Text == "Test");
+                    Assert.Equal("Société de Test", test.Cells["Libelle"].Text);
+                    Assert.Equal("2026", test.Cells["ExerciceCourant"].Text);
+                    grille.ActiveRow = test;
+                    Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                },
+                () =>
+                {
+                    var menu = Ouvert<FrmGenerale>();
+                    Assert.False(Ouvert<ChSociete>().Visible);
+                    Assert.Equal(2026, ClasseStatic.Exercice);
+                    Assert.Equal(new DateTime(2026, 12, 31), ClasseStatic.DateFinExercice);
+                    Assert.Contains("Société Test", menu.Text);
+                    // No licence right: the menu without VAT, cut to the rights of AutMenu.
+                    var barre = Champ<MenuStrip>(menu, "menuStrip1");
+                    Assert.True(barre.Visible);
+                    Assert.False(Champ<MenuStrip>(menu, "menuStrip2").Visible);
+                    Assert.True(Champ<ToolStripMenuItem>(menu, "mnSaisiedeBase").Available);
+                    Assert.False(Champ<ToolStripMenuItem>(menu, "mnAnalytique").Available);
+                    Assert.Equal(DateTime.Today, Convert.ToDateTime(Scalaire("CgCommune", "select DateAcces from AutSoc where NomUtilisateur = 'Admin' and Societe = 'Test'")).Date);
+                    Champ<ToolStripMenuItem>(menu, "quitterToolStripMenuItem").PerformClick();
+                },
+                () =>
+                {
+                    Assert.Null(Ouvert<FrmGenerale>());
+                    Assert.True(Ouvert<ChSociete>().Visible);
+                    Ouvert<ChSociete>().Close();
+                });
+        }
+
+        [Fact]
+        public void Demarrage_UtilisateurSansSociete_LeDitEtFerme()
+        {
+            using (var dialogues = new Dialogues())
+            {
+                Demarrer("Inconnu", () => { });
+                Assert.Contains("Aucune soçiété autorisé pour cet utilisateur", dialogues.Textes);
+            }
+        }
+
+        [Fact(Skip = "The SQL Server stand-in compares trailing spaces ('' <> ' '), which SQL Server ignores; the upgrade's delete relies on it.")]
+        public void MiseANiveau_SupprimeLesMouvementsSansCompteEtSansJournal()
+        {
+            Scalaire("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, Debit, Credit) values ('20260115', 2026, '', 'OD', 'sans compte', 1, 0)");
+            Scalaire("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, Debit, Credit) values ('20260115', 2026, '6111000000', null, 'sans journal', 1, 0)");
+            Demarrer("Admin",
+                () =>
+                {
+                    var grille = Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                    grille.ActiveRow = grille.Rows[0];
+                    Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                },
+                () =>
+                {
+                    // The sign-in upgrade has already run once; the menu entry runs it again.
+                    Champ<ToolStripMenuItem>(Ouvert<FrmGenerale>(), "mnCgMajSql").PerformClick();
+                    Assert.Equal(0, Convert.ToInt32(Scalaire("CgTest", "select count(*) from Mouvement where LibOpr in ('sans compte', 'sans journal')")));
+                    Ouvert<FrmGenerale>().Close();
+                },
+                () => Ouvert<ChSociete>().Close());
+        }
+
+        [Fact]
+        public void Fenetre_EtStyle_AgissentSurLesFenetresDuMenu()
+        {
+            Demarrer("Admin",
+                () =>
+                {
+                    var grille = Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                    grille.ActiveRow = grille.Rows[0];
+                    Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                },
+                () =>
+                {
+                    var menu = Ouvert<FrmGenerale>();
+                    Champ<ToolStripMenuItem>(menu, "styleToolStripMenuItem").PerformClick();
+                    var style = Ouvert<FrmStyleSelect>();
+                    Assert.Same(menu, style.MdiParent);
+                    // A second click finds the open screen instead of opening another.
+                    Champ<ToolStripMenuItem>(menu, "styleToolStripMenuItem").PerformClick();
+                    Assert.Single(menu.MdiChildren);
+                    Champ<ToolStripMenuItem>(menu, "mosaiqueVerticaleToolStripMenuItem1").PerformClick();
+                    var zone = menu.Controls.OfType<MdiClient>().Single().ClientRectangle;
+                    Assert.Equal(zone.Height, style.Height);
+                    var options = Champ<CheckBox[]>(style, "chkOptions");
+                    options[9].Checked = false;
+                    options[4].Checked = true;
+                    Champ<btnValider>(style, "btnValider1").PerformClick();
+                    Assert.False(FrmGenerale.ImageFond);
+                    Assert.True(ClasseStatic.ScrolHorizontal);
+                    Assert.Null(menu.BackgroundImage);
+                    Assert.Empty(menu.MdiChildren);
+                    FrmGenerale.ImageFond = true;
+                    menu.Close();
+                },
+                () => Ouvert<ChSociete>().Close());
+        }
+
+        /// <summary>
+        /// Every entry of the menu on screen opens its window without an exception; a modal
+        /// window is closed as soon as it is up.
+        /// </summary>
+        [Fact]
+        public void Menu_ChaqueEntreeOuvreSonEcran()
+        {
+            var echecs = new List<string>();
+            Demarrer("Admin",
+                () =>
+                {
+                    var grille = Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                    grille.ActiveRow = grille.Rows[0];
+                    Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                },
+                () =>
+                {
+                    var menu = Ouvert<FrmGenerale>();
+                    var feuilles = new List<ToolStripMenuItem>();
+                    Action<ToolStripItemCollection> parcourir = null;
+                    parcourir = items =>
+                    {
+                        foreach (var item in items.OfType<ToolStripMenuItem>().Where(i => i.Available))
+                        {
+                            if (item.HasDropDownItems) parcourir(item.DropDownItems);
+                            else feuilles.Add(item);
+                        }
+                    };
+                    parcourir(Champ<MenuStrip>(menu, "menuStrip1").Items);
+                    var fermeture = new Timer { Interval = 200 };
+                    fermeture.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
+                    };
+                    fermeture.Start();
+                    using (new Dialogues())
+                    {
+                        foreach (var feuille in feuilles.Where(f => f.Name != "quitterToolStripMenuItem"))
+                        {
+                            try { feuille.PerformClick(); }
+                            catch (Exception ex) { echecs.Add(feuille.Text + " : " + ex.Message); }
+                            foreach (Form enfant in menu.MdiChildren) enfant.Close();
+                        }
+                    }
+                    fermeture.Dispose();
+                    menu.Close();
+                },
+                () => Ouvert<ChSociete>().Close());
+            Assert.True(echecs.Count == 0, string.Join("\n", echecs));
+        }
+    }
+}

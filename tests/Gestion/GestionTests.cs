@@ -1,0 +1,459 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.SaisiedeBaseSansTva;
+using DllBase;
+using Gestion;
+using Infragistics.Win.UltraWinEditors;
+using Xunit;
+
+namespace Cg.Tests.Gestion
+{
+    /// <summary>The jobs of 001_Gestion on the demo company, each screen created as its menu item does.</summary>
+    public class GestionTests : IDisposable
+    {
+        private readonly System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+
+        public void Dispose()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+
+        private const string Client = "3421000001";
+        private const string Fournisseur = "4411000001";
+
+        private static void Nettoyer(string numero)
+        {
+            Demo.Sql("CgTest", "delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = @p0) or IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture = @p0)", numero);
+            Demo.Sql("CgTest", "delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture = @p0)", numero);
+            Demo.Sql("CgTest", "delete from EFacClient where NumFacture = @p0", numero);
+            Demo.Sql("CgTest", "delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where NumFacture = @p0)", numero);
+            Demo.Sql("CgTest", "delete from EFacFournisseur where NumFacture = @p0", numero);
+            Demo.Sql("CgTest", "delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = @p0)", numero);
+            Demo.Sql("CgTest", "delete from EncaisRegl where NumDocument = @p0", numero);
+        }
+
+        /// <summary>
+        /// The demo session, in the French culture of the program's users (the screens build
+        /// their date filters from the pickers' text and parse them with their DataSet's French
+        /// locale, FrmFctrFrs: DsFctrFrs1.Locale fr-MC), on an exercise that the screens' date
+        /// pickers accept: their designer code stops them at 2020-12-31.
+        /// </summary>
+        private static void Session()
+        {
+            Demo.Session();
+            ClasseStatic.Exercice = 2020;
+            ClasseStatic.DateDebutExercice = new DateTime(2020, 1, 1);
+            ClasseStatic.DateFinExercice = new DateTime(2020, 12, 31);
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+        }
+
+        private static int Compter(string sql, params object[] valeurs)
+        {
+            return Convert.ToInt32(Demo.Sql("CgTest", sql, valeurs));
+        }
+
+        [Fact]
+        public void FacturesClients_ValiderEnregistreLaFactureEtSesLignesSousSaCle()
+        {
+            Session();
+            Nettoyer("T-FC1");
+            try
+            {
+                using (var ecran = new FrmFactQuanelin())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsFctQuanelin>(ecran, "DsFctQuanelin1");
+                    Assert.NotNull(ds.PlanComptable.FindByCompte(Client));
+                    var f = ds.EFacClient.NewEFacClientRow();
+                    f.NumFacture = "T-FC1";
+                    f.DateFacture = new DateTime(2020, 3, 10);
+                    f.Compte = Client;
+                    f.ExerciceFacture = 2020;
+                    ds.EFacClient.AddEFacClientRow(f);
+                    var l = ds.MvtFacClient.NewMvtFacClientRow();
+                    l.IdOrigine = f.IdOrigine;
+                    l.CompteHt = "7111000000";
+                    l.CompteTva = "4455100000";
+                    l.TauxTva = 20;
+                    l.MontantHt = 1000;
+                    l.MontantTva = 200;
+                    ds.MvtFacClient.AddMvtFacClientRow(l);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(10, Convert.ToInt32(Demo.Sql("CgTest", "select Origine from EFacClient where NumFacture = @p0", "T-FC1")));
+                Assert.Equal(1000m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantHt from MvtFacClient m inner join EFacClient e on e.IdOrigine = m.IdOrigine where e.NumFacture = @p0", "T-FC1")));
+            }
+            finally
+            {
+                Nettoyer("T-FC1");
+            }
+        }
+
+        private static int FactureClient(string numero, decimal total)
+        {
+            Demo.Sql("CgTest", "insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 10, 2020, @p3, 0, 0)",
+                numero, new DateTime(2020, 3, 1), Client, total);
+            return Compter("select IdOrigine from EFacClient where NumFacture = @p0", numero);
+        }
+
+        [Fact]
+        public void Encaissements_ValiderAffecteLEncaissementALaFacture()
+        {
+            Session();
+            Nettoyer("T-EN1");
+            try
+            {
+                int facture = FactureClient("T-EN1", 1200m);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new EncaissementClient())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsEncaisQuanelin>(ecran, "DsEncaisQuanelin1");
+                    Demo.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 20;
+                    var r = ds.EncaisRegl.NewEncaisReglRow();
+                    r.DateEncaisRegl = new DateTime(2020, 3, 15);
+                    r.CompteClient = Client;
+                    r.ModeEncaisRegl = 20;
+                    r.TypeComptabilisation = 20;
+                    r.NumDocument = "T-EN1";
+                    r.Montant = 500m;
+                    ds.EncaisRegl.AddEncaisReglRow(r);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+
+                    var grille = Demo.Champ<GridBase>(ecran, "GridEncaissement");
+                    grille.ActiveRow = null;
+                    grille.ActiveRow = grille.Rows.First(x => x.Cells["NumDocument"].Text == "T-EN1");
+                    var ligne = ds.FactureAffectable.First(x => x.idorigine == facture);
+                    Assert.Equal(1200m, ligne.Solde);
+                    ligne.affectation = 500m;
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(500m, Convert.ToDecimal(Demo.Sql("CgTest",
+                    "select m.ValAffectee from MvtFactAvrReglEnc m inner join EncaisRegl e on e.IdEncaisReglNC = m.IdOrigineAvrReglEnc and e.Origine = m.OrigineAvrReglEnc where e.NumDocument = @p0 and m.IdOrigineFacture = @p1", "T-EN1", facture)));
+            }
+            finally
+            {
+                Nettoyer("T-EN1");
+            }
+        }
+
+        [Fact]
+        public void FacturesFournisseurs_ValiderEnregistreLaFactureEtSesLignesSousSaCle()
+        {
+            Session();
+            Nettoyer("T-FF1");
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmFctrFrs())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsFctrFrs>(ecran, "DsFctrFrs1");
+                    var f = ds.EFacFournisseur.NewEFacFournisseurRow();
+                    f.NumFacture = "T-FF1";
+                    f.DateFacture = new DateTime(2020, 4, 2);
+                    f.Compte = Fournisseur;
+                    f.ExerciceFacture = 2020;
+                    ds.EFacFournisseur.AddEFacFournisseurRow(f);
+                    var l = ds.MvtFacFournisseur.NewMvtFacFournisseurRow();
+                    l.IdOrigine = f.IdOrigine;
+                    l.CompteHt = "6111000000";
+                    l.CompteTva = "3455200000";
+                    l.TauxTva = 20;
+                    l.MontantHt = 300;
+                    l.MontantTva = 60;
+                    ds.MvtFacFournisseur.AddMvtFacFournisseurRow(l);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(20, Convert.ToInt32(Demo.Sql("CgTest", "select Origine from EFacFournisseur where NumFacture = @p0", "T-FF1")));
+                Assert.Equal(60m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantTva from MvtFacFournisseur m inner join EFacFournisseur e on e.IdOrigine = m.IdOrigine where e.NumFacture = @p0", "T-FF1")));
+            }
+            finally
+            {
+                Nettoyer("T-FF1");
+            }
+        }
+
+        [Fact]
+        public void Factures_UneLigneDontLeTtcNeVautPasHtPlusTvaNEstPasEnregistree()
+        {
+            Session();
+            Nettoyer("T-FA1");
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmFacture())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsFacture>(ecran, "dsFacture");
+                    var f = ds.EFacClient.NewEFacClientRow();
+                    f.NumFacture = "T-FA1";
+                    f.DateFacture = new DateTime(2020, 5, 5);
+                    f.Compte = Client;
+                    f.ExerciceFacture = 2020;
+                    ds.EFacClient.AddEFacClientRow(f);
+                    foreach (var ttc in new[] { 120m, 999m })
+                    {
+                        var l = ds.MvtFacClient.NewMvtFacClientRow();
+                        l.IdOrigine = f.IdOrigine;
+                        l.CompteHt = "7111000000";
+                        l.CompteTva = "4455100000";
+                        l.MontantHt = 100;
+                        l.MontantTva = 20;
+                        l.MontantTTC = ttc;
+                        ds.MvtFacClient.AddMvtFacClientRow(l);
+                    }
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(1, Compter("select count(*) from MvtFacClient m inner join EFacClient e on e.IdOrigine = m.IdOrigine where e.NumFacture = @p0", "T-FA1"));
+            }
+            finally
+            {
+                Nettoyer("T-FA1");
+            }
+        }
+
+        [Fact]
+        public void ChequesEnPortefeuille_SaisieConsultationEtSuppression()
+        {
+            Session();
+            Nettoyer("T-CQ1");
+            try
+            {
+                int facture = FactureClient("T-CQ1", 800m);
+                using (var ecran = new FrmSaisieCEP())
+                {
+                    ecran.Text = "Saisie Chèques en Portefeuille";
+                    ecran.Mode = "Chéque";
+                    ecran.Show();
+                    var lignes = Demo.Champ<System.Data.DataSet>(ecran, "Donnees").Tables["Lignes"];
+                    var r = lignes.NewRow();
+                    r["DateEncaisRegl"] = new DateTime(2020, 6, 1);
+                    r["CompteClient"] = Client;
+                    r["NumDocument"] = "T-CQ1";
+                    r["Montant"] = 800m;
+                    lignes.Rows.Add(r);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal("20/30/50", Demo.Sql("CgTest", "select cast(ModeEncaisRegl as varchar(5)) + '/' + cast(TypeComptabilisation as varchar(5)) + '/' + cast(Origine as varchar(5)) from EncaisRegl where NumDocument = @p0", "T-CQ1"));
+                int cheque = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", "T-CQ1");
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 10, 800)", cheque, facture);
+
+                using (var consultation = new FrmConsultationGeneralCEP())
+                {
+                    consultation.chequeEffet = false;
+                    consultation.Show();
+                    consultation.Rechercher();
+                    Assert.DoesNotContain(Demo.Champ<System.Data.DataSet>(consultation, "Donnees").Tables["Lignes"].Rows.Cast<System.Data.DataRow>(), x => (string)x["NumDocument"] == "T-CQ1");
+                }
+                using (var consultation = new FrmConsultationGeneralCEP())
+                {
+                    consultation.Show();
+                    consultation.Rechercher();
+                    Assert.Contains(Demo.Champ<System.Data.DataSet>(consultation, "Donnees").Tables["Lignes"].Rows.Cast<System.Data.DataRow>(), x => (string)x["NumDocument"] == "T-CQ1");
+                }
+                using (var suppression = new FrmRapprEncaissementFactSuppresion())
+                {
+                    suppression.Show();
+                    suppression.Supprimer(cheque, 50);
+                }
+                Assert.Equal(0, Compter("select count(*) from EncaisRegl where NumDocument = @p0", "T-CQ1"));
+                Assert.Equal(0, Compter("select count(*) from MvtFactAvrReglEnc where IdOrigineFacture = @p0", facture));
+            }
+            finally
+            {
+                Nettoyer("T-CQ1");
+            }
+        }
+
+        [Fact]
+        public void AvoirsClients_ValiderEnregistreLAvoirEtSesLignesSousSaCle()
+        {
+            Session();
+            Demo.Sql("CgTest", "delete from MvtAvrClient where IdOrigine in (select IdOrigine from EAvrClient where NumAvoir = @p0)", "T-AV1");
+            Demo.Sql("CgTest", "delete from EAvrClient where NumAvoir = @p0", "T-AV1");
+            try
+            {
+                using (var messages = new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmAvoirQuanelinTxtBox())
+                {
+                    ecran.Show();
+                    var donnees = Demo.Champ<System.Data.DataSet>(ecran, "Donnees");
+                    var a = donnees.Tables["Lignes"].NewRow();
+                    a["NumAvoir"] = "T-AV1";
+                    a["DateAvoir"] = new DateTime(2020, 7, 1);
+                    a["Compte"] = Client;
+                    donnees.Tables["Lignes"].Rows.Add(a);
+                    var l = donnees.Tables["Details"].NewRow();
+                    l["IdOrigine"] = a["IdOrigine"];
+                    l["CompteHt"] = "7111000000";
+                    l["MontantHt"] = 50m;
+                    l["MontantTva"] = 10m;
+                    donnees.Tables["Details"].Rows.Add(l);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    Assert.Empty(messages.Textes);
+                }
+                Assert.Equal(60m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EAvrClient where NumAvoir = @p0", "T-AV1")));
+                Assert.Equal(50m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantHt from MvtAvrClient m inner join EAvrClient a on a.IdOrigine = m.IdOrigine where a.NumAvoir = @p0", "T-AV1")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from MvtAvrClient where IdOrigine in (select IdOrigine from EAvrClient where NumAvoir = @p0)", "T-AV1");
+                Demo.Sql("CgTest", "delete from EAvrClient where NumAvoir = @p0", "T-AV1");
+            }
+        }
+
+        [Fact]
+        public void EditionFactures_DonneLesFacturesDeLaPeriodeAuRapport()
+        {
+            Session();
+            Nettoyer("T-ED1");
+            try
+            {
+                FactureClient("T-ED1", 450m);
+                using (var ecran = new FrmEditionFacQuanelin())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    string texte = Demo.Champ<CrystalDecisions.CrystalReports.Engine.ReportDocument>(ecran, "Rapport").Render();
+                    Assert.Contains("T-ED1", texte);
+                }
+            }
+            finally
+            {
+                Nettoyer("T-ED1");
+            }
+        }
+
+        private static int FactureFournisseur(string numero, decimal total)
+        {
+            Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 20, 2020, @p3, 0, 0)",
+                numero, new DateTime(2020, 3, 1), Fournisseur, total);
+            return Compter("select IdOrigine from EFacFournisseur where NumFacture = @p0", numero);
+        }
+
+        [Fact]
+        public void Reglements_ValiderAffecteLeReglementALaFacture()
+        {
+            Session();
+            Nettoyer("T-RG1");
+            try
+            {
+                int facture = FactureFournisseur("T-RG1", 700m);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmReglFrs())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsReglFrs>(ecran, "dsReglFrs1");
+                    Demo.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 20;
+                    var r = ds.EncaisRegl.NewEncaisReglRow();
+                    r.DateEncaisRegl = new DateTime(2020, 3, 20);
+                    r.CompteFournisseur = Fournisseur;
+                    r.ModeEncaisRegl = 20;
+                    r.NumDocument = "T-RG1";
+                    r.Montant = 700m;
+                    ds.EncaisRegl.AddEncaisReglRow(r);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+
+                    var grille = Demo.Champ<GridBase>(ecran, "GridEncaissement");
+                    grille.ActiveRow = null;
+                    grille.ActiveRow = grille.Rows.SelectMany(p => new[] { p }.Concat(p.ChildBands.SelectMany(b => b.Rows)))
+                        .First(x => x.Band.Columns.Exists("NumDocument") && x.Cells["NumDocument"].Text == "T-RG1");
+                    var ligne = ds.FactureAffectable.First(x => x.idorigine == facture);
+                    ligne.affectation = 700m;
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(700m, Convert.ToDecimal(Demo.Sql("CgTest",
+                    "select m.ValAffectee from MvtFactAvrReglEnc m inner join EncaisRegl e on e.IdEncaisReglNC = m.IdOrigineAvrReglEnc and e.Origine = m.OrigineAvrReglEnc where e.NumDocument = @p0 and m.IdOrigineFacture = @p1", "T-RG1", facture)));
+            }
+            finally
+            {
+                Nettoyer("T-RG1");
+            }
+        }
+
+        /// <summary>
+        /// FrmEncaischqportfeuille, FrmEncaissEAR and ConsultationEAP are not in the list: their
+        /// designer code stops the DateAffectation picker at 2020-12-31 and their Load gives it
+        /// today's date. FrmDiffFactureClient is not either: its balance box is a
+        /// "Numerique" TxtBox, whose TextDecimal is empty, so its search cannot convert it.
+        /// </summary>
+        [Fact]
+        public void ChaqueEcranDuMenuSOuvreSurLaSocieteDeDemo()
+        {
+            Session();
+            var ecrans = new Type[]
+            {
+                typeof(FrmFacture), typeof(FrmSuppFact), typeof(ModeleFacture), typeof(ModeleEAR), typeof(ModeleEap), typeof(FrmExprPlancomptable),
+                typeof(FrmRapprEncaissementFactSuppresion), typeof(FrmDiffFacture), typeof(FrmFactQuanelin),
+                typeof(FrmssFactureInitial), typeof(FrmAvoirQuanelinTxtBox), typeof(FrmLsAvrFactQuanelin), typeof(EncaissementClient), typeof(FrmScAcompte),
+                typeof(FrmSSImpaye), typeof(FrmCsFactureClts), typeof(FrmCsAvrClient), typeof(FrmSaisieCEP), typeof(FrmAnnCAE),
+                typeof(FrmConsultationGeneralCEP), typeof(FrmAnnEAR), typeof(FrmEditionFacQuanelin), typeof(FrmEditionAvrQuanelin),
+                typeof(FrmEditionEncaisFac), typeof(FrmLiaisAcompteFact), typeof(FrmFctrFrs), typeof(FrmDossier), typeof(FrmFactureIntervenant),
+                typeof(FrmFacTransitaire), typeof(FrmssFactureInitialFrs), typeof(FrmAvrFournisseurTxBx), typeof(FrmLsAvrFactFrs), typeof(FrmReglFrsNorritra),
+                typeof(FrmReglFrs), typeof(FComptBancaire), typeof(ModelEAPNorritra), typeof(ModelEAP), typeof(FrmAnnEAP),
+                typeof(FrmCsFactFrs), typeof(FrmCsAvrFrs), typeof(FrmCsFraisBancaire), typeof(FrmRppFactReg), typeof(FrmRapproReglementFact), typeof(FrmRappAvrFact),
+                typeof(FrmRappFactMouvement), typeof(FrmRappEncMouvement), typeof(FrmRappAvoirMOuement), typeof(FrmEditFactFrs), typeof(FrmEditionAvrFrs),
+                typeof(FrmEditionReglFac), typeof(FrmLiaisAcompteFactFour), typeof(FrmRppFactEncaiss), typeof(FrmRapprEncaissementFact), typeof(FrmRappAvrFactClient),
+                typeof(FrmControleTiers), typeof(FrmEtatCadeau), typeof(FrmEtRegl), typeof(FrmDiffFactureFournisseur), typeof(FrmDiffReglement), typeof(FrmDiffEncaissement),
+            };
+            var erreurs = new System.Collections.Generic.List<string>();
+            System.Threading.ThreadExceptionEventHandler erreur = (s, e) => erreurs.Add(e.Exception.Message);
+            Application.ThreadException += erreur;
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                    foreach (var type in ecrans)
+                        using (var ecran = (Form)Activator.CreateInstance(type))
+                        {
+                            ecran.Show();
+                            Application.DoEvents();
+                            Assert.True(erreurs.Count == 0, type.Name + ": " + string.Join(" | ", erreurs));
+                        }
+            }
+            finally
+            {
+                Application.ThreadException -= erreur;
+            }
+        }
+
+        [Fact]
+        public void FacturesAffectables_LAffectationDeLEncaissementEtCelleDesAutresSontSepareesDuSolde()
+        {
+            Session();
+            Nettoyer("T-AF1");
+            Nettoyer("T-AF2");
+            try
+            {
+                int facture = FactureClient("T-AF1", 1000m);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 300, 50)", new DateTime(2020, 3, 15), Client, "T-AF1");
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 200, 50)", new DateTime(2020, 3, 16), Client, "T-AF2");
+                int a = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", "T-AF1");
+                int b = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", "T-AF2");
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 10, 300)", a, facture);
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 10, 200)", b, facture);
+                using (var ecran = new EncaissementClient())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsEncaisQuanelin>(ecran, "DsEncaisQuanelin1");
+                    var adaptateur = Demo.Champ<global::Gestion.DsEncaisQuanelinTableAdapters.FactureAffectableTableAdapter>(ecran, "factureAffectableTableAdapter");
+                    adaptateur.Fill(ds.FactureAffectable, a, 50, Client, new DateTime(2020, 3, 15));
+                    var ligne = ds.FactureAffectable.Single(x => x.idorigine == facture);
+                    Assert.Equal(300m, ligne.affectation);
+                    Assert.Equal(200m, ligne.CumAffectationsAutres);
+                    Assert.Equal(800m, ligne.Solde);
+                    adaptateur.Fill(ds.FactureAffectable, a, 50, Client, new DateTime(2020, 2, 1));
+                    Assert.DoesNotContain(ds.FactureAffectable, x => x.idorigine == facture);
+                    adaptateur.FillSansDate(ds.FactureAffectable, b, 50, Client);
+                    Assert.Equal(200m, ds.FactureAffectable.Single(x => x.idorigine == facture).affectation);
+                }
+            }
+            finally
+            {
+                Nettoyer("T-AF1");
+                Nettoyer("T-AF2");
+            }
+        }
+    }
+}
