@@ -15,7 +15,7 @@ namespace Cg.Tests.ExcelC
         /// working directory on Mono).</summary>
         public static string Chemin(string nom)
         {
-            return @"C:\CGDOTNET\" + nom;
+            return global::Cg.Tests.Helpers.Chemins.Windows(@"C:\CGDOTNET\" + nom);
         }
 
         public static void Ecrire(string nom, string[] colonnes, params object[][] lignes)

@@ -151,7 +151,7 @@ namespace Cg.Tests.ExcelC
         public void Connection_EnregistreLeServeurMySqlQueLisentLesEcransSolvetro()
         {
             Session.Demo();
-            string fichier = FrmSolvetroTiers.FichierConnexion;
+            string fichier = global::Cg.Tests.Helpers.Chemins.Windows(FrmSolvetroTiers.FichierConnexion);
             File.WriteAllLines(fichier, new[] { "ancien", "3307", "u", "p" });
             try
             {

@@ -217,7 +217,7 @@ namespace Cg.Tests.Importation
             Nettoyer("FX000001");
             // One record of 120 characters: number, date, third party, title, amounts in hundredths, account.
             string ligne = "FX000001    |10/03/2026|C001  |" + "Client Alpha".PadRight(40) + "|000000100000|0000020000|0000120000|3421000001";
-            File.WriteAllText(@"c:\CgDotNet\XImport.txt", ligne.PadRight(120));
+            File.WriteAllText(global::Cg.Tests.Helpers.Chemins.Windows(@"c:\CgDotNet\XImport.txt"), ligne.PadRight(120));
             using (new Dialogues())
             using (var ecran = new FrmSsImport())
             {

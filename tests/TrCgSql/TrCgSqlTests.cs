@@ -36,7 +36,7 @@ namespace Cg.Tests.TrCgSql
             // The program finds its server in Connection.txt beside it, and the export in c:\cgdotnet.
             string connexion = Application.StartupPath + "\\Connection.txt";
             File.WriteAllText(connexion, Demo.Serveur + Environment.NewLine);
-            File.WriteAllLines(@"c:\cgdotnet\CgSociete.Txt", new[] { LigneSociete("ZT01", "Société transférée"), LigneSociete("Test", "Déjà là") });
+            File.WriteAllLines(global::Cg.Tests.Helpers.Chemins.Windows(@"c:\cgdotnet\CgSociete.Txt"), new[] { LigneSociete("ZT01", "Société transférée"), LigneSociete("Test", "Déjà là") });
             try
             {
                 using (var ecran = new FrmTr())
