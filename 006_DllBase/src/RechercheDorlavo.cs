@@ -29,7 +29,7 @@ namespace DllBase
             set { grid = value; }
         }
 
-        public string Texte
+        private string Texte
         {
             get { return txtRecherche.Text; }
             set { txtRecherche.Text = value; }
@@ -44,7 +44,7 @@ namespace DllBase
         /// <summary>
         /// Cherche à partir de la ligne qui suit la ligne active et revient au début en fin de grille.
         /// </summary>
-        public bool Suivant()
+        private bool Suivant()
         {
             if (grid == null || Texte == "") return false;
             int debut = grid.ActiveRow == null ? 0 : grid.ActiveRow.Index + 1;
