@@ -1,5 +1,5 @@
-// Stands in for SQL Server's DDL: CREATE TABLE / ALTER TABLE / CREATE INDEX / CREATE VIEW and
-// scalar CREATE FUNCTION (T-SQL body into PL/pgSQL), written for PostgreSQL.
+// Stands in for SQL Server's DDL: CREATE TABLE / ALTER TABLE / CREATE INDEX / CREATE VIEW,
+// scalar CREATE FUNCTION and AFTER triggers (T-SQL body into PL/pgSQL), written for PostgreSQL.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -243,6 +243,76 @@ namespace SqlServerStandIn
                 (decls.Count > 0 ? "declare " + string.Join(" ", decls) + "\n" : "") + "begin\n" + sb + "end $cgfn$";
         }
 
+        static readonly string[] Events = { "insert", "update", "delete" };
+
+        /// <summary>The PL/pgSQL function that runs trigger name's body for one event.</summary>
+        public static string TriggerFn(string schema, string name, string ev) => Translator.Q(schema) + "." + Translator.Q("cg_trg_" + name + "_" + ev);
+
+        /// <summary>Drops trigger name (each event's function, and with it its PostgreSQL trigger).</summary>
+        public static string DropTrigger(string schema, string name) => string.Concat(Events.Select(ev => "drop function if exists " + TriggerFn(schema, name, ev) + "() cascade;\n"));
+
+        /// <summary>CREATE TRIGGER name ON table {AFTER|FOR} INSERT, UPDATE, DELETE AS body: per event, a PL/pgSQL function of the
+        /// body run AFTER the statement, the pseudo-tables inserted/deleted its transition tables (one the event lacks reads
+        /// as empty). As SQL Server's, a trigger does not fire itself again (no recursive triggers).</summary>
+        public static string Trigger(List<Tok> t, TCtx outer, string schema)
+        {
+            int i = 1; if (t[i].Is("or")) i += 2; i++;
+            var name = Name(t, ref i); string tn = name[name.Count - 1];
+            if (!t[i].Is("on")) throw new TsqlError("Incorrect syntax near TRIGGER.");
+            int ts = ++i; var table = Name(t, ref i); var tableToks = t.GetRange(ts, i - ts);
+            while (i < t.Count && !t[i].Is("after") && !t[i].Is("for") && !t[i].Is("instead")) i++;
+            if (i >= t.Count || t[i].Is("instead")) throw new TsqlError("Only AFTER triggers are handled by the stand-in.");
+            var events = new List<string>();
+            for (; i < t.Count && !t[i].Is("as"); i++) if (Events.Contains(t[i].L)) events.Add(t[i].L);
+            var body = t.GetRange(i + 1, t.Count - i - 1);
+            string tbl = new Translator(outer).Chain(table), guard = "cg.trg_" + System.Text.RegularExpressions.Regex.Replace((schema + "_" + tn).ToLowerInvariant(), "[^a-z0-9_]", "_");
+            var sb = new StringBuilder(DropTrigger(schema, tn));
+            foreach (var ev in events)
+            {
+                var bt = new List<Tok>();
+                for (int j = 0; j < body.Count; j++)
+                {
+                    var k = body[j]; string prev = j > 0 ? body[j - 1].L : "";
+                    bool pseudo = (k.K == TK.Word || k.K == TK.QIdent) && (k.L == "inserted" && ev == "delete" || k.L == "deleted" && ev == "insert");
+                    if (pseudo && (prev == "from" || prev == "join" || prev == ",") && !(j + 1 < body.Count && body[j + 1].IsOp(".")))
+                    {
+                        // The pseudo-table that this event lacks: an empty row set of the table's shape.
+                        bt.Add(new Tok(TK.Op, "(", true)); bt.Add(new Tok(TK.Word, "select", true)); bt.Add(new Tok(TK.Op, "*", true)); bt.Add(new Tok(TK.Word, "from", true));
+                        bt.AddRange(tableToks); bt.Add(new Tok(TK.Word, "where", true)); bt.Add(new Tok(TK.Num, "1 = 0", true)); bt.Add(new Tok(TK.Op, ")", true));
+                        var nx = j + 1 < body.Count ? body[j + 1] : null;
+                        if (nx == null || !(nx.Is("as") || nx.K == TK.QIdent || nx.K == TK.Word && !Translator.Kw.Contains(nx.T))) bt.Add(new Tok(TK.Word, k.L, true));
+                        continue;
+                    }
+                    if (k.Is("update") && j + 3 < body.Count && body[j + 1].IsOp("(") && body[j + 3].IsOp(")") && (prev == "if" || prev == "and" || prev == "or" || prev == "not" || prev == "("))
+                    {
+                        // UPDATE(col): the column is given by an INSERT; by an UPDATE, read here as some row's value having changed.
+                        string col = Translator.Q(body[j + 2].T);
+                        bt.Add(new Tok(TK.Num, ev == "insert" ? "true" : ev == "delete" ? "false" : "exists (select " + col + " from inserted except select " + col + " from deleted)", true));
+                        j += 3; continue;
+                    }
+                    // RETURN leaves the body (see the label cg_end below).
+                    if (k.Is("return")) { bt.Add(new Tok(TK.Word, "goto", true)); bt.Add(new Tok(TK.Word, "cg_end", true)); continue; }
+                    bt.Add(k);
+                }
+                string counted = ev == "delete" ? "deleted" : "inserted";
+                var c = new TCtx { Db = outer.Db, DbName = outer.DbName, Var = n => new Tok(TK.Num, n == "@@rowcount" ? "(select count(*) from " + counted + ")" : Translator.Q(n), true) };
+                var stmts = StmtParser.Parse(bt);
+                if (stmts.Count == 1 && stmts[0] is BlockStmt b) stmts = b.Body;
+                stmts.Add(new LabelStmt { Name = "cg_end" });
+                var decls = new List<string>(); var code = new StringBuilder();
+                GenList(stmts, c, decls, code);
+                string fn = TriggerFn(schema, tn, ev);
+                sb.Append("create function ").Append(fn).Append("() returns trigger language plpgsql set search_path = ").Append(Translator.Q(schema)).Append(", public as $cgfn$\n")
+                  .Append(decls.Count > 0 ? "declare " + string.Join(" ", decls) + "\n" : "").Append("begin\n")
+                  .Append("if current_setting('").Append(guard).Append("', true) = '1' then return null; end if;\nperform set_config('").Append(guard).Append("', '1', true);\n")
+                  .Append(code).Append("perform set_config('").Append(guard).Append("', '', true);\nreturn null;\nend $cgfn$;\n");
+                sb.Append("create trigger ").Append(Translator.Q(tn + "_" + ev)).Append(" after ").Append(ev).Append(" on ").Append(tbl).Append(" referencing ")
+                  .Append(ev == "insert" ? "new table as inserted" : ev == "delete" ? "old table as deleted" : "old table as deleted new table as inserted")
+                  .Append(" for each statement execute function ").Append(fn).Append("();\n");
+            }
+            return sb.ToString();
+        }
+
         static void GenList(List<Stmt> stmts, TCtx c, List<string> decls, StringBuilder sb)
         {
             // A label L: closes a block <<l>> begin ... end holding what stands before it, so that GOTO L is EXIT l.
@@ -279,6 +349,7 @@ namespace SqlServerStandIn
             var t = ((SimpleStmt)s).T; if (t.Count == 0) return;
             switch (t[0].L)
             {
+                case "update": case "delete": t = Joins.Rewrite(t); break;
                 case "declare":
                     foreach (var it in Split(t, 1, t.Count))
                     {

@@ -613,7 +613,16 @@ namespace SqlServerStandIn
                         Query("create schema " + Translator.Q(db), 0);
                         return;
                     }
-                case "trigger": case "schema": case "login": case "user": case "role": case "type": case "statistics": case "fulltext":
+                case "trigger":
+                    {
+                        int k = i + 1; var nm = Ddl.Name(t, ref k);
+                        string tn = nm[nm.Count - 1].ToLowerInvariant();
+                        if (t[0].Is("create") && i == 1 && Scalar("1 from pg_trigger g join pg_class r on r.oid = g.tgrelid where r.relnamespace = to_regnamespace(" + Translator.Lit(Db) + ") and g.tgname in ("
+                            + string.Join(", ", new[] { "insert", "update", "delete" }.Select(ev => Translator.Lit(tn + "_" + ev))) + ")") != null)
+                            throw new TsqlError("There is already an object named '" + nm[nm.Count - 1] + "' in the database.", 2714);
+                        Query(Ddl.Trigger(t, c, Db), 0); return;
+                    }
+                case "schema": case "login": case "user": case "role": case "type": case "statistics": case "fulltext":
                     sink.Done(0, 0, false); return;
                 default: throw new TsqlError("Incorrect syntax near '" + t[i].T + "'.");
             }
@@ -685,7 +694,10 @@ namespace SqlServerStandIn
                         else if (nm.Count > 1) ix = nm[nm.Count - 2] + "_" + ix;
                         Query("drop index " + (ifExists ? "if exists " : "") + Translator.Q(ix), 0); return;
                     }
-                case "trigger": case "login": case "user": case "statistics": sink.Done(0, 0, false); return;
+                case "trigger":
+                    for (int k = i; k < t.Count; k++) { var nm = Ddl.Name(t, ref k); Query(Ddl.DropTrigger(Db, nm[nm.Count - 1]), 0); }
+                    return;
+                case "login": case "user": case "statistics": sink.Done(0, 0, false); return;
             }
             // SQL Server drops a table even when views use it.
             Query(Translator.Rewrite(t, c) + (what == "table" ? " cascade" : ""), 0);

@@ -23,7 +23,7 @@ namespace SqlServerStandIn
 
     public sealed class Translator
     {
-        static readonly HashSet<string> Kw = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+        internal static readonly HashSet<string> Kw = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
             "select","from","where","and","or","not","null","is","in","like","between","case","when","then","else","end","as","on","join",
             "inner","left","right","outer","full","cross","group","by","order","having","union","all","distinct","insert","into","values",
             "update","set","delete","create","table","view","function","procedure","proc","returns","begin","return","declare","if","exists",

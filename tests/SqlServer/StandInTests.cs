@@ -53,6 +53,42 @@ namespace Cg.Tests.SqlServer
             }
         }
 
+        static object Sql(SqlConnection cn, string sql, SqlTransaction tr = null, params object[] valeurs)
+        {
+            var cmd = new SqlCommand(sql, cn, tr);
+            for (int i = 0; i < valeurs.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
+            return cmd.ExecuteScalar();
+        }
+
+        [Fact]
+        public void Declencheur_TientLesTotauxDeLEnteteParInsertedEtDeleted()
+        {
+            using (var cn = new SqlConnection(Commune))
+            {
+                cn.Open();
+                Sql(cn, "if object_id('TestTrgLigne') is not null drop table TestTrgLigne; if object_id('TestTrgEntete') is not null drop table TestTrgEntete");
+                Sql(cn, "create table TestTrgEntete (Numero int primary key, Total money not null default 0, NbModifs int not null default 0)");
+                Sql(cn, "create table TestTrgLigne (Id int identity primary key, Numero int, Montant money)");
+                Sql(cn, @"CREATE TRIGGER [dbo].[TrTestTrgLigne] ON [dbo].[TestTrgLigne] AFTER INSERT, UPDATE AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO TestTrgEntete (Numero) SELECT DISTINCT i.Numero FROM inserted i WHERE NOT EXISTS (SELECT * FROM TestTrgEntete e WHERE e.Numero = i.Numero)
+    UPDATE e SET Total = e.Total + (SELECT sum(i.Montant) FROM inserted i WHERE i.Numero = e.Numero) - isnull((SELECT sum(d.Montant) FROM deleted d WHERE d.Numero = e.Numero), 0)
+    FROM TestTrgEntete e INNER JOIN (SELECT DISTINCT Numero FROM inserted) n ON n.Numero = e.Numero
+    IF UPDATE(Montant) UPDATE TestTrgEntete SET NbModifs = NbModifs + 1 WHERE Numero IN (SELECT Numero FROM deleted)
+END");
+                Sql(cn, "insert into TestTrgLigne (Numero, Montant) values (@p0, @p1), (@p0, @p2)", null, 1, 10m, 5m);
+                Assert.Equal(15m, Sql(cn, "select Total from TestTrgEntete where Numero = 1"));
+                using (var tr = cn.BeginTransaction())
+                {
+                    Sql(cn, "update TestTrgLigne set Montant = Montant * 2 where Numero = @p0", tr, 1);
+                    tr.Commit();
+                }
+                Assert.Equal(30m, Sql(cn, "select Total from TestTrgEntete where Numero = 1"));
+                Assert.Equal(1, Sql(cn, "select NbModifs from TestTrgEntete where Numero = 1"));
+            }
+        }
+
         [Fact]
         public void Update_EnregistreLesLignesEtMarqueCellesQueLeServeurRefuse()
         {
