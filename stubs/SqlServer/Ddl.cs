@@ -239,7 +239,7 @@ namespace SqlServerStandIn
             GenList(stmts, c, decls, sb);
             var fn = new Translator(outer).Chain(name);
             if (name.Count == 1) fn = Translator.Q(schema) + "." + Translator.Q(fname);
-            return "create or replace function " + fn + "(" + string.Join(", ", ps) + ") returns " + ret + " language plpgsql set search_path = " + Translator.Q(schema) + ", public as $cgfn$\n" +
+            return "create or replace function " + fn + "(" + string.Join(", ", ps) + ") returns " + ret + " language plpgsql set search_path = " + Translator.Q(schema) + ", cg_str, public as $cgfn$\n" +
                 (decls.Count > 0 ? "declare " + string.Join(" ", decls) + "\n" : "") + "begin\n" + sb + "end $cgfn$";
         }
 
@@ -302,7 +302,7 @@ namespace SqlServerStandIn
                 var decls = new List<string>(); var code = new StringBuilder();
                 GenList(stmts, c, decls, code);
                 string fn = TriggerFn(schema, tn, ev);
-                sb.Append("create function ").Append(fn).Append("() returns trigger language plpgsql set search_path = ").Append(Translator.Q(schema)).Append(", public as $cgfn$\n")
+                sb.Append("create function ").Append(fn).Append("() returns trigger language plpgsql set search_path = ").Append(Translator.Q(schema)).Append(", cg_str, public as $cgfn$\n")
                   .Append(decls.Count > 0 ? "declare " + string.Join(" ", decls) + "\n" : "").Append("begin\n")
                   .Append("if current_setting('").Append(guard).Append("', true) = '1' then return null; end if;\nperform set_config('").Append(guard).Append("', '1', true);\n")
                   .Append(code).Append("perform set_config('").Append(guard).Append("', '', true);\nreturn null;\nend $cgfn$;\n");

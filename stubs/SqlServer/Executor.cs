@@ -119,7 +119,7 @@ namespace SqlServerStandIn
         {
             if (DbAlias.TryGetValue(db, out var al)) db = al;
             if (!DbExists(db)) throw new TsqlError("Database '" + db + "' does not exist. Make sure that the name is entered correctly.", 911);
-            NonQuery("set search_path = " + Translator.Q(db) + ", public");
+            NonQuery("set search_path = " + Translator.Q(db) + ", cg_str, public");
             // Db is the schema (lower case); DbName keeps the spelling the client used.
             var old = DbName; Db = db.ToLowerInvariant(); DbName = db;
             if (notify) sink.EnvDatabase(db, old);

@@ -38,6 +38,15 @@ do $$ begin
   create operator public.<> (leftarg = text, rightarg = integer, function = public.cg_ne_ti);
   create operator public.<> (leftarg = integer, rightarg = text, function = public.cg_ne_it);
 exception when duplicate_function then null; end $$;
+-- SQL Server ignores trailing spaces when it compares strings ('' = ' '): = and <> of citext in the schema cg_str,
+-- which stands before public in every search_path (see Executor.Use).
+create schema if not exists cg_str;
+create or replace function cg_str.cg_eq(citext, citext) returns boolean language sql immutable as 'select lower(rtrim($1::text)) = lower(rtrim($2::text))';
+create or replace function cg_str.cg_ne(citext, citext) returns boolean language sql immutable as 'select lower(rtrim($1::text)) <> lower(rtrim($2::text))';
+do $$ begin
+  create operator cg_str.= (leftarg = citext, rightarg = citext, function = cg_str.cg_eq, commutator = operator(cg_str.=), negator = operator(cg_str.<>), restrict = eqsel, join = eqjoinsel);
+  create operator cg_str.<> (leftarg = citext, rightarg = citext, function = cg_str.cg_ne, commutator = operator(cg_str.<>), negator = operator(cg_str.=), restrict = neqsel, join = neqjoinsel);
+exception when duplicate_function then null; end $$;
 -- SQL Server converts strings on INSERT/UPDATE into number and date columns.
 do $$ declare s text; d text; begin
   foreach s in array array['text', 'citext'] loop
@@ -84,7 +93,7 @@ create or replace function public.cg_patindex(citext, text) returns integer lang
   $f$ select coalesce(position(lower(substring($2 from regexp_replace(replace(replace(lower($1::text), '%', '.*'), '_', '.'), '^\.\*|\.\*$', '', 'g'))) in lower($2)), 0) $f$;
 create or replace view public.cg_sys_databases as
   select n.nspname::citext as name, n.oid::integer as database_id, n.oid::integer as dbid from pg_namespace n
-  where n.nspname not like 'pg\_%' and n.nspname not in ('information_schema', 'public');
+  where n.nspname not like 'pg\_%' and n.nspname not in ('information_schema', 'public', 'cg_str');
 create or replace view public.cg_sys_objects as
   select c.relname::citext as name, c.oid::integer as object_id, c.oid::integer as id,
     (case c.relkind when 'r' then 'U' when 'v' then 'V' else 'S' end)::citext as type, (case c.relkind when 'r' then 'U' when 'v' then 'V' else 'S' end)::citext as xtype, 1 as schema_id

@@ -122,7 +122,7 @@ namespace Cg.Tests.CgLogin
             }
         }
 
-        [Fact(Skip = "The SQL Server stand-in compares trailing spaces ('' <> ' '), which SQL Server ignores; the upgrade's delete relies on it.")]
+        [Fact]
         public void MiseANiveau_SupprimeLesMouvementsSansCompteEtSansJournal()
         {
             Scalaire("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, Debit, Credit) values ('20260115', 2026, '', 'OD', 'sans compte', 1, 0)");
