@@ -821,7 +821,27 @@ namespace SqlServerStandIn
             public void EnvTran(byte kind) { }
         }
 
-        // ---- BACKUP / RESTORE DATABASE x TO|FROM DISK = 'file': a pg_dump of the schema ----
+        // ---- BACKUP / RESTORE DATABASE x TO|FROM DISK = 'file' [WITH MOVE ..., REPLACE]: a pg_dump of the schema ----
+
+        static string Bin => (Environment.GetEnvironmentVariable("CG_PGBIN") ?? "/usr/lib/postgresql/15/bin") + "/";
+
+        /// <summary>The file of DISK = 'file' (or @variable); the WITH options (MOVE, REPLACE...) have no counterpart here.</summary>
+        string Disk(List<Tok> t)
+        {
+            int d = t.FindIndex(x => x.Is("disk"));
+            var k = d >= 0 && d + 2 < t.Count ? t[d + 2] : null;
+            var file = k?.K == TK.Str ? k.T : k?.K == TK.Var ? VarTok(k.L).T : null;
+            if (file == null) throw new TsqlError("BACKUP/RESTORE needs DISK = 'file'.");
+            return file.Replace('\\', '/').Replace("'", "");
+        }
+
+        /// <summary>The database (schema) that a dump holds.</summary>
+        static string DumpSchema(string file)
+        {
+            var m = System.Text.RegularExpressions.Regex.Match(Shell(Bin + "pg_restore -l '" + file + "'"), @" SCHEMA - (\S+) ");
+            if (!m.Success) throw new TsqlError("The media family on device '" + file + "' is incorrectly formed.", 3241);
+            return m.Groups[1].Value;
+        }
 
         void Backup(List<Tok> t)
         {
@@ -829,19 +849,28 @@ namespace SqlServerStandIn
             if (t[1].Is("filelistonly")) { FileList(t); return; }
             if (!t[1].Is("database")) return;
             string db = t[2].T; if (DbAlias.TryGetValue(db, out var al)) db = al;
-            var file = t.FirstOrDefault(x => x.K == TK.Str)?.T;
-            if (file == null) { var v = t.FirstOrDefault(x => x.K == TK.Var); if (v != null) file = VarTok(v.L).T; }
-            if (file == null) throw new TsqlError("BACKUP/RESTORE needs DISK = 'file'.");
-            file = file.Replace('\\', '/');
-            var bin = (Environment.GetEnvironmentVariable("CG_PGBIN") ?? "/usr/lib/postgresql/15/bin") + "/";
+            var file = Disk(t);
             var csb = new NpgsqlConnectionStringBuilder(Conn.ConnectionString);
             string common = " -h " + csb.Host + " -p " + csb.Port + " -U " + csb.Username + " " + csb.Database;
             if (backup)
-                Shell(bin + "pg_dump -Fc -n " + Translator.Q(db.ToLowerInvariant()).Replace("\"", "\\\"") + " -f '" + file.Replace("'", "") + "'" + common);
+                Shell(Bin + "pg_dump -Fc -n " + Translator.Q(db.ToLowerInvariant()).Replace("\"", "\\\"") + " -f '" + file + "'" + common);
             else
             {
-                if (DbExists(db)) NonQuery("drop schema " + Translator.Q(db) + " cascade");
-                Shell(bin + "pg_restore -d " + csb.Database + " -h " + csb.Host + " -p " + csb.Port + " -U " + csb.Username + " '" + file.Replace("'", "") + "'");
+                // The dump is restored under the name x of RESTORE DATABASE x, in one transaction: the schema of the dump's
+                // own name, if there is one, stands aside meanwhile; x's functions then look up names in x.
+                string src = DumpSchema(file), x = db.ToLowerInvariant(), qx = Translator.Q(x), lx = Translator.Lit(x), aside = Translator.Q("cg_restore_" + src);
+                bool move = src != x, keep = move && DbExists(src);
+                var pre = "drop schema if exists " + qx + " cascade;\n" + (keep ? "alter schema " + Translator.Q(src) + " rename to " + aside + ";\n" : "");
+                var post = !move ? "" : "alter schema " + Translator.Q(src) + " rename to " + qx + ";\n" + (keep ? "alter schema " + aside + " rename to " + Translator.Q(src) + ";\n" : "")
+                    + "delete from public.cg_meta where sch = " + lx + "; insert into public.cg_meta select " + lx + ", tbl, col, orig, typ from public.cg_meta where sch = " + Translator.Lit(src) + ";\n"
+                    + "delete from public.cg_procs where sch = " + lx + "; insert into public.cg_procs select " + lx + ", name, params, body from public.cg_procs where sch = " + Translator.Lit(src) + ";\n"
+                    + "do $$ declare f regprocedure; begin for f in select p.oid from pg_proc p where p.pronamespace = " + lx + "::regnamespace and p.proconfig is not null loop\n"
+                    + "  execute format('alter function %s set search_path = %I, cg_str, public', f, " + lx + "); end loop; end $$;\n";
+                string pf = System.IO.Path.GetTempFileName(), qf = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllText(pf, pre); System.IO.File.WriteAllText(qf, post);
+                try { Shell(Bin + "pg_restore -f - '" + file + "' | " + Bin + "psql -q -X -1 -v ON_ERROR_STOP=1 -f " + pf + " -f - -f " + qf + common); }
+                finally { System.IO.File.Delete(pf); System.IO.File.Delete(qf); }
+                Meta.Load(Conn);
             }
             sink.Done(0, 0, false);
         }
@@ -849,14 +878,7 @@ namespace SqlServerStandIn
         /// <summary>RESTORE FILELISTONLY: the backup's data and log files, named after the database (schema) that the dump holds.</summary>
         void FileList(List<Tok> t)
         {
-            var file = t.FirstOrDefault(x => x.K == TK.Str)?.T;
-            if (file == null) { var v = t.FirstOrDefault(x => x.K == TK.Var); if (v != null) file = VarTok(v.L).T; }
-            if (file == null) throw new TsqlError("RESTORE FILELISTONLY needs DISK = 'file'.");
-            var bin = (Environment.GetEnvironmentVariable("CG_PGBIN") ?? "/usr/lib/postgresql/15/bin") + "/";
-            var list = Shell(bin + "pg_restore -l '" + file.Replace('\\', '/').Replace("'", "") + "'");
-            var m = System.Text.RegularExpressions.Regex.Match(list, @" SCHEMA - (\S+) ");
-            if (!m.Success) throw new TsqlError("The media family on device '" + file + "' is incorrectly formed.", 3241);
-            string db = m.Groups[1].Value;
+            string db = DumpSchema(Disk(t));
             Query("select * from (values (" + Translator.Lit(db) + ", " + Translator.Lit(db + ".mdf") + ", 'D'), (" + Translator.Lit(db + "_log") + ", " + Translator.Lit(db + "_log.ldf")
                 + ", 'L')) as f(\"LogicalName\", \"PhysicalName\", \"Type\")", CmdSelect);
         }

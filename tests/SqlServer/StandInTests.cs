@@ -90,6 +90,23 @@ END");
         }
 
         [Fact]
+        public void Restore_RemetLaSauvegardeSousLeNomDeLaBaseDemandee()
+        {
+            var fichier = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CgRestoreTest.bak");
+            using (var cn = new SqlConnection(Commune))
+            {
+                cn.Open();
+                Sql(cn, "backup database IM0001 to disk = @p0 with init", null, fichier);
+                // As the company creation sends it: the template's files moved, the database replaced.
+                Sql(cn, "restore database [CgRestoreTest] from disk = @p0 with move @p1 to @p2, replace, recovery", null, fichier, "IM0001_Data", @"C:\CgDotNet\CgRestoreTest_Data.Mdf");
+                Sql(cn, "insert into CgRestoreTest.dbo.Client (Client, Libelle) values ('ZZRESTORE', 'copie')");
+                Assert.Equal(0, Sql(cn, "select count(*) from IM0001.dbo.Client where Client = 'ZZRESTORE'"));
+                Assert.Equal((int)Sql(cn, "select count(*) from IM0001.dbo.Client") + 1, Sql(cn, "select count(*) from CgRestoreTest.dbo.Client"));
+                Sql(cn, "drop database CgRestoreTest");
+            }
+        }
+
+        [Fact]
         public void Update_EnregistreLesLignesEtMarqueCellesQueLeServeurRefuse()
         {
             Session("TestEdition");
