@@ -321,7 +321,7 @@ namespace SqlServerStandIn
                         if (asAt < 0) throw new TsqlError("Incorrect syntax near 'CAST'.");
                         var ty = CastType(asAt + 1, close);
                         if (asAt == open + 2 && t[open + 1].K == TK.Hex && ty == "timestamp") return HexDate(t[open + 1].T);
-                        return "cast(" + Sub(open + 1, asAt) + " as " + ty + ")";
+                        return Str("cast(" + Sub(open + 1, asAt) + " as " + ty + ")", ty);
                     }
                 case "try_convert":
                 case "convert":
@@ -329,9 +329,9 @@ namespace SqlServerStandIn
                         string ty = CastType(a[0].Item1, a[0].Item2); string e = A(1);
                         int style = a.Count > 2 ? int.Parse(Sub(a[2].Item1, a[2].Item2).Trim('(', ')', ' '), CultureInfo.InvariantCulture) : 0;
                         bool toText = ty.StartsWith("varchar") || ty.StartsWith("char") || ty == "text";
-                        if (toText && Styles.TryGetValue(style, out var fmt)) return "cast(to_char(cast(" + e + " as timestamp), '" + fmt + "') as " + ty + ")";
+                        if (toText && Styles.TryGetValue(style, out var fmt)) return Str("cast(to_char(cast(" + e + " as timestamp), '" + fmt + "') as " + ty + ")", ty);
                         if (ty.StartsWith("timestamp") && style != 0 && Styles.TryGetValue(style, out var fm2)) return "cast(to_timestamp(cast(" + e + " as text), '" + fm2 + "') as timestamp)";
-                        return "cast(" + e + " as " + ty + ")";
+                        return Str("cast(" + e + " as " + ty + ")", ty);
                     }
                 case "substring": return "substring(cast(" + A(0) + " as text), " + A(1) + ", " + A(2) + ")";
                 case "left": case "right": return f + "(cast(" + A(0) + " as text), " + A(1) + ")";
@@ -358,6 +358,10 @@ namespace SqlServerStandIn
                 default: return f + "(" + all + ")";
             }
         }
+
+        /// <summary>A conversion to [n]varchar or text gives citext, the stand-in's string type, so that it meets columns,
+        /// parameters and functions of that type.</summary>
+        static string Str(string e, string ty) => ty == "text" || ty.StartsWith("varchar") ? "cast(" + e + " as citext)" : e;
 
         /// <summary>A datetime written as SQL Server stores it (0x + days since 1900 + 1/300 s, or days + minutes).</summary>
         static string HexDate(string h)

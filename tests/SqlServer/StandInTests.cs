@@ -107,6 +107,17 @@ END");
         }
 
         [Fact]
+        public void Convert_EnNvarchar_PasseAuxParametresDeChaineDUneFonction()
+        {
+            using (var cn = new SqlConnection(Commune.Replace("'CgCommune'", "'CgTest'")))
+            {
+                cn.Open();
+                // The supplier accounts that 018's Liaison screens list (dsLiaisonTiers' query, an int parameter).
+                Assert.Equal(3, Sql(cn, "SELECT count(*) FROM PlanComptable T WHERE CgCommune.dbo.comptevalid(T.Compte, CONVERT(nvarchar(10), @p0)) = 1", null, 44110));
+            }
+        }
+
+        [Fact]
         public void Update_EnregistreLesLignesEtMarqueCellesQueLeServeurRefuse()
         {
             Session("TestEdition");
