@@ -253,7 +253,8 @@ namespace SqlServerStandIn
 
         /// <summary>CREATE TRIGGER name ON table {AFTER|FOR} INSERT, UPDATE, DELETE AS body: per event, a PL/pgSQL function of the
         /// body run AFTER the statement, the pseudo-tables inserted/deleted its transition tables (one the event lacks reads
-        /// as empty). As SQL Server's, a trigger does not fire itself again (no recursive triggers).</summary>
+        /// as empty). As SQL Server's, a trigger does not fire itself again (no recursive triggers), and SCOPE_IDENTITY()
+        /// stays the statement's own (see public.cg_identity).</summary>
         public static string Trigger(List<Tok> t, TCtx outer, string schema)
         {
             int i = 1; if (t[i].Is("or")) i += 2; i++;
@@ -303,9 +304,11 @@ namespace SqlServerStandIn
                 GenList(stmts, c, decls, code);
                 string fn = TriggerFn(schema, tn, ev);
                 sb.Append("create function ").Append(fn).Append("() returns trigger language plpgsql set search_path = ").Append(Translator.Q(schema)).Append(", cg_str, public as $cgfn$\n")
-                  .Append(decls.Count > 0 ? "declare " + string.Join(" ", decls) + "\n" : "").Append("begin\n")
+                  .Append("declare cg_own numeric; ").Append(string.Join(" ", decls)).Append("\nbegin\n")
                   .Append("if current_setting('").Append(guard).Append("', true) = '1' then return null; end if;\nperform set_config('").Append(guard).Append("', '1', true);\n")
-                  .Append(code).Append("perform set_config('").Append(guard).Append("', '', true);\nreturn null;\nend $cgfn$;\n");
+                  .Append("begin cg_own := lastval(); exception when others then null; end;\n")
+                  .Append(code).Append("perform set_config('").Append(guard).Append("', '', true);\n")
+                  .Append("if cg_own is not null then perform set_config('cg.ident', cg_own || ':' || lastval(), false); end if;\nreturn null;\nend $cgfn$;\n");
                 sb.Append("create trigger ").Append(Translator.Q(tn + "_" + ev)).Append(" after ").Append(ev).Append(" on ").Append(tbl).Append(" referencing ")
                   .Append(ev == "insert" ? "new table as inserted" : ev == "delete" ? "old table as deleted" : "old table as deleted new table as inserted")
                   .Append(" for each statement execute function ").Append(fn).Append("();\n");

@@ -62,8 +62,10 @@ create or replace function public.str(double precision, integer default 10, inte
 create or replace function public.isnumeric(text) returns integer language sql immutable as
   $f$ select case when $1 ~ '^\s*[-+]?(\d+\.?\d*|\.\d+)([eE][-+]?\d+)?\s*$' then 1 else 0 end $f$;
 drop function if exists public.cg_identity();
+-- SCOPE_IDENTITY(): the statement's own identity, not one that its triggers took after it (cg.ident: 'own:last in trigger').
 create or replace function public.cg_identity() returns numeric language plpgsql as
-  'begin return lastval(); exception when others then return null; end';
+  $f$declare v numeric; s text; begin v := lastval(); s := current_setting('cg.ident', true);
+  if s like '%:' || v then return split_part(s, ':', 1)::numeric; end if; return v; exception when others then return null; end$f$;
 create or replace function public.cg_ident_current(text) returns bigint language plpgsql as
   'declare r bigint; begin execute ''select max(''||(select quote_ident(attname) from pg_attribute where attrelid = to_regclass(lower($1)) and attidentity <> '''''''' limit 1)||'') from ''||lower($1) into r; return r; exception when others then return null; end';
 create or replace function public.cg_object_id(text, text) returns integer language plpgsql stable as $f$

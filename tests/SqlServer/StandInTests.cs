@@ -67,7 +67,7 @@ namespace Cg.Tests.SqlServer
             {
                 cn.Open();
                 Sql(cn, "if object_id('TestTrgLigne') is not null drop table TestTrgLigne; if object_id('TestTrgEntete') is not null drop table TestTrgEntete");
-                Sql(cn, "create table TestTrgEntete (Numero int primary key, Total money not null default 0, NbModifs int not null default 0)");
+                Sql(cn, "create table TestTrgEntete (Ident int identity, Numero int primary key, Total money not null default 0, NbModifs int not null default 0)");
                 Sql(cn, "create table TestTrgLigne (Id int identity primary key, Numero int, Montant money)");
                 Sql(cn, @"CREATE TRIGGER [dbo].[TrTestTrgLigne] ON [dbo].[TestTrgLigne] AFTER INSERT, UPDATE AS
 BEGIN
@@ -77,7 +77,8 @@ BEGIN
     FROM TestTrgEntete e INNER JOIN (SELECT DISTINCT Numero FROM inserted) n ON n.Numero = e.Numero
     IF UPDATE(Montant) UPDATE TestTrgEntete SET NbModifs = NbModifs + 1 WHERE Numero IN (SELECT Numero FROM deleted)
 END");
-                Sql(cn, "insert into TestTrgLigne (Numero, Montant) values (@p0, @p1), (@p0, @p2)", null, 1, 10m, 5m);
+                var id = Sql(cn, "insert into TestTrgLigne (Numero, Montant) values (@p0, @p1), (@p0, @p2); select scope_identity()", null, 1, 10m, 5m);
+                Assert.Equal(Sql(cn, "select max(Id) from TestTrgLigne"), System.Convert.ToInt32(id)); // the line's, not the header's
                 Assert.Equal(15m, Sql(cn, "select Total from TestTrgEntete where Numero = 1"));
                 using (var tr = cn.BeginTransaction())
                 {
