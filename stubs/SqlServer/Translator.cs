@@ -286,7 +286,9 @@ namespace SqlServerStandIn
             var a = Args(open, close);
             string A(int n) => Sub(a[n].Item1, a[n].Item2);
             string all = Sub(open + 1, close);
-            if (parts.Count > 1) return Chain(parts) + "(" + all + ")";
+            // A user function's number literal goes as an untyped literal, which PostgreSQL fits to the parameter's type,
+            // as SQL Server converts it (comptevalid(@compte, 34210) to its nvarchar parameter).
+            if (parts.Count > 1) return Chain(parts) + "(" + string.Join(", ", a.Select(x => x.Item2 - x.Item1 == 1 && t[x.Item1].K == TK.Num && System.Text.RegularExpressions.Regex.IsMatch(t[x.Item1].T, @"^\d+(\.\d*)?$") ? "'" + t[x.Item1].T + "'" : Sub(x.Item1, x.Item2))) + ")";
             string f = parts[0].ToLowerInvariant();
             switch (f)
             {

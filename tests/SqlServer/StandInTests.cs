@@ -115,6 +115,8 @@ END");
                 cn.Open();
                 // The supplier accounts that 018's Liaison screens list (dsLiaisonTiers' query, an int parameter).
                 Assert.Equal(3, Sql(cn, "SELECT count(*) FROM PlanComptable T WHERE CgCommune.dbo.comptevalid(T.Compte, CONVERT(nvarchar(10), @p0)) = 1", null, 44110));
+                // A number literal goes to the nvarchar parameter as SQL Server converts it (CgMiseANiveauSql's functions).
+                Assert.Equal(3, Sql(cn, "SELECT count(*) FROM PlanComptable T WHERE CgCommune.dbo.comptevalid(T.Compte, 44110) = 1", null));
             }
         }
 
