@@ -27,31 +27,6 @@ namespace Cg.Tests.Lettrage
             Demo.Sql("CgTest", "delete from ELettrage where NumLettrage in (9901, 9902) or NumLettrage in (select NumLettrage from Mouvement where NumPiece = 'ZZ-LET'); delete from Mouvement where NumPiece = 'ZZ-LET'");
         }
 
-        /// <summary>
-        /// Answers each message box with its default button clicked (Mono's buttons carry no
-        /// DialogResult, so Dialogues' answer to an OK/Cancel question would be Cancel).
-        /// </summary>
-        private sealed class Confirmations : IDisposable
-        {
-            private readonly Timer timer = new Timer { Interval = 50 };
-
-            public Confirmations()
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                        if (f.GetType().Name.IndexOf("MessageBox", StringComparison.OrdinalIgnoreCase) >= 0 && f.AcceptButton is Button)
-                            ((Button)f.AcceptButton).PerformClick();
-                };
-                timer.Start();
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
-        }
-
         /// <summary>A field of a screen, declared by its class or a base (LettrageAuto, FrmLettrageMan and FrmEdtGrdLvrLetrg derive from their twins).</summary>
         private static T Champ<T>(object ecran, string nom)
         {
@@ -75,7 +50,7 @@ namespace Cg.Tests.Lettrage
             var ops = Ecritures();
             try
             {
-                using (new Confirmations())
+                using (new Dialogues())
                 using (var ecran = new LettrageAuto())
                 {
                     ecran.Show();
@@ -97,7 +72,7 @@ namespace Cg.Tests.Lettrage
             Demo.Sql("CgTest", "update Mouvement set Credit = 450 where NumOpr = @p0", ops[1]);
             try
             {
-                using (new Confirmations())
+                using (new Dialogues())
                 using (var ecran = new LettrageAuto())
                 {
                     ecran.Show();
