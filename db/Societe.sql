@@ -1141,6 +1141,20 @@ CREATE TABLE [dbo].[ImpMvtAvrClient](
 ) ON [PRIMARY]
 GO
 
+-- A credit note's lines come in one by one: the note (ImpAvrClient) is made from its first line, and each line takes its IdImport.
+CREATE TRIGGER [dbo].[TR_ImpMvtAvrClient] ON [dbo].[ImpMvtAvrClient] AFTER INSERT
+AS
+BEGIN
+	INSERT INTO ImpAvrClient (NumAvoir, DateAvoir, Compte, Modele, ExerciceAvoir)
+	SELECT NumAvoir, DateAvoir, max(Compte), max(Modele), year(DateAvoir)
+	FROM inserted i
+	WHERE NOT EXISTS (SELECT * FROM ImpAvrClient a WHERE a.NumAvoir = i.NumAvoir AND a.DateAvoir = i.DateAvoir)
+	GROUP BY NumAvoir, DateAvoir
+	UPDATE ImpMvtAvrClient SET IdImport = (SELECT max(IdImport) FROM ImpAvrClient a WHERE a.NumAvoir = ImpMvtAvrClient.NumAvoir AND a.DateAvoir = ImpMvtAvrClient.DateAvoir)
+	WHERE IdMvt IN (SELECT IdMvt FROM inserted)
+END
+GO
+
 CREATE TABLE [dbo].[ImpMvtAvrFournisseur](
 	[IdMvt] [int] IDENTITY(1,1) NOT NULL,
 	[CompteHt] [nvarchar](10) NULL,
@@ -1162,6 +1176,20 @@ CREATE TABLE [dbo].[ImpMvtAvrFournisseur](
 	[IdMvt] ASC
 )
 ) ON [PRIMARY]
+GO
+
+-- As for the client credit notes: the note (ImpAvrFournisseur) is made from its first line.
+CREATE TRIGGER [dbo].[TR_ImpMvtAvrFournisseur] ON [dbo].[ImpMvtAvrFournisseur] AFTER INSERT
+AS
+BEGIN
+	INSERT INTO ImpAvrFournisseur (NumAvoir, DateAvoir, Compte, Modele, Commentaire, Prorata, ExerciceAvoir, Libelle, AncNumAvr)
+	SELECT NumAvoir, DateAvoir, max(Compte), max(Modele), max(Commentaire), max(Prorata), year(DateAvoir), max(Libelle), max(AncNumAvr)
+	FROM inserted i
+	WHERE NOT EXISTS (SELECT * FROM ImpAvrFournisseur a WHERE a.NumAvoir = i.NumAvoir AND a.DateAvoir = i.DateAvoir)
+	GROUP BY NumAvoir, DateAvoir
+	UPDATE ImpMvtAvrFournisseur SET IdImport = (SELECT max(IdImport) FROM ImpAvrFournisseur a WHERE a.NumAvoir = ImpMvtAvrFournisseur.NumAvoir AND a.DateAvoir = ImpMvtAvrFournisseur.DateAvoir)
+	WHERE IdMvt IN (SELECT IdMvt FROM inserted)
+END
 GO
 
 CREATE TABLE [dbo].[ImpMvtEncaisRegl](
@@ -1219,6 +1247,22 @@ CREATE TABLE [dbo].[ImpMvtFacClient](
 ) ON [PRIMARY]
 GO
 
+-- An invoice's lines come in one by one: the invoice (ImpFacClient) is made from its first line (amounts it leaves empty are 0), and each line takes its IdImport.
+CREATE TRIGGER [dbo].[TR_ImpMvtFacClient] ON [dbo].[ImpMvtFacClient] AFTER INSERT
+AS
+BEGIN
+	INSERT INTO ImpFacClient (NumFacture, DateFacture, Compte, Modele, CompteTimbre, Timbre, CompteDebours, Debours,
+		CompteEscompte, Escompte, CompteTaxeRegionale, TaxeRegionale, Libelle, ExerciceFacture)
+	SELECT NumFacture, DateFacture, max(Compte), max(Modele), max(CompteTimbre), isnull(max(Timbre), 0), max(CompteDebours), isnull(max(Debours), 0),
+		max(CompteEscompte), isnull(max(Escompte), 0), max(CompteTaxeRegionale), isnull(max(TaxeRegionale), 0), max(Libelle), year(DateFacture)
+	FROM inserted i
+	WHERE NOT EXISTS (SELECT * FROM ImpFacClient f WHERE f.NumFacture = i.NumFacture AND f.DateFacture = i.DateFacture)
+	GROUP BY NumFacture, DateFacture
+	UPDATE ImpMvtFacClient SET IdImport = (SELECT max(IdImport) FROM ImpFacClient f WHERE f.NumFacture = ImpMvtFacClient.NumFacture AND f.DateFacture = ImpMvtFacClient.DateFacture)
+	WHERE IdMvt IN (SELECT IdMvt FROM inserted)
+END
+GO
+
 CREATE TABLE [dbo].[ImpMvtFacFournisseur](
 	[IdMvt] [int] IDENTITY(1,1) NOT NULL,
 	[CompteHt] [nvarchar](10) NULL,
@@ -1248,6 +1292,22 @@ CREATE TABLE [dbo].[ImpMvtFacFournisseur](
 	[IdMvt] ASC
 )
 ) ON [PRIMARY]
+GO
+
+-- As for the client invoices: the invoice (ImpFacFournisseur) is made from its first line.
+CREATE TRIGGER [dbo].[TR_ImpMvtFacFournisseur] ON [dbo].[ImpMvtFacFournisseur] AFTER INSERT
+AS
+BEGIN
+	INSERT INTO ImpFacFournisseur (NumFacture, DateFacture, Compte, Modele, CompteTimbre, Timbre, CompteDebours, Debours,
+		CompteEscompte, Escompte, CompteTaxeRegionale, TaxeRegionale, Prorata, Commentaire, ExerciceFacture, Libelle, AncNumFac)
+	SELECT NumFacture, DateFacture, max(Compte), max(Modele), max(CompteTimbre), max(Timbre), max(CompteDebours), max(Debours),
+		max(CompteEscompte), max(Escompte), max(CompteTaxeRegionale), max(TaxeRegionale), max(Prorata), max(Commentaire), year(DateFacture), max(Libelle), max(AncNumFac)
+	FROM inserted i
+	WHERE NOT EXISTS (SELECT * FROM ImpFacFournisseur f WHERE f.NumFacture = i.NumFacture AND f.DateFacture = i.DateFacture)
+	GROUP BY NumFacture, DateFacture
+	UPDATE ImpMvtFacFournisseur SET IdImport = (SELECT max(IdImport) FROM ImpFacFournisseur f WHERE f.NumFacture = ImpMvtFacFournisseur.NumFacture AND f.DateFacture = ImpMvtFacFournisseur.DateFacture)
+	WHERE IdMvt IN (SELECT IdMvt FROM inserted)
+END
 GO
 
 CREATE TABLE [dbo].[ImpMvtFraisBancaire](

@@ -157,15 +157,15 @@ namespace ExcelC
 
                 SqlCommand cmd = new SqlCommand
                       (@"INSERT INTO EAvrClient (NumAvoir, DateAvoir, Compte, Modele,ExerciceAvoir,Origine) 
-                        select NumAvoir, DateAvoir, Compte, Modele,ExerciceAvoir,30  from ImpFacClient where traitee = 1", GcConnection);
+                        select NumAvoir, DateAvoir, Compte, Modele,ExerciceAvoir,30  from ImpAvrClient where traitee = 1", GcConnection);
                 cmd.ExecuteNonQuery();
 
-                cmd.CommandText = "INSERT INTO MvtAvrClient(CompteHt, CompteTva, MontantTva, MontantHt, NatureMarchandise,Origine,IdOrigine,Rubrique) " +
-                      @"SELECT     ImpMvtAvrClient.CompteHt, ImpMvtfacClient.CompteTva, ImpMvtfacClient.MontantTva, ImpMvtfacClient.MontantHt, ImpMvtfacClient.NatureMarchandise,30
-,(select IdOrigine from EAvrClient where EAvrClient.NumFacture =ImpAvrClient.NumFacture and  EAvrClient.DateFacture = ImpAvrClient.DateFacture ),'' ,TauxTva
-FROM         ImpMvtAvrClient INNER JOIN  ImpAvrClient ON ImpMvtAvrClient.NumFacture = ImpAvrClient.NumFacture AND ImpMvtAvrClient.DateFacture = ImpAvrClient.DateFacture " +
+                cmd.CommandText = "INSERT INTO MvtAvrClient(CompteHt, CompteTva, MontantTva, MontantHt, NatureMarchandise,Origine,IdOrigine,Rubrique,TauxTva) " +
+                      @"SELECT     ImpMvtAvrClient.CompteHt, ImpMvtAvrClient.CompteTva, ImpMvtAvrClient.MontantTva, ImpMvtAvrClient.MontantHt, ImpMvtAvrClient.NatureMarchandise,30
+,(select IdOrigine from EAvrClient where EAvrClient.NumAvoir =ImpAvrClient.NumAvoir and  EAvrClient.DateAvoir = ImpAvrClient.DateAvoir ),'' ,TauxTva
+FROM         ImpMvtAvrClient INNER JOIN  ImpAvrClient ON ImpMvtAvrClient.NumAvoir = ImpAvrClient.NumAvoir AND ImpMvtAvrClient.DateAvoir = ImpAvrClient.DateAvoir " +
 #region
- @" left join planComptable on planComptable.Compte = ImpMvtAvrFournisseur.CompteTva
+ @" left join planComptable on planComptable.Compte = ImpMvtAvrClient.CompteTva
 left join  CgCommune.dbo.ImprimeTva  ImprimeTva  on   planComptable.LigneTva = ImprimeTva.LigneTva   and Declaration = @Declaration" +
     "    where traitee = 1";
 #endregion
@@ -176,7 +176,7 @@ left join  CgCommune.dbo.ImprimeTva  ImprimeTva  on   planComptable.LigneTva = I
                 // statements.
                 cmd.Parameters.Clear();
 
-                cmd.CommandText = @"delete  ImpMvtAvrClient from ImpMvtAvrClient join  ImpAvrClient on ImpMvtAvrClient.NumFacture  = ImpAvrClient.NumFacture   and ImpMvtAvrClient.DateFacture = ImpAvrClient.DateFacture
+                cmd.CommandText = @"delete  ImpMvtAvrClient from ImpMvtAvrClient join  ImpAvrClient on ImpMvtAvrClient.NumAvoir  = ImpAvrClient.NumAvoir   and ImpMvtAvrClient.DateAvoir = ImpAvrClient.DateAvoir
     where traitee = 1 ";
                 cmd.ExecuteNonQuery();
 
@@ -305,20 +305,11 @@ left join  CgCommune.dbo.ImprimeTva  ImprimeTva  on   planComptable.LigneTva = I
 
                     else e.Row.Cells["InexisteCompteClient"].Value = false;
 
-                    string ReqComptQuanelin = @"Update  ImpAvrClient set    Compte = @Compte , Timbre = @Timbre
-                    , Debours = @Debours
-                    , Escompte = @Escompte
-                    , TaxeRegionale = @TaxeRegionale, Traitee = @Traitee
+                    string ReqComptQuanelin = @"Update  ImpAvrClient set    Compte = @Compte , Traitee = @Traitee
                      where IdImport = @IdImport";
 
                     SqlCommand cmd4 = new SqlCommand(ReqComptQuanelin, GcConnection);
                     cmd4.Parameters.AddWithValue("@Compte", e.Row.Cells["Compte"].Text);
-                    // An empty or non-numeric amount throws here. The error is shown and the
-                    // database row is left unchanged.
-                    cmd4.Parameters.AddWithValue("@Timbre", Convert.ToDecimal(e.Row.Cells["Timbre"].Text));
-                    cmd4.Parameters.AddWithValue("@Debours", Convert.ToDecimal(e.Row.Cells["Debours"].Text));
-                    cmd4.Parameters.AddWithValue("@Escompte", Convert.ToDecimal(e.Row.Cells["Escompte"].Text));
-                    cmd4.Parameters.AddWithValue("@TaxeRegionale", Convert.ToDecimal(e.Row.Cells["TaxeRegionale"].Text));
                     // Traitee is stored as the text of the cell value, "True" or "False", as set
                     // by btnTout and btnRien.
                     cmd4.Parameters.AddWithValue("@Traitee", e.Row.Cells["Traitee"].Value.ToString());

@@ -289,7 +289,7 @@ namespace ExcelC
                 // Cell text is sent as is, so an account typed without padding is stored unpadded.
                 cmd.Parameters.AddWithValue("@Compte", e.Row.Cells["Compte"].Text);
                 cmd.Parameters.AddWithValue("@Modele", e.Row.Cells["Modele"].Text);
-                cmd.Parameters.AddWithValue("@Prorata", e.Row.Cells["Prorata"].Value.ToString());
+                cmd.Parameters.AddWithValue("@Prorata", e.Row.Cells["Prorata"].Value);
                 cmd.Parameters.AddWithValue("@Traitee", e.Row.Cells["Traitee"].Value.ToString());
                 cmd.Parameters.AddWithValue("@IdImport", e.Row.Cells["IdImport"].Text);
                 cmd.ExecuteNonQuery();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Cg.Tests.Helpers;
 using ExcelC;
@@ -212,6 +213,139 @@ namespace Cg.Tests.ExcelC
             {
                 NettoyerMouvements();
                 File.Delete(Classeur.Chemin("Mouvements.xlsx"));
+            }
+        }
+
+        private static readonly string[] ColonnesFacture = { "Compte", "Facture", "Modèle", "Date", "Timbre", "CptTimbre", "Débours", "CptDébours", "CptEscompte", "Escompte",
+            "CptTaxeRégionale", "TaxeRégionale", "CompteHt", "CompteTva", "MtHT", "MtTva", "Nature", "Libelle", "Client", "Prorata", "Commentaire" };
+
+        /// <summary>Imports the workbook, marks every invoice (or note) that may be posted and posts them.</summary>
+        private static List<string> Importer(DllBase.GcFrmBase ecran)
+        {
+            DllBase.ClasseStatic.Declaration = 1; // the demo company's, as choosing it sets it
+            using (var dialogues = new Dialogues())
+            using (ecran)
+            {
+                ecran.Show();
+                foreach (string bouton in new[] { "BtnActualiser_Click", "btnTout_Click", "btnValider1_Click" })
+                    Session.Appeler(ecran, bouton);
+                return dialogues.Textes;
+            }
+        }
+
+        private static void NettoyerFactures()
+        {
+            foreach (string t in new[] { "ImpMvtFacClient", "ImpFacClient", "ImpMvtAvrClient", "ImpAvrClient", "ImpMvtFacFournisseur", "ImpFacFournisseur", "ImpMvtAvrFournisseur", "ImpAvrFournisseur" })
+                Session.Sql("delete from " + t);
+            Session.Sql("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture like '%ZF%')");
+            Session.Sql("delete from EFacClient where NumFacture like '%ZF%'");
+            Session.Sql("delete from MvtAvrClient where IdOrigine in (select IdOrigine from EAvrClient where NumAvoir like 'ZA%')");
+            Session.Sql("delete from EAvrClient where NumAvoir like 'ZA%'");
+            Session.Sql("delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where NumFacture like '%ZF%')");
+            Session.Sql("delete from EFacFournisseur where NumFacture like '%ZF%'");
+            Session.Sql("delete from MvtAvrFournisseur where IdOrigine in (select IdOrigine from EAvrFournisseur where NumAvoir like 'ZA%')");
+            Session.Sql("delete from EAvrFournisseur where NumAvoir like 'ZA%'");
+        }
+
+        [Fact]
+        public void FactureClient_PasseLesFacturesCompletes()
+        {
+            Session.Demo();
+            NettoyerFactures();
+            var date = new DateTime(2026, 5, 4);
+            Classeur.Ecrire("FactureClient.xlsx", ColonnesFacture,
+                new object[] { "3421000001", "ZF1", "VTE", date, 10, "4452", 0, "", "", 0, "", 0, "7111", "44551", 1000, 200, "Marchandises", "Vente ZF1", "Alpha" },
+                new object[] { "3421000001", "ZF1", "VTE", date, 10, "4452", 0, "", "", 0, "", 0, "7124", "44551", 500, 100, "Services", "Vente ZF1", "Alpha" },
+                // The client 3421999999 is not in the chart: the invoice cannot be marked and stays to be completed.
+                new object[] { "3421999999", "ZF2", "VTE", date, 0, "", 0, "", "", 0, "", 0, "7111", "44551", 50, 10, "Marchandises", "Vente ZF2", "Inconnu" });
+            try
+            {
+                Importer(new Form1());
+                // The invoice number is right-aligned on twelve characters; the header totals its lines.
+                Assert.Equal("3421000001|VTE|10.00|1500.00|300.00|2026|Vente ZF1", Session.Sql("select Compte + '|' + Modele + '|' + cast(Timbre as nvarchar) + '|' + cast(ValHt as nvarchar) + '|' + cast(ValTva as nvarchar) + '|' + cast(ExerciceFacture as nvarchar) + '|' + LibOpr from EFacClient where NumFacture = '         ZF1'"));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from MvtFacClient m join EFacClient e on e.IdOrigine = m.IdOrigine and e.Origine = m.Origine where e.NumFacture = '         ZF1' and m.TauxTva = 20")));
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from EFacClient where NumFacture like '%ZF2'")));
+                Assert.Equal("         ZF2", Session.Sql("select NumFacture from ImpFacClient where Traitee = 0"));
+                Assert.Equal(1, Convert.ToInt32(Session.Sql("select count(*) from ImpMvtFacClient")));
+            }
+            finally
+            {
+                NettoyerFactures();
+                File.Delete(Classeur.Chemin("FactureClient.xlsx"));
+            }
+        }
+
+        [Fact]
+        public void AvoirClient_PasseLesAvoirsDeLExercice()
+        {
+            Session.Demo();
+            NettoyerFactures();
+            var date = new DateTime(2026, 6, 8);
+            Classeur.Ecrire("AvoirClient.xlsx", new[] { "Compte", "Avoir", "Modèle", "Date", "CompteHt", "CompteTva", "MtHT", "MtTva", "Nature" },
+                new object[] { "3421000002", "ZA1", "AVV", date, "7111", "44551", 100, 20, "Retour" },
+                new object[] { "3421000002", "ZA1", "AVV", date, "7124", "44551", 40, 8, "Remise" },
+                // A note dated outside the exercise is not imported.
+                new object[] { "3421000002", "ZA2", "AVV", new DateTime(2025, 12, 31), "7111", "44551", 5, 1, "Ancien" });
+            try
+            {
+                Importer(new FrmAvrClientcs());
+                Assert.Equal("3421000002|AVV|2026", Session.Sql("select Compte + '|' + Modele + '|' + cast(ExerciceAvoir as nvarchar) from EAvrClient where NumAvoir = 'ZA1'"));
+                Assert.Equal(140m, Convert.ToDecimal(Session.Sql("select sum(m.MontantHt) from MvtAvrClient m join EAvrClient e on e.IdOrigine = m.IdOrigine and e.Origine = m.Origine where e.NumAvoir = 'ZA1' and m.TauxTva = 20")));
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from EAvrClient where NumAvoir = 'ZA2'")) + Convert.ToInt32(Session.Sql("select count(*) from ImpAvrClient")));
+            }
+            finally
+            {
+                NettoyerFactures();
+                File.Delete(Classeur.Chemin("AvoirClient.xlsx"));
+            }
+        }
+
+        [Fact]
+        public void FactureFournisseur_PasseLesFacturesCompletes()
+        {
+            Session.Demo();
+            NettoyerFactures();
+            var date = new DateTime(2026, 7, 9);
+            Classeur.Ecrire("FactureFournisseur.xlsx", ColonnesFacture,
+                new object[] { "4411000001", "ZF3", "ACH", date, 0, "", 0, "", "", 0, "", 0, "6111", "34552", 800, 160, "Achat", "Achat ZF3", null, 50, "Essai" },
+                new object[] { "4411000001", "ZF3", "ACH", date, 0, "", 0, "", "", 0, "", 0, "6125", "34552", 200, 40, "Fournitures", "Achat ZF3", null, 50, "Essai" },
+                // A number longer than twelve characters is cut: the invoice cannot be marked.
+                new object[] { "4411000001", "ZF4-0123456789", "ACH", date, 0, "", 0, "", "", 0, "", 0, "6111", "34552", 10, 2, "Achat", "Long", null, null, "" });
+            try
+            {
+                Assert.Contains("3 Lignes Importées", Importer(new FrmFournisseur()));
+                Assert.Equal("4411000001|ACH|1000.00|200.00|50.00|Essai|20", Session.Sql("select Compte + '|' + Modele + '|' + cast(ValHt as nvarchar) + '|' + cast(ValTva as nvarchar) + '|' + cast(Prorata as nvarchar) + '|' + Commentaire + '|' + cast(Origine as nvarchar) from EFacFournisseur where NumFacture = '         ZF3'"));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from MvtFacFournisseur m join EFacFournisseur e on e.IdOrigine = m.IdOrigine and e.Origine = m.Origine where e.NumFacture = '         ZF3' and m.TauxTva = 20")));
+                Assert.Equal("ZF4-01234567|ZF4-0123456789", Session.Sql("select NumFacture + '|' + AncNumFac from ImpFacFournisseur where Traitee = 0"));
+            }
+            finally
+            {
+                NettoyerFactures();
+                File.Delete(Classeur.Chemin("FactureFournisseur.xlsx"));
+            }
+        }
+
+        [Fact]
+        public void AvoirFournisseur_PasseLesAvoirsAuProrataDeCent()
+        {
+            Session.Demo();
+            NettoyerFactures();
+            var date = new DateTime(2026, 8, 10);
+            Classeur.Ecrire("AvoirFournisseur.xlsx", new[] { "Compte", "Avoir", "Modèle", "Date", "CompteHt", "CompteTva", "MtHT", "MtTva", "Nature", "Libelle", "Commentaire", "Prorata" },
+                new object[] { "4411000002", "ZA3", "AVA", date, "6111", "34552", 300, 60, "Retour", "Avoir ZA3", "Essai", null },
+                new object[] { "4411000002", "ZA3", "AVA", date, "6125", "34552", 100, 20, "Remise", "Avoir ZA3", "Essai", null });
+            try
+            {
+                Importer(new FrmAvrFournisseur());
+                // A note without prorata is posted at 100.
+                Assert.Equal("4411000002|AVA|400.00|80.00|100.00|2026", Session.Sql("select Compte + '|' + Modele + '|' + cast(ValHt as nvarchar) + '|' + cast(ValTva as nvarchar) + '|' + cast(Prorata as nvarchar) + '|' + cast(ExerciceAvoir as nvarchar) from EAvrFournisseur where NumAvoir = 'ZA3'"));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from MvtAvrFournisseur m join EAvrFournisseur e on e.IdOrigine = m.IdOrigine and e.Origine = m.Origine where e.NumAvoir = 'ZA3' and m.TauxTva = 20")));
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from ImpMvtAvrFournisseur")));
+            }
+            finally
+            {
+                NettoyerFactures();
+                File.Delete(Classeur.Chemin("AvoirFournisseur.xlsx"));
             }
         }
     }
