@@ -1335,6 +1335,18 @@ CREATE TABLE [dbo].[ImpMvtFraisBancaire](
 ) ON [PRIMARY]
 GO
 
+-- A statement's bank charges come in line by line: its header (ImpEFraisBancaire, one per period and bank account) is made from the first line.
+CREATE TRIGGER [dbo].[TR_ImpMvtFraisBancaire] ON [dbo].[ImpMvtFraisBancaire] AFTER INSERT
+AS
+BEGIN
+	INSERT INTO ImpEFraisBancaire (PeriodeReleve, IdCompteBancaire, ExerciceReleve, NumDocument, Libelle, Modele, Commentaire, Prorata)
+	SELECT PeriodeReleve, IdCompteBancaire, max(ExerciceReleve), max(NumDocument), max(Libelle), max(Modele), max(Commentaire), max(Prorata)
+	FROM inserted i
+	WHERE NOT EXISTS (SELECT * FROM ImpEFraisBancaire e WHERE e.PeriodeReleve = i.PeriodeReleve AND e.IdCompteBancaire = i.IdCompteBancaire)
+	GROUP BY PeriodeReleve, IdCompteBancaire
+END
+GO
+
 CREATE TABLE [dbo].[ImpotRevenu](
 	[Exercice] [smallint] NOT NULL,
 	[ChiffreAffaire] [decimal](18, 2) NULL,

@@ -289,9 +289,9 @@ left join  CgCommune.dbo.ImprimeTva  ImprimeTva  on   planComptable.LigneTva = I
         }
 
         /// <summary>
-        /// Saves an edited grid row back to its staging row by IdImport. Band 0 holds the notes,
-        /// and any other band holds their lines. The flag is refreshed before the save so the grid
-        /// always reflects the edited account.
+        /// Saves an edited grid row back to its staging row: a note by IdImport, a line by IdMvt.
+        /// Band 0 holds the notes, and any other band holds their lines. The flag is refreshed
+        /// before the save so the grid always reflects the edited account.
         /// </summary>
         private void ultraGrid1_AfterRowUpdate(object sender, RowEventArgs e)
         {
@@ -344,14 +344,14 @@ left join  CgCommune.dbo.ImprimeTva  ImprimeTva  on   planComptable.LigneTva = I
                     , MontantTva = @MontantTva
                     , MontantHt = @MontantHt
                     , NatureMarchandise = @NatureMarchandise 
-                     where IdImport = @IdImport";
+                     where IdMvt = @IdMvt";
                     SqlCommand cmd5 = new SqlCommand(ReqArt, GcConnection);
                     cmd5.Parameters.AddWithValue("@CompteHt", e.Row.Cells["CompteHt"].Text);
                     cmd5.Parameters.AddWithValue("@CompteTva", e.Row.Cells["CompteTva"].Text);
                     cmd5.Parameters.AddWithValue("@MontantTva", Convert.ToDecimal(e.Row.Cells["MontantTva"].Text));
                     cmd5.Parameters.AddWithValue("@MontantHt", Convert.ToDecimal(e.Row.Cells["MontantHt"].Text));
                     cmd5.Parameters.AddWithValue("@NatureMarchandise", e.Row.Cells["NatureMarchandise"].Text);
-                    cmd5.Parameters.AddWithValue("@IdImport", e.Row.Cells["IdImport"].Text);
+                    cmd5.Parameters.AddWithValue("@IdMvt", e.Row.Cells["IdMvt"].Text);
                     cmd5.ExecuteNonQuery();
                 }
                 catch (Exception ex)

@@ -323,7 +323,7 @@ namespace ExcelC
                       "\r\n                    , MontantTva =@MontantTva" +
 "\r\n                    , MontantHt =@MontantHt" +
                       "\r\n                    , NatureMarchandise =@NatureMarchandise " +
-" where IdImport = @IdImport", GcConnection );
+" where IdMvt = @IdMvt", GcConnection );
                 cmd.Parameters.AddWithValue("@CompteHt", e.Row.Cells["CompteHt"].Text);
                 cmd.Parameters.AddWithValue("@CompteTva", e.Row.Cells["CompteTva"].Text);
                 // Amounts are parsed with the current culture. Text that does not parse raises an
@@ -331,7 +331,7 @@ namespace ExcelC
                 cmd.Parameters.AddWithValue("@MontantTva", Convert.ToDecimal(e.Row.Cells["MontantTva"].Text));
                 cmd.Parameters.AddWithValue("@MontantHt", Convert.ToDecimal(e.Row.Cells["MontantHt"].Text));
                 cmd.Parameters.AddWithValue("@NatureMarchandise", e.Row.Cells["NatureMarchandise"].Text);
-                cmd.Parameters.AddWithValue("@IdImport", e.Row.Cells["IdImport"].Text);
+                cmd.Parameters.AddWithValue("@IdMvt", e.Row.Cells["IdMvt"].Text);
                 cmd.ExecuteNonQuery();
 
             }

@@ -321,7 +321,7 @@ namespace ExcelC
            
             if (GcConnection.State != ConnectionState.Open) GcConnection.Open();
             // Band 0 holds invoice headers and writes to ImpFacFournisseur. Other bands hold lines
-            // and write to ImpMvtFacFournisseur. Both are matched by IdImport.
+            // and write to ImpMvtFacFournisseur, matched by IdMvt; a header is matched by IdImport.
             if (e.Row.Band.Index == 0)
             {
                 try
@@ -388,13 +388,13 @@ namespace ExcelC
                     "                    , MontantTva =@MontantTva\r\n" +
                     "                    , MontantHt =@MontantHt\r\n" +
                     "                    , NatureMarchandise =@NatureMarchandise \r\n" +
-                     "                     where IdImport = @IdImport", GcConnection);
+                     "                     where IdMvt = @IdMvt", GcConnection);
                     cmd.Parameters.AddWithValue("@CompteHt", e.Row.Cells["CompteHt"].Text);
                     cmd.Parameters.AddWithValue("@CompteTva", e.Row.Cells["CompteTva"].Text);
                     cmd.Parameters.AddWithValue("@MontantTva", Convert.ToDecimal(e.Row.Cells["MontantTva"].Text));
                     cmd.Parameters.AddWithValue("@MontantHt", Convert.ToDecimal(e.Row.Cells["MontantHt"].Text));
                     cmd.Parameters.AddWithValue("@NatureMarchandise", e.Row.Cells["NatureMarchandise"].Text);
-                    cmd.Parameters.AddWithValue("@IdImport", e.Row.Cells["IdImport"].Text);
+                    cmd.Parameters.AddWithValue("@IdMvt", e.Row.Cells["IdMvt"].Text);
                     cmd.ExecuteNonQuery();
                 }
                 catch (Exception ex)

@@ -12,9 +12,10 @@ namespace ExcelC
     /// <summary>
     /// Gestion > Intégration > SOLVETRO > Factures: shows the invoices of the SOLVETRO MySQL
     /// database (table facture) and hands them on to the client invoice import (ImpMvtFacClient),
-    /// where InterCom > Client > Facture (Form1) completes and posts them, as it does for the
-    /// invoices read from Excel. The connection is the one FrmConnection keeps; the client account
-    /// is built from code_comptable as FrmSolvetroTiers builds it.
+    /// where InterCom > Client > Facture (Form1) completes them (model, HT and VAT accounts, left
+    /// empty here) and posts them, as it does for the invoices read from Excel. The connection is
+    /// the one FrmConnection keeps; the client account is built from code_comptable as
+    /// FrmSolvetroTiers builds it.
     /// </summary>
     public class FrmSOLVETROFacture : GcFrmBase
     {
@@ -46,8 +47,8 @@ namespace ExcelC
             foreach (DataRow r in Factures.Rows)
             {
                 if (r["code_comptable"].ToString() == "") continue;
-                SqlCommand cmd = new SqlCommand(@"INSERT INTO ImpMvtFacClient (NumFacture, DateFacture, Compte, MontantHt, MontantTva, Libelle)
-                                                  VALUES (@NumFacture, @DateFacture, @Compte, @MontantHt, @MontantTva, @Libelle)", GcConnection);
+                SqlCommand cmd = new SqlCommand(@"INSERT INTO ImpMvtFacClient (NumFacture, DateFacture, Compte, MontantHt, MontantTva, Libelle, Modele, CompteHt, CompteTva)
+                                                  VALUES (@NumFacture, @DateFacture, @Compte, @MontantHt, @MontantTva, @Libelle, '', '', '')", GcConnection);
                 cmd.Parameters.AddWithValue("@NumFacture", r["numero"].ToString().Trim().PadLeft(12, ' '));
                 cmd.Parameters.AddWithValue("@DateFacture", Convert.ToDateTime(r["date_facture"]));
                 cmd.Parameters.AddWithValue("@Compte", ClasseStatic.MagCompte(r["code_comptable"].ToString()).Substring(0, 10));

@@ -348,5 +348,59 @@ namespace Cg.Tests.ExcelC
                 File.Delete(Classeur.Chemin("AvoirFournisseur.xlsx"));
             }
         }
+
+        [Fact]
+        public void AvoirClient_UneLigneModifieeLaisseLesAutres()
+        {
+            Session.Demo();
+            NettoyerFactures();
+            var date = new DateTime(2026, 6, 8);
+            Classeur.Ecrire("AvoirClient.xlsx", new[] { "Compte", "Avoir", "Modèle", "Date", "CompteHt", "CompteTva", "MtHT", "MtTva", "Nature" },
+                new object[] { "3421000002", "ZA4", "AVV", date, "7111", "44551", 100, 20, "Retour" },
+                new object[] { "3421000002", "ZA4", "AVV", date, "7124", "44551", 40, 8, "Remise" });
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmAvrClientcs())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                    var ligne = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Rows[0].ChildBands[0].Rows[1];
+                    ligne.Cells["MontantHt"].Value = 50m;
+                    ligne.Update();
+                }
+                Assert.Equal("100.00|50.00|2", Session.Sql("select cast(max(MontantHt) as nvarchar) + '|' + cast(min(MontantHt) as nvarchar) + '|' + cast(count(distinct CompteHt) as nvarchar) from ImpMvtAvrClient"));
+            }
+            finally
+            {
+                NettoyerFactures();
+                File.Delete(Classeur.Chemin("AvoirClient.xlsx"));
+            }
+        }
+
+        [Fact]
+        public void FraisBancaires_PasseUnReleveParPeriodeEtCompte()
+        {
+            Session.Demo();
+            Session.Sql("delete from ImpMvtFraisBancaire");
+            Session.Sql("delete from ImpEFraisBancaire");
+            var date = new DateTime(2026, 11, 30);
+            Classeur.Ecrire("Frais Bancaire.xlsx", new[] { "Date", "IdCompte", "CompteHt", "CompteTva", "MtHT", "MtTva", "Libelle", "Commentaire", "Modèle", "Nature", "NumDocument", "TauxTva", "Prorata", "Timbre", "CptTimbre" },
+                new object[] { date, 1, "6147", "34552", 100, 20, "Frais novembre", "", "FRB", "Frais", "ZB1", 20, 100, 0, "" },
+                new object[] { date, 1, "6147", "34552", 50, 10, "Frais novembre", "", "FRB", "Agios", "ZB1", 20, 100, 0, "" });
+            try
+            {
+                Assert.Contains("2 Lignes Importées", Importer(new FrmFraisBancaire()));
+                Assert.Equal("202611|150.00|30.00|180.00", Session.Sql("select cast(PeriodeReleve as nvarchar) + '|' + cast(ValHt as nvarchar) + '|' + cast(ValTva as nvarchar) + '|' + cast(ValTt as nvarchar) from EFraisBancaire where NumDocument = 'ZB1'"));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from MvtFraisBancaire m join EFraisBancaire e on e.IdOrigine = m.IdOrigine where e.NumDocument = 'ZB1'")));
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from ImpEFraisBancaire")));
+            }
+            finally
+            {
+                Session.Sql("delete from MvtFraisBancaire where IdOrigine in (select IdOrigine from EFraisBancaire where NumDocument = 'ZB1')");
+                Session.Sql("delete from EFraisBancaire where NumDocument = 'ZB1'");
+                File.Delete(Classeur.Chemin("Frais Bancaire.xlsx"));
+            }
+        }
     }
 }
