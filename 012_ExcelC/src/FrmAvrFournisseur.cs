@@ -289,7 +289,7 @@ namespace ExcelC
                 // Cell text is sent as is, so an account typed without padding is stored unpadded.
                 cmd.Parameters.AddWithValue("@Compte", e.Row.Cells["Compte"].Text);
                 cmd.Parameters.AddWithValue("@Modele", e.Row.Cells["Modele"].Text);
-                cmd.Parameters.AddWithValue("@Prorata", e.Row.Cells["Prorata"].Value.ToString());
+                cmd.Parameters.AddWithValue("@Prorata", e.Row.Cells["Prorata"].Value);
                 cmd.Parameters.AddWithValue("@Traitee", e.Row.Cells["Traitee"].Value.ToString());
                 cmd.Parameters.AddWithValue("@IdImport", e.Row.Cells["IdImport"].Text);
                 cmd.ExecuteNonQuery();
@@ -323,7 +323,7 @@ namespace ExcelC
                       "\r\n                    , MontantTva =@MontantTva" +
 "\r\n                    , MontantHt =@MontantHt" +
                       "\r\n                    , NatureMarchandise =@NatureMarchandise " +
-" where IdImport = @IdImport", GcConnection );
+" where IdMvt = @IdMvt", GcConnection );
                 cmd.Parameters.AddWithValue("@CompteHt", e.Row.Cells["CompteHt"].Text);
                 cmd.Parameters.AddWithValue("@CompteTva", e.Row.Cells["CompteTva"].Text);
                 // Amounts are parsed with the current culture. Text that does not parse raises an
@@ -331,7 +331,7 @@ namespace ExcelC
                 cmd.Parameters.AddWithValue("@MontantTva", Convert.ToDecimal(e.Row.Cells["MontantTva"].Text));
                 cmd.Parameters.AddWithValue("@MontantHt", Convert.ToDecimal(e.Row.Cells["MontantHt"].Text));
                 cmd.Parameters.AddWithValue("@NatureMarchandise", e.Row.Cells["NatureMarchandise"].Text);
-                cmd.Parameters.AddWithValue("@IdImport", e.Row.Cells["IdImport"].Text);
+                cmd.Parameters.AddWithValue("@IdMvt", e.Row.Cells["IdMvt"].Text);
                 cmd.ExecuteNonQuery();
 
             }
