@@ -87,8 +87,20 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void RaiseAfterCellUpdate(CellEventArgs e) { AfterCellUpdate?.Invoke(this, e); }
         internal override void RaiseBeforeRowInsert(BeforeRowInsertEventArgs e) { BeforeRowInsert?.Invoke(this, e); }
         internal override void RaiseAfterRowInsert(RowEventArgs e) { AfterRowInsert?.Invoke(this, e); }
-        internal override void RaiseBeforeRowUpdate(CancelableRowEventArgs e) { BeforeRowUpdate?.Invoke(this, e); }
-        internal override void RaiseAfterRowUpdate(RowEventArgs e) { AfterRowUpdate?.Invoke(this, e); }
+        // As the grid's, an event is not raised again from its own handler (a handler that calls Row.Update()).
+        bool inBeforeRowUpdate, inAfterRowUpdate;
+        internal override void RaiseBeforeRowUpdate(CancelableRowEventArgs e)
+        {
+            if (inBeforeRowUpdate) return;
+            inBeforeRowUpdate = true;
+            try { BeforeRowUpdate?.Invoke(this, e); } finally { inBeforeRowUpdate = false; }
+        }
+        internal override void RaiseAfterRowUpdate(RowEventArgs e)
+        {
+            if (inAfterRowUpdate) return;
+            inAfterRowUpdate = true;
+            try { AfterRowUpdate?.Invoke(this, e); } finally { inAfterRowUpdate = false; }
+        }
         internal override void RaiseBeforeRowsDeleted(BeforeRowsDeletedEventArgs e) { BeforeRowsDeleted?.Invoke(this, e); }
         internal override void RaiseAfterRowsDeleted() { AfterRowsDeleted?.Invoke(this, EventArgs.Empty); }
         internal override void RaiseBeforeRowActivate(CancelableRowEventArgs e) { BeforeRowActivate?.Invoke(this, new RowEventArgs(e.Row)); }

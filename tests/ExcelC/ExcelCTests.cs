@@ -350,7 +350,7 @@ namespace Cg.Tests.ExcelC
         }
 
         [Fact]
-        public void AvoirClient_UneLigneModifieeLaisseLesAutres()
+        public void LigneModifiee_SEnregistreSeuleEtUneFois()
         {
             Session.Demo();
             NettoyerFactures();
@@ -370,11 +370,26 @@ namespace Cg.Tests.ExcelC
                     ligne.Update();
                 }
                 Assert.Equal("100.00|50.00|2", Session.Sql("select cast(max(MontantHt) as nvarchar) + '|' + cast(min(MontantHt) as nvarchar) + '|' + cast(count(distinct CompteHt) as nvarchar) from ImpMvtAvrClient"));
+                // The supplier invoice's line handler updates its row again from AfterRowUpdate.
+                Classeur.Ecrire("FactureFournisseur.xlsx", ColonnesFacture,
+                    new object[] { "4411000001", "ZF5", "ACH", date, 0, "", 0, "", "", 0, "", 0, "6111", "34552", 800, 160, "Achat", "Achat ZF5", null, 50, "" },
+                    new object[] { "4411000001", "ZF5", "ACH", date, 0, "", 0, "", "", 0, "", 0, "6125", "34552", 200, 40, "Fournitures", "Achat ZF5", null, 50, "" });
+                using (new Dialogues())
+                using (var ecran = new FrmFournisseur())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                    var ligne = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Rows[0].ChildBands[0].Rows[1];
+                    ligne.Cells["MontantHt"].Value = 250m;
+                    ligne.Update();
+                }
+                Assert.Equal("800.00|250.00", Session.Sql("select cast(max(MontantHt) as nvarchar) + '|' + cast(min(MontantHt) as nvarchar) from ImpMvtFacFournisseur"));
             }
             finally
             {
                 NettoyerFactures();
                 File.Delete(Classeur.Chemin("AvoirClient.xlsx"));
+                File.Delete(Classeur.Chemin("FactureFournisseur.xlsx"));
             }
         }
 
