@@ -1238,7 +1238,7 @@ CREATE TABLE [dbo].[ImpMvtFacClient](
 	[CompteTaxeRegionale] [nvarchar](10) NULL,
 	[TaxeRegionale] [decimal](18, 2) NULL,
 	[Libelle] [nvarchar](100) NULL,
-	[Client] [nvarchar](50) NULL,
+	[Client] [nvarchar](60) NULL,
 	[IdImport] [int] NULL,
  CONSTRAINT [PK_ImpMvtFacClient] PRIMARY KEY CLUSTERED 
 (
