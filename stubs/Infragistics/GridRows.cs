@@ -247,10 +247,11 @@ namespace Infragistics.Win.UltraWinGrid
         public void Refresh() { Grid.OnDataChanged(); }
         public void Refresh(RefreshRow how) { if (how == RefreshRow.FireInitializeRow) Grid.RaiseInitializeRow(this); Grid.OnDataChanged(); }
 
-        /// <summary>Commits the pending changes of this row to its list item, raising BeforeRowUpdate and AfterRowUpdate.</summary>
+        /// <summary>Commits the pending changes of this row to its list item, raising BeforeRowUpdate and AfterRowUpdate
+        /// (a row whose item is gone from its list is not committed).</summary>
         public bool Update()
         {
-            if (!DataChanged && !IsAddRow) return true;
+            if (!DataChanged && !IsAddRow || IsDeleted) return true;
             var e = new CancelableRowEventArgs(this);
             Grid.RaiseBeforeRowUpdate(e);
             if (e.Cancel) return false;

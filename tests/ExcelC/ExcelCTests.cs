@@ -276,6 +276,39 @@ namespace Cg.Tests.ExcelC
         }
 
         [Fact]
+        public void FactureClient_ValiderNeValidePasLaLigneActiveRetiree()
+        {
+            Session.Demo();
+            NettoyerFactures();
+            DllBase.ClasseStatic.Declaration = 1;
+            Classeur.Ecrire("FactureClient.xlsx", ColonnesFacture,
+                new object[] { "3421000001", "ZF6", "VTE", new DateTime(2026, 5, 4), 0, "", 0, "", "", 0, "", 0, "7111", "44551", 100, 20, "Marchandises", "Vente ZF6", "Alpha" },
+                new object[] { "3421999999", "ZF7", "VTE", new DateTime(2026, 5, 4), 0, "", 0, "", "", 0, "", 0, "7111", "44551", 50, 10, "Marchandises", "Vente ZF7", "Inconnu" });
+            try
+            {
+                using (var dialogues = new Dialogues())
+                using (var ecran = new Form1())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                    // The user clicks the invoice, marks all and posts: the refill takes its row away.
+                    Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Rows[0].Activate();
+                    Session.Appeler(ecran, "btnTout_Click");
+                    Session.Appeler(ecran, "btnValider1_Click");
+                    for (int i = 0; i < 20; i++) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    // Only the import's warning: the row of the posted invoice is not committed once gone.
+                    Assert.Single(dialogues.Textes);
+                }
+                Assert.Equal(1, Convert.ToInt32(Session.Sql("select count(*) from EFacClient where NumFacture = '         ZF6'")));
+            }
+            finally
+            {
+                NettoyerFactures();
+                File.Delete(Classeur.Chemin("FactureClient.xlsx"));
+            }
+        }
+
+        [Fact]
         public void AvoirClient_PasseLesAvoirsDeLExercice()
         {
             Session.Demo();
