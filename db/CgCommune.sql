@@ -193,6 +193,31 @@ CREATE TABLE [dbo].[EEtatSynth](
 ) ON [PRIMARY]
 GO
 
+CREATE TABLE [dbo].[EModeleFactureAvoir](
+	[Modele] [nvarchar](20) NOT NULL,
+	[TypeModele] [smallint] NULL,
+	[Libelle] [nvarchar](100) NULL,
+	[Journal] [nvarchar](10) NULL,
+	[Compte] [nvarchar](10) NULL,
+	[IdTypeCompte] [int] NULL,
+	[CompteEscompte] [nvarchar](10) NULL,
+	[IdTypeCompteEscompte] [int] NULL,
+	[CompteRemise] [nvarchar](10) NULL,
+	[IdTypeCompteRemise] [int] NULL,
+	[CompteTimbre] [nvarchar](10) NULL,
+	[IdTypeCompteTimbre] [int] NULL,
+	[Devise] [nvarchar](20) NULL,
+	[TauxChange] [decimal](18, 6) NULL,
+	[TypeFacture] [smallint] NULL,
+	[CompteTaxeRegionale] [nvarchar](10) NULL,
+	[CompteDebours] [nvarchar](10) NULL,
+ CONSTRAINT [PK_EModeleFactureAvoir] PRIMARY KEY CLUSTERED 
+(
+	[Modele] ASC
+)
+) ON [PRIMARY]
+GO
+
 CREATE TABLE [dbo].[EModeleFactureAvoirBase](
 	[Modelebase] [nvarchar](20) NOT NULL,
 	[TypeModele] [smallint] NULL,
@@ -286,6 +311,17 @@ CREATE TABLE [dbo].[MvtCtrlEtatSynth](
 ) ON [PRIMARY]
 GO
 
+CREATE TABLE [dbo].[MvtModeleFactureAvoir](
+	[IdMvtModeleFacture] [int] IDENTITY(1,1) NOT NULL,
+	[Modele] [nvarchar](20) NULL,
+	[Rubrique] [nvarchar](20) NULL,
+ CONSTRAINT [PK_MvtModeleFactureAvoir] PRIMARY KEY CLUSTERED 
+(
+	[IdMvtModeleFacture] ASC
+)
+) ON [PRIMARY]
+GO
+
 CREATE TABLE [dbo].[MvtModeleFactureAvoirBase](
 	[IdMvtModeleFacture] [int] IDENTITY(1,1) NOT NULL,
 	[Modelebase] [nvarchar](20) NULL,
@@ -334,6 +370,20 @@ CREATE TABLE [dbo].[PlanBase](
  CONSTRAINT [PK_PlanBase] PRIMARY KEY CLUSTERED 
 (
 	[Compte] ASC, [ModeleNormalSimplifie] ASC
+)
+) ON [PRIMARY]
+GO
+
+CREATE TABLE [dbo].[Rubrique](
+	[Rubrique] [nvarchar](20) NOT NULL,
+	[Libelle] [nvarchar](100) NULL,
+	[CompteHt] [nvarchar](10) NULL,
+	[CompteTva] [nvarchar](10) NULL,
+	[NatureMarchandise] [nvarchar](60) NULL,
+	[TypeRubrique] [smallint] NULL,
+ CONSTRAINT [PK_Rubrique] PRIMARY KEY CLUSTERED 
+(
+	[Rubrique] ASC
 )
 ) ON [PRIMARY]
 GO

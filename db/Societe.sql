@@ -478,6 +478,11 @@ CREATE TABLE [dbo].[EFacClient](
 ) ON [PRIMARY]
 GO
 
+CREATE TRIGGER [dbo].[TR_EFacClient_ValTt] ON [dbo].[EFacClient] AFTER INSERT, UPDATE AS
+UPDATE EFacClient SET ValTt = isnull(ValHt, 0) + isnull(ValTva, 0) + isnull(Timbre, 0) + isnull(Debours, 0) + isnull(TaxeRegionale, 0)
+WHERE IdOrigine IN (SELECT IdOrigine FROM inserted)
+GO
+
 CREATE TABLE [dbo].[EFacFournisseur](
 	[IdOrigine] [int] IDENTITY(1,1) NOT NULL,
 	[Origine] [smallint] NULL CONSTRAINT [DF_EFacFournisseur_Origine]  DEFAULT ((20)),
@@ -524,6 +529,11 @@ CREATE TABLE [dbo].[EFacFournisseur](
 	[IdOrigine] ASC
 )
 ) ON [PRIMARY]
+GO
+
+CREATE TRIGGER [dbo].[TR_EFacFournisseur_ValTt] ON [dbo].[EFacFournisseur] AFTER INSERT, UPDATE AS
+UPDATE EFacFournisseur SET ValTt = isnull(ValHt, 0) + isnull(ValTva, 0) + isnull(Timbre, 0) + isnull(Debours, 0) + isnull(TaxeRegionale, 0)
+WHERE IdOrigine IN (SELECT IdOrigine FROM inserted)
 GO
 
 CREATE TABLE [dbo].[EFraisBancaire](
@@ -1540,6 +1550,13 @@ CREATE TABLE [dbo].[MvtFacClient](
 ) ON [PRIMARY]
 GO
 
+CREATE TRIGGER [dbo].[TR_MvtFacClient] ON [dbo].[MvtFacClient] AFTER INSERT, UPDATE, DELETE AS
+UPDATE EFacClient SET
+	ValHt = (SELECT isnull(sum(MontantHt), 0) FROM MvtFacClient m WHERE m.IdOrigine = EFacClient.IdOrigine AND m.Origine = EFacClient.Origine),
+	ValTva = (SELECT isnull(sum(MontantTva), 0) FROM MvtFacClient m WHERE m.IdOrigine = EFacClient.IdOrigine AND m.Origine = EFacClient.Origine)
+WHERE IdOrigine IN (SELECT IdOrigine FROM inserted UNION SELECT IdOrigine FROM deleted)
+GO
+
 CREATE TABLE [dbo].[MvtFacFournisseur](
 	[IdMvtFacFournisseur] [int] IDENTITY(1,1) NOT NULL,
 	[Origine] [smallint] NULL CONSTRAINT [DF_MvtFacFournisseur_Origine]  DEFAULT ((20)),
@@ -1559,6 +1576,13 @@ CREATE TABLE [dbo].[MvtFacFournisseur](
 ) ON [PRIMARY]
 GO
 
+CREATE TRIGGER [dbo].[TR_MvtFacFournisseur] ON [dbo].[MvtFacFournisseur] AFTER INSERT, UPDATE, DELETE AS
+UPDATE EFacFournisseur SET
+	ValHt = (SELECT isnull(sum(MontantHt), 0) FROM MvtFacFournisseur m WHERE m.IdOrigine = EFacFournisseur.IdOrigine AND m.Origine = EFacFournisseur.Origine),
+	ValTva = (SELECT isnull(sum(MontantTva), 0) FROM MvtFacFournisseur m WHERE m.IdOrigine = EFacFournisseur.IdOrigine AND m.Origine = EFacFournisseur.Origine)
+WHERE IdOrigine IN (SELECT IdOrigine FROM inserted UNION SELECT IdOrigine FROM deleted)
+GO
+
 CREATE TABLE [dbo].[MvtFactAvrReglEnc](
 	[IdMvtEncREgFacture] [int] IDENTITY(1,1) NOT NULL,
 	[IdOrigineAvrReglEnc] [int] NULL,
@@ -1575,6 +1599,28 @@ CREATE TABLE [dbo].[MvtFactAvrReglEnc](
 	[IdMvtEncREgFacture] ASC
 )
 ) ON [PRIMARY]
+GO
+
+CREATE TRIGGER [dbo].[TR_MvtFactAvrReglEnc] ON [dbo].[MvtFactAvrReglEnc] AFTER INSERT, UPDATE, DELETE AS
+UPDATE EFacClient SET
+	ValAffectee = (SELECT isnull(sum(ValAffectee), 0) FROM MvtFactAvrReglEnc m WHERE m.IdOrigineFacture = EFacClient.IdOrigine AND m.OrigineFacture = EFacClient.Origine),
+	ValAvoir = (SELECT isnull(sum(ValAffecteeAvoir), 0) FROM MvtFactAvrReglEnc m WHERE m.IdOrigineFacture = EFacClient.IdOrigine AND m.OrigineFacture = EFacClient.Origine)
+WHERE IdOrigine IN (SELECT IdOrigineFacture FROM inserted UNION SELECT IdOrigineFacture FROM deleted)
+UPDATE EFacFournisseur SET
+	ValAffectee = (SELECT isnull(sum(ValAffectee), 0) FROM MvtFactAvrReglEnc m WHERE m.IdOrigineFacture = EFacFournisseur.IdOrigine AND m.OrigineFacture = EFacFournisseur.Origine),
+	ValAvoir = (SELECT isnull(sum(ValAffecteeAvoir), 0) FROM MvtFactAvrReglEnc m WHERE m.IdOrigineFacture = EFacFournisseur.IdOrigine AND m.OrigineFacture = EFacFournisseur.Origine)
+WHERE IdOrigine IN (SELECT IdOrigineFacture FROM inserted UNION SELECT IdOrigineFacture FROM deleted)
+UPDATE EncaisRegl SET
+	ValAffectee = (SELECT isnull(sum(ValAffectee), 0) FROM MvtFactAvrReglEnc m WHERE m.IdOrigineAvrReglEnc = EncaisRegl.IdEncaisReglNC AND m.OrigineAvrReglEnc = EncaisRegl.Origine),
+	ValAffecteeAcompte = (SELECT isnull(sum(ValAffecteeAcompte), 0) FROM MvtFactAvrReglEnc m WHERE m.IdOrigineAvrReglEnc = EncaisRegl.IdEncaisReglNC AND m.OrigineAvrReglEnc = EncaisRegl.Origine)
+WHERE IdEncaisReglNC IN (SELECT IdOrigineAvrReglEnc FROM inserted UNION SELECT IdOrigineAvrReglEnc FROM deleted)
+UPDATE EAvrClient SET
+	ValAffectee = (SELECT isnull(sum(ValAffecteeAvoir), 0) FROM MvtFactAvrReglEnc m WHERE m.IdOrigineAvrReglEnc = EAvrClient.IdOrigine AND m.OrigineAvrReglEnc = EAvrClient.Origine)
+WHERE IdOrigine IN (SELECT IdOrigineAvrReglEnc FROM inserted UNION SELECT IdOrigineAvrReglEnc FROM deleted)
+UPDATE EAvrFournisseur SET
+	ValAffectee = (SELECT isnull(sum(ValAffecteeAvoir), 0) FROM MvtFactAvrReglEnc m WHERE m.IdOrigineAvrReglEnc = EAvrFournisseur.IdOrigine AND m.OrigineAvrReglEnc = EAvrFournisseur.Origine)
+		- (SELECT isnull(sum(ValAffectee), 0) FROM MvtFactAvrReglEnc m WHERE m.IdOrigineFacture = EAvrFournisseur.IdOrigine AND m.OrigineFacture = EAvrFournisseur.Origine)
+WHERE IdOrigine IN (SELECT IdOrigineAvrReglEnc FROM inserted UNION SELECT IdOrigineAvrReglEnc FROM deleted UNION SELECT IdOrigineFacture FROM inserted UNION SELECT IdOrigineFacture FROM deleted)
 GO
 
 CREATE TABLE [dbo].[MvtFraisBancaire](

@@ -113,7 +113,8 @@ namespace DllBase
 					alphaNumerique==EnumAlphaNumerique.Numeric3 ||
 					alphaNumerique==EnumAlphaNumerique.Numeric4 ||
 					alphaNumerique==EnumAlphaNumerique.Numeric5 ||
-					alphaNumerique==EnumAlphaNumerique.Numeric6)
+					alphaNumerique==EnumAlphaNumerique.Numeric6 ||
+					alphaNumerique==EnumAlphaNumerique.Numerique)
 				{						
 					string valeur=this.Text;						
 					if (valeur=="") valeur="0";

@@ -92,7 +92,7 @@ namespace Cg.Tests.Gestion
 
         private static int FactureClient(string numero, decimal total)
         {
-            Demo.Sql("CgTest", "insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 10, 2020, @p3, 0, 0)",
+            Demo.Sql("CgTest", "insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 10, 2020, @p3, @p3, 0, 0)",
                 numero, new DateTime(2020, 3, 1), Client, total);
             return Compter("select IdOrigine from EFacClient where NumFacture = @p0", numero);
         }
@@ -328,7 +328,7 @@ namespace Cg.Tests.Gestion
 
         private static int FactureFournisseur(string numero, decimal total)
         {
-            Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 20, 2020, @p3, 0, 0)",
+            Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 20, 2020, @p3, @p3, 0, 0)",
                 numero, new DateTime(2020, 3, 1), Fournisseur, total);
             return Compter("select IdOrigine from EFacFournisseur where NumFacture = @p0", numero);
         }
@@ -453,6 +453,88 @@ namespace Cg.Tests.Gestion
             {
                 Nettoyer("T-AF1");
                 Nettoyer("T-AF2");
+            }
+        }
+
+        [Fact]
+        public void DifferencesFactures_UnSoldeSousLeSeuilDevientUneDifferenceDeFacture()
+        {
+            Session();
+            Nettoyer("T-DF1");
+            try
+            {
+                int facture = FactureClient("T-DF1", 1000m);
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (0, 50, @p0, 10, 960)", facture);
+                using (var ecran = new FrmDiffFactureClient())
+                {
+                    ecran.Show();
+                    var ligne = Demo.Champ<DsDiffFactureClient>(ecran, "dsDiffFactureClient").EFacClient.Single(x => x.IdOrigine == facture);
+                    Assert.Equal(40m, ligne.Solde);
+                    ligne.DifFacture = ligne.Solde;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(40m, Convert.ToDecimal(Demo.Sql("CgTest", "select DifFacture from EFacClient where IdOrigine = @p0", facture)));
+            }
+            finally
+            {
+                Nettoyer("T-DF1");
+            }
+        }
+
+        [Fact]
+        public void LiaisonAvoirs_ValiderAffecteLAvoirALaFacture()
+        {
+            Session();
+            Nettoyer("T-LA1");
+            Demo.Sql("CgTest", "delete from EAvrClient where NumAvoir = @p0", "T-LA1");
+            try
+            {
+                int facture = FactureClient("T-LA1", 1000m);
+                Demo.Sql("CgTest", "insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values (@p0, @p1, @p2, 30, 2020, 100, 100, 0)", "T-LA1", new DateTime(2020, 4, 1), Client);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmLsAvrFactQuanelin())
+                {
+                    ecran.Show();
+                    var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
+                    grille.ActiveRow = grille.Rows.First(x => x.Cells["NumAvoir"].Text == "T-LA1");
+                    var ds = Demo.Champ<DsLsAvoirFactQuanelin>(ecran, "dsLsAvoirFactQuanelin1");
+                    ds.FactureAffectable.First(x => x.idorigine == facture).ValAffecteeAvoir = 100m;
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(100m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAvoir from EFacClient where IdOrigine = @p0", facture)));
+                Assert.Equal(100m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EAvrClient where NumAvoir = @p0", "T-LA1")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdOrigine from EAvrClient where NumAvoir = @p0) and OrigineAvrReglEnc = 30", "T-LA1");
+                Demo.Sql("CgTest", "delete from EAvrClient where NumAvoir = @p0", "T-LA1");
+                Nettoyer("T-LA1");
+            }
+        }
+
+        [Fact]
+        public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
+        {
+            Session();
+            Demo.Sql("CgCommune", "delete from EModeleFactureAvoir where Modele = 'T-MF'");
+            try
+            {
+                using (var ecran = new FrmModeleFacture())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsModeleFacture>(ecran, "dsModeleFacture1");
+                    var m = ds.EModeleFactureAvoir.NewEModeleFactureAvoirRow();
+                    m.Modele = "T-MF";
+                    m.TypeModele = 10;
+                    m.Libelle = "Ventes";
+                    ds.EModeleFactureAvoir.AddEModeleFactureAvoirRow(m);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal("Ventes", Demo.Sql("CgCommune", "select Libelle from EModeleFactureAvoir where Modele = 'T-MF'"));
+            }
+            finally
+            {
+                Demo.Sql("CgCommune", "delete from EModeleFactureAvoir where Modele = 'T-MF'");
             }
         }
     }
