@@ -38,6 +38,15 @@ do $$ begin
   create operator public.<> (leftarg = text, rightarg = integer, function = public.cg_ne_ti);
   create operator public.<> (leftarg = integer, rightarg = text, function = public.cg_ne_it);
 exception when duplicate_function then null; end $$;
+-- SQL Server ignores trailing spaces when it compares strings ('' = ' '): = and <> of citext in the schema cg_str,
+-- which stands before public in every search_path (see Executor.Use).
+create schema if not exists cg_str;
+create or replace function cg_str.cg_eq(citext, citext) returns boolean language sql immutable as 'select lower(rtrim($1::text)) = lower(rtrim($2::text))';
+create or replace function cg_str.cg_ne(citext, citext) returns boolean language sql immutable as 'select lower(rtrim($1::text)) <> lower(rtrim($2::text))';
+do $$ begin
+  create operator cg_str.= (leftarg = citext, rightarg = citext, function = cg_str.cg_eq, commutator = operator(cg_str.=), negator = operator(cg_str.<>), restrict = eqsel, join = eqjoinsel);
+  create operator cg_str.<> (leftarg = citext, rightarg = citext, function = cg_str.cg_ne, commutator = operator(cg_str.<>), negator = operator(cg_str.=), restrict = neqsel, join = neqjoinsel);
+exception when duplicate_function then null; end $$;
 -- SQL Server converts strings on INSERT/UPDATE into number and date columns.
 do $$ declare s text; d text; begin
   foreach s in array array['text', 'citext'] loop
@@ -53,8 +62,10 @@ create or replace function public.str(double precision, integer default 10, inte
 create or replace function public.isnumeric(text) returns integer language sql immutable as
   $f$ select case when $1 ~ '^\s*[-+]?(\d+\.?\d*|\.\d+)([eE][-+]?\d+)?\s*$' then 1 else 0 end $f$;
 drop function if exists public.cg_identity();
+-- SCOPE_IDENTITY(): the statement's own identity, not one that its triggers took after it (cg.ident: 'own:last in trigger').
 create or replace function public.cg_identity() returns numeric language plpgsql as
-  'begin return lastval(); exception when others then return null; end';
+  $f$declare v numeric; s text; begin v := lastval(); s := current_setting('cg.ident', true);
+  if s like '%:' || v then return split_part(s, ':', 1)::numeric; end if; return v; exception when others then return null; end$f$;
 create or replace function public.cg_ident_current(text) returns bigint language plpgsql as
   'declare r bigint; begin execute ''select max(''||(select quote_ident(attname) from pg_attribute where attrelid = to_regclass(lower($1)) and attidentity <> '''''''' limit 1)||'') from ''||lower($1) into r; return r; exception when others then return null; end';
 create or replace function public.cg_object_id(text, text) returns integer language plpgsql stable as $f$
@@ -84,7 +95,7 @@ create or replace function public.cg_patindex(citext, text) returns integer lang
   $f$ select coalesce(position(lower(substring($2 from regexp_replace(replace(replace(lower($1::text), '%', '.*'), '_', '.'), '^\.\*|\.\*$', '', 'g'))) in lower($2)), 0) $f$;
 create or replace view public.cg_sys_databases as
   select n.nspname::citext as name, n.oid::integer as database_id, n.oid::integer as dbid from pg_namespace n
-  where n.nspname not like 'pg\_%' and n.nspname not in ('information_schema', 'public');
+  where n.nspname not like 'pg\_%' and n.nspname not in ('information_schema', 'public', 'cg_str');
 create or replace view public.cg_sys_objects as
   select c.relname::citext as name, c.oid::integer as object_id, c.oid::integer as id,
     (case c.relkind when 'r' then 'U' when 'v' then 'V' else 'S' end)::citext as type, (case c.relkind when 'r' then 'U' when 'v' then 'V' else 'S' end)::citext as xtype, 1 as schema_id
