@@ -83,6 +83,7 @@ namespace Cg.Tests.Gestion
                 }
                 Assert.Equal(10, Convert.ToInt32(Demo.Sql("CgTest", "select Origine from EFacClient where NumFacture = @p0", "T-FC1")));
                 Assert.Equal(1000m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantHt from MvtFacClient m inner join EFacClient e on e.IdOrigine = m.IdOrigine where e.NumFacture = @p0", "T-FC1")));
+                Assert.Equal(1200m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacClient where NumFacture = @p0", "T-FC1")));
             }
             finally
             {
@@ -131,6 +132,8 @@ namespace Cg.Tests.Gestion
                 }
                 Assert.Equal(500m, Convert.ToDecimal(Demo.Sql("CgTest",
                     "select m.ValAffectee from MvtFactAvrReglEnc m inner join EncaisRegl e on e.IdEncaisReglNC = m.IdOrigineAvrReglEnc and e.Origine = m.OrigineAvrReglEnc where e.NumDocument = @p0 and m.IdOrigineFacture = @p1", "T-EN1", facture)));
+                Assert.Equal(500m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacClient where IdOrigine = @p0", facture)));
+                Assert.Equal(500m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EncaisRegl where NumDocument = @p0", "T-EN1")));
             }
             finally
             {
@@ -168,6 +171,7 @@ namespace Cg.Tests.Gestion
                 }
                 Assert.Equal(20, Convert.ToInt32(Demo.Sql("CgTest", "select Origine from EFacFournisseur where NumFacture = @p0", "T-FF1")));
                 Assert.Equal(60m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantTva from MvtFacFournisseur m inner join EFacFournisseur e on e.IdOrigine = m.IdOrigine where e.NumFacture = @p0", "T-FF1")));
+                Assert.Equal(360m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacFournisseur where NumFacture = @p0", "T-FF1")));
             }
             finally
             {
@@ -260,6 +264,7 @@ namespace Cg.Tests.Gestion
                 }
                 Assert.Equal(0, Compter("select count(*) from EncaisRegl where NumDocument = @p0", "T-CQ1"));
                 Assert.Equal(0, Compter("select count(*) from MvtFactAvrReglEnc where IdOrigineFacture = @p0", facture));
+                Assert.Equal(0m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacClient where IdOrigine = @p0", facture)));
             }
             finally
             {
@@ -376,8 +381,7 @@ namespace Cg.Tests.Gestion
         /// <summary>
         /// FrmEncaischqportfeuille, FrmEncaissEAR and ConsultationEAP are not in the list: their
         /// designer code stops the DateAffectation picker at 2020-12-31 and their Load gives it
-        /// today's date. FrmDiffFactureClient is not either: its balance box is a
-        /// "Numerique" TxtBox, whose TextDecimal is empty, so its search cannot convert it.
+        /// today's date.
         /// </summary>
         [Fact]
         public void ChaqueEcranDuMenuSOuvreSurLaSocieteDeDemo()
@@ -385,7 +389,7 @@ namespace Cg.Tests.Gestion
             Session();
             var ecrans = new Type[]
             {
-                typeof(FrmFacture), typeof(FrmSuppFact), typeof(ModeleFacture), typeof(ModeleEAR), typeof(ModeleEap), typeof(FrmExprPlancomptable),
+                typeof(FrmFacture), typeof(FrmDiffFactureClient), typeof(FrmSuppFact), typeof(ModeleFacture), typeof(ModeleEAR), typeof(ModeleEap), typeof(FrmExprPlancomptable),
                 typeof(FrmRapprEncaissementFactSuppresion), typeof(FrmDiffFacture), typeof(FrmFactQuanelin),
                 typeof(FrmssFactureInitial), typeof(FrmAvoirQuanelinTxtBox), typeof(FrmLsAvrFactQuanelin), typeof(EncaissementClient), typeof(FrmScAcompte),
                 typeof(FrmSSImpaye), typeof(FrmCsFactureClts), typeof(FrmCsAvrClient), typeof(FrmSaisieCEP), typeof(FrmAnnCAE),
@@ -509,6 +513,35 @@ namespace Cg.Tests.Gestion
                 Demo.Sql("CgTest", "delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdOrigine from EAvrClient where NumAvoir = @p0) and OrigineAvrReglEnc = 30", "T-LA1");
                 Demo.Sql("CgTest", "delete from EAvrClient where NumAvoir = @p0", "T-LA1");
                 Nettoyer("T-LA1");
+            }
+        }
+
+        [Fact]
+        public void LiaisonAvoirsFournisseurs_ValiderAffecteLAvoirALaFacture()
+        {
+            Session();
+            Nettoyer("T-LF1");
+            try
+            {
+                int facture = FactureFournisseur("T-LF1", 500m);
+                Demo.Sql("CgTest", "insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values (@p0, @p1, @p2, 40, 2020, 80, 80, 0)", "T-LF1", new DateTime(2020, 4, 1), Fournisseur);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmLsAvrFactFrs())
+                {
+                    ecran.Show();
+                    var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
+                    grille.ActiveRow = grille.Rows.First(x => x.Cells["NumAvoir"].Text == "T-LF1");
+                    Demo.Champ<DsLsAvrFactFrs>(ecran, "dsLsAvrFactFrs1").FactureAffectable.First(x => x.idorigine == facture).ValAffecteeAvoir = 80m;
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(80m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAvoir from EFacFournisseur where IdOrigine = @p0", facture)));
+                Assert.Equal(80m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EAvrFournisseur where NumAvoir = @p0", "T-LF1")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdOrigine from EAvrFournisseur where NumAvoir = @p0) and OrigineAvrReglEnc = 40", "T-LF1");
+                Demo.Sql("CgTest", "delete from EAvrFournisseur where NumAvoir = @p0", "T-LF1");
+                Nettoyer("T-LF1");
             }
         }
 
