@@ -546,6 +546,34 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void Impayes_UnReglementFournisseurImpayePerdSesAffectations()
+        {
+            Session();
+            Nettoyer("T-IM1");
+            try
+            {
+                int facture = FactureFournisseur("T-IM1", 300m);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 300, 50)", new DateTime(2020, 3, 15), Fournisseur, "T-IM1");
+                int reglement = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", "T-IM1");
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 20, 300)", reglement, facture);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmSSImpaye { TypeCompte = 20 })
+                {
+                    ecran.Show();
+                    Demo.Champ<ComboBase>(ecran, "cmbcpteDb").Value = Fournisseur;
+                    Demo.Champ<DsImpaye>(ecran, "dsImpaye").EncaisRegl.FindByIdEncaisReglNC(reglement).DateImpaye = new DateTime(2020, 4, 1);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(1, Compter("select count(*) from EncaisRegl where IdEncaisReglNC = @p0 and Impaye = 1", reglement));
+                Assert.Equal(0m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacFournisseur where IdOrigine = @p0", facture)));
+            }
+            finally
+            {
+                Nettoyer("T-IM1");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
