@@ -269,7 +269,7 @@ namespace Gestion
                 this.columnValAvoir.DefaultValue = 0m;
                 this.columnDifFacture.DefaultValue = 0m;
                 this.columnIntegration.DefaultValue = false;
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdOrigine }, true));
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdOrigine, this.columnClient }, true));
                 this.columnIdOrigine.AutoIncrement = true;
                 this.columnIdOrigine.AutoIncrementSeed = -1;
                 this.columnIdOrigine.AutoIncrementStep = -1;
@@ -544,7 +544,7 @@ namespace Gestion.DsSuppFactTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.NumFacture, T.DateFacture, T.Compte, T.Commentaire, T.ValTt, T.ValAffectee, T.IdOrigine, T.Origine, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) - ISNULL(T.ValAvoir, 0) AS Solde, P.Intitule, T.ValAvoir, T.DifFacture, NULL AS Client, T.Integration, NULL AS EFacFournisseur_MvtFactAvrReglEnc FROM EFacClient T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.Compte BETWEEN @Compte AND @Compte1) AND (T.DateFacture BETWEEN @DateFacture AND @DateFacture3)", "@Compte:NVarChar,@Compte1:NVarChar,@DateFacture:DateTime,@DateFacture3:DateTime");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.NumFacture, T.DateFacture, T.Compte, T.Commentaire, T.ValTt, T.ValAffectee, T.IdOrigine, T.Origine, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) - ISNULL(T.ValAvoir, 0) AS Solde, P.Intitule, T.ValAvoir, T.DifFacture, '1' AS Client, T.Integration, NULL AS EFacFournisseur_MvtFactAvrReglEnc FROM EFacClient T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.Compte BETWEEN @Compte AND @Compte1) AND (T.DateFacture BETWEEN @DateFacture AND @DateFacture3) UNION ALL SELECT T.NumFacture, T.DateFacture, T.Compte, T.Commentaire, T.ValTt, T.ValAffectee, T.IdOrigine, T.Origine, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) - ISNULL(T.ValAvoir, 0) AS Solde, P.Intitule, T.ValAvoir, T.DifFacture, '0' AS Client, T.Integration, NULL AS EFacFournisseur_MvtFactAvrReglEnc FROM EFacFournisseur T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.Compte BETWEEN @Compte AND @Compte1) AND (T.DateFacture BETWEEN @DateFacture AND @DateFacture3)", "@Compte:NVarChar,@Compte1:NVarChar,@DateFacture:DateTime,@DateFacture3:DateTime");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

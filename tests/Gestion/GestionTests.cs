@@ -574,6 +574,32 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void SuppressionFactures_UneFactureFournisseurSupprimeeLibereSonReglement()
+        {
+            Session();
+            Nettoyer("T-SF1");
+            try
+            {
+                int facture = FactureFournisseur("T-SF1", 200m);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 200, 50)", new DateTime(2020, 3, 15), Fournisseur, "T-SF1");
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) select IdEncaisReglNC, 50, @p0, 20, 200 from EncaisRegl where NumDocument = 'T-SF1'", facture);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmSuppFact())
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Demo.Champ<GridBase>(ecran, "ultraGrid1").Rows.First(x => x.Cells["NumFacture"].Text == "T-SF1").Delete();
+                }
+                Assert.Equal(0, Compter("select count(*) from EFacFournisseur where NumFacture = 'T-SF1'"));
+                Assert.Equal(0m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EncaisRegl where NumDocument = 'T-SF1'")));
+            }
+            finally
+            {
+                Nettoyer("T-SF1");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
