@@ -600,6 +600,45 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void EffetsAPayer_ValiderAffecteLEffetALaFacture()
+        {
+            Session();
+            Nettoyer("T-EP1");
+            try
+            {
+                int facture = FactureFournisseur("T-EP1", 450m);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new ModelEAP())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<dsModeleEAP>(ecran, "dsModeleEAP");
+                    var r = ds.EncaisRegl.NewEncaisReglRow();
+                    r.DateEncaisRegl = new DateTime(2020, 3, 20);
+                    r.DateEcheance = new DateTime(2020, 5, 20);
+                    r.CompteFournisseur = Fournisseur;
+                    r.ModeEncaisRegl = 30;
+                    r.TypeComptabilisation = 50;
+                    r.NumDocument = "T-EP1";
+                    r.Montant = 450m;
+                    ds.EncaisRegl.AddEncaisReglRow(r);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+
+                    var grille = Demo.Champ<GridBase>(ecran, "GridEncaissement");
+                    grille.ActiveRow = null;
+                    grille.ActiveRow = grille.Rows.First(x => x.Cells["NumDocument"].Text == "T-EP1");
+                    ds.FactureAffectable.First(x => x.idorigine == facture).affectation = 450m;
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(450m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacFournisseur where IdOrigine = @p0", facture)));
+                Assert.Equal(450m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EncaisRegl where NumDocument = 'T-EP1'")));
+            }
+            finally
+            {
+                Nettoyer("T-EP1");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
