@@ -1512,6 +1512,14 @@ CREATE TABLE [dbo].[MvtAvrClient](
 ) ON [PRIMARY]
 GO
 
+CREATE TRIGGER [dbo].[TR_MvtAvrClient] ON [dbo].[MvtAvrClient] AFTER INSERT, UPDATE, DELETE AS
+UPDATE EAvrClient SET
+	ValHt = (SELECT isnull(sum(MontantHt), 0) FROM MvtAvrClient m WHERE m.IdOrigine = EAvrClient.IdOrigine AND m.Origine = EAvrClient.Origine),
+	ValTva = (SELECT isnull(sum(MontantTva), 0) FROM MvtAvrClient m WHERE m.IdOrigine = EAvrClient.IdOrigine AND m.Origine = EAvrClient.Origine),
+	ValTt = (SELECT isnull(sum(isnull(MontantHt, 0) + isnull(MontantTva, 0)), 0) FROM MvtAvrClient m WHERE m.IdOrigine = EAvrClient.IdOrigine AND m.Origine = EAvrClient.Origine)
+WHERE IdOrigine IN (SELECT IdOrigine FROM inserted UNION SELECT IdOrigine FROM deleted)
+GO
+
 CREATE TABLE [dbo].[MvtAvrFournisseur](
 	[IdMvtAvrFournisseur] [int] IDENTITY(1,1) NOT NULL,
 	[IdOrigine] [int] NULL,
@@ -1529,6 +1537,14 @@ CREATE TABLE [dbo].[MvtAvrFournisseur](
 	[IdMvtAvrFournisseur] ASC
 )
 ) ON [PRIMARY]
+GO
+
+CREATE TRIGGER [dbo].[TR_MvtAvrFournisseur] ON [dbo].[MvtAvrFournisseur] AFTER INSERT, UPDATE, DELETE AS
+UPDATE EAvrFournisseur SET
+	ValHt = (SELECT isnull(sum(MontantHt), 0) FROM MvtAvrFournisseur m WHERE m.IdOrigine = EAvrFournisseur.IdOrigine AND m.Origine = EAvrFournisseur.Origine),
+	ValTva = (SELECT isnull(sum(MontantTva), 0) FROM MvtAvrFournisseur m WHERE m.IdOrigine = EAvrFournisseur.IdOrigine AND m.Origine = EAvrFournisseur.Origine),
+	ValTt = (SELECT isnull(sum(isnull(MontantHt, 0) + isnull(MontantTva, 0)), 0) FROM MvtAvrFournisseur m WHERE m.IdOrigine = EAvrFournisseur.IdOrigine AND m.Origine = EAvrFournisseur.Origine)
+WHERE IdOrigine IN (SELECT IdOrigine FROM inserted UNION SELECT IdOrigine FROM deleted)
 GO
 
 CREATE TABLE [dbo].[MvtFacClient](

@@ -639,6 +639,42 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void AvoirsFournisseurs_ValiderEnregistreLAvoirEtSesTotaux()
+        {
+            Session();
+            Demo.Sql("CgTest", "delete from MvtAvrFournisseur where IdOrigine in (select IdOrigine from EAvrFournisseur where NumAvoir = 'T-AF9')");
+            Demo.Sql("CgTest", "delete from EAvrFournisseur where NumAvoir = 'T-AF9'");
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmAvrFournisseurTxBx())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsAvrFrsTxtBx>(ecran, "DsAvrFrsTxtBx");
+                    var a = ds.EAvrFournisseur.NewEAvrFournisseurRow();
+                    a.NumAvoir = "T-AF9";
+                    a.DateAvoir = new DateTime(2020, 6, 2);
+                    a.Compte = Fournisseur;
+                    a.ExerciceAvoir = 2020;
+                    ds.EAvrFournisseur.AddEAvrFournisseurRow(a);
+                    var l = ds.MvtAvrFournisseur.NewMvtAvrFournisseurRow();
+                    l.IdOrigine = a.IdOrigine;
+                    l.CompteHt = "6111000000";
+                    l.MontantHt = 40;
+                    l.MontantTva = 8;
+                    ds.MvtAvrFournisseur.AddMvtAvrFournisseurRow(l);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(48m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EAvrFournisseur where NumAvoir = 'T-AF9'")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from MvtAvrFournisseur where IdOrigine in (select IdOrigine from EAvrFournisseur where NumAvoir = 'T-AF9')");
+                Demo.Sql("CgTest", "delete from EAvrFournisseur where NumAvoir = 'T-AF9'");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
