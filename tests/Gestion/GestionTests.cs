@@ -675,6 +675,30 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void AnnulationChequesALEncaissement_RemetLeChequeEnPortefeuille()
+        {
+            Session();
+            Nettoyer("T-AC1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Encaissement, DateEncaissement) values (@p0, @p1, 20, 'T-AC1', 100, 50, 31, 1, @p0)", new DateTime(2020, 3, 2), Client);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmAnnCAE { TypeAnnulation = "CAE" })
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Demo.Champ<DsAnnCAE>(ecran, "dsAnnCAE").EncaisRegl.First(x => x.NumDocument == "T-AC1").Annuler = true;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(30, Compter("select TypeComptabilisation from EncaisRegl where NumDocument = 'T-AC1' and Encaissement = 0 and DateEncaissement is null"));
+            }
+            finally
+            {
+                Nettoyer("T-AC1");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
