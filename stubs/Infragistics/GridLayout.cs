@@ -463,8 +463,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal SummarySettingsCollection(UltraGridBand band) { this.band = band; }
         public int Count { get { return list.Count; } }
         public SummarySettings this[int i] { get { return list[i]; } }
-        public SummarySettings this[string key] { get { return list.First(s => s.Key == key); } }
-        public bool Exists(string key) { return list.Any(s => s.Key == key); }
+        public SummarySettings this[string key] { get { return list.First(s => string.Equals(s.Key, key, StringComparison.OrdinalIgnoreCase)); } }
+        public bool Exists(string key) { return list.Any(s => string.Equals(s.Key, key, StringComparison.OrdinalIgnoreCase)); }
         public void AddRange(SummarySettings[] s) { foreach (var x in s) Put(x); }
         void Put(SummarySettings s) { s.Band = band; list.RemoveAll(x => x.Key == s.Key && s.Key != null && s.Key != ""); list.Add(s); }
         public SummarySettings Add(string key, SummaryType type, UltraGridColumn source, SummaryPosition position)

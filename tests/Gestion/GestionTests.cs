@@ -699,6 +699,40 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void LiaisonAcomptes_LAffectationDeLAcompteResteApresUneNouvelleValidation()
+        {
+            Session();
+            Nettoyer("T-LC1");
+            try
+            {
+                int facture = FactureClient("T-LC1", 900m);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, @p1, 20, 'T-LC1', 300, 50, 300)", new DateTime(2020, 3, 15), Client);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmLiaisAcompteFact())
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var grille = Demo.Champ<GridBase>(ecran, "GridEncais");
+                    var ds = Demo.Champ<DsLiaisAccompteFact>(ecran, "dsLiaisAccompteFact");
+                    foreach (var montant in new[] { 300m, 0m })
+                    {
+                        grille.ActiveRow = null;
+                        grille.ActiveRow = grille.Rows.First(x => x.Cells["NumDocument"].Text == "T-LC1");
+                        var ligne = ds.FactureAffectable.First(x => x.idorigine == facture);
+                        Assert.Equal(300m - montant, ligne.affectation);
+                        ligne.affectation += montant;
+                        Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                    }
+                }
+                Assert.Equal(300m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffecteeAcompte from EncaisRegl where NumDocument = 'T-LC1'")));
+            }
+            finally
+            {
+                Nettoyer("T-LC1");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
