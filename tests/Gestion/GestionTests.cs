@@ -338,8 +338,10 @@ namespace Cg.Tests.Gestion
             return Compter("select IdOrigine from EFacFournisseur where NumFacture = @p0", numero);
         }
 
-        [Fact]
-        public void Reglements_ValiderAffecteLeReglementALaFacture()
+        [Theory]
+        [InlineData(typeof(FrmReglFrs))]
+        [InlineData(typeof(FrmReglFrsNorritra))]
+        public void Reglements_ValiderAffecteLeReglementALaFacture(Type type)
         {
             Session();
             Nettoyer("T-RG1");
@@ -347,7 +349,7 @@ namespace Cg.Tests.Gestion
             {
                 int facture = FactureFournisseur("T-RG1", 700m);
                 using (new Cg.Tests.Helpers.Dialogues())
-                using (var ecran = new FrmReglFrs())
+                using (var ecran = (Form)Activator.CreateInstance(type))
                 {
                     ecran.Show();
                     var ds = Demo.Champ<DsReglFrs>(ecran, "dsReglFrs1");
