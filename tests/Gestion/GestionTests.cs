@@ -601,8 +601,10 @@ namespace Cg.Tests.Gestion
             }
         }
 
-        [Fact]
-        public void EffetsAPayer_ValiderAffecteLEffetALaFacture()
+        [Theory]
+        [InlineData(typeof(ModelEAP))]
+        [InlineData(typeof(ModelEAPNorritra))]
+        public void EffetsAPayer_ValiderAffecteLEffetALaFacture(Type type)
         {
             Session();
             Nettoyer("T-EP1");
@@ -610,7 +612,7 @@ namespace Cg.Tests.Gestion
             {
                 int facture = FactureFournisseur("T-EP1", 450m);
                 using (new Cg.Tests.Helpers.Dialogues())
-                using (var ecran = new ModelEAP())
+                using (var ecran = (Form)Activator.CreateInstance(type))
                 {
                     ecran.Show();
                     var ds = Demo.Champ<dsModeleEAP>(ecran, "dsModeleEAP");
