@@ -737,6 +737,47 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void Acomptes_ValiderEnregistreLAcompteDuClientSeul()
+        {
+            Session();
+            Demo.Sql("CgTest", "delete from MvtAcompte where IdOrigineReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-SA1')");
+            Nettoyer("T-SA1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, 'T-SA1', 240, 50)", new DateTime(2020, 2, 3), Client);
+                int encaissement = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-SA1'");
+                using (var fournisseurs = new FrmScAcompte { TypeCompte = "Fournisseurs" })
+                {
+                    fournisseurs.Show();
+                    Assert.DoesNotContain(Demo.Champ<DsSaiseAcompte>(fournisseurs, "dsSaiseAcompte1").EncaisRegl, x => x.IdEncaisReglNC == encaissement);
+                }
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmScAcompte())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsSaiseAcompte>(ecran, "dsSaiseAcompte1");
+                    Assert.Equal(Client, ds.EncaisRegl.Single(x => x.IdEncaisReglNC == encaissement).Compte);
+                    var a = ds.MvtAcompte.NewMvtAcompteRow();
+                    a.IdOrigineReglEnc = encaissement;
+                    a.OrigineReglEnc = 50;
+                    a.TauxTva = 20;
+                    a.CompteTva = "4455100000";
+                    a.MontantTtc = 240;
+                    a.MontantHt = 200;
+                    a.MontantTva = 40;
+                    ds.MvtAcompte.AddMvtAcompteRow(a);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(200m, Convert.ToDecimal(Demo.Sql("CgTest", "select MontantHt from MvtAcompte where IdOrigineReglEnc = @p0", encaissement)));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from MvtAcompte where IdOrigineReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-SA1')");
+                Nettoyer("T-SA1");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
