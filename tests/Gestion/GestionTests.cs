@@ -778,6 +778,42 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void FraisBancaires_ValiderEnregistreLeReleveEtSesFrais()
+        {
+            Session();
+            const string menage = "delete from MvtFraisBancaire where IdOrigine in (select IdOrigine from EFraisBancaire where NumDocument = 'T-FB1'); delete from EFraisBancaire where NumDocument = 'T-FB1'";
+            Demo.Sql("CgTest", menage);
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FComptBancaire())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsCompteBancaire>(ecran, "dsCompteBancaire1");
+                    var r = ds.EFraisBancaire.NewEFraisBancaireRow();
+                    r.NumDocument = "T-FB1";
+                    r.PeriodeReleve = 202003;
+                    r.ExerciceReleve = 2020;
+                    r.IdCompteBancaire = 1;
+                    ds.EFraisBancaire.AddEFraisBancaireRow(r);
+                    var l = ds.MvtFraisBancaire.NewMvtFraisBancaireRow();
+                    l.IdOrigine = r.IdOrigine;
+                    l.CompteHt = "6147000000";
+                    l.MontantHt = 50;
+                    l.MontantTva = 5;
+                    l.MontantTtc = 55;
+                    ds.MvtFraisBancaire.AddMvtFraisBancaireRow(l);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(50m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantHt from MvtFraisBancaire m inner join EFraisBancaire e on e.IdOrigine = m.IdOrigine where e.NumDocument = 'T-FB1'")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", menage);
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
