@@ -791,7 +791,7 @@ namespace Gestion.DsFactureInitialTableAdapters
             this._adapter.TableMappings.Add(new DataTableMapping("Table", "EFacFournisseur"));
             this._adapter.DeleteCommand = CommandesAdapteur.Commande(this.Connection, "DELETE FROM [EFacFournisseur] WHERE (IdOrigine = @Original_IdOrigine)", "@Original_IdOrigine:Int:IdOrigine:Original");
             this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [EFacFournisseur] () VALUES ();\r\nSELECT T.IdOrigine FROM EFacFournisseur T WHERE (T.IdOrigine = SCOPE_IDENTITY())", "");
-            this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [EFacFournisseur] SET  WHERE (IdOrigine = @Original_IdOrigine)", "@Original_IdOrigine:Int:IdOrigine:Original");
+            this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [EFacFournisseur] SET [FactureInitiale] = @FactureInitiale WHERE (IdOrigine = @Original_IdOrigine)", "@FactureInitiale:Bit:FactureInitiale,@Original_IdOrigine:Int:IdOrigine:Original");
         }
 
         private void InitConnection() { this._connection = new SqlConnection(global::Gestion.Properties.Settings.Default.CG0001ConnectionString); }
@@ -799,7 +799,7 @@ namespace Gestion.DsFactureInitialTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdOrigine FROM EFacFournisseur T", "");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdOrigine, T.NumFacture, T.DateFacture, T.Compte, T.Commentaire, T.ValTt, T.ValAffectee, T.Origine, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) - ISNULL(T.ValAvoir, 0) AS Solde, T.ValAvoir, T.Integration, T.DifFacture, T.ValHt, T.ValTva, T.Modele, T.CompteTimbre, T.Timbre, T.CompteDebours, T.Debours, T.CompteEscompte, T.Escompte, T.CompteTaxeRegionale, T.TaxeRegionale, P.Intitule, T.FactureInitiale FROM EFacFournisseur T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte", "");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

@@ -814,6 +814,37 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void FacturesInitiales_ValiderMarqueLesFacturesClientEtFournisseur()
+        {
+            Session();
+            Nettoyer("T-FI1");
+            try
+            {
+                int facture = FactureClient("T-FI1", 250m);
+                using (var ecran = new FrmssFactureInitial())
+                {
+                    ecran.Show();
+                    Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").EFacClient.Single(x => x.IdOrigine == facture).FactureInitiale = true;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.True(Convert.ToBoolean(Demo.Sql("CgTest", "select FactureInitiale from EFacClient where IdOrigine = @p0", facture)));
+                Assert.Equal(250m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacClient where IdOrigine = @p0", facture)));
+                int fournisseur = FactureFournisseur("T-FI1", 90m);
+                using (var ecran = new FrmssFactureInitialFrs())
+                {
+                    ecran.Show();
+                    Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").EFacFournisseur.Single(x => x.IdOrigine == fournisseur)["FactureInitiale"] = true;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.True(Convert.ToBoolean(Demo.Sql("CgTest", "select FactureInitiale from EFacFournisseur where IdOrigine = @p0", fournisseur)));
+            }
+            finally
+            {
+                Nettoyer("T-FI1");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
