@@ -845,6 +845,30 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void AnnulationLiquidationEffets_UnEffetEscompteRevientALEscompte()
+        {
+            Session();
+            Nettoyer("T-AE1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Escompte, Liquidation, DateLiquidation) values (@p0, @p1, 30, 'T-AE1', 100, 50, 44, 1, 1, @p0)", new DateTime(2020, 3, 2), Client);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmAnnEAR { TypeAnnulation = "EAL" })
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Demo.Champ<DsAnnEAR>(ecran, "dsAnnEAR").EncaisRegl.First(x => x.NumDocument == "T-AE1").Annuler = true;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(42, Compter("select TypeComptabilisation from EncaisRegl where NumDocument = 'T-AE1' and Liquidation = 0 and DateLiquidation is null"));
+            }
+            finally
+            {
+                Nettoyer("T-AE1");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
