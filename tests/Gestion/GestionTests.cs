@@ -869,6 +869,32 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void AnnulationLiquidationEffetsAPayer_RemetLEffetEnAttente()
+        {
+            Session();
+            Nettoyer("T-AP1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Liquidation, DateLiquidation) values (@p0, @p1, 30, 'T-AP1', 100, 50, 54, 1, @p0)", new DateTime(2020, 3, 2), Fournisseur);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmAnnEAP())
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var ligne = Demo.Champ<DsAnnEAP>(ecran, "dsAnnEAP").EncaisRegl.First(x => x.NumDocument == "T-AP1");
+                    Assert.Equal("Fournisseur Gamma", ligne["Intitule"]);
+                    ligne.Annuler = true;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(50, Compter("select TypeComptabilisation from EncaisRegl where NumDocument = 'T-AP1' and Liquidation = 0 and DateLiquidation is null"));
+            }
+            finally
+            {
+                Nettoyer("T-AP1");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
