@@ -895,6 +895,34 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void DossiersImport_ValiderEnregistreLeDossier()
+        {
+            Session();
+            Demo.Sql("CgTest", "delete from DossierImport where NumDossier = 'T-DO1'");
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmDossier())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsDossier>(ecran, "dsDossier");
+                    var d = ds.DossierImport.NewDossierImportRow();
+                    d.NumDossier = "T-DO1";
+                    d.DateDossier = new DateTime(2020, 5, 4);
+                    d.CompteTransitaire = Fournisseur;
+                    d.Libelle = "Import";
+                    ds.DossierImport.AddDossierImportRow(d);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(Fournisseur, Demo.Sql("CgTest", "select CompteTransitaire from DossierImport where NumDossier = 'T-DO1'"));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from DossierImport where NumDossier = 'T-DO1'");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
