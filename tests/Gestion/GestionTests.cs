@@ -923,6 +923,41 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void FacturesIntervenants_ValiderEnregistreLaFactureDuDossier()
+        {
+            Session();
+            Nettoyer("T-FV1");
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmFactureIntervenant())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsFactureIntervenant>(ecran, "dsFactureIntervenant");
+                    var f = ds.EFacFournisseur.NewEFacFournisseurRow();
+                    f.NumFacture = "T-FV1";
+                    f.DateFacture = new DateTime(2020, 5, 6);
+                    f.Compte = Fournisseur;
+                    f.ExerciceFacture = 2020;
+                    f.NumDossier = "D-1";
+                    ds.EFacFournisseur.AddEFacFournisseurRow(f);
+                    var l = ds.MvtFacFournisseur.NewMvtFacFournisseurRow();
+                    l.IdOrigine = f.IdOrigine;
+                    l.CompteHt = "6111000000";
+                    l.MontantHt = 70;
+                    l.MontantTva = 14;
+                    ds.MvtFacFournisseur.AddMvtFacFournisseurRow(l);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(84m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacFournisseur where NumFacture = 'T-FV1' and NumDossier = 'D-1'")));
+            }
+            finally
+            {
+                Nettoyer("T-FV1");
+            }
+        }
+
+        [Fact]
         public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
         {
             Session();
