@@ -83,6 +83,7 @@ namespace Cg.Tests.Gestion
                 }
                 Assert.Equal(10, Convert.ToInt32(Demo.Sql("CgTest", "select Origine from EFacClient where NumFacture = @p0", "T-FC1")));
                 Assert.Equal(1000m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantHt from MvtFacClient m inner join EFacClient e on e.IdOrigine = m.IdOrigine where e.NumFacture = @p0", "T-FC1")));
+                Assert.Equal(1200m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacClient where NumFacture = @p0", "T-FC1")));
             }
             finally
             {
@@ -92,7 +93,7 @@ namespace Cg.Tests.Gestion
 
         private static int FactureClient(string numero, decimal total)
         {
-            Demo.Sql("CgTest", "insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 10, 2020, @p3, 0, 0)",
+            Demo.Sql("CgTest", "insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 10, 2020, @p3, @p3, 0, 0)",
                 numero, new DateTime(2020, 3, 1), Client, total);
             return Compter("select IdOrigine from EFacClient where NumFacture = @p0", numero);
         }
@@ -131,6 +132,8 @@ namespace Cg.Tests.Gestion
                 }
                 Assert.Equal(500m, Convert.ToDecimal(Demo.Sql("CgTest",
                     "select m.ValAffectee from MvtFactAvrReglEnc m inner join EncaisRegl e on e.IdEncaisReglNC = m.IdOrigineAvrReglEnc and e.Origine = m.OrigineAvrReglEnc where e.NumDocument = @p0 and m.IdOrigineFacture = @p1", "T-EN1", facture)));
+                Assert.Equal(500m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacClient where IdOrigine = @p0", facture)));
+                Assert.Equal(500m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EncaisRegl where NumDocument = @p0", "T-EN1")));
             }
             finally
             {
@@ -168,6 +171,7 @@ namespace Cg.Tests.Gestion
                 }
                 Assert.Equal(20, Convert.ToInt32(Demo.Sql("CgTest", "select Origine from EFacFournisseur where NumFacture = @p0", "T-FF1")));
                 Assert.Equal(60m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantTva from MvtFacFournisseur m inner join EFacFournisseur e on e.IdOrigine = m.IdOrigine where e.NumFacture = @p0", "T-FF1")));
+                Assert.Equal(360m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacFournisseur where NumFacture = @p0", "T-FF1")));
             }
             finally
             {
@@ -260,6 +264,7 @@ namespace Cg.Tests.Gestion
                 }
                 Assert.Equal(0, Compter("select count(*) from EncaisRegl where NumDocument = @p0", "T-CQ1"));
                 Assert.Equal(0, Compter("select count(*) from MvtFactAvrReglEnc where IdOrigineFacture = @p0", facture));
+                Assert.Equal(0m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacClient where IdOrigine = @p0", facture)));
             }
             finally
             {
@@ -328,13 +333,15 @@ namespace Cg.Tests.Gestion
 
         private static int FactureFournisseur(string numero, decimal total)
         {
-            Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 20, 2020, @p3, 0, 0)",
+            Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 20, 2020, @p3, @p3, 0, 0)",
                 numero, new DateTime(2020, 3, 1), Fournisseur, total);
             return Compter("select IdOrigine from EFacFournisseur where NumFacture = @p0", numero);
         }
 
-        [Fact]
-        public void Reglements_ValiderAffecteLeReglementALaFacture()
+        [Theory]
+        [InlineData(typeof(FrmReglFrs))]
+        [InlineData(typeof(FrmReglFrsNorritra))]
+        public void Reglements_ValiderAffecteLeReglementALaFacture(Type type)
         {
             Session();
             Nettoyer("T-RG1");
@@ -342,7 +349,7 @@ namespace Cg.Tests.Gestion
             {
                 int facture = FactureFournisseur("T-RG1", 700m);
                 using (new Cg.Tests.Helpers.Dialogues())
-                using (var ecran = new FrmReglFrs())
+                using (var ecran = (Form)Activator.CreateInstance(type))
                 {
                     ecran.Show();
                     var ds = Demo.Champ<DsReglFrs>(ecran, "dsReglFrs1");
@@ -376,8 +383,7 @@ namespace Cg.Tests.Gestion
         /// <summary>
         /// FrmEncaischqportfeuille, FrmEncaissEAR and ConsultationEAP are not in the list: their
         /// designer code stops the DateAffectation picker at 2020-12-31 and their Load gives it
-        /// today's date. FrmDiffFactureClient is not either: its balance box is a
-        /// "Numerique" TxtBox, whose TextDecimal is empty, so its search cannot convert it.
+        /// today's date.
         /// </summary>
         [Fact]
         public void ChaqueEcranDuMenuSOuvreSurLaSocieteDeDemo()
@@ -385,7 +391,7 @@ namespace Cg.Tests.Gestion
             Session();
             var ecrans = new Type[]
             {
-                typeof(FrmFacture), typeof(FrmSuppFact), typeof(ModeleFacture), typeof(ModeleEAR), typeof(ModeleEap), typeof(FrmExprPlancomptable),
+                typeof(FrmFacture), typeof(FrmDiffFactureClient), typeof(FrmSuppFact), typeof(ModeleFacture), typeof(ModeleEAR), typeof(ModeleEap), typeof(FrmExprPlancomptable),
                 typeof(FrmRapprEncaissementFactSuppresion), typeof(FrmDiffFacture), typeof(FrmFactQuanelin),
                 typeof(FrmssFactureInitial), typeof(FrmAvoirQuanelinTxtBox), typeof(FrmLsAvrFactQuanelin), typeof(EncaissementClient), typeof(FrmScAcompte),
                 typeof(FrmSSImpaye), typeof(FrmCsFactureClts), typeof(FrmCsAvrClient), typeof(FrmSaisieCEP), typeof(FrmAnnCAE),
@@ -453,6 +459,527 @@ namespace Cg.Tests.Gestion
             {
                 Nettoyer("T-AF1");
                 Nettoyer("T-AF2");
+            }
+        }
+
+        [Fact]
+        public void DifferencesFactures_UnSoldeSousLeSeuilDevientUneDifferenceDeFacture()
+        {
+            Session();
+            Nettoyer("T-DF1");
+            try
+            {
+                int facture = FactureClient("T-DF1", 1000m);
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (0, 50, @p0, 10, 960)", facture);
+                using (var ecran = new FrmDiffFactureClient())
+                {
+                    ecran.Show();
+                    var ligne = Demo.Champ<DsDiffFactureClient>(ecran, "dsDiffFactureClient").EFacClient.Single(x => x.IdOrigine == facture);
+                    Assert.Equal(40m, ligne.Solde);
+                    ligne.DifFacture = ligne.Solde;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(40m, Convert.ToDecimal(Demo.Sql("CgTest", "select DifFacture from EFacClient where IdOrigine = @p0", facture)));
+            }
+            finally
+            {
+                Nettoyer("T-DF1");
+            }
+        }
+
+        [Fact]
+        public void LiaisonAvoirs_ValiderAffecteLAvoirALaFacture()
+        {
+            Session();
+            Nettoyer("T-LA1");
+            Demo.Sql("CgTest", "delete from EAvrClient where NumAvoir = @p0", "T-LA1");
+            try
+            {
+                int facture = FactureClient("T-LA1", 1000m);
+                Demo.Sql("CgTest", "insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values (@p0, @p1, @p2, 30, 2020, 100, 100, 0)", "T-LA1", new DateTime(2020, 4, 1), Client);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmLsAvrFactQuanelin())
+                {
+                    ecran.Show();
+                    var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
+                    grille.ActiveRow = grille.Rows.First(x => x.Cells["NumAvoir"].Text == "T-LA1");
+                    var ds = Demo.Champ<DsLsAvoirFactQuanelin>(ecran, "dsLsAvoirFactQuanelin1");
+                    ds.FactureAffectable.First(x => x.idorigine == facture).ValAffecteeAvoir = 100m;
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(100m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAvoir from EFacClient where IdOrigine = @p0", facture)));
+                Assert.Equal(100m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EAvrClient where NumAvoir = @p0", "T-LA1")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdOrigine from EAvrClient where NumAvoir = @p0) and OrigineAvrReglEnc = 30", "T-LA1");
+                Demo.Sql("CgTest", "delete from EAvrClient where NumAvoir = @p0", "T-LA1");
+                Nettoyer("T-LA1");
+            }
+        }
+
+        [Fact]
+        public void LiaisonAvoirsFournisseurs_ValiderAffecteLAvoirALaFacture()
+        {
+            Session();
+            Nettoyer("T-LF1");
+            try
+            {
+                int facture = FactureFournisseur("T-LF1", 500m);
+                Demo.Sql("CgTest", "insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values (@p0, @p1, @p2, 40, 2020, 80, 80, 0)", "T-LF1", new DateTime(2020, 4, 1), Fournisseur);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmLsAvrFactFrs())
+                {
+                    ecran.Show();
+                    var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
+                    grille.ActiveRow = grille.Rows.First(x => x.Cells["NumAvoir"].Text == "T-LF1");
+                    Demo.Champ<DsLsAvrFactFrs>(ecran, "dsLsAvrFactFrs1").FactureAffectable.First(x => x.idorigine == facture).ValAffecteeAvoir = 80m;
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(80m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAvoir from EFacFournisseur where IdOrigine = @p0", facture)));
+                Assert.Equal(80m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EAvrFournisseur where NumAvoir = @p0", "T-LF1")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdOrigine from EAvrFournisseur where NumAvoir = @p0) and OrigineAvrReglEnc = 40", "T-LF1");
+                Demo.Sql("CgTest", "delete from EAvrFournisseur where NumAvoir = @p0", "T-LF1");
+                Nettoyer("T-LF1");
+            }
+        }
+
+        [Fact]
+        public void Impayes_UnReglementFournisseurImpayePerdSesAffectations()
+        {
+            Session();
+            Nettoyer("T-IM1");
+            try
+            {
+                int facture = FactureFournisseur("T-IM1", 300m);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 300, 50)", new DateTime(2020, 3, 15), Fournisseur, "T-IM1");
+                int reglement = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", "T-IM1");
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 20, 300)", reglement, facture);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmSSImpaye { TypeCompte = 20 })
+                {
+                    ecran.Show();
+                    Demo.Champ<ComboBase>(ecran, "cmbcpteDb").Value = Fournisseur;
+                    Demo.Champ<DsImpaye>(ecran, "dsImpaye").EncaisRegl.FindByIdEncaisReglNC(reglement).DateImpaye = new DateTime(2020, 4, 1);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(1, Compter("select count(*) from EncaisRegl where IdEncaisReglNC = @p0 and Impaye = 1", reglement));
+                Assert.Equal(0m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacFournisseur where IdOrigine = @p0", facture)));
+            }
+            finally
+            {
+                Nettoyer("T-IM1");
+            }
+        }
+
+        [Fact]
+        public void SuppressionFactures_UneFactureFournisseurSupprimeeLibereSonReglement()
+        {
+            Session();
+            Nettoyer("T-SF1");
+            try
+            {
+                int facture = FactureFournisseur("T-SF1", 200m);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 200, 50)", new DateTime(2020, 3, 15), Fournisseur, "T-SF1");
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) select IdEncaisReglNC, 50, @p0, 20, 200 from EncaisRegl where NumDocument = 'T-SF1'", facture);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmSuppFact())
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Demo.Champ<GridBase>(ecran, "ultraGrid1").Rows.First(x => x.Cells["NumFacture"].Text == "T-SF1").Delete();
+                }
+                Assert.Equal(0, Compter("select count(*) from EFacFournisseur where NumFacture = 'T-SF1'"));
+                Assert.Equal(0m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EncaisRegl where NumDocument = 'T-SF1'")));
+            }
+            finally
+            {
+                Nettoyer("T-SF1");
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(ModelEAP))]
+        [InlineData(typeof(ModelEAPNorritra))]
+        public void EffetsAPayer_ValiderAffecteLEffetALaFacture(Type type)
+        {
+            Session();
+            Nettoyer("T-EP1");
+            try
+            {
+                int facture = FactureFournisseur("T-EP1", 450m);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = (Form)Activator.CreateInstance(type))
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<dsModeleEAP>(ecran, "dsModeleEAP");
+                    var r = ds.EncaisRegl.NewEncaisReglRow();
+                    r.DateEncaisRegl = new DateTime(2020, 3, 20);
+                    r.DateEcheance = new DateTime(2020, 5, 20);
+                    r.CompteFournisseur = Fournisseur;
+                    r.ModeEncaisRegl = 30;
+                    r.TypeComptabilisation = 50;
+                    r.NumDocument = "T-EP1";
+                    r.Montant = 450m;
+                    ds.EncaisRegl.AddEncaisReglRow(r);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+
+                    var grille = Demo.Champ<GridBase>(ecran, "GridEncaissement");
+                    grille.ActiveRow = null;
+                    grille.ActiveRow = grille.Rows.First(x => x.Cells["NumDocument"].Text == "T-EP1");
+                    ds.FactureAffectable.First(x => x.idorigine == facture).affectation = 450m;
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(450m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacFournisseur where IdOrigine = @p0", facture)));
+                Assert.Equal(450m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EncaisRegl where NumDocument = 'T-EP1'")));
+            }
+            finally
+            {
+                Nettoyer("T-EP1");
+            }
+        }
+
+        [Fact]
+        public void AvoirsFournisseurs_ValiderEnregistreLAvoirEtSesTotaux()
+        {
+            Session();
+            Demo.Sql("CgTest", "delete from MvtAvrFournisseur where IdOrigine in (select IdOrigine from EAvrFournisseur where NumAvoir = 'T-AF9')");
+            Demo.Sql("CgTest", "delete from EAvrFournisseur where NumAvoir = 'T-AF9'");
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmAvrFournisseurTxBx())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsAvrFrsTxtBx>(ecran, "DsAvrFrsTxtBx");
+                    var a = ds.EAvrFournisseur.NewEAvrFournisseurRow();
+                    a.NumAvoir = "T-AF9";
+                    a.DateAvoir = new DateTime(2020, 6, 2);
+                    a.Compte = Fournisseur;
+                    a.ExerciceAvoir = 2020;
+                    ds.EAvrFournisseur.AddEAvrFournisseurRow(a);
+                    var l = ds.MvtAvrFournisseur.NewMvtAvrFournisseurRow();
+                    l.IdOrigine = a.IdOrigine;
+                    l.CompteHt = "6111000000";
+                    l.MontantHt = 40;
+                    l.MontantTva = 8;
+                    ds.MvtAvrFournisseur.AddMvtAvrFournisseurRow(l);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(48m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EAvrFournisseur where NumAvoir = 'T-AF9'")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from MvtAvrFournisseur where IdOrigine in (select IdOrigine from EAvrFournisseur where NumAvoir = 'T-AF9')");
+                Demo.Sql("CgTest", "delete from EAvrFournisseur where NumAvoir = 'T-AF9'");
+            }
+        }
+
+        [Fact]
+        public void AnnulationChequesALEncaissement_RemetLeChequeEnPortefeuille()
+        {
+            Session();
+            Nettoyer("T-AC1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Encaissement, DateEncaissement) values (@p0, @p1, 20, 'T-AC1', 100, 50, 31, 1, @p0)", new DateTime(2020, 3, 2), Client);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmAnnCAE { TypeAnnulation = "CAE" })
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Demo.Champ<DsAnnCAE>(ecran, "dsAnnCAE").EncaisRegl.First(x => x.NumDocument == "T-AC1").Annuler = true;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(30, Compter("select TypeComptabilisation from EncaisRegl where NumDocument = 'T-AC1' and Encaissement = 0 and DateEncaissement is null"));
+            }
+            finally
+            {
+                Nettoyer("T-AC1");
+            }
+        }
+
+        [Fact]
+        public void LiaisonAcomptes_LAffectationDeLAcompteResteApresUneNouvelleValidation()
+        {
+            Session();
+            Nettoyer("T-LC1");
+            try
+            {
+                int facture = FactureClient("T-LC1", 900m);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, @p1, 20, 'T-LC1', 300, 50, 300)", new DateTime(2020, 3, 15), Client);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmLiaisAcompteFact())
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var grille = Demo.Champ<GridBase>(ecran, "GridEncais");
+                    var ds = Demo.Champ<DsLiaisAccompteFact>(ecran, "dsLiaisAccompteFact");
+                    foreach (var montant in new[] { 300m, 0m })
+                    {
+                        grille.ActiveRow = null;
+                        grille.ActiveRow = grille.Rows.First(x => x.Cells["NumDocument"].Text == "T-LC1");
+                        var ligne = ds.FactureAffectable.First(x => x.idorigine == facture);
+                        Assert.Equal(300m - montant, ligne.affectation);
+                        ligne.affectation += montant;
+                        Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                    }
+                }
+                Assert.Equal(300m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffecteeAcompte from EncaisRegl where NumDocument = 'T-LC1'")));
+            }
+            finally
+            {
+                Nettoyer("T-LC1");
+            }
+        }
+
+        [Fact]
+        public void Acomptes_ValiderEnregistreLAcompteDuClientSeul()
+        {
+            Session();
+            Demo.Sql("CgTest", "delete from MvtAcompte where IdOrigineReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-SA1')");
+            Nettoyer("T-SA1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, 'T-SA1', 240, 50)", new DateTime(2020, 2, 3), Client);
+                int encaissement = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-SA1'");
+                using (var fournisseurs = new FrmScAcompte { TypeCompte = "Fournisseurs" })
+                {
+                    fournisseurs.Show();
+                    Assert.DoesNotContain(Demo.Champ<DsSaiseAcompte>(fournisseurs, "dsSaiseAcompte1").EncaisRegl, x => x.IdEncaisReglNC == encaissement);
+                }
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmScAcompte())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsSaiseAcompte>(ecran, "dsSaiseAcompte1");
+                    Assert.Equal(Client, ds.EncaisRegl.Single(x => x.IdEncaisReglNC == encaissement).Compte);
+                    var a = ds.MvtAcompte.NewMvtAcompteRow();
+                    a.IdOrigineReglEnc = encaissement;
+                    a.OrigineReglEnc = 50;
+                    a.TauxTva = 20;
+                    a.CompteTva = "4455100000";
+                    a.MontantTtc = 240;
+                    a.MontantHt = 200;
+                    a.MontantTva = 40;
+                    ds.MvtAcompte.AddMvtAcompteRow(a);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(200m, Convert.ToDecimal(Demo.Sql("CgTest", "select MontantHt from MvtAcompte where IdOrigineReglEnc = @p0", encaissement)));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from MvtAcompte where IdOrigineReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-SA1')");
+                Nettoyer("T-SA1");
+            }
+        }
+
+        [Fact]
+        public void FraisBancaires_ValiderEnregistreLeReleveEtSesFrais()
+        {
+            Session();
+            const string menage = "delete from MvtFraisBancaire where IdOrigine in (select IdOrigine from EFraisBancaire where NumDocument = 'T-FB1'); delete from EFraisBancaire where NumDocument = 'T-FB1'";
+            Demo.Sql("CgTest", menage);
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FComptBancaire())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsCompteBancaire>(ecran, "dsCompteBancaire1");
+                    var r = ds.EFraisBancaire.NewEFraisBancaireRow();
+                    r.NumDocument = "T-FB1";
+                    r.PeriodeReleve = 202003;
+                    r.ExerciceReleve = 2020;
+                    r.IdCompteBancaire = 1;
+                    ds.EFraisBancaire.AddEFraisBancaireRow(r);
+                    var l = ds.MvtFraisBancaire.NewMvtFraisBancaireRow();
+                    l.IdOrigine = r.IdOrigine;
+                    l.CompteHt = "6147000000";
+                    l.MontantHt = 50;
+                    l.MontantTva = 5;
+                    l.MontantTtc = 55;
+                    ds.MvtFraisBancaire.AddMvtFraisBancaireRow(l);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(50m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantHt from MvtFraisBancaire m inner join EFraisBancaire e on e.IdOrigine = m.IdOrigine where e.NumDocument = 'T-FB1'")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", menage);
+            }
+        }
+
+        [Fact]
+        public void FacturesInitiales_ValiderMarqueLesFacturesClientEtFournisseur()
+        {
+            Session();
+            Nettoyer("T-FI1");
+            try
+            {
+                int facture = FactureClient("T-FI1", 250m);
+                using (var ecran = new FrmssFactureInitial())
+                {
+                    ecran.Show();
+                    Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").EFacClient.Single(x => x.IdOrigine == facture).FactureInitiale = true;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.True(Convert.ToBoolean(Demo.Sql("CgTest", "select FactureInitiale from EFacClient where IdOrigine = @p0", facture)));
+                Assert.Equal(250m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacClient where IdOrigine = @p0", facture)));
+                int fournisseur = FactureFournisseur("T-FI1", 90m);
+                using (var ecran = new FrmssFactureInitialFrs())
+                {
+                    ecran.Show();
+                    Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").EFacFournisseur.Single(x => x.IdOrigine == fournisseur)["FactureInitiale"] = true;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.True(Convert.ToBoolean(Demo.Sql("CgTest", "select FactureInitiale from EFacFournisseur where IdOrigine = @p0", fournisseur)));
+            }
+            finally
+            {
+                Nettoyer("T-FI1");
+            }
+        }
+
+        [Fact]
+        public void AnnulationLiquidationEffets_UnEffetEscompteRevientALEscompte()
+        {
+            Session();
+            Nettoyer("T-AE1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Escompte, Liquidation, DateLiquidation) values (@p0, @p1, 30, 'T-AE1', 100, 50, 44, 1, 1, @p0)", new DateTime(2020, 3, 2), Client);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmAnnEAR { TypeAnnulation = "EAL" })
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Demo.Champ<DsAnnEAR>(ecran, "dsAnnEAR").EncaisRegl.First(x => x.NumDocument == "T-AE1").Annuler = true;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(42, Compter("select TypeComptabilisation from EncaisRegl where NumDocument = 'T-AE1' and Liquidation = 0 and DateLiquidation is null"));
+            }
+            finally
+            {
+                Nettoyer("T-AE1");
+            }
+        }
+
+        [Fact]
+        public void AnnulationLiquidationEffetsAPayer_RemetLEffetEnAttente()
+        {
+            Session();
+            Nettoyer("T-AP1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Liquidation, DateLiquidation) values (@p0, @p1, 30, 'T-AP1', 100, 50, 54, 1, @p0)", new DateTime(2020, 3, 2), Fournisseur);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmAnnEAP())
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var ligne = Demo.Champ<DsAnnEAP>(ecran, "dsAnnEAP").EncaisRegl.First(x => x.NumDocument == "T-AP1");
+                    Assert.Equal("Fournisseur Gamma", ligne["Intitule"]);
+                    ligne.Annuler = true;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(50, Compter("select TypeComptabilisation from EncaisRegl where NumDocument = 'T-AP1' and Liquidation = 0 and DateLiquidation is null"));
+            }
+            finally
+            {
+                Nettoyer("T-AP1");
+            }
+        }
+
+        [Fact]
+        public void DossiersImport_ValiderEnregistreLeDossier()
+        {
+            Session();
+            Demo.Sql("CgTest", "delete from DossierImport where NumDossier = 'T-DO1'");
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmDossier())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsDossier>(ecran, "dsDossier");
+                    var d = ds.DossierImport.NewDossierImportRow();
+                    d.NumDossier = "T-DO1";
+                    d.DateDossier = new DateTime(2020, 5, 4);
+                    d.CompteTransitaire = Fournisseur;
+                    d.Libelle = "Import";
+                    ds.DossierImport.AddDossierImportRow(d);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(Fournisseur, Demo.Sql("CgTest", "select CompteTransitaire from DossierImport where NumDossier = 'T-DO1'"));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from DossierImport where NumDossier = 'T-DO1'");
+            }
+        }
+
+        [Fact]
+        public void FacturesIntervenants_ValiderEnregistreLaFactureDuDossier()
+        {
+            Session();
+            Nettoyer("T-FV1");
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmFactureIntervenant())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsFactureIntervenant>(ecran, "dsFactureIntervenant");
+                    var f = ds.EFacFournisseur.NewEFacFournisseurRow();
+                    f.NumFacture = "T-FV1";
+                    f.DateFacture = new DateTime(2020, 5, 6);
+                    f.Compte = Fournisseur;
+                    f.ExerciceFacture = 2020;
+                    f.NumDossier = "D-1";
+                    ds.EFacFournisseur.AddEFacFournisseurRow(f);
+                    var l = ds.MvtFacFournisseur.NewMvtFacFournisseurRow();
+                    l.IdOrigine = f.IdOrigine;
+                    l.CompteHt = "6111000000";
+                    l.MontantHt = 70;
+                    l.MontantTva = 14;
+                    ds.MvtFacFournisseur.AddMvtFacFournisseurRow(l);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(84m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacFournisseur where NumFacture = 'T-FV1' and NumDossier = 'D-1'")));
+            }
+            finally
+            {
+                Nettoyer("T-FV1");
+            }
+        }
+
+        [Fact]
+        public void ModelesFactureCommuns_ValiderEnregistreLeModeleDansLaBaseCommune()
+        {
+            Session();
+            Demo.Sql("CgCommune", "delete from EModeleFactureAvoir where Modele = 'T-MF'");
+            try
+            {
+                using (var ecran = new FrmModeleFacture())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsModeleFacture>(ecran, "dsModeleFacture1");
+                    var m = ds.EModeleFactureAvoir.NewEModeleFactureAvoirRow();
+                    m.Modele = "T-MF";
+                    m.TypeModele = 10;
+                    m.Libelle = "Ventes";
+                    ds.EModeleFactureAvoir.AddEModeleFactureAvoirRow(m);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal("Ventes", Demo.Sql("CgCommune", "select Libelle from EModeleFactureAvoir where Modele = 'T-MF'"));
+            }
+            finally
+            {
+                Demo.Sql("CgCommune", "delete from EModeleFactureAvoir where Modele = 'T-MF'");
             }
         }
     }
