@@ -467,7 +467,7 @@ namespace Ecritures
                 base.Columns.Add(this.columnCompteInexistant);
                 this.columnJournalInexistant = new DataColumn("JournalInexistant", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnJournalInexistant);
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnModele }, true));
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnModele, this.columnType }, true));
             }
 
             public EModeleChequeEncRow NewEModeleChequeEncRow()
@@ -2749,7 +2749,10 @@ namespace Ecritures.DsIntegrationEncaissementTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Libelle, NULL AS Compte, T.Journal, NULL AS IdCompteBancaire, T.TypeModele AS Type, T.Modele, NULL AS CompteInexistant, NULL AS JournalInexistant FROM EModeleChequeEnc T";
+            this._commandCollection[0].CommandText = "SELECT T.Libelle, NULL AS Compte, T.Journal, NULL AS IdCompteBancaire, T.TypeModele AS Type, T.Modele, NULL AS CompteInexistant, NULL AS JournalInexistant FROM EModeleChequeEnc T"
+                // Cash receipts (10) are integrated through a till, direct receipts (20) through a bank account.
+                + " UNION ALL SELECT C.Libelle, C.CompteCaisse, C.JournalCaisse, CONVERT(smallint, NULL), 10, CONVERT(nvarchar(20), C.Caisse), CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END, CASE WHEN J.Journal IS NULL THEN 1 ELSE 0 END FROM Caisse C LEFT OUTER JOIN PlanComptable P ON P.Compte = C.CompteCaisse LEFT OUTER JOIN Journal J ON J.Journal = C.JournalCaisse"
+                + " UNION ALL SELECT B.Libelle, B.CompteBanque, B.JournalBanque, B.IdCompteBancaire, 20, CONVERT(nvarchar(20), B.IdCompteBancaire), CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END, CASE WHEN J.Journal IS NULL THEN 1 ELSE 0 END FROM CompteBancaire B LEFT OUTER JOIN PlanComptable P ON P.Compte = B.CompteBanque LEFT OUTER JOIN Journal J ON J.Journal = B.JournalBanque";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 
@@ -2996,7 +2999,7 @@ namespace Ecritures.DsIntegrationEncaissementTableAdapters
             this._commandCollection = new SqlCommand[6];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT NULL AS Integrer, T.Escompte, T.CompteIntegration, NULL AS DernierCompte, T.CompteClient, T.Montant, T.IdMvtReleve, T.IdEncaisReglNC, T.JournalIntegration, T.LibOpr, T.NumDocument, T.DateEncaisRegl, T.Modele, T.CompteFournisseur, T.ModeEncaisRegl, T.DateEcheance, T.IdCompteBancaire, T.TypeComptabilisation, T.ValImpaye, T.Integration, T.DateIntegration, T.DateEscompte, T.DateIntegrationEscompte, T.DateEncaissement, T.DateIntegrationEncaissement, T.DateLiquidation, T.DateIntegrationLiquidation, T.DateImpaye, T.DateIntegrationImpaye, T.Encaissement, T.Liquidation, T.Impaye, T.DifEncaisRegl, T.Caisse, NULL AS CompteInexistant, P.Intitule, NULL AS ModeleInexistant, NULL AS JournalInexistant FROM EncaisRegl T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteClient WHERE (ISNULL(T.Integration, 0) = 0) AND (T.TypeComptabilisation = @TypeComptabilisation)";
+            this._commandCollection[0].CommandText = "SELECT CONVERT(bit, 0) AS Integrer, T.Escompte, T.CompteIntegration, NULL AS DernierCompte, T.CompteClient, T.Montant, T.IdMvtReleve, T.IdEncaisReglNC, T.JournalIntegration, T.LibOpr, T.NumDocument, T.DateEncaisRegl, T.Modele, T.CompteFournisseur, T.ModeEncaisRegl, T.DateEcheance, T.IdCompteBancaire, T.TypeComptabilisation, T.ValImpaye, T.Integration, T.DateIntegration, T.DateEscompte, T.DateIntegrationEscompte, T.DateEncaissement, T.DateIntegrationEncaissement, T.DateLiquidation, T.DateIntegrationLiquidation, T.DateImpaye, T.DateIntegrationImpaye, T.Encaissement, T.Liquidation, T.Impaye, T.DifEncaisRegl, T.Caisse, CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END AS CompteInexistant, P.Intitule, 0 AS ModeleInexistant, 0 AS JournalInexistant FROM EncaisRegl T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteClient WHERE (ISNULL(T.Integration, 0) = 0) AND (T.TypeComptabilisation = @TypeComptabilisation)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@TypeComptabilisation", SqlDbType.SmallInt));
             this._commandCollection[1] = new SqlCommand();

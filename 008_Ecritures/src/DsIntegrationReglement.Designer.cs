@@ -374,7 +374,13 @@ namespace Ecritures
                 base.Columns.Add(this.columnModele);
                 this.columnType = new DataColumn("Type", typeof(short), null, MappingType.Element);
                 base.Columns.Add(this.columnType);
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnModele }, true));
+                base.Columns.Add(new DataColumn("Libelle", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Compte", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Journal", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("IdCompteBancaire", typeof(short), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CompteInexistant", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("JournalInexistant", typeof(int), null, MappingType.Element));
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnModele, this.columnType }, true));
             }
 
             public EModeleChequeEncRow NewEModeleChequeEncRow()
@@ -534,6 +540,16 @@ namespace Ecritures
                 base.Columns.Add(this.columnMontant);
                 this.columnIdMvtReleve = new DataColumn("IdMvtReleve", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnIdMvtReleve);
+                base.Columns.Add(new DataColumn("DateEncaisRegl", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Modele", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("IdCompteBancaire", typeof(short), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Integration", typeof(bool), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("DateIntegration", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("DateLiquidation", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("DateIntegrationLiquidation", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Caisse", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Intitule", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CompteInexistant", typeof(int), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdEncaisReglNC }, true));
                 this.columnIdEncaisReglNC.AutoIncrement = true;
                 this.columnIdEncaisReglNC.AutoIncrementSeed = -1;
@@ -1044,7 +1060,7 @@ namespace Ecritures.DsIntegrationReglementTableAdapters
             this._adapter.DeleteCommand.Parameters.Add(new SqlParameter("@Original_IdEncaisReglNC", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdEncaisReglNC", DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [EncaisRegl] ([JournalIntegration], [NumDocument], [LibOpr], [CompteFournisseur], [Montant], [IdMvtReleve]) VALUES (@JournalIntegration, @NumDocument, @LibOpr, @CompteFournisseur, @Montant, @IdMvtReleve);\r\nSELECT T.IdEncaisReglNC, T.JournalIntegration, T.NumDocument, T.LibOpr, NULL AS Integrer, NULL AS DernierCompte, T.CompteFournisseur, T.Montant, T.IdMvtReleve FROM EncaisRegl T WHERE (T.IdEncaisReglNC = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [EncaisRegl] ([JournalIntegration], [NumDocument], [LibOpr], [CompteFournisseur], [Montant], [IdMvtReleve]) VALUES (@JournalIntegration, @NumDocument, @LibOpr, @CompteFournisseur, @Montant, @IdMvtReleve);\r\nSELECT T.IdEncaisReglNC, T.JournalIntegration, T.NumDocument, T.LibOpr, CONVERT(bit, 0) AS Integrer, NULL AS DernierCompte, T.CompteFournisseur, T.Montant, T.IdMvtReleve, T.DateEncaisRegl, T.Modele, T.IdCompteBancaire, T.Integration, T.DateIntegration, T.DateLiquidation, T.DateIntegrationLiquidation, T.Caisse, P.Intitule, CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END AS CompteInexistant FROM EncaisRegl T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteFournisseur WHERE (T.IdEncaisReglNC = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@JournalIntegration", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "JournalIntegration", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@NumDocument", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "NumDocument", DataRowVersion.Current, false, null, "", "", ""));
@@ -1054,7 +1070,7 @@ namespace Ecritures.DsIntegrationReglementTableAdapters
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@IdMvtReleve", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdMvtReleve", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [EncaisRegl] SET [JournalIntegration] = @JournalIntegration, [NumDocument] = @NumDocument, [LibOpr] = @LibOpr, [CompteFournisseur] = @CompteFournisseur, [Montant] = @Montant, [IdMvtReleve] = @IdMvtReleve WHERE (IdEncaisReglNC = @Original_IdEncaisReglNC)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [EncaisRegl] SET [JournalIntegration] = @JournalIntegration, [NumDocument] = @NumDocument, [LibOpr] = @LibOpr, [CompteFournisseur] = @CompteFournisseur, [Montant] = @Montant, [IdMvtReleve] = @IdMvtReleve, [Modele] = @Modele, [IdCompteBancaire] = @IdCompteBancaire, [Integration] = @Integration, [DateIntegration] = @DateIntegration, [DateIntegrationLiquidation] = @DateIntegrationLiquidation, [Caisse] = @Caisse WHERE (IdEncaisReglNC = @Original_IdEncaisReglNC)";
             this._adapter.UpdateCommand.CommandType = CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@JournalIntegration", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "JournalIntegration", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@NumDocument", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "NumDocument", DataRowVersion.Current, false, null, "", "", ""));
@@ -1062,6 +1078,12 @@ namespace Ecritures.DsIntegrationReglementTableAdapters
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@CompteFournisseur", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "CompteFournisseur", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Montant", SqlDbType.Decimal, 0, ParameterDirection.Input, 0, 0, "Montant", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@IdMvtReleve", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdMvtReleve", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Modele", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Modele", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@IdCompteBancaire", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "IdCompteBancaire", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Integration", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "Integration", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@DateIntegration", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "DateIntegration", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@DateIntegrationLiquidation", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "DateIntegrationLiquidation", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Caisse", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Caisse", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Original_IdEncaisReglNC", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdEncaisReglNC", DataRowVersion.Original, false, null, "", "", ""));
         }
 
@@ -1075,18 +1097,18 @@ namespace Ecritures.DsIntegrationReglementTableAdapters
             this._commandCollection = new SqlCommand[3];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdEncaisReglNC, T.JournalIntegration, T.NumDocument, T.LibOpr, NULL AS Integrer, NULL AS DernierCompte, T.CompteFournisseur, T.Montant, T.IdMvtReleve FROM EncaisRegl T WHERE (ISNULL(T.Integration, 0) = 0) AND (T.TypeComptabilisation = @TypeComptabilisation) AND (T.Modele = @Modele)";
+            this._commandCollection[0].CommandText = "SELECT T.IdEncaisReglNC, T.JournalIntegration, T.NumDocument, T.LibOpr, CONVERT(bit, 0) AS Integrer, NULL AS DernierCompte, T.CompteFournisseur, T.Montant, T.IdMvtReleve, T.DateEncaisRegl, T.Modele, T.IdCompteBancaire, T.Integration, T.DateIntegration, T.DateLiquidation, T.DateIntegrationLiquidation, T.Caisse, P.Intitule, CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END AS CompteInexistant FROM EncaisRegl T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteFournisseur WHERE (ISNULL(T.Integration, 0) = 0) AND (T.TypeComptabilisation = @TypeComptabilisation) AND (T.Modele = @Modele)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@TypeComptabilisation", SqlDbType.Int));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Modele", SqlDbType.NVarChar));
             this._commandCollection[1] = new SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT T.IdEncaisReglNC, T.JournalIntegration, T.NumDocument, T.LibOpr, NULL AS Integrer, NULL AS DernierCompte, T.CompteFournisseur, T.Montant, T.IdMvtReleve FROM EncaisRegl T WHERE (ISNULL(T.Integration, 0) = 0) AND (T.TypeComptabilisation = @TypeComptabilisation)";
+            this._commandCollection[1].CommandText = "SELECT T.IdEncaisReglNC, T.JournalIntegration, T.NumDocument, T.LibOpr, CONVERT(bit, 0) AS Integrer, NULL AS DernierCompte, T.CompteFournisseur, T.Montant, T.IdMvtReleve, T.DateEncaisRegl, T.Modele, T.IdCompteBancaire, T.Integration, T.DateIntegration, T.DateLiquidation, T.DateIntegrationLiquidation, T.Caisse, P.Intitule, CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END AS CompteInexistant FROM EncaisRegl T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteFournisseur WHERE (ISNULL(T.Integration, 0) = 0) AND (T.TypeComptabilisation = @TypeComptabilisation)";
             this._commandCollection[1].CommandType = CommandType.Text;
             this._commandCollection[1].Parameters.Add(new SqlParameter("@TypeComptabilisation", SqlDbType.Int));
             this._commandCollection[2] = new SqlCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT T.IdEncaisReglNC, T.JournalIntegration, T.NumDocument, T.LibOpr, NULL AS Integrer, NULL AS DernierCompte, T.CompteFournisseur, T.Montant, T.IdMvtReleve FROM EncaisRegl T WHERE (ISNULL(T.Liquidation, 0) = 1) AND (T.TypeComptabilisation = @TypeComptabilisation)";
+            this._commandCollection[2].CommandText = "SELECT T.IdEncaisReglNC, T.JournalIntegration, T.NumDocument, T.LibOpr, CONVERT(bit, 0) AS Integrer, NULL AS DernierCompte, T.CompteFournisseur, T.Montant, T.IdMvtReleve, T.DateEncaisRegl, T.Modele, T.IdCompteBancaire, T.Integration, T.DateIntegration, T.DateLiquidation, T.DateIntegrationLiquidation, T.Caisse, P.Intitule, CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END AS CompteInexistant FROM EncaisRegl T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteFournisseur WHERE (ISNULL(T.Liquidation, 0) = 1) AND (T.TypeComptabilisation = @TypeComptabilisation)";
             this._commandCollection[2].CommandType = CommandType.Text;
             this._commandCollection[2].Parameters.Add(new SqlParameter("@TypeComptabilisation", SqlDbType.Int));
         }
@@ -1280,7 +1302,10 @@ namespace Ecritures.DsIntegrationReglementTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Modele, T.TypeModele AS Type FROM EModeleChequeEnc T";
+            this._commandCollection[0].CommandText = "SELECT T.Modele, T.TypeModele AS Type, T.Libelle, NULL AS Compte, T.Journal, NULL AS IdCompteBancaire, NULL AS CompteInexistant, NULL AS JournalInexistant FROM EModeleChequeEnc T"
+                // Cash payments (10) go out of a till, direct payments (20) out of a bank account.
+                + " UNION ALL SELECT CONVERT(nvarchar(20), C.Caisse), 10, C.Libelle, C.CompteCaisse, C.JournalCaisse, CONVERT(smallint, NULL), CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END, CASE WHEN J.Journal IS NULL THEN 1 ELSE 0 END FROM Caisse C LEFT OUTER JOIN PlanComptable P ON P.Compte = C.CompteCaisse LEFT OUTER JOIN Journal J ON J.Journal = C.JournalCaisse"
+                + " UNION ALL SELECT CONVERT(nvarchar(20), B.IdCompteBancaire), 20, B.Libelle, B.CompteBanque, B.JournalBanque, B.IdCompteBancaire, CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END, CASE WHEN J.Journal IS NULL THEN 1 ELSE 0 END FROM CompteBancaire B LEFT OUTER JOIN PlanComptable P ON P.Compte = B.CompteBanque LEFT OUTER JOIN Journal J ON J.Journal = B.JournalBanque";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 

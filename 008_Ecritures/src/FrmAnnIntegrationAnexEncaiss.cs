@@ -14,7 +14,7 @@ namespace Ecritures
             Drapeau = "Integration";
             DateDrapeau = "DateIntegration";
             Filtre = "CompteClient IS NOT NULL";
-            FiltreMvt = null;
+            FiltreMvt = "TypeIntegration = 10";
         }
     }
 }

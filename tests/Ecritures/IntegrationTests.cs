@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using Ecritures;
 using Xunit;
@@ -198,5 +199,122 @@ namespace Cg.Tests.Ecritures
             }
             finally { Session.Sql("delete from EncaisRegl where NumDocument like 'TSTDIF%'"); }
         }
+
+        private const string Vider = "delete from Mouvement where NumPiece like 'TSTENC%'; delete from EncaisRegl where NumDocument like 'TSTENC%'";
+
+        /// <summary>The two sides of the entries posted for one receipt or payment, and whether it is marked integrated.</summary>
+        private static void Poste(int id, decimal montant, string compte, string contrePartie)
+        {
+            Assert.Equal(montant, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and Compte = @p1", id, compte)));
+            Assert.Equal(montant, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where IdOrigine = @p0 and Origine = 50 and Compte = @p1", id, contrePartie)));
+            Assert.True(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
+        }
+
+        [Fact]
+        public void EncaissementEspece_IntegrePuisAnnule()
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant) values (50, 10, 10, 'TSTENC1', @p0, '3421000001', 300)", new DateTime(2026, 5, 4));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC1'"));
+                using (var ecran = new FrmIntegrationEncaissement())
+                {
+                    ecran.Show();
+                    ecran.cmbTypeCompta.Value = (short)10;
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.BtnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Poste(id, 300m, "3421000001", "5161000000");
+                Assert.Equal("CA", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
+                Annuler(new FrmAnnIntegrationAnexEncaiss(), "IdEncaisReglNC", id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
+            }
+            finally { Session.Sql(Vider); }
+        }
+
+        [Fact]
+        public void ReglementEspece_IntegrePuisAnnule()
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteFournisseur, Montant) values (50, 10, 10, 'TSTENC3', @p0, '4411000001', 250)", new DateTime(2026, 5, 6));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC3'"));
+                using (var ecran = new FrmIntegrationReglement())
+                {
+                    ecran.Show();
+                    ecran.cmbTypeCompta.Value = (short)10;
+                    ecran.CmbModele.Value = "1";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.BtnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Poste(id, 250m, "5161000000", "4411000001");
+                using (var ecran = new FrmAnnIntegrationReglement())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    foreach (DsAnnIntegrationEncaiss.EncaisReglRow r in Session.Champ<DsAnnIntegrationEncaiss>(ecran, "dsAnnIntegrationEncaiss").EncaisRegl.Rows)
+                        r.Annuler = r.IdEncaisReglNC == id;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
+            }
+            finally { Session.Sql(Vider); }
+        }
+
+        /// <summary>Cancels one document's integration through a cancellation screen, as the user ticks it.</summary>
+        private static void Annuler(FrmAnnIntegrationDoc ecran, string cle, int id)
+        {
+            using (ecran)
+            {
+                ecran.Show();
+                ecran.Rechercher();
+                foreach (DataRow r in Session.Champ<DataTable>(ecran, "Documents").Rows)
+                    r["Annuler"] = Convert.ToInt32(r[cle]) == id;
+                ecran.Valider();
+            }
+        }
+
+        /// <summary>A receipt (client) or payment (supplier) that an earlier integration posted, made unpaid
+        /// as FrmSSImpaye does, is integrated as unpaid (its entries reversed), then cancelled.</summary>
+        private static void Impaye(string colonne, string compte, Form integration, FrmAnnIntegrationDoc annulation)
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, " + colonne + ", Montant, Integration, Impaye, ValImpaye, DateImpaye) values (50, 23, 20, 'TSTENC2', @p0, @p1, 400, 1, 1, 400, @p2)", new DateTime(2026, 5, 4), compte, new DateTime(2026, 6, 10));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC2'"));
+                Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, ContrePartie, Debit, Credit, NumPiece, IdOrigine, Origine, TypeIntegration) values (2026, 'BQ', @p0, @p1, '5141000000', 0, 400, 'TSTENC2', @p2, 50, 10), (2026, 'BQ', @p0, '5141000000', @p1, 400, 0, 'TSTENC2', @p2, 50, 10)", new DateTime(2026, 5, 4), compte, id);
+                using (integration)
+                {
+                    integration.Show();
+                    Session.Appeler(integration, "btnRecherche1_Click");
+                    Session.Appeler(integration, "BtnTout_Click");
+                    Session.Appeler(integration, "btnValider1_Click");
+                }
+                Assert.Equal(0m, Convert.ToDecimal(Session.Sql("select sum(Debit - Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and Compte = @p1", id, compte)));
+                Assert.Equal(-400m, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and TypeIntegration = 50", id)));
+                Assert.True(Convert.ToBoolean(Session.Sql("select IntegrationImpaye from EncaisRegl where IdEncaisReglNC = @p0", id)));
+                Annuler(annulation, "IdEncaisReglNC", id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and TypeIntegration = 50", id)));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationImpaye from EncaisRegl where IdEncaisReglNC = @p0", id)));
+            }
+            finally { Session.Sql(Vider); }
+        }
+
+        [Fact]
+        public void ImpayeClient_IntegrePuisAnnule() { Impaye("CompteClient", "3421000001", new FrmIntegrationImpaye(), new FrmAnnIntegrationImpaye()); }
+
+        [Fact]
+        public void ImpayeFournisseur_IntegrePuisAnnule() { Impaye("CompteFournisseur", "4411000001", new FrmIntegrationImpayeFrs(), new FrmAnnIntegrationImpayeFrs()); }
     }
 }
