@@ -556,6 +556,30 @@ CREATE TABLE [dbo].[EFraisBancaire](
 ) ON [PRIMARY]
 GO
 
+-- Integrating bank fees (Integration set to 1) posts them: each line's amounts before tax and
+-- its VAT are debited, the bank account is credited with the total; the screen sets Exercice.
+CREATE TRIGGER [dbo].[TR_EFraisBancaire_Integration] ON [dbo].[EFraisBancaire] AFTER UPDATE
+AS
+SET NOCOUNT ON
+INSERT INTO [dbo].[Mouvement] ([DateOpr], [Journal], [Compte], [ContrePartie], [LibOpr], [NumPiece], [IdOrigine], [Origine], [Debit], [Credit])
+SELECT I.DateIntegration, B.JournalBanque, L.CompteHt, B.CompteBanque, I.Libelle, I.NumDocument, I.IdOrigine, I.Origine, L.MontantHt, 0
+FROM inserted I INNER JOIN deleted D ON D.IdOrigine = I.IdOrigine
+INNER JOIN [dbo].[MvtFraisBancaire] L ON L.IdOrigine = I.IdOrigine AND L.Origine = I.Origine
+LEFT OUTER JOIN [dbo].[CompteBancaire] B ON B.IdCompteBancaire = I.IdCompteBancaire
+WHERE I.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(L.MontantHt, 0) <> 0
+UNION ALL
+SELECT I.DateIntegration, B.JournalBanque, L.CompteTva, B.CompteBanque, I.Libelle, I.NumDocument, I.IdOrigine, I.Origine, L.MontantTva, 0
+FROM inserted I INNER JOIN deleted D ON D.IdOrigine = I.IdOrigine
+INNER JOIN [dbo].[MvtFraisBancaire] L ON L.IdOrigine = I.IdOrigine AND L.Origine = I.Origine
+LEFT OUTER JOIN [dbo].[CompteBancaire] B ON B.IdCompteBancaire = I.IdCompteBancaire
+WHERE I.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(L.MontantTva, 0) <> 0
+UNION ALL
+SELECT I.DateIntegration, B.JournalBanque, B.CompteBanque, NULL, I.Libelle, I.NumDocument, I.IdOrigine, I.Origine, 0, I.ValTt
+FROM inserted I INNER JOIN deleted D ON D.IdOrigine = I.IdOrigine
+LEFT OUTER JOIN [dbo].[CompteBancaire] B ON B.IdCompteBancaire = I.IdCompteBancaire
+WHERE I.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(I.ValTt, 0) <> 0
+GO
+
 CREATE TABLE [dbo].[ELettrage](
 	[NumLettrage] [int] NOT NULL,
 	[Exercice] [smallint] NULL,

@@ -1253,7 +1253,7 @@ namespace Ecritures.DsAnnFarisBancaireTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT NULL AS Annuler, T.Integration, T.IdOrigine, T.Origine, T.PeriodeReleve, T.ExerciceReleve, T.NumDocument, T.Libelle, T.IdCompteBancaire, T.Modele, T.DateIntegration, T.Commentaire, T.ValHt, T.ValTva, T.ValTt, T.GenerationTva FROM EFraisBancaire T WHERE (ISNULL(T.Integration, 0) = 1) AND (T.PeriodeReleve BETWEEN @PeriodeDebut AND @PeriodeFin)";
+            this._commandCollection[0].CommandText = "SELECT CONVERT(bit, 0) AS Annuler, T.Integration, T.IdOrigine, T.Origine, T.PeriodeReleve, T.ExerciceReleve, T.NumDocument, T.Libelle, T.IdCompteBancaire, T.Modele, T.DateIntegration, T.Commentaire, T.ValHt, T.ValTva, T.ValTt, T.GenerationTva FROM EFraisBancaire T WHERE (ISNULL(T.Integration, 0) = 1) AND (T.PeriodeReleve BETWEEN @PeriodeDebut AND @PeriodeFin)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@PeriodeDebut", SqlDbType.Int));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@PeriodeFin", SqlDbType.Int));

@@ -269,6 +269,42 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(Vider); }
         }
 
+        [Fact]
+        public void FraisBancaires_IntegresEquilibresPuisAnnules()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTFB1'; delete from MvtFraisBancaire where IdOrigine in (select IdOrigine from EFraisBancaire where NumDocument = 'TSTFB1'); delete from EFraisBancaire where NumDocument = 'TSTFB1'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFraisBancaire (PeriodeReleve, ExerciceReleve, NumDocument, Libelle, IdCompteBancaire, ValHt, ValTva, ValTt, Integration) values (202605, 2026, 'TSTFB1', 'Frais', 1, 100, 10, 110, 0)");
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFraisBancaire where NumDocument = 'TSTFB1'"));
+                Session.Sql("insert into MvtFraisBancaire (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva, MontantTtc) values (@p0, 250, '6147000000', '3455200000', 10, 100, 10, 110)", id);
+                using (var ecran = new FrmIntegrationFraisBanquair())
+                {
+                    ecran.Show();
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.cbDateFacture.Checked = true;
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.True(Convert.ToBoolean(Session.Sql("select Integration from EFraisBancaire where IdOrigine = @p0", id)));
+                Assert.Equal(110m, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where IdOrigine = @p0 and Origine = 250 and Exercice = 2026", id)));
+                Assert.Equal(110m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 250 and Compte = '5141000000' and DateOpr = @p1", id, new DateTime(2026, 5, 31))));
+                using (var ecran = new FrmAnnFraisBancaire())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    foreach (DsAnnFarisBancaire.EFraisBancaireRow r in Session.Champ<DsAnnFarisBancaire>(ecran, "dsAnnFarisBancaire1").EFraisBancaire.Rows)
+                        r.Annuler = r.IdOrigine == id;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 250", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EFraisBancaire where IdOrigine = @p0", id)));
+            }
+            finally { Session.Sql(vider); }
+        }
+
         /// <summary>Cancels one document's integration through a cancellation screen, as the user ticks it.</summary>
         private static void Annuler(FrmAnnIntegrationDoc ecran, string cle, int id)
         {
