@@ -701,7 +701,7 @@ namespace Ecritures.DsAnnIntegrationDiffFactureTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT NULL AS Annuler, T.IntegrationDifFacture, T.IdOrigine, T.Origine, NULL AS IsFilteredOut, T.NumFacture, T.DateFacture, T.Compte, T.Devise, T.TauxChange, T.Integration, T.ValHt, T.ValTva, T.DateIntegration, P.Intitule, T.ValTt, T.DateIntegrationDifFacture FROM EFacClient T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (ISNULL(T.IntegrationDifFacture, 0) = 1) AND (T.DateIntegrationDifFacture BETWEEN @DateDebutExercice AND @DateFinExercice) AND (T.DateIntegrationDifFacture BETWEEN @DateDebut AND @DateFin)";
+            this._commandCollection[0].CommandText = "SELECT CONVERT(bit, 0) AS Annuler, T.IntegrationDifFacture, T.IdOrigine, T.Origine, NULL AS IsFilteredOut, T.NumFacture, T.DateFacture, T.Compte, T.Devise, T.TauxChange, T.Integration, T.ValHt, T.ValTva, T.DateIntegration, P.Intitule, T.ValTt, T.DateIntegrationDifFacture FROM EFacClient T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (ISNULL(T.IntegrationDifFacture, 0) = 1) AND (T.DateIntegrationDifFacture BETWEEN @DateDebutExercice AND @DateFinExercice) AND (T.DateIntegrationDifFacture BETWEEN @DateDebut AND @DateFin)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateDebutExercice", SqlDbType.DateTime));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFinExercice", SqlDbType.DateTime));

@@ -1509,7 +1509,7 @@ namespace Ecritures.DsIntegrationDiffFactureTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Integration, T.Compte, T.DifFacture, T.DateIntegrationDifFacture, T.IdOrigine, T.NumFacture, P.Intitule, T.Origine, T.DateFacture, T.Devise, T.TauxChange, T.ValHt, T.ValTva, NULL AS CompteInexistant, T.IntegrationDifFacture, T.ValTt FROM EFacFournisseur T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (ISNULL(T.DifFacture, 0) <> 0) AND (ISNULL(T.IntegrationDifFacture, 0) = 0) AND (T.DateFacture BETWEEN @DateDebut AND @DateFin)";
+            this._commandCollection[0].CommandText = "SELECT T.Integration, T.Compte, T.DifFacture, T.DateIntegrationDifFacture, T.IdOrigine, T.NumFacture, P.Intitule, T.Origine, T.DateFacture, T.Devise, T.TauxChange, T.ValHt, T.ValTva, CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END AS CompteInexistant, T.IntegrationDifFacture, T.ValTt FROM EFacFournisseur T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (ISNULL(T.DifFacture, 0) <> 0) AND (ISNULL(T.IntegrationDifFacture, 0) = 0) AND (T.DateFacture BETWEEN @DateDebut AND @DateFin)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateDebut", SqlDbType.DateTime));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));
@@ -2003,7 +2003,7 @@ namespace Ecritures.DsIntegrationDiffFactureTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Intitule, T.Compte FROM PlanComptable T WHERE (NOT EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type) OR EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type AND T.Compte LIKE RTRIM(plage) + '%'))";
+            this._commandCollection[0].CommandText = "SELECT T.Intitule, T.Compte FROM PlanComptable T WHERE (NOT EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type) OR EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type AND (T.Compte LIKE RTRIM(plage) + '%' OR (plage LIKE '_-_' AND SUBSTRING(T.Compte, 1, 1) BETWEEN SUBSTRING(plage, 1, 1) AND SUBSTRING(plage, 3, 1)))))";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@type", SqlDbType.Int));
         }

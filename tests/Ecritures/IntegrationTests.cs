@@ -305,6 +305,101 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(vider); }
         }
 
+        [Fact]
+        public void DifferenceFactureFournisseur_IntegreePuisAnnulee()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTDF1'; delete from EFacFournisseur where NumFacture = 'TSTDF1'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF1', @p0, '4411000001', 600, 5, 20, 1)", new DateTime(2026, 4, 8));
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacFournisseur where NumFacture = 'TSTDF1'"));
+                using (var ecran = new FrmIntegrationDiffFactureFrs())
+                {
+                    ecran.Show();
+                    ecran.cmbJournal.Value = "AC";
+                    Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "6111000000";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal(5m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 20 and TypeIntegration = 20 and Compte = '4411000001'", id)));
+                Assert.Equal(5m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 20 and TypeIntegration = 20 and Compte = '6111000000'", id)));
+                Assert.True(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacFournisseur where IdOrigine = @p0", id)));
+                Annuler(new FrmAnnIntegrationDiffFactureFrs(), "IdOrigine", id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 20", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacFournisseur where IdOrigine = @p0", id)));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        [Fact]
+        public void DifferenceFactureClient_IntegreePuisAnnulee()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTDF2'; delete from EFacClient where NumFacture = 'TSTDF2'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF2', @p0, '3421000001', 1200, 3, 10, 1)", new DateTime(2026, 3, 5));
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = 'TSTDF2'"));
+                using (var ecran = new FrmIntegrationDiffFacture())
+                {
+                    ecran.Show();
+                    ecran.cmbJournal.Value = "VT";
+                    ecran.CmbCompteHt.Value = "7111000000";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '7111000000'", id)));
+                Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '3421000001'", id)));
+                using (var ecran = new FrmAnnIntegrationDiffFacture())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    foreach (DsAnnIntegrationDiffFacture.EFacClientRow r in Session.Champ<DsAnnIntegrationDiffFacture>(ecran, "dsAnnIntegrationDiffFacture").EFacClient.Rows)
+                        r.Annuler = r.IdOrigine == id;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 10", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacClient where IdOrigine = @p0", id)));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        /// <summary>A receipt's (client) or payment's (supplier) difference is posted against the chosen
+        /// account, on the debit of the client or the credit of the supplier, then cancelled.</summary>
+        [Theory]
+        [InlineData(true, "CompteClient", "3421000001")]
+        [InlineData(false, "CompteFournisseur", "4411000001")]
+        public void DifferenceEncaisRegl_IntegreePuisAnnulee(bool client, string colonne, string compte)
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, " + colonne + ", Montant, Integration, DifEncaisRegl) values (50, 10, 10, 'TSTENC4', @p0, @p1, 300, 1, 2)", new DateTime(2026, 5, 4), compte);
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC4'"));
+                using (var ecran = new FrmIntegrationDiffEncaisRegl { Client = client })
+                {
+                    ecran.Show();
+                    ecran.cmbJournal.Value = "OD";
+                    Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "7381000000";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal(client ? 2m : -2m, Convert.ToDecimal(Session.Sql("select sum(Debit - Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and TypeIntegration = 20 and Compte = @p1", id, compte)));
+                Assert.Equal(0m, Convert.ToDecimal(Session.Sql("select sum(Debit - Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and TypeIntegration = 20", id)));
+                Assert.True(Convert.ToBoolean(Session.Sql("select IntegrationDifEncaisRegl from EncaisRegl where IdEncaisReglNC = @p0", id)));
+                Annuler(new FrmAnnIntegrationDiffEncaisRegl { Client = client }, "IdEncaisReglNC", id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
+            }
+            finally { Session.Sql(Vider); }
+        }
+
         /// <summary>Cancels one document's integration through a cancellation screen, as the user ticks it.</summary>
         private static void Annuler(FrmAnnIntegrationDoc ecran, string cle, int id)
         {
