@@ -400,6 +400,36 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(Vider); }
         }
 
+        /// <summary>A client (Avr = Client) or supplier credit note is integrated, balanced, then cancelled.</summary>
+        [Theory]
+        [InlineData("Client", "3421000001", "7111000000", "AVV", 30)]
+        [InlineData("Fournisseur", "4411000001", "6111000000", "AVA", 40)]
+        public void Avoir_IntegrePuisAnnule(string tiers, string compte, string compteHt, string modele, int origine)
+        {
+            Session.Demo();
+            string vider = "delete from Mouvement where NumPiece = 'TSTAV1'; delete from MvtAvr" + tiers + " where IdOrigine in (select IdOrigine from EAvr" + tiers + " where NumAvoir = 'TSTAV1'); delete from EAvr" + tiers + " where NumAvoir = 'TSTAV1'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EAvr" + tiers + " (NumAvoir, DateAvoir, Compte, Modele, ValHt, ValTva, ValTt, Integration) values ('TSTAV1', @p0, @p1, @p2, 100, 20, 120, 0)", new DateTime(2026, 6, 2), compte, modele);
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EAvr" + tiers + " where NumAvoir = 'TSTAV1'"));
+                Session.Sql("insert into MvtAvr" + tiers + " (IdOrigine, CompteHt, CompteTva, MontantHt, MontantTva, TauxTva) values (@p0, @p1, '4455100000', 100, 20, 20)", id, compteHt);
+                using (Form ecran = tiers == "Client" ? (Form)new FrmIntegrationAvoir() : new FrmIntegrationAvoirFrs())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnTout_Click");
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(120m, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where IdOrigine = @p0 and Origine = @p1", id, origine)));
+                Assert.Equal(120m, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and Origine = @p1", id, origine)));
+                Assert.Equal(120m, Convert.ToDecimal(Session.Sql("select sum(Debit + Credit) from Mouvement where IdOrigine = @p0 and Origine = @p1 and Compte = @p2", id, origine, compte)));
+                Annuler(tiers == "Client" ? (FrmAnnIntegrationDoc)new FrmAnnIntegrationAvoir() : new FrmAnnIntegrationAvoirFrs(), "IdOrigine", id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = @p1", id, origine)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EAvr" + tiers + " where IdOrigine = @p0", id)));
+            }
+            finally { Session.Sql(vider); }
+        }
+
         /// <summary>Cancels one document's integration through a cancellation screen, as the user ticks it.</summary>
         private static void Annuler(FrmAnnIntegrationDoc ecran, string cle, int id)
         {
