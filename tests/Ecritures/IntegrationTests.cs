@@ -430,6 +430,29 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(vider); }
         }
 
+        [Fact]
+        public void AnnulationTva_RetireLesEcrituresDeLaPeriode()
+        {
+            Session.Demo();
+            DllBase.ClasseStatic.Declaration = 1;
+            const string vider = "delete from Mouvement where NumPiece = 'TSTTVA'; update PeriodeTvaMensuelle set IntegrationTva = 0 where PeriodeTva = 202607";
+            try
+            {
+                Session.Sql("update PeriodeTvaMensuelle set IntegrationTva = 1 where PeriodeTva = 202607");
+                Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, Debit, Credit, IdOrigine, Origine, NumPiece) values (2026, 'OD', @p0, '4455100000', 50, 0, 202607, 70, 'TSTTVA'), (2026, 'OD', @p0, '4456000000', 0, 50, 202607, 70, 'TSTTVA')", new DateTime(2026, 7, 31));
+                using (var ecran = new FrmAnnIntegrationTVA())
+                {
+                    ecran.Show();
+                    foreach (DsAnnIntegrationTVA.PeriodeTvaMensuelleRow r in Session.Champ<DsAnnIntegrationTVA>(ecran, "dsAnnIntegrationTVA").PeriodeTvaMensuelle.Rows)
+                        r.Annuler = r.PeriodeTva == 202607;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = 202607 and Origine = 70")));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationTva from PeriodeTvaMensuelle where PeriodeTva = 202607")));
+            }
+            finally { Session.Sql(vider); DllBase.ClasseStatic.Declaration = 0; }
+        }
+
         /// <summary>Cancels one document's integration through a cancellation screen, as the user ticks it.</summary>
         private static void Annuler(FrmAnnIntegrationDoc ecran, string cle, int id)
         {
