@@ -121,6 +121,10 @@ namespace Ecritures
             base.Tables.Add(this.tableMvtFacClient);
             this.tableMvtAcompte = new MvtAcompteDataTable();
             base.Tables.Add(this.tableMvtAcompte);
+            // A receipt's allocations to invoices, the VAT lines of each invoice, and the VAT rows the receipt generated.
+            this.Relations.Add(new DataRelation("Encaissement_MvtFactAvrReglEnc", this.tableEncaissement.IdEncaisReglNCColumn, this.tableMvtFactAvrReglEnc.Columns["IdOrigineAvrReglEnc"], false));
+            this.Relations.Add(new DataRelation("MvtFactAvrReglEnc_MvtFacClient", this.tableMvtFactAvrReglEnc.Columns["IdOrigineFacture"], this.tableMvtFacClient.Columns["IdOrigine"], false));
+            this.Relations.Add(new DataRelation("Encaissement_MouvementTva", this.tableEncaissement.IdEncaisReglNCColumn, this.tableMouvementTva.IdOrigineEncaisReglColumn, false));
         }
 
         [Serializable]
@@ -557,6 +561,11 @@ namespace Ecritures
             {
                 this.columnIdMvtEncREgFacture = new DataColumn("IdMvtEncREgFacture", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnIdMvtEncREgFacture);
+                base.Columns.Add(new DataColumn("IdOrigineAvrReglEnc", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("OrigineAvrReglEnc", typeof(short), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("IdOrigineFacture", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("NumFacture", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Encaisse", typeof(decimal), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtEncREgFacture }, true));
                 this.columnIdMvtEncREgFacture.AutoIncrement = true;
                 this.columnIdMvtEncREgFacture.AutoIncrementSeed = -1;
@@ -1170,6 +1179,7 @@ namespace Ecritures
                 base.Columns.Add(this.columnIdMvtReleveImpaye);
                 this.columnIdOrigineAvoir = new DataColumn("IdOrigineAvoir", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnIdOrigineAvoir);
+                base.Columns.Add(new DataColumn("Solde", typeof(decimal), null, MappingType.Element));
                 this.columnValAffectee.DefaultValue = 0m;
                 this.columnEncaissement.DefaultValue = false;
                 this.columnEscompte.DefaultValue = false;
@@ -1266,6 +1276,13 @@ namespace Ecritures
             {
                 this.columnIdMvtFacClient = new DataColumn("IdMvtFacClient", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnIdMvtFacClient);
+                base.Columns.Add(new DataColumn("IdOrigine", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Origine", typeof(short), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("IdMvtFacture", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("NatureMarchandise", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CompteTva", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("MontantHt", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("MontantTva", typeof(decimal), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtFacClient }, true));
                 this.columnIdMvtFacClient.AutoIncrement = true;
                 this.columnIdMvtFacClient.AutoIncrementSeed = -1;
@@ -2844,7 +2861,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdEncaisReglNC, T.Origine, T.ValAffectee, T.Encaissement, T.TypeComptabilisation, T.DateEncaissement, T.Escompte, T.DateEscompte, T.Liquidation, T.DateLiquidation, T.Impaye, T.DateImpaye, T.ValAcompte, T.ValImpaye, T.Montant, T.ValAffecteeAcompte, T.DateEncaisRegl, T.CompteFournisseur, T.CompteClient, T.NumDocument, T.DateEcheance, T.ModeEncaisRegl, T.DateIntegrationEncaissement, T.DateIntegrationEscompte, T.DateIntegrationImpaye, T.DateIntegrationLiquidation, T.Modele, T.IdMvtReleve, T.Integration, T.DateIntegration, T.GenerationTva, T.MoisTvaCalculee, T.MoisTvaDeclaration, T.IdCompteBancaire, T.DifEncaisRegl, T.Caisse, T.JournalIntegration, T.CompteIntegration, T.LibOpr, T.Banque, T.Agence, T.IntegrationDifEncaisRegl, T.DateIntegrationDifEncaisRegl, T.NumId, T.IntegrationTva, T.MoisTvaCalculeeImpaye, T.MoisTvaDeclarationImpaye, T.GenerationTvaImpaye, T.IntegrationImpaye, T.IdCaisse, T.PeriodeReleveImpaye, T.Devise, T.TauxChange, T.Commentaire, T.IdOrigineGc, T.OrigineGc, T.NumOprEspece, T.IdMvtReleveImpaye, T.IdOrigineAvoir FROM EncaisRegl T WHERE (T.DateEncaisRegl <= @DateFin) AND (ISNULL(T.MoisTvaDeclaration, @Periode) = @Periode) AND (@Exercice = @Exercice)";
+            this._commandCollection[0].CommandText = "SELECT T.IdEncaisReglNC, T.Origine, T.ValAffectee, T.Encaissement, T.TypeComptabilisation, T.DateEncaissement, T.Escompte, T.DateEscompte, T.Liquidation, T.DateLiquidation, T.Impaye, T.DateImpaye, T.ValAcompte, T.ValImpaye, T.Montant, T.ValAffecteeAcompte, T.DateEncaisRegl, T.CompteFournisseur, T.CompteClient, T.NumDocument, T.DateEcheance, T.ModeEncaisRegl, T.DateIntegrationEncaissement, T.DateIntegrationEscompte, T.DateIntegrationImpaye, T.DateIntegrationLiquidation, T.Modele, T.IdMvtReleve, T.Integration, T.DateIntegration, T.GenerationTva, T.MoisTvaCalculee, T.MoisTvaDeclaration, T.IdCompteBancaire, T.DifEncaisRegl, T.Caisse, T.JournalIntegration, T.CompteIntegration, T.LibOpr, T.Banque, T.Agence, T.IntegrationDifEncaisRegl, T.DateIntegrationDifEncaisRegl, T.NumId, T.IntegrationTva, T.MoisTvaCalculeeImpaye, T.MoisTvaDeclarationImpaye, T.GenerationTvaImpaye, T.IntegrationImpaye, T.IdCaisse, T.PeriodeReleveImpaye, T.Devise, T.TauxChange, T.Commentaire, T.IdOrigineGc, T.OrigineGc, T.NumOprEspece, T.IdMvtReleveImpaye, T.IdOrigineAvoir, T.Montant - (SELECT ISNULL(SUM(A.ValAffectee), 0) FROM MvtFactAvrReglEnc A WHERE A.IdOrigineAvrReglEnc = T.IdEncaisReglNC AND A.OrigineAvrReglEnc = T.Origine) - (SELECT ISNULL(SUM(C.MontantTtc), 0) FROM MvtAcompte C WHERE C.IdOrigineReglEnc = T.IdEncaisReglNC AND C.OrigineReglEnc = T.Origine) AS Solde FROM EncaisRegl T WHERE (T.DateEncaisRegl <= @DateFin) AND (ISNULL(T.MoisTvaDeclaration, @Periode) = @Periode) AND (@Exercice = @Exercice)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Periode", SqlDbType.SmallInt));
@@ -3169,7 +3186,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdMvtFacClient FROM MvtFacClient T";
+            this._commandCollection[0].CommandText = "SELECT T.IdMvtFacClient, T.IdOrigine, T.Origine, T.IdMvtFacClient AS IdMvtFacture, T.NatureMarchandise, T.CompteTva, T.MontantHt, T.MontantTva FROM MvtFacClient T";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 
@@ -3283,7 +3300,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdMvtEncREgFacture FROM MvtFactAvrReglEnc T";
+            this._commandCollection[0].CommandText = "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, F.NumFacture, T.ValAffectee AS Encaisse FROM MvtFactAvrReglEnc T LEFT OUTER JOIN EFacClient F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture WHERE (T.OrigineAvrReglEnc = 50)";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 
@@ -3420,7 +3437,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Compte, T.LigneTva, NULL AS TauxTva, T.Intitule FROM PlanComptable T WHERE (NOT EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type) OR EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type AND T.Compte LIKE RTRIM(plage) + '%'))";
+            this._commandCollection[0].CommandText = "SELECT T.Compte, T.LigneTva, (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = T.LigneTva) AS TauxTva, T.Intitule FROM PlanComptable T WHERE (NOT EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type) OR EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type AND T.Compte LIKE RTRIM(plage) + '%'))";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@p1", SqlDbType.SmallInt));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@type", SqlDbType.Int));

@@ -283,7 +283,7 @@ namespace Ecritures
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.ultraGrid1.CalcManager = this.ultraCalcManager1;
-            this.ultraGrid1.DataSource = this.mouvementTvaBindingSource;
+            this.ultraGrid1.DataSource = this.encaissementBindingSource;
             appearance17.BackColor = System.Drawing.SystemColors.Window;
             appearance17.BorderColor = System.Drawing.SystemColors.InactiveCaption;
             this.ultraGrid1.DisplayLayout.Appearance = appearance17;

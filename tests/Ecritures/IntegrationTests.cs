@@ -434,6 +434,7 @@ namespace Cg.Tests.Ecritures
         public void AnnulationTva_RetireLesEcrituresDeLaPeriode()
         {
             Session.Demo();
+            short declaration = DllBase.ClasseStatic.Declaration;
             DllBase.ClasseStatic.Declaration = 1;
             const string vider = "delete from Mouvement where NumPiece = 'TSTTVA'; update PeriodeTvaMensuelle set IntegrationTva = 0 where PeriodeTva = 202607";
             try
@@ -450,7 +451,40 @@ namespace Cg.Tests.Ecritures
                 Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = 202607 and Origine = 70")));
                 Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationTva from PeriodeTvaMensuelle where PeriodeTva = 202607")));
             }
-            finally { Session.Sql(vider); DllBase.ClasseStatic.Declaration = 0; }
+            finally { Session.Sql(vider); DllBase.ClasseStatic.Declaration = declaration; }
+        }
+
+        [Fact]
+        public void TvaDesEncaissements_GenereeSelonLaFacturePuisRetiree()
+        {
+            Session.Demo();
+            const string vider = "delete from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'); delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'); "
+                + "delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture = 'TSTFA5'); delete from EFacClient where NumFacture = 'TSTFA5'; delete from EncaisRegl where NumDocument = 'TSTENC5'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Modele, ValHt, ValTva, ValTt, Origine) values ('TSTFA5', @p0, '3421000001', 'VTE', 1000, 200, 1200, 10)", new DateTime(2026, 1, 5));
+                int facture = Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = 'TSTFA5'"));
+                Session.Sql("insert into MvtFacClient (IdOrigine, Origine, CompteHt, CompteTva, MontantHt, MontantTva, TauxTva) values (@p0, 10, '7111000000', '4455100000', 1000, 200, 20)", facture);
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant) values (50, 20, 20, 'TSTENC5', @p0, '3421000001', 1200)", new DateTime(2026, 1, 15));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'"));
+                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 10, 1200)", id, facture);
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    var encaissement = Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + id)[0];
+                    encaissement["Integration"] = true;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                    Assert.Equal(200m, Convert.ToDecimal(Session.Sql("select MontantTva from MouvementTva where IdOrigineEncaisRegl = @p0 and Compte = '4455100000' and TauxTva = 20 and PeriodeTva = 1 and ExerciceTva = 2026", id)));
+                    Assert.Equal(1000m, Convert.ToDecimal(Session.Sql("select MontantHt from MouvementTva where IdOrigineEncaisRegl = @p0 and IdOrigineFactureAvoir = @p1", id, facture)));
+                    encaissement = Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + id)[0];
+                    Assert.True((bool)encaissement["Integration"]);
+                    encaissement["Integration"] = false;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0", id)));
+            }
+            finally { Session.Sql(vider); }
         }
 
         /// <summary>Cancels one document's integration through a cancellation screen, as the user ticks it.</summary>
