@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using Ecritures;
 using Xunit;
@@ -198,5 +199,340 @@ namespace Cg.Tests.Ecritures
             }
             finally { Session.Sql("delete from EncaisRegl where NumDocument like 'TSTDIF%'"); }
         }
+
+        private const string Vider = "delete from Mouvement where NumPiece like 'TSTENC%'; delete from EncaisRegl where NumDocument like 'TSTENC%'";
+
+        /// <summary>The two sides of the entries posted for one receipt or payment, and whether it is marked integrated.</summary>
+        private static void Poste(int id, decimal montant, string compte, string contrePartie)
+        {
+            Assert.Equal(montant, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and Compte = @p1", id, compte)));
+            Assert.Equal(montant, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where IdOrigine = @p0 and Origine = 50 and Compte = @p1", id, contrePartie)));
+            Assert.True(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
+        }
+
+        [Fact]
+        public void EncaissementEspece_IntegrePuisAnnule()
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant) values (50, 10, 10, 'TSTENC1', @p0, '3421000001', 300)", new DateTime(2026, 5, 4));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC1'"));
+                using (var ecran = new FrmIntegrationEncaissement())
+                {
+                    ecran.Show();
+                    ecran.cmbTypeCompta.Value = (short)10;
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.BtnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Poste(id, 300m, "3421000001", "5161000000");
+                Assert.Equal("CA", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
+                Annuler(new FrmAnnIntegrationAnexEncaiss(), "IdEncaisReglNC", id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
+            }
+            finally { Session.Sql(Vider); }
+        }
+
+        [Fact]
+        public void ReglementEspece_IntegrePuisAnnule()
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteFournisseur, Montant) values (50, 10, 10, 'TSTENC3', @p0, '4411000001', 250)", new DateTime(2026, 5, 6));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC3'"));
+                using (var ecran = new FrmIntegrationReglement())
+                {
+                    ecran.Show();
+                    ecran.cmbTypeCompta.Value = (short)10;
+                    ecran.CmbModele.Value = "1";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.BtnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Poste(id, 250m, "5161000000", "4411000001");
+                using (var ecran = new FrmAnnIntegrationReglement())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    foreach (DsAnnIntegrationEncaiss.EncaisReglRow r in Session.Champ<DsAnnIntegrationEncaiss>(ecran, "dsAnnIntegrationEncaiss").EncaisRegl.Rows)
+                        r.Annuler = r.IdEncaisReglNC == id;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
+            }
+            finally { Session.Sql(Vider); }
+        }
+
+        [Fact]
+        public void FraisBancaires_IntegresEquilibresPuisAnnules()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTFB1'; delete from MvtFraisBancaire where IdOrigine in (select IdOrigine from EFraisBancaire where NumDocument = 'TSTFB1'); delete from EFraisBancaire where NumDocument = 'TSTFB1'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFraisBancaire (PeriodeReleve, ExerciceReleve, NumDocument, Libelle, IdCompteBancaire, ValHt, ValTva, ValTt, Integration) values (202605, 2026, 'TSTFB1', 'Frais', 1, 100, 10, 110, 0)");
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFraisBancaire where NumDocument = 'TSTFB1'"));
+                Session.Sql("insert into MvtFraisBancaire (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva, MontantTtc) values (@p0, 250, '6147000000', '3455200000', 10, 100, 10, 110)", id);
+                using (var ecran = new FrmIntegrationFraisBanquair())
+                {
+                    ecran.Show();
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.cbDateFacture.Checked = true;
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.True(Convert.ToBoolean(Session.Sql("select Integration from EFraisBancaire where IdOrigine = @p0", id)));
+                Assert.Equal(110m, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where IdOrigine = @p0 and Origine = 250 and Exercice = 2026", id)));
+                Assert.Equal(110m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 250 and Compte = '5141000000' and DateOpr = @p1", id, new DateTime(2026, 5, 31))));
+                using (var ecran = new FrmAnnFraisBancaire())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    foreach (DsAnnFarisBancaire.EFraisBancaireRow r in Session.Champ<DsAnnFarisBancaire>(ecran, "dsAnnFarisBancaire1").EFraisBancaire.Rows)
+                        r.Annuler = r.IdOrigine == id;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 250", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EFraisBancaire where IdOrigine = @p0", id)));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        [Fact]
+        public void DifferenceFactureFournisseur_IntegreePuisAnnulee()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTDF1'; delete from EFacFournisseur where NumFacture = 'TSTDF1'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF1', @p0, '4411000001', 600, 5, 20, 1)", new DateTime(2026, 4, 8));
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacFournisseur where NumFacture = 'TSTDF1'"));
+                using (var ecran = new FrmIntegrationDiffFactureFrs())
+                {
+                    ecran.Show();
+                    ecran.cmbJournal.Value = "AC";
+                    Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "6111000000";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal(5m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 20 and TypeIntegration = 20 and Compte = '4411000001'", id)));
+                Assert.Equal(5m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 20 and TypeIntegration = 20 and Compte = '6111000000'", id)));
+                Assert.True(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacFournisseur where IdOrigine = @p0", id)));
+                Annuler(new FrmAnnIntegrationDiffFactureFrs(), "IdOrigine", id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 20", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacFournisseur where IdOrigine = @p0", id)));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        [Fact]
+        public void DifferenceFactureClient_IntegreePuisAnnulee()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTDF2'; delete from EFacClient where NumFacture = 'TSTDF2'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF2', @p0, '3421000001', 1200, 3, 10, 1)", new DateTime(2026, 3, 5));
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = 'TSTDF2'"));
+                using (var ecran = new FrmIntegrationDiffFacture())
+                {
+                    ecran.Show();
+                    ecran.cmbJournal.Value = "VT";
+                    ecran.CmbCompteHt.Value = "7111000000";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '7111000000'", id)));
+                Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '3421000001'", id)));
+                using (var ecran = new FrmAnnIntegrationDiffFacture())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    foreach (DsAnnIntegrationDiffFacture.EFacClientRow r in Session.Champ<DsAnnIntegrationDiffFacture>(ecran, "dsAnnIntegrationDiffFacture").EFacClient.Rows)
+                        r.Annuler = r.IdOrigine == id;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 10", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacClient where IdOrigine = @p0", id)));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        /// <summary>A receipt's (client) or payment's (supplier) difference is posted against the chosen
+        /// account, on the debit of the client or the credit of the supplier, then cancelled.</summary>
+        [Theory]
+        [InlineData(true, "CompteClient", "3421000001")]
+        [InlineData(false, "CompteFournisseur", "4411000001")]
+        public void DifferenceEncaisRegl_IntegreePuisAnnulee(bool client, string colonne, string compte)
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, " + colonne + ", Montant, Integration, DifEncaisRegl) values (50, 10, 10, 'TSTENC4', @p0, @p1, 300, 1, 2)", new DateTime(2026, 5, 4), compte);
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC4'"));
+                using (var ecran = new FrmIntegrationDiffEncaisRegl { Client = client })
+                {
+                    ecran.Show();
+                    ecran.cmbJournal.Value = "OD";
+                    Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "7381000000";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal(client ? 2m : -2m, Convert.ToDecimal(Session.Sql("select sum(Debit - Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and TypeIntegration = 20 and Compte = @p1", id, compte)));
+                Assert.Equal(0m, Convert.ToDecimal(Session.Sql("select sum(Debit - Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and TypeIntegration = 20", id)));
+                Assert.True(Convert.ToBoolean(Session.Sql("select IntegrationDifEncaisRegl from EncaisRegl where IdEncaisReglNC = @p0", id)));
+                Annuler(new FrmAnnIntegrationDiffEncaisRegl { Client = client }, "IdEncaisReglNC", id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
+            }
+            finally { Session.Sql(Vider); }
+        }
+
+        /// <summary>A client (Avr = Client) or supplier credit note is integrated, balanced, then cancelled.</summary>
+        [Theory]
+        [InlineData("Client", "3421000001", "7111000000", "AVV", 30)]
+        [InlineData("Fournisseur", "4411000001", "6111000000", "AVA", 40)]
+        public void Avoir_IntegrePuisAnnule(string tiers, string compte, string compteHt, string modele, int origine)
+        {
+            Session.Demo();
+            string vider = "delete from Mouvement where NumPiece = 'TSTAV1'; delete from MvtAvr" + tiers + " where IdOrigine in (select IdOrigine from EAvr" + tiers + " where NumAvoir = 'TSTAV1'); delete from EAvr" + tiers + " where NumAvoir = 'TSTAV1'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EAvr" + tiers + " (NumAvoir, DateAvoir, Compte, Modele, ValHt, ValTva, ValTt, Integration) values ('TSTAV1', @p0, @p1, @p2, 100, 20, 120, 0)", new DateTime(2026, 6, 2), compte, modele);
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EAvr" + tiers + " where NumAvoir = 'TSTAV1'"));
+                Session.Sql("insert into MvtAvr" + tiers + " (IdOrigine, CompteHt, CompteTva, MontantHt, MontantTva, TauxTva) values (@p0, @p1, '4455100000', 100, 20, 20)", id, compteHt);
+                using (Form ecran = tiers == "Client" ? (Form)new FrmIntegrationAvoir() : new FrmIntegrationAvoirFrs())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnTout_Click");
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(120m, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where IdOrigine = @p0 and Origine = @p1", id, origine)));
+                Assert.Equal(120m, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and Origine = @p1", id, origine)));
+                Assert.Equal(120m, Convert.ToDecimal(Session.Sql("select sum(Debit + Credit) from Mouvement where IdOrigine = @p0 and Origine = @p1 and Compte = @p2", id, origine, compte)));
+                Annuler(tiers == "Client" ? (FrmAnnIntegrationDoc)new FrmAnnIntegrationAvoir() : new FrmAnnIntegrationAvoirFrs(), "IdOrigine", id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = @p1", id, origine)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EAvr" + tiers + " where IdOrigine = @p0", id)));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        [Fact]
+        public void AnnulationTva_RetireLesEcrituresDeLaPeriode()
+        {
+            Session.Demo();
+            short declaration = DllBase.ClasseStatic.Declaration;
+            DllBase.ClasseStatic.Declaration = 1;
+            const string vider = "delete from Mouvement where NumPiece = 'TSTTVA'; update PeriodeTvaMensuelle set IntegrationTva = 0 where PeriodeTva = 202607";
+            try
+            {
+                Session.Sql("update PeriodeTvaMensuelle set IntegrationTva = 1 where PeriodeTva = 202607");
+                Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, Debit, Credit, IdOrigine, Origine, NumPiece) values (2026, 'OD', @p0, '4455100000', 50, 0, 202607, 70, 'TSTTVA'), (2026, 'OD', @p0, '4456000000', 0, 50, 202607, 70, 'TSTTVA')", new DateTime(2026, 7, 31));
+                using (var ecran = new FrmAnnIntegrationTVA())
+                {
+                    ecran.Show();
+                    foreach (DsAnnIntegrationTVA.PeriodeTvaMensuelleRow r in Session.Champ<DsAnnIntegrationTVA>(ecran, "dsAnnIntegrationTVA").PeriodeTvaMensuelle.Rows)
+                        r.Annuler = r.PeriodeTva == 202607;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = 202607 and Origine = 70")));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationTva from PeriodeTvaMensuelle where PeriodeTva = 202607")));
+            }
+            finally { Session.Sql(vider); DllBase.ClasseStatic.Declaration = declaration; }
+        }
+
+        [Fact]
+        public void TvaDesEncaissements_GenereeSelonLaFacturePuisRetiree()
+        {
+            Session.Demo();
+            const string vider = "delete from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'); delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'); "
+                + "delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture = 'TSTFA5'); delete from EFacClient where NumFacture = 'TSTFA5'; delete from EncaisRegl where NumDocument = 'TSTENC5'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Modele, ValHt, ValTva, ValTt, Origine) values ('TSTFA5', @p0, '3421000001', 'VTE', 1000, 200, 1200, 10)", new DateTime(2026, 1, 5));
+                int facture = Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = 'TSTFA5'"));
+                Session.Sql("insert into MvtFacClient (IdOrigine, Origine, CompteHt, CompteTva, MontantHt, MontantTva, TauxTva) values (@p0, 10, '7111000000', '4455100000', 1000, 200, 20)", facture);
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant) values (50, 20, 20, 'TSTENC5', @p0, '3421000001', 1200)", new DateTime(2026, 1, 15));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'"));
+                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 10, 1200)", id, facture);
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    var encaissement = Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + id)[0];
+                    encaissement["Integration"] = true;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                    Assert.Equal(200m, Convert.ToDecimal(Session.Sql("select MontantTva from MouvementTva where IdOrigineEncaisRegl = @p0 and Compte = '4455100000' and TauxTva = 20 and PeriodeTva = 1 and ExerciceTva = 2026", id)));
+                    Assert.Equal(1000m, Convert.ToDecimal(Session.Sql("select MontantHt from MouvementTva where IdOrigineEncaisRegl = @p0 and IdOrigineFactureAvoir = @p1", id, facture)));
+                    encaissement = Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + id)[0];
+                    Assert.True((bool)encaissement["Integration"]);
+                    encaissement["Integration"] = false;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0", id)));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        /// <summary>Cancels one document's integration through a cancellation screen, as the user ticks it.</summary>
+        private static void Annuler(FrmAnnIntegrationDoc ecran, string cle, int id)
+        {
+            using (ecran)
+            {
+                ecran.Show();
+                ecran.Rechercher();
+                foreach (DataRow r in Session.Champ<DataTable>(ecran, "Documents").Rows)
+                    r["Annuler"] = Convert.ToInt32(r[cle]) == id;
+                ecran.Valider();
+            }
+        }
+
+        /// <summary>A receipt (client) or payment (supplier) that an earlier integration posted, made unpaid
+        /// as FrmSSImpaye does, is integrated as unpaid (its entries reversed), then cancelled.</summary>
+        private static void Impaye(string colonne, string compte, Form integration, FrmAnnIntegrationDoc annulation)
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, " + colonne + ", Montant, Integration, Impaye, ValImpaye, DateImpaye) values (50, 23, 20, 'TSTENC2', @p0, @p1, 400, 1, 1, 400, @p2)", new DateTime(2026, 5, 4), compte, new DateTime(2026, 6, 10));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC2'"));
+                Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, ContrePartie, Debit, Credit, NumPiece, IdOrigine, Origine, TypeIntegration) values (2026, 'BQ', @p0, @p1, '5141000000', 0, 400, 'TSTENC2', @p2, 50, 10), (2026, 'BQ', @p0, '5141000000', @p1, 400, 0, 'TSTENC2', @p2, 50, 10)", new DateTime(2026, 5, 4), compte, id);
+                using (integration)
+                {
+                    integration.Show();
+                    Session.Appeler(integration, "btnRecherche1_Click");
+                    Session.Appeler(integration, "BtnTout_Click");
+                    Session.Appeler(integration, "btnValider1_Click");
+                }
+                Assert.Equal(0m, Convert.ToDecimal(Session.Sql("select sum(Debit - Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and Compte = @p1", id, compte)));
+                Assert.Equal(-400m, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and TypeIntegration = 50", id)));
+                Assert.True(Convert.ToBoolean(Session.Sql("select IntegrationImpaye from EncaisRegl where IdEncaisReglNC = @p0", id)));
+                Annuler(annulation, "IdEncaisReglNC", id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and TypeIntegration = 50", id)));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationImpaye from EncaisRegl where IdEncaisReglNC = @p0", id)));
+            }
+            finally { Session.Sql(Vider); }
+        }
+
+        [Fact]
+        public void ImpayeClient_IntegrePuisAnnule() { Impaye("CompteClient", "3421000001", new FrmIntegrationImpaye(), new FrmAnnIntegrationImpaye()); }
+
+        [Fact]
+        public void ImpayeFournisseur_IntegrePuisAnnule() { Impaye("CompteFournisseur", "4411000001", new FrmIntegrationImpayeFrs(), new FrmAnnIntegrationImpayeFrs()); }
     }
 }
