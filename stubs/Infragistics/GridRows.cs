@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinGrid
         List<UltraGridRow> items;
         int version = -1;
         readonly Dictionary<object, UltraGridRow> cache = new Dictionary<object, UltraGridRow>();
+        internal IList Adding;   // the child list that holds a pending add row (a child list read again would not hold it)
 
         internal RowsCollection(UltraGridBase grid, UltraGridBand band, UltraGridRow parent, IList rootList)
         {
@@ -34,6 +35,7 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (parent == null) return rootList;
+                if (Adding != null) return Adding;
                 if (Band.ChildProperty == null || parent.ListObject == null) return null;
                 try { return Band.ChildProperty.GetValue(parent.ListObject) as IList; } catch { return null; }
             }
@@ -112,6 +114,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (bl == null) return null;
             Grid.SummariesChanged(this, true);
             var item = bl.AddNew();
+            if (parent != null) Adding = bl;
             Grid.Version++;
             var row = Items.FirstOrDefault(r => r.ListObject == item || KeyOf(r.ListObject) == KeyOf(item));
             if (row == null) return null;
@@ -258,7 +261,7 @@ namespace Infragistics.Win.UltraWinGrid
             var ed = ListObject as IEditableObject;
             try { if (ed != null) ed.EndEdit(); }
             catch (Exception ex) { Grid.RaiseUpdateError(this, ex); return false; }
-            DataChanged = false; IsAddRow = false;
+            DataChanged = false; IsAddRow = false; ParentCollection.Adding = null;
             foreach (var c in Cells.Created) c.OriginalValueSet = false;
             Grid.Version++;
             Grid.RaiseAfterRowUpdate(new RowEventArgs(this));
@@ -274,7 +277,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (ed != null) ed.CancelEdit();
             foreach (var c in Cells.Created)
                 if (c.OriginalValueSet) { if (!c.Column.IsBound) c.Store(c.OriginalValue); c.OriginalValueSet = false; }
-            DataChanged = false; IsAddRow = false;
+            DataChanged = false; IsAddRow = false; ParentCollection.Adding = null;
             Grid.Version++;
             Grid.OnDataChanged();
         }

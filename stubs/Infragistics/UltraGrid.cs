@@ -1,6 +1,8 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid: the grid's events and actions over the
 // shared binding of UltraGridBase, drawn through a DataGridView hosted inside it that shows the
-// first band's rows (the view only: edits go through the cells, so the events are raised once).
+// first band's rows and, below it when the first band has child bands, a second one that shows the
+// rows of its first child band under the active row of the first band (views only: edits go
+// through the cells, so the events are raised once).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,40 +15,54 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGrid : UltraGridBase
     {
-        readonly DataGridView view = new DataGridView();
-        bool filling, refillPending;
+        readonly DataGridView view = new DataGridView(), childView = new DataGridView();
+        UltraGridRow shownParent;   // the first band's row whose child rows childView shows
+        bool filling, refillPending, hasChildView;
         static readonly object AddRowMark = new object();
-        Control editor;
+        readonly HashSet<Control> editors = new HashSet<Control>();
 
         public UltraGrid()
         {
             view.Dock = DockStyle.Fill;
-            view.AllowUserToResizeRows = false;
-            view.RowHeadersWidth = 24;
-            view.SelectionMode = DataGridViewSelectionMode.CellSelect;
+            childView.Dock = DockStyle.Bottom;
+            childView.Visible = false;
             Controls.Add(view);
-            view.CellValueChanged += View_CellValueChanged;
-            view.CurrentCellChanged += View_CurrentCellChanged;
-            view.EditingControlShowing += View_EditingControlShowing;
-            view.CurrentCellDirtyStateChanged += (s, e) => { if (view.IsCurrentCellDirty && view.CurrentCell is DataGridViewCheckBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            view.RowValidating += View_RowValidating;
-            view.UserDeletingRow += View_UserDeletingRow;
-            view.SelectionChanged += (s, e) => { if (!filling) SyncSelection(); };
-            view.CellDoubleClick += View_CellDoubleClick;
-            view.CellClick += (s, e) => { var c = CellAt(e.RowIndex, e.ColumnIndex); if (c != null) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
-            view.CellContentClick += View_CellContentClick;
-            view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
-            view.DataError += (s, e) => { e.ThrowException = false; };
-            view.KeyDown += (s, e) => OnKeyDown(e);
-            view.KeyPress += (s, e) => OnKeyPress(e);
-            view.KeyUp += (s, e) => OnKeyUp(e);
-            view.DoubleClick += (s, e) => OnDoubleClick(e);
-            view.MouseDown += (s, e) => OnMouseDown(e);
-            view.MouseUp += (s, e) => OnMouseUp(e);
+            Controls.Add(childView);
+            Hook(view);
+            Hook(childView);
             view.Enter += (s, e) => OnEnter(e);
+            // a row is committed when the user leaves it: the first band's row on entering the child rows (its new child rows
+            // need it in its list), a child row when the focus leaves the child rows
+            childView.Enter += (s, e) => { if (shownParent != null && shownParent.DataChanged) { ExitEdit(true); shownParent.Update(); } };
+            childView.Leave += (s, e) => { ExitEdit(true); if (ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
         }
 
-        public override ContextMenuStrip ContextMenuStrip { get { return base.ContextMenuStrip; } set { base.ContextMenuStrip = value; view.ContextMenuStrip = value; } }
+        void Hook(DataGridView v)
+        {
+            v.AllowUserToResizeRows = false;
+            v.RowHeadersWidth = 24;
+            v.SelectionMode = DataGridViewSelectionMode.CellSelect;
+            v.CellValueChanged += View_CellValueChanged;
+            v.CurrentCellChanged += View_CurrentCellChanged;
+            v.EditingControlShowing += View_EditingControlShowing;
+            v.CurrentCellDirtyStateChanged += (s, e) => { if (v.IsCurrentCellDirty && v.CurrentCell is DataGridViewCheckBoxCell) v.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            v.RowValidating += View_RowValidating;
+            v.UserDeletingRow += View_UserDeletingRow;
+            v.SelectionChanged += (s, e) => { if (!filling) SyncSelection(v); };
+            v.CellDoubleClick += View_CellDoubleClick;
+            v.CellClick += (s, e) => { var c = CellAt(v, e.RowIndex, e.ColumnIndex); if (c != null) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
+            v.CellContentClick += View_CellContentClick;
+            v.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
+            v.DataError += (s, e) => { e.ThrowException = false; };
+            v.KeyDown += (s, e) => OnKeyDown(e);
+            v.KeyPress += (s, e) => OnKeyPress(e);
+            v.KeyUp += (s, e) => OnKeyUp(e);
+            v.DoubleClick += (s, e) => OnDoubleClick(e);
+            v.MouseDown += (s, e) => OnMouseDown(e);
+            v.MouseUp += (s, e) => OnMouseUp(e);
+        }
+
+        public override ContextMenuStrip ContextMenuStrip { get { return base.ContextMenuStrip; } set { base.ContextMenuStrip = value; view.ContextMenuStrip = value; childView.ContextMenuStrip = value; } }
 
         // ---- events the project handles ----
         public event BeforeCellUpdateEventHandler BeforeCellUpdate;
@@ -146,7 +162,8 @@ namespace Infragistics.Win.UltraWinGrid
                     BeforeEnterEditMode?.Invoke(this, ce);
                     if (ce.Cancel) return false;
                     SyncCurrentCell();
-                    if (view.CurrentCell != null && !view.CurrentCell.ReadOnly) view.BeginEdit(true);
+                    var v = ViewOf(ActiveRow);
+                    if (v.CurrentCell != null && !v.CurrentCell.ReadOnly) v.BeginEdit(true);
                     AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
                     return true;
                 case UltraGridAction.CommitRow:
@@ -199,16 +216,16 @@ namespace Infragistics.Win.UltraWinGrid
             if (filling || refillPending) return;
             if (!IsHandleCreated) return;
             refillPending = true;
-            BeginInvoke((MethodInvoker)(() => { refillPending = false; if (IsDisposed) return; if (view.IsCurrentCellInEditMode) { Schedule(); return; } Fill(); }));
+            BeginInvoke((MethodInvoker)(() => { refillPending = false; if (IsDisposed) return; if (view.IsCurrentCellInEditMode || childView.IsCurrentCellInEditMode) { Schedule(); return; } Fill(); }));
         }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Fill(); }
 
-        UltraGridCell CellAt(int row, int col)
+        static UltraGridCell CellAt(DataGridView v, int row, int col)
         {
-            if (row < 0 || col < 0 || row >= view.Rows.Count) return null;
-            var r = view.Rows[row].Tag as UltraGridRow;
-            var c = view.Columns[col].Tag as UltraGridColumn;
+            if (row < 0 || col < 0 || row >= v.Rows.Count) return null;
+            var r = v.Rows[row].Tag as UltraGridRow;
+            var c = v.Columns[col].Tag as UltraGridColumn;
             return r != null && c != null ? r.Cells[c] : null;
         }
 
@@ -218,67 +235,100 @@ namespace Infragistics.Win.UltraWinGrid
             return cell.Text;
         }
 
-        /// <summary>Rebuilds the DataGridView from the first band: its visible columns, its rows.</summary>
+        /// <summary>Rebuilds the DataGridViews: the first band's visible columns and rows, then the child view.</summary>
         void Fill()
         {
             if (filling) return;
             filling = true;
             try
             {
-                var keepRow = ActiveRow; var keepCol = ActiveCell != null ? ActiveCell.Column : null;
-                view.Rows.Clear();
-                view.Columns.Clear();
-                if (DataSource == null || DisplayLayout.Bands.Count == 0) return;
-                var band = DisplayLayout.Bands[0];
-                foreach (var c in VisibleColumns(band))
-                {
-                    DataGridViewColumn dc;
-                    if (c.Style == ColumnStyle.Button) dc = new DataGridViewButtonColumn();
-                    else if (c.DataType == typeof(bool) && c.ValueList == null || c.Style == ColumnStyle.CheckBox) dc = new DataGridViewCheckBoxColumn();
-                    else dc = new DataGridViewTextBoxColumn();
-                    dc.Name = c.Key; dc.HeaderText = c.Header.Caption; dc.Tag = c;
-                    if (c.Width > 0) dc.Width = c.Width;
-                    dc.SortMode = DataGridViewColumnSortMode.Programmatic;
-                    var act = c.CellActivation;
-                    dc.ReadOnly = act != Activation.AllowEdit || band.Override.AllowUpdate == DefaultableBoolean.False || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
-                    if (c.CellAppearance.TextHAlign == HAlign.Right) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                    else if (c.CellAppearance.TextHAlign == HAlign.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    view.Columns.Add(dc);
-                    if (c.SortIndicator == SortIndicator.Ascending || c.SortIndicator == SortIndicator.Descending)
-                        if (band.SortedColumns.Contains(c)) dc.HeaderCell.SortGlyphDirection = c.SortIndicator == SortIndicator.Descending ? SortOrder.Descending : SortOrder.Ascending;
-                }
-                var add = DisplayLayout.Override.AllowAddNew != AllowAddNew.Default ? DisplayLayout.Override.AllowAddNew : band.Override.AllowAddNew;
-                bool addRow = add != AllowAddNew.No && add != AllowAddNew.Default && Rows.List is IBindingList && ((IBindingList)Rows.List).AllowNew;
-                view.AllowUserToAddRows = false;
-                var del = band.Override.AllowDelete != DefaultableBoolean.Default ? band.Override.AllowDelete : DisplayLayout.Override.AllowDelete;
-                view.AllowUserToDeleteRows = del != DefaultableBoolean.False;
-                var sel = band.Override.SelectTypeRow != SelectType.Default ? band.Override.SelectTypeRow : DisplayLayout.Override.SelectTypeRow;
-                view.MultiSelect = sel != SelectType.Single && sel != SelectType.SingleAutoDrag && sel != SelectType.None;
-                view.ReadOnly = false;
-                if (view.Columns.Count == 0) return;
-                foreach (var r in Rows)
-                {
-                    if (r.Hidden || r.IsFilteredOut) continue;
-                    var vals = new object[view.Columns.Count];
-                    for (int i = 0; i < vals.Length; i++) vals[i] = DisplayValue(r.Cells[(UltraGridColumn)view.Columns[i].Tag], view.Columns[i]);
-                    int k = view.Rows.Add(vals);
-                    view.Rows[k].Tag = r;
-                    if (r.Activation != Activation.AllowEdit) view.Rows[k].ReadOnly = true;
-                }
-                if (addRow) view.Rows[view.Rows.Add()].Tag = AddRowMark;
-                ActiveRowRestore(keepRow, keepCol);
+                FillChild();
+                var band = DataSource == null || DisplayLayout.Bands.Count == 0 ? null : DisplayLayout.Bands[0];
+                view.Tag = band == null ? null : Rows;
+                FillView(view, band, (RowsCollection)view.Tag);
             }
             finally { filling = false; }
         }
 
-        void ActiveRowRestore(UltraGridRow row, UltraGridColumn col)
+        static UltraGridRow Root(UltraGridRow r) { while (r != null && r.ParentRow != null) r = r.ParentRow; return r; }
+
+        /// <summary>Shows in the child view the rows of the first band's first child band under the active row of the first band.</summary>
+        void FillChild()
         {
-            if (row == null) { view.CurrentCell = null; return; }
-            SyncCurrentCell();
+            var band = DataSource == null ? null : DisplayLayout.Bands.FirstOrDefault(b => b.ParentIndex == 0 && b.Index != 0 && b.ChildProperty != null && !b.Hidden);
+            hasChildView = childView.Visible = band != null;
+            shownParent = Root(ActiveRow);
+            if (band != null) childView.Height = Math.Max(80, Height * 2 / 5);
+            var rows = band == null || shownParent == null ? null : shownParent.ChildBands[band].Rows;
+            childView.Tag = rows;
+            FillView(childView, band, rows);
         }
 
+        void FillChildLater()
+        {
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)(() =>
+            {
+                if (IsDisposed || filling || Root(ActiveRow) == shownParent || childView.IsCurrentCellInEditMode) return;
+                filling = true;
+                try { FillChild(); } finally { filling = false; }
+            }));
+        }
+
+        /// <summary>Rebuilds a DataGridView from a band: its visible columns, the rows of the collection, its add row.</summary>
+        void FillView(DataGridView view, UltraGridBand band, RowsCollection rows)
+        {
+            int addCol = view == childView && view.CurrentRow != null && view.CurrentRow.Tag == AddRowMark ? view.CurrentCell.ColumnIndex : -1;
+            view.Rows.Clear();
+            view.Columns.Clear();
+            if (band == null) return;
+            foreach (var c in VisibleColumns(band))
+            {
+                DataGridViewColumn dc;
+                if (c.Style == ColumnStyle.Button) dc = new DataGridViewButtonColumn();
+                else if (c.DataType == typeof(bool) && c.ValueList == null || c.Style == ColumnStyle.CheckBox) dc = new DataGridViewCheckBoxColumn();
+                else dc = new DataGridViewTextBoxColumn();
+                dc.Name = c.Key; dc.HeaderText = c.Header.Caption; dc.Tag = c;
+                if (c.Width > 0) dc.Width = c.Width;
+                dc.SortMode = DataGridViewColumnSortMode.Programmatic;
+                var act = c.CellActivation;
+                dc.ReadOnly = act != Activation.AllowEdit || band.Override.AllowUpdate == DefaultableBoolean.False || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
+                if (c.CellAppearance.TextHAlign == HAlign.Right) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                else if (c.CellAppearance.TextHAlign == HAlign.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                view.Columns.Add(dc);
+                if (c.SortIndicator == SortIndicator.Ascending || c.SortIndicator == SortIndicator.Descending)
+                    if (band.SortedColumns.Contains(c)) dc.HeaderCell.SortGlyphDirection = c.SortIndicator == SortIndicator.Descending ? SortOrder.Descending : SortOrder.Ascending;
+            }
+            var add = DisplayLayout.Override.AllowAddNew != AllowAddNew.Default ? DisplayLayout.Override.AllowAddNew : band.Override.AllowAddNew;
+            bool addRow = add != AllowAddNew.No && add != AllowAddNew.Default && rows != null && rows.List is IBindingList && ((IBindingList)rows.List).AllowNew;
+            view.AllowUserToAddRows = false;
+            var del = band.Override.AllowDelete != DefaultableBoolean.Default ? band.Override.AllowDelete : DisplayLayout.Override.AllowDelete;
+            view.AllowUserToDeleteRows = del != DefaultableBoolean.False;
+            var sel = band.Override.SelectTypeRow != SelectType.Default ? band.Override.SelectTypeRow : DisplayLayout.Override.SelectTypeRow;
+            view.MultiSelect = sel != SelectType.Single && sel != SelectType.SingleAutoDrag && sel != SelectType.None;
+            view.ReadOnly = false;
+            if (view.Columns.Count == 0 || rows == null) return;
+            foreach (var r in rows)
+            {
+                if (r.Hidden || r.IsFilteredOut) continue;
+                var vals = new object[view.Columns.Count];
+                for (int i = 0; i < vals.Length; i++) vals[i] = DisplayValue(r.Cells[(UltraGridColumn)view.Columns[i].Tag], view.Columns[i]);
+                int k = view.Rows.Add(vals);
+                view.Rows[k].Tag = r;
+                if (r.Activation != Activation.AllowEdit) view.Rows[k].ReadOnly = true;
+            }
+            if (addRow) view.Rows[view.Rows.Add()].Tag = AddRowMark;
+            if (ActiveRow == null) view.CurrentCell = null;
+            else SyncCurrentCell(view);
+            if (addRow && addCol >= 0 && addCol < view.Columns.Count && ActiveRow == shownParent) view.CurrentCell = view.Rows[view.Rows.Count - 1].Cells[addCol];
+        }
+
+        DataGridView ViewOf(UltraGridRow row) { return hasChildView && row != null && row.ParentRow != null ? childView : view; }
+        DataGridView EditingView { get { return childView.IsCurrentCellInEditMode ? childView : view; } }
+
+        void SyncCurrentCell() { SyncCurrentCell(ViewOf(ActiveRow)); }
+
         /// <summary>Puts the DataGridView's current cell on the active row and cell.</summary>
-        void SyncCurrentCell()
+        void SyncCurrentCell(DataGridView view)
         {
             if (ActiveRow == null || view.Columns.Count == 0) return;
             bool was = filling; filling = true;
@@ -297,34 +347,42 @@ namespace Infragistics.Win.UltraWinGrid
             finally { filling = was; }
         }
 
-        internal override void OnActiveChanged() { if (!filling) SyncCurrentCell(); }
+        internal override void OnActiveChanged()
+        {
+            if (hasChildView && Root(ActiveRow) != shownParent) FillChildLater();
+            if (!filling) SyncCurrentCell();
+        }
 
         internal override void OnSelectionSet()
         {
             if (filling) return;
             filling = true;
-            try { foreach (DataGridViewRow vr in view.Rows) vr.Selected = vr.Tag is UltraGridRow && ((UltraGridRow)vr.Tag).Selected; }
+            try { foreach (var v in new[] { view, childView }) foreach (DataGridViewRow vr in v.Rows) vr.Selected = vr.Tag is UltraGridRow && ((UltraGridRow)vr.Tag).Selected; }
             finally { filling = false; }
         }
 
-        void SyncSelection()
+        void SyncSelection(DataGridView view)
         {
             Selected.Rows.Clear(); Selected.Cells.Clear();
             foreach (DataGridViewRow vr in view.SelectedRows) if (vr.Tag is UltraGridRow) Selected.Rows.Add((UltraGridRow)vr.Tag);
-            foreach (DataGridViewCell vc in view.SelectedCells) { var c = CellAt(vc.RowIndex, vc.ColumnIndex); if (c != null) Selected.Cells.Add(c); }
+            foreach (DataGridViewCell vc in view.SelectedCells) { var c = CellAt(view, vc.RowIndex, vc.ColumnIndex); if (c != null) Selected.Cells.Add(c); }
             if (Selected.Rows.Count == 0 && ActiveRow != null && view.SelectionMode == DataGridViewSelectionMode.FullRowSelect) Selected.Rows.Add(ActiveRow);
             AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs(Selected.Rows.Count > 0 ? typeof(UltraGridRow) : typeof(UltraGridCell)));
         }
 
         void View_CurrentCellChanged(object sender, EventArgs e)
         {
+            var view = (DataGridView)sender;
             if (filling || view.CurrentCell == null) return;
-            var cell = CellAt(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
+            var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
             if (cell != null) { filling = true; try { ActiveCell = cell; } finally { filling = false; } }
+            // on the child rows' add row, the row left is committed and the first band's row is active again (its lines are entered)
+            else if (view == childView && view.CurrentRow.Tag == AddRowMark && ActiveRow != shownParent) { filling = true; try { ActiveRow = shownParent; } finally { filling = false; } }
         }
 
         void View_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            var view = (DataGridView)sender;
             if (filling || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var vrow = view.Rows[e.RowIndex];
             if (vrow.Tag == AddRowMark)
@@ -332,13 +390,13 @@ namespace Infragistics.Win.UltraWinGrid
                 // the first value typed in the add row at the bottom: the row joins the list now (BeforeRowInsert, AfterRowInsert)
                 UltraGridRow added;
                 filling = true;
-                try { added = Rows.AddNewRow(); } finally { filling = false; }
+                try { added = ((RowsCollection)view.Tag).AddNewRow(); } finally { filling = false; }
                 if (added == null) { BeginInvoke((MethodInvoker)Fill); return; }
                 vrow.Tag = added;
                 filling = true;
                 try { view.Rows[view.Rows.Add()].Tag = AddRowMark; } finally { filling = false; }
             }
-            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             var dc = view.Columns[e.ColumnIndex];
             object raw = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
@@ -363,12 +421,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         void View_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            if (editor == e.Control) return;
-            editor = e.Control;
+            var view = (DataGridView)sender;
+            if (!editors.Add(e.Control)) return;
             e.Control.TextChanged += (s, a) =>
             {
                 if (filling || !view.IsCurrentCellInEditMode || view.CurrentCell == null) return;
-                var cell = CellAt(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
+                var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
                 if (cell != null) CellChange?.Invoke(this, new CellEventArgs(cell));
             };
             e.Control.KeyDown += (s, a) => OnKeyDown(a);
@@ -377,6 +435,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         void View_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
+            var view = (DataGridView)sender;
             if (filling || e.RowIndex < 0 || e.RowIndex >= view.Rows.Count) return;
             var r = view.Rows[e.RowIndex].Tag as UltraGridRow;
             if (r != null && (r.DataChanged || r.IsAddRow) && UpdateMode != UpdateMode.OnUpdate && !r.Update()) e.Cancel = true;
@@ -384,6 +443,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
+            var view = (DataGridView)sender;
             e.Cancel = true;
             var rows = view.SelectedRows.Cast<DataGridViewRow>().Select(v => v.Tag as UltraGridRow).Where(r => r != null).ToList();
             if (rows.Count == 0 && e.Row.Tag is UltraGridRow) rows.Add((UltraGridRow)e.Row.Tag);
@@ -392,23 +452,26 @@ namespace Infragistics.Win.UltraWinGrid
 
         void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            var view = (DataGridView)sender;
             if (e.RowIndex < 0 || e.RowIndex >= view.Rows.Count) return;
             var r = view.Rows[e.RowIndex].Tag as UltraGridRow;
             if (r == null) return;
             DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(r));
             if (r.Band.RowEditTemplate != null && e.ColumnIndex < 0) r.Band.RowEditTemplate.Show(r);
-            var c = CellAt(e.RowIndex, e.ColumnIndex);
+            var c = CellAt(view, e.RowIndex, e.ColumnIndex);
             if (c != null) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(c));
         }
 
         void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            var c = CellAt(e.RowIndex, e.ColumnIndex);
+            var view = (DataGridView)sender;
+            var c = CellAt(view, e.RowIndex, e.ColumnIndex);
             if (c != null && view.Columns[e.ColumnIndex] is DataGridViewButtonColumn) ClickCellButton?.Invoke(this, new CellEventArgs(c));
         }
 
         void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            var view = (DataGridView)sender;
             var c = view.Columns[e.ColumnIndex].Tag as UltraGridColumn;
             if (c == null || !c.IsBound) return;
             bool desc = c.Band.SortedColumns.Contains(c) && c.SortIndicator == SortIndicator.Ascending;
@@ -418,14 +481,16 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void OnSortChanged(UltraGridBand band) { Version++; Fill(); }
 
-        internal override bool CellInEditMode(UltraGridCell cell) { return view.IsCurrentCellInEditMode && ActiveCell == cell; }
+        internal override bool CellInEditMode(UltraGridCell cell) { return EditingView.IsCurrentCellInEditMode && ActiveCell == cell; }
         internal override string EditText(UltraGridCell cell)
         {
+            var view = EditingView;
             if (!view.IsCurrentCellInEditMode || ActiveCell != cell || view.EditingControl == null) return null;
             return view.EditingControl.Text;
         }
         internal override void ExitEdit(bool commit)
         {
+            var view = EditingView;
             if (!view.IsCurrentCellInEditMode) return;
             var e = new BeforeExitEditModeEventArgs();
             BeforeExitEditMode?.Invoke(this, e);

@@ -262,9 +262,11 @@ namespace Infragistics.Win.UltraWinGrid
         void OnTableChanged(object sender, DataRowChangeEventArgs e) { if (e.Action != DataRowAction.Change && e.Action != DataRowAction.Commit) Version++; OnDataChanged(); }
         void OnTableCleared(object sender, DataTableClearEventArgs e) { Version++; OnDataChanged(); }
 
+        List<UltraGridBand> spareBands = new List<UltraGridBand>();   // the layout's bands that the list does not hold yet
+
         void BuildBands()
         {
-            var old = DisplayLayout.Bands.List.ToList();
+            var old = DisplayLayout.Bands.List.Concat(spareBands).ToList();
             DisplayLayout.Bands.List.Clear();
             var dv = list as DataView ?? (list is BindingSource ? ((BindingSource)list).List as DataView : null);
             var bs = dataSource as BindingSource;
@@ -272,6 +274,7 @@ namespace Infragistics.Win.UltraWinGrid
                 : bs != null && bs.DataSource is DataSet && !string.IsNullOrEmpty(bs.DataMember) ? bs.DataMember : "Band 0";
             var rootProps = ListBindingHelper.GetListItemProperties(list);
             AddBand(rootKey, -1, null, rootProps, dv != null ? dv.Table : null, old, new PropertyDescriptor[0], 0);
+            spareBands = old;
         }
 
         void AddBand(string key, int parentIndex, PropertyDescriptor childProp, PropertyDescriptorCollection props, DataTable table,

@@ -91,6 +91,54 @@ namespace Cg.Tests.Gestion
             }
         }
 
+        [Fact]
+        public void FacturesClients_UneLigneTapeeDansLaVueDesLignesEstEnregistree()
+        {
+            Session();
+            Nettoyer("T-FC2");
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmFactQuanelin())
+                {
+                    ecran.Show();
+                    var modele = Demo.Champ<ComboBase>(ecran, "CmbModelFacture");
+                    modele.SelectedRow = modele.Rows.First(r => r.Cells["Modele"].Text == "VTE");
+                    var ds = Demo.Champ<DsFctQuanelin>(ecran, "DsFctQuanelin1");
+                    var f = ds.EFacClient.NewEFacClientRow();
+                    f.NumFacture = "T-FC2";
+                    f.DateFacture = new DateTime(2020, 3, 10);
+                    f.Compte = Client;
+                    f.ExerciceFacture = 2020;
+                    ds.EFacClient.AddEFacClientRow(f);
+                    var grille = Demo.Champ<GridBase>(ecran, "ultraGrid2");
+                    grille.ActiveRow = grille.Rows.First(x => x.Cells["NumFacture"].Text == "T-FC2");
+                    Application.DoEvents();
+                    // the lines' view below the headers: the user types in its new-row line, then clicks Valider
+                    var lignes = grille.Controls.OfType<DataGridView>().Last(v => v.Visible);
+                    ecran.ActiveControl = lignes;
+                    int n = lignes.Rows.Count - 1;
+                    foreach (var saisie in new[] { new[] { "CompteHt", "7111000000" }, new[] { "CompteTva", "4455100000" }, new[] { "MontantHt", "1000" }, new[] { "NatureMarchandise", "Marchandises" } })
+                    {
+                        lignes.CurrentCell = lignes.Rows[n].Cells[saisie[0]];
+                        lignes.BeginEdit(true);
+                        lignes.EditingControl.Text = saisie[1];
+                        lignes.EndEdit();
+                    }
+                    var valider = Demo.Champ<Button>(ecran, "btnValider");
+                    ecran.ActiveControl = valider;
+                    valider.PerformClick();
+                }
+                // the header's total follows its lines
+                Assert.Equal(1000m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantHt from MvtFacClient m inner join EFacClient e on e.IdOrigine = m.IdOrigine where e.NumFacture = @p0 and m.CompteHt = @p1", "T-FC2", "7111000000")));
+                Assert.Equal(1000m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacClient where NumFacture = @p0", "T-FC2")));
+            }
+            finally
+            {
+                Nettoyer("T-FC2");
+            }
+        }
+
         private static int FactureClient(string numero, decimal total)
         {
             Demo.Sql("CgTest", "insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 10, 2020, @p3, @p3, 0, 0)",
