@@ -1305,7 +1305,9 @@ namespace Ecritures.DsIntegrationReglementTableAdapters
             this._commandCollection[0].CommandText = "SELECT T.Modele, T.TypeModele AS Type, T.Libelle, NULL AS Compte, T.Journal, NULL AS IdCompteBancaire, NULL AS CompteInexistant, NULL AS JournalInexistant FROM EModeleChequeEnc T"
                 // Cash payments (10) go out of a till, direct payments (20) out of a bank account.
                 + " UNION ALL SELECT CONVERT(nvarchar(20), C.Caisse), 10, C.Libelle, C.CompteCaisse, C.JournalCaisse, CONVERT(smallint, NULL), CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END, CASE WHEN J.Journal IS NULL THEN 1 ELSE 0 END FROM Caisse C LEFT OUTER JOIN PlanComptable P ON P.Compte = C.CompteCaisse LEFT OUTER JOIN Journal J ON J.Journal = C.JournalCaisse"
-                + " UNION ALL SELECT CONVERT(nvarchar(20), B.IdCompteBancaire), 20, B.Libelle, B.CompteBanque, B.JournalBanque, B.IdCompteBancaire, CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END, CASE WHEN J.Journal IS NULL THEN 1 ELSE 0 END FROM CompteBancaire B LEFT OUTER JOIN PlanComptable P ON P.Compte = B.CompteBanque LEFT OUTER JOIN Journal J ON J.Journal = B.JournalBanque";
+                + " UNION ALL SELECT CONVERT(nvarchar(20), B.IdCompteBancaire), 20, B.Libelle, B.CompteBanque, B.JournalBanque, B.IdCompteBancaire, CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END, CASE WHEN J.Journal IS NULL THEN 1 ELSE 0 END FROM CompteBancaire B LEFT OUTER JOIN PlanComptable P ON P.Compte = B.CompteBanque LEFT OUTER JOIN Journal J ON J.Journal = B.JournalBanque"
+                // Bills payable (50) take the models of bills payable.
+                + " UNION ALL SELECT M.Modele, 50, M.Libelle, M.CompteEAP, M.JournalEAP, M.IdCompteBancaire, CASE WHEN P.Compte IS NULL THEN 1 ELSE 0 END, CASE WHEN J.Journal IS NULL THEN 1 ELSE 0 END FROM EModeleEAP M LEFT OUTER JOIN PlanComptable P ON P.Compte = M.CompteEAP LEFT OUTER JOIN Journal J ON J.Journal = M.JournalEAP";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 

@@ -269,6 +269,84 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(Vider); }
         }
 
+        private const string ViderModeles = "delete from EModeleCheque where Modele = 'ZMOD'; delete from EModeleEAR where Modele = 'ZMOD'; delete from EModeleEAP where Modele = 'ZMOD'; delete from PlanComptable where Compte in ('5111000000', '3425000000', '4415000000')";
+
+        /// <summary>A cheque in portfolio (30) or a bill receivable (40), stored as FrmSaisieCEP stores it, is posted
+        /// to the account and journal of its model, entered through the model's screen (ModeleChqe, ModeleEAR).</summary>
+        [Theory]
+        [InlineData(30, 20, "5111000000")]
+        [InlineData(40, 30, "3425000000")]
+        public void EncaissementChequeOuEffet_IntegreSurLeCompteDuModele(short type, short mode, string compte)
+        {
+            Session.Demo();
+            Session.Sql(Vider + "; " + ViderModeles);
+            try
+            {
+                Session.Sql("insert into PlanComptable (Compte, Intitule, SensNormal, SaisieAutorisee, Editable, CtrlPosition, Lettrabilite) values (@p0, 'Valeurs test', 0, 1, 1, 0, 0)", compte);
+                Form modeles = type == 30 ? (Form)new global::SaisiedeBase.ModeleChqe() : new global::Gestion.ModeleEAR();
+                using (modeles)
+                {
+                    modeles.Show();
+                    if (type == 30)
+                        Session.Champ<global::SaisiedeBase.DsChq>(modeles, "DsChq").EModeleCheque.AddEModeleChequeRow("ZMOD", 100, "Modèle test", compte, "BQ", compte, "BQ", "OD", 1);
+                    else
+                    {
+                        var t = Session.Champ<global::Gestion.DsModeleEAR>(modeles, "DsModeleEAR").EModeleEAR;
+                        var m = t.NewEModeleEARRow();
+                        m.Modele = "ZMOD"; m.TypeModele = 10; m.Libelle = "Modèle test"; m.CompteEAR = compte; m.JournalEAR = "BQ";
+                        t.AddEModeleEARRow(m);
+                    }
+                    Session.Champ<Button>(modeles, "btnValider").PerformClick();
+                }
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant) values (50, @p0, @p1, 'TSTENC4', @p2, '3421000001', 700)", type, mode, new DateTime(2026, 5, 4));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC4'"));
+                using (var ecran = new FrmIntegrationEncaissement())
+                {
+                    ecran.Show();
+                    ecran.cmbTypeCompta.Value = type;
+                    ecran.CmbModele.Value = "ZMOD";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.BtnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Poste(id, 700m, "3421000001", compte);
+                Assert.Equal("BQ", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
+            }
+            finally { Session.Sql(Vider + "; " + ViderModeles); }
+        }
+
+        /// <summary>A bill payable (50), stored as ModelEAP stores it, is posted to the account of its model entered through ModeleEap.</summary>
+        [Fact]
+        public void ReglementEffet_IntegreSurLeCompteDuModele()
+        {
+            Session.Demo();
+            Session.Sql(Vider + "; " + ViderModeles);
+            try
+            {
+                Session.Sql("insert into PlanComptable (Compte, Intitule, SensNormal, SaisieAutorisee, Editable, CtrlPosition, Lettrabilite) values ('4415000000', 'Effets à payer', 1, 1, 1, 0, 0)");
+                using (var modeles = new global::Gestion.ModeleEap())
+                {
+                    modeles.Show();
+                    Session.Champ<global::Gestion.DsEap>(modeles, "dsEap").EModeleEAP.AddEModeleEAPRow("ZMOD", 10, "Modèle test", "4415000000", "BQ", "OD", null, 1);
+                    modeles.Enregistrer();
+                }
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteFournisseur, Montant) values (50, 50, 30, 'TSTENC5', @p0, '4411000001', 450)", new DateTime(2026, 5, 6));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'"));
+                using (var ecran = new FrmIntegrationReglement())
+                {
+                    ecran.Show();
+                    ecran.cmbTypeCompta.Value = (short)50;
+                    ecran.CmbModele.Value = "ZMOD";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.BtnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Poste(id, 450m, "4415000000", "4411000001");
+                Assert.Equal("BQ", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
+            }
+            finally { Session.Sql(Vider + "; " + ViderModeles); }
+        }
+
         [Fact]
         public void FraisBancaires_IntegresEquilibresPuisAnnules()
         {
