@@ -313,11 +313,7 @@ GO
 
 CREATE TABLE [dbo].[DossierClos](
 	[CompteInterne] [nvarchar](10) NOT NULL,
-	[Cloture] [bit] NULL CONSTRAINT [DF_DossierClos_Cloture]  DEFAULT ((0)),
- CONSTRAINT [PK_DossierClos] PRIMARY KEY CLUSTERED 
-(
-	[CompteInterne] ASC
-)
+	[Cloture] [bit] NULL CONSTRAINT [DF_DossierClos_Cloture]  DEFAULT ((0))
 ) ON [PRIMARY]
 GO
 

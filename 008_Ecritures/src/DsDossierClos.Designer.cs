@@ -153,7 +153,7 @@ namespace Ecritures
                 this.Rows.Add(row);
             }
 
-            public MouvementRow AddMouvementRow(string CompteInterne, string Compte, decimal Debit, decimal Credit, string Cloturer, decimal SoldeDebiteur, decimal SoldeCrediteur)
+            public MouvementRow AddMouvementRow(string CompteInterne, string Compte, decimal Debit, decimal Credit, bool Cloturer, decimal SoldeDebiteur, decimal SoldeCrediteur)
             {
                 MouvementRow rowMouvementRow = (MouvementRow)this.NewRow();
                 rowMouvementRow.ItemArray = new object[] { null, CompteInterne, Compte, Debit, Credit, Cloturer, SoldeDebiteur, SoldeCrediteur };
@@ -197,7 +197,7 @@ namespace Ecritures
                 base.Columns.Add(this.columnDebit);
                 this.columnCredit = new DataColumn("Credit", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnCredit);
-                this.columnCloturer = new DataColumn("Cloturer", typeof(string), null, MappingType.Element);
+                this.columnCloturer = new DataColumn("Cloturer", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnCloturer);
                 this.columnSoldeDebiteur = new DataColumn("SoldeDebiteur", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnSoldeDebiteur);
@@ -404,11 +404,11 @@ namespace Ecritures
 
             public void SetCreditNull() { this[this.tableMouvement.CreditColumn] = Convert.DBNull; }
 
-            public string Cloturer
+            public bool Cloturer
             {
                 get
                 {
-                    try { return (string)this[this.tableMouvement.CloturerColumn]; }
+                    try { return (bool)this[this.tableMouvement.CloturerColumn]; }
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column 'Cloturer' in table 'Mouvement' is DBNull.", e); }
                 }
                 set { this[this.tableMouvement.CloturerColumn] = value; }
@@ -616,7 +616,7 @@ namespace Ecritures.DsDossierClosTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.NumOpr, T.CompteInterne, T.Compte, T.Debit, T.Credit, NULL AS Cloturer, NULL AS SoldeDebiteur, NULL AS SoldeCrediteur FROM Mouvement T";
+            this._commandCollection[0].CommandText = "SELECT min(T.NumOpr) AS NumOpr, T.CompteInterne, T.Compte, sum(T.Debit) AS Debit, sum(T.Credit) AS Credit, CAST(0 AS bit) AS Cloturer, CASE WHEN sum(T.Debit) > sum(T.Credit) THEN sum(T.Debit) - sum(T.Credit) ELSE 0 END AS SoldeDebiteur, CASE WHEN sum(T.Credit) > sum(T.Debit) THEN sum(T.Credit) - sum(T.Debit) ELSE 0 END AS SoldeCrediteur FROM Mouvement T WHERE isnull(T.CompteInterne, '') <> '' AND left(T.Compte, 1) IN ('6', '7') AND T.CompteInterne NOT IN (SELECT CompteInterne FROM DossierClos WHERE Cloture = 1) GROUP BY T.CompteInterne, T.Compte";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 

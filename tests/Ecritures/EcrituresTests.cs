@@ -186,5 +186,38 @@ namespace Cg.Tests.Ecritures
             }
             finally { Nettoyer(); }
         }
+
+        [Fact]
+        public void GenerationMarge_SoldeLesComptesDeGestionDuDossierSurLaMarge()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where CompteInterne = 'TSTMRG'; delete from DossierClos where CompteInterne = 'TSTMRG'";
+            Session.Sql(vider);
+            try
+            {
+                foreach (var l in new[] { Tuple.Create("7111000000", 0m, 1500m), Tuple.Create("6111000000", 600m, 0m), Tuple.Create("3421000001", 1500m, 0m) })
+                    Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, LibOpr, Debit, Credit, CompteInterne) values (2026, 'OD', @p0, @p1, @p2, @p3, @p4, 'TSTMRG')",
+                        new DateTime(2026, 6, 30), l.Item1, Libelle, l.Item2, l.Item3);
+                using (var ecran = new GenerationProfit())
+                {
+                    ecran.Show();
+                    var grille = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "GridFacture");
+                    var lignes = grille.Rows.Where(r => r.Cells["CompteInterne"].Text == "TSTMRG").ToList();
+                    Assert.Equal(new[] { "6111000000", "7111000000" }, lignes.Select(r => r.Cells["Compte"].Text).OrderBy(c => c));
+                    var journal = Session.Champ<DllBase.ComboBase>(ecran, "cmbJournalDebut");
+                    journal.Value = "OD";
+                    foreach (var r in lignes) r.Cells["Cloturer"].Value = true;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                    Assert.DoesNotContain(grille.Rows, r => r.Cells["CompteInterne"].Text == "TSTMRG");
+                }
+                Func<string, decimal> solde = c => Convert.ToDecimal(Session.Sql("select sum(Credit) - sum(Debit) from Mouvement where CompteInterne = 'TSTMRG' and Compte = @p0", c));
+                Assert.Equal(900m, solde("71278I1000"));
+                Assert.Equal(0m, solde("7111000000"));
+                Assert.Equal(0m, solde("6111000000"));
+                Assert.Equal(-1500m, solde("3421000001"));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from DossierClos where CompteInterne = 'TSTMRG' and Cloture = 1")));
+            }
+            finally { Session.Sql(vider); }
+        }
     }
 }
