@@ -20,11 +20,6 @@ namespace Cg.Tests.CgLogin
     {
         private static readonly string Serveur = Cg.Tests.SaisiedeBaseSansTva.Demo.Serveur;
 
-        private static T Champ<T>(object o, string nom)
-        {
-            return (T)o.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         private static T Ouvert<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().FirstOrDefault();
@@ -81,12 +76,12 @@ namespace Cg.Tests.CgLogin
             Demarrer("Admin",
                 () =>
                 {
-                    var grille = Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                    var grille = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
                     var test = grille.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["Societe"].Text == "Test");
                     Assert.Equal("Société de Test", test.Cells["Libelle"].Text);
                     Assert.Equal("2026", test.Cells["ExerciceCourant"].Text);
                     grille.ActiveRow = test;
-                    Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
                 },
                 () =>
                 {
@@ -96,13 +91,13 @@ namespace Cg.Tests.CgLogin
                     Assert.Equal(new DateTime(2026, 12, 31), ClasseStatic.DateFinExercice);
                     Assert.Contains("Société Test", menu.Text);
                     // No licence right: the menu without VAT, cut to the rights of AutMenu.
-                    var barre = Champ<MenuStrip>(menu, "menuStrip1");
+                    var barre = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<MenuStrip>(menu, "menuStrip1");
                     Assert.True(barre.Visible);
-                    Assert.False(Champ<MenuStrip>(menu, "menuStrip2").Visible);
-                    Assert.True(Champ<ToolStripMenuItem>(menu, "mnSaisiedeBase").Available);
-                    Assert.False(Champ<ToolStripMenuItem>(menu, "mnAnalytique").Available);
+                    Assert.False(Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<MenuStrip>(menu, "menuStrip2").Visible);
+                    Assert.True(Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<ToolStripMenuItem>(menu, "mnSaisiedeBase").Available);
+                    Assert.False(Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<ToolStripMenuItem>(menu, "mnAnalytique").Available);
                     Assert.Equal(DateTime.Today, Convert.ToDateTime(Scalaire("CgCommune", "select DateAcces from AutSoc where NomUtilisateur = 'Admin' and Societe = 'Test'")).Date);
-                    Champ<ToolStripMenuItem>(menu, "quitterToolStripMenuItem").PerformClick();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<ToolStripMenuItem>(menu, "quitterToolStripMenuItem").PerformClick();
                 },
                 () =>
                 {
@@ -130,14 +125,14 @@ namespace Cg.Tests.CgLogin
             Demarrer("Admin",
                 () =>
                 {
-                    var grille = Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                    var grille = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
                     grille.ActiveRow = grille.Rows[0];
-                    Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
                 },
                 () =>
                 {
                     // The sign-in upgrade has already run once; the menu entry runs it again.
-                    Champ<ToolStripMenuItem>(Ouvert<FrmGenerale>(), "mnCgMajSql").PerformClick();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<ToolStripMenuItem>(Ouvert<FrmGenerale>(), "mnCgMajSql").PerformClick();
                     Assert.Equal(0, Convert.ToInt32(Scalaire("CgTest", "select count(*) from Mouvement where LibOpr in ('sans compte', 'sans journal')")));
                     Ouvert<FrmGenerale>().Close();
                 },
@@ -150,26 +145,26 @@ namespace Cg.Tests.CgLogin
             Demarrer("Admin",
                 () =>
                 {
-                    var grille = Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                    var grille = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
                     grille.ActiveRow = grille.Rows[0];
-                    Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
                 },
                 () =>
                 {
                     var menu = Ouvert<FrmGenerale>();
-                    Champ<ToolStripMenuItem>(menu, "styleToolStripMenuItem").PerformClick();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<ToolStripMenuItem>(menu, "styleToolStripMenuItem").PerformClick();
                     var style = Ouvert<FrmStyleSelect>();
                     Assert.Same(menu, style.MdiParent);
                     // A second click finds the open screen instead of opening another.
-                    Champ<ToolStripMenuItem>(menu, "styleToolStripMenuItem").PerformClick();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<ToolStripMenuItem>(menu, "styleToolStripMenuItem").PerformClick();
                     Assert.Single(menu.MdiChildren);
-                    Champ<ToolStripMenuItem>(menu, "mosaiqueVerticaleToolStripMenuItem1").PerformClick();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<ToolStripMenuItem>(menu, "mosaiqueVerticaleToolStripMenuItem1").PerformClick();
                     var zone = menu.Controls.OfType<MdiClient>().Single().ClientRectangle;
                     Assert.Equal(zone.Height, style.Height);
-                    var options = Champ<CheckBox[]>(style, "chkOptions");
+                    var options = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<CheckBox[]>(style, "chkOptions");
                     options[9].Checked = false;
                     options[4].Checked = true;
-                    Champ<btnValider>(style, "btnValider1").PerformClick();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(style, "btnValider1").PerformClick();
                     Assert.False(FrmGenerale.ImageFond);
                     Assert.True(ClasseStatic.ScrolHorizontal);
                     Assert.Null(menu.BackgroundImage);
@@ -191,9 +186,9 @@ namespace Cg.Tests.CgLogin
             Demarrer("Admin",
                 () =>
                 {
-                    var grille = Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                    var grille = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
                     grille.ActiveRow = grille.Rows[0];
-                    Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
                 },
                 () =>
                 {
@@ -208,7 +203,7 @@ namespace Cg.Tests.CgLogin
                             else feuilles.Add(item);
                         }
                     };
-                    parcourir(Champ<MenuStrip>(menu, "menuStrip1").Items);
+                    parcourir(Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<MenuStrip>(menu, "menuStrip1").Items);
                     var fermeture = new Timer { Interval = 200 };
                     fermeture.Tick += delegate
                     {

@@ -27,17 +27,6 @@ namespace Cg.Tests.Lettrage
             Demo.Sql("CgTest", "delete from ELettrage where NumLettrage in (9901, 9902) or NumLettrage in (select NumLettrage from Mouvement where NumPiece = 'ZZ-LET'); delete from Mouvement where NumPiece = 'ZZ-LET'");
         }
 
-        /// <summary>A field of a screen, declared by its class or a base (LettrageAuto, FrmLettrageMan and FrmEdtGrdLvrLetrg derive from their twins).</summary>
-        private static T Champ<T>(object ecran, string nom)
-        {
-            for (var t = ecran.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(ecran);
-            }
-            throw new ArgumentException(nom);
-        }
-
         private static object Lettre(int numOpr)
         {
             return Demo.Sql("CgTest", "select NumLettrage from Mouvement where NumOpr = @p0", numOpr);
@@ -54,7 +43,7 @@ namespace Cg.Tests.Lettrage
                 using (var ecran = new LettrageAuto())
                 {
                     ecran.Show();
-                    Champ<Button>(ecran, "btMontant").PerformClick();
+                    Demo.Champ<Button>(ecran, "btMontant").PerformClick();
                 }
                 var num = Lettre(ops[0]);
                 Assert.NotEqual(0, Convert.ToInt32(num));
@@ -76,7 +65,7 @@ namespace Cg.Tests.Lettrage
                 using (var ecran = new LettrageAuto())
                 {
                     ecran.Show();
-                    Champ<Button>(ecran, "btMontant").PerformClick();
+                    Demo.Champ<Button>(ecran, "btMontant").PerformClick();
                 }
                 Assert.Equal(0, Convert.ToInt32(Lettre(ops[0])));
                 Assert.Equal(0, Convert.ToInt32(Lettre(ops[1])));
@@ -95,7 +84,7 @@ namespace Cg.Tests.Lettrage
                 using (var ecran = new FrmLettrageManNumAuto())
                 {
                     ecran.Show();
-                    var ds = Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1");
+                    var ds = Demo.Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1");
                     var lettrage = ds.ELettrage.NewELettrageRow();
                     lettrage.NumLettrage = lettrage.NumNegatif;
                     lettrage.Compte = Client;
@@ -103,7 +92,7 @@ namespace Cg.Tests.Lettrage
                     ds.ELettrage.AddELettrageRow(lettrage);
                     foreach (int op in ops)
                         ds.Mouvement.FindByNumOpr(op).NumLettrage = lettrage.NumLettrage;
-                    Champ<Button>(ecran, "btnValider1").PerformClick();
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
                 Assert.Equal(max + 1, Convert.ToInt32(Lettre(ops[0])));
                 Assert.Equal(max + 1, Convert.ToInt32(Lettre(ops[1])));
@@ -122,11 +111,11 @@ namespace Cg.Tests.Lettrage
                 using (var ecran = new FrmLettrageMan())
                 {
                     ecran.Show();
-                    var ds = Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1");
+                    var ds = Demo.Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1");
                     ds.ELettrage.AddELettrageRow(9901, 2026, DateTime.Today, Client, 1, 0, 0, "manuel");
                     foreach (int op in ops)
                         ds.Mouvement.FindByNumOpr(op).NumLettrage = 9901;
-                    Champ<Button>(ecran, "btnValider1").PerformClick();
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
                 Assert.Equal(9901, Convert.ToInt32(Lettre(ops[0])));
                 Assert.Equal(9901, Convert.ToInt32(Lettre(ops[1])));
@@ -143,10 +132,10 @@ namespace Cg.Tests.Lettrage
                 using (var ecran = new FrmSsLettrabilité())
                 {
                     ecran.Show();
-                    var ds = Champ<DsLetrblt>(ecran, "dsLetrblt");
+                    var ds = Demo.Champ<DsLetrblt>(ecran, "dsLetrblt");
                     Assert.True(ds.PlanComptable.Count > 30);
                     ds.PlanComptable.FindByCompte("5141000000").Lettrabilite = true;
-                    Champ<Button>(ecran, "btnValider1").PerformClick();
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
                 Assert.Equal(true, Demo.Sql("CgTest", "select Lettrabilite from PlanComptable where Compte = '5141000000'"));
             }
@@ -164,19 +153,19 @@ namespace Cg.Tests.Lettrage
                 using (var ecran = new FrmCsLettrage())
                 {
                     ecran.Show();
-                    Champ<TextBox>(ecran, "txtCompte").Text = Client;
-                    Champ<Button>(ecran, "btnRecherche1").PerformClick();
-                    var lettrage = Champ<BindingSource>(ecran, "eLettrageBindingSource").Cast<System.Data.DataRowView>().Select(v => (DsLtrgeMnl.ELettrageRow)v.Row).Single(r => r.NumLettrage == 9902);
+                    Demo.Champ<TextBox>(ecran, "txtCompte").Text = Client;
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var lettrage = Demo.Champ<BindingSource>(ecran, "eLettrageBindingSource").Cast<System.Data.DataRowView>().Select(v => (DsLtrgeMnl.ELettrageRow)v.Row).Single(r => r.NumLettrage == 9902);
                     Assert.Equal(Client, lettrage.Compte);
                     Assert.Equal(2, lettrage.GetMouvementRows().Length);
                 }
                 using (var ecran = new FrmEdtGrdLvrLetrg())
                 {
                     ecran.Show();
-                    Champ<TextBox>(ecran, "txtCompteDebut").Text = Client;
-                    Champ<TextBox>(ecran, "txtCompteFin").Text = Client;
-                    Champ<Button>(ecran, "btnRecherche1").PerformClick();
-                    var rapport = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Champ<CrystalDecisions.Windows.Forms.CrystalReportViewer>(ecran, "crystalReportViewer1").ReportSource;
+                    Demo.Champ<TextBox>(ecran, "txtCompteDebut").Text = Client;
+                    Demo.Champ<TextBox>(ecran, "txtCompteFin").Text = Client;
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var rapport = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Demo.Champ<CrystalDecisions.Windows.Forms.CrystalReportViewer>(ecran, "crystalReportViewer1").ReportSource;
                     Assert.Contains("ZZ-LET", rapport.Render());
                 }
             }

@@ -16,18 +16,8 @@ namespace Cg.Tests.SaisiedeBase
             {
                 ecran.Show();
                 ajouter(ecran);
-                Champ<Button>(ecran, bouton).PerformClick();
+                Demo.Champ<Button>(ecran, bouton).PerformClick();
             }
-        }
-
-        private static T Champ<T>(object ecran, string nom)
-        {
-            for (var t = ecran.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(ecran);
-            }
-            throw new ArgumentException(nom);
         }
 
         private static void Nettoyer()
@@ -48,7 +38,7 @@ namespace Cg.Tests.SaisiedeBase
             {
                 Saisir(new FrmPlanComptableTva(), "btnValider1", e =>
                 {
-                    var plan = Champ<DsPlCpte>(e, "DsPlCpte").PlanComptable;
+                    var plan = Demo.Champ<DsPlCpte>(e, "DsPlCpte").PlanComptable;
                     Assert.NotNull(plan.FindByCompte("4411000001"));
                     Assert.NotNull(plan.FindByCompte("5141000000"));
                     Assert.Null(plan.FindByCompte("7111000000"));
@@ -68,8 +58,8 @@ namespace Cg.Tests.SaisiedeBase
             {
                 Saisir(new FrmSSTiers(), "btnValider", e =>
                 {
-                    Champ<Infragistics.Win.UltraWinEditors.UltraComboEditor>(e, "CmbType").Value = (short)1;
-                    var ds = Champ<DsTierss>(e, "dsTiers");
+                    Demo.Champ<Infragistics.Win.UltraWinEditors.UltraComboEditor>(e, "CmbType").Value = (short)1;
+                    var ds = Demo.Champ<DsTierss>(e, "dsTiers");
                     Assert.NotNull(ds.Tiers.FindByTypeTiersCompteTiers(1, "3421000001"));
                     Assert.Null(ds.Tiers.FindByTypeTiersCompteTiers(2, "4411000001"));
                     var t = ds.Tiers.NewTiersRow();
@@ -90,17 +80,17 @@ namespace Cg.Tests.SaisiedeBase
             {
                 Saisir(new comptebancaire(), "btnValider", e =>
                 {
-                    var ds = Champ<DsCpteBq>(e, "DsCpteBq");
+                    var ds = Demo.Champ<DsCpteBq>(e, "DsCpteBq");
                     Assert.Equal("Banque Populaire", ds.CompteBancaire.FindByIdCompteBancaire(1).LibBanque);
                     var c = ds.CompteBancaire.NewCompteBancaireRow();
                     c.IdCompteBancaire = 9; c.Libelle = "Compte test"; c.Banque = "BP"; c.CompteBanque = "5141000000"; c.JournalBanque = "BQ";
                     ds.CompteBancaire.AddCompteBancaireRow(c);
                 });
                 Saisir(new ModeleChqe(), "btnValider", e =>
-                    Champ<DsChq>(e, "DsChq").EModeleCheque.AddEModeleChequeRow("ZCHQ", 10, "Chèques test", "5111100000", "BQ", "5111200000", "BQ", "OD", 1));
+                    Demo.Champ<DsChq>(e, "DsChq").EModeleCheque.AddEModeleChequeRow("ZCHQ", 10, "Chèques test", "5111100000", "BQ", "5111200000", "BQ", "OD", 1));
                 Saisir(new FrmModelLbr(), "btnValider", e =>
                 {
-                    var ds = Champ<CgModeleLibre>(e, "cgModeleLibre1");
+                    var ds = Demo.Champ<CgModeleLibre>(e, "cgModeleLibre1");
                     ds.EModeleLibre.AddEModeleLibreRow("ZLIB", "Loyer", 1, "OD", "");
                     var l = ds.MvtModeleLibre.NewMvtModeleLibreRow();
                     l.Modele = "ZLIB"; l.Compte = "6131000000"; l.LibOpr = "Loyer mensuel"; l.Sens = false; l.Montant = 3000; l.Journal = "OD";
@@ -122,12 +112,12 @@ namespace Cg.Tests.SaisiedeBase
             {
                 Saisir(new FrmTypePlanComptable(), "btnValider", e =>
                 {
-                    var ds = Champ<DsCmPlgCpte>(e, "DsCmPlgCpte");
+                    var ds = Demo.Champ<DsCmPlgCpte>(e, "DsCmPlgCpte");
                     ds.TypeCompte.AddTypeCompteRow(70, "Type test", false);
                     ds.PlageCompte.AddPlageCompteRow(70, 70, "Plage test", "6190000000", "6199zzzzzz", "", false);
                 });
                 Saisir(new FrmPlanNormalise(), "btnValider", e =>
-                    Champ<DsCmPlBs>(e, "DsCmPlBs").PlanBase1.AddPlanBase1Row(1, "6199000000", "Dotations test", false, true, false, 0, 0));
+                    Demo.Champ<DsCmPlBs>(e, "DsCmPlBs").PlanBase1.AddPlanBase1Row(1, "6199000000", "Dotations test", false, true, false, 0, 0));
                 Assert.Equal("6199zzzzzz", Demo.Sql("CgCommune", "select CompteFin from PlageCompte where IdTypeCompte = 70"));
                 Assert.Equal("Dotations test", Demo.Sql("CgCommune", "select Intitule from PlanBase where Compte = '6199000000' and ModeleNormalSimplifie = 1"));
             }
@@ -141,17 +131,17 @@ namespace Cg.Tests.SaisiedeBase
             Nettoyer();
             try
             {
-                Saisir(new FrmVille(), "btnValider1", e => Champ<DsBases>(e, "dsBases1").Ville.AddVilleRow("ZFES", "Fès", "MA"));
-                Saisir(new FrmDevise(), "btnValider1", e => Champ<DsBases>(e, "dsBases1").Devise.AddDeviseRow("ZEU", "Euro", 10.8m));
-                Saisir(new FrmCaisse(), "btnValider1", e => Champ<DsBases>(e, "dsBases1").Caisse.AddCaisseRow("Caisse test", "5161000000", "CA", "", "Rabat"));
-                Saisir(new FrmRubrique(), "btnValider1", e => Champ<DsBases>(e, "dsBases1").Rubrique.AddRubriqueRow("ZRUB", "Rubrique test", "7111000000", "4455100000", "", 10));
-                Saisir(new FrmSensCompte(), "btnValider1", e => Champ<DsBases>(e, "dsBases1").SensCompte.AddSensCompteRow("8", true, "Classe 8"));
-                Saisir(new FrmImprimTva(), "btnValider1", e => Champ<DsBases>(e, "dsBases1").ImprimeTva.AddImprimeTvaRow(99, 1, 1, 7, "Ligne test"));
-                Saisir(new FrmProjet(), "btnValider1", e => Champ<DsBases>(e, "dsBases1").Projet.AddProjetRow("ZPRJ", "Projet test", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
-                Saisir(new FrmMisAjouContrôl(), "btnValider1", e => Champ<DsBases>(e, "dsBases1").PlanComptable.FindByCompte("5161000000").CtrlPosition = true);
+                Saisir(new FrmVille(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Ville.AddVilleRow("ZFES", "Fès", "MA"));
+                Saisir(new FrmDevise(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Devise.AddDeviseRow("ZEU", "Euro", 10.8m));
+                Saisir(new FrmCaisse(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Caisse.AddCaisseRow("Caisse test", "5161000000", "CA", "", "Rabat"));
+                Saisir(new FrmRubrique(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Rubrique.AddRubriqueRow("ZRUB", "Rubrique test", "7111000000", "4455100000", "", 10));
+                Saisir(new FrmSensCompte(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").SensCompte.AddSensCompteRow("8", true, "Classe 8"));
+                Saisir(new FrmImprimTva(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").ImprimeTva.AddImprimeTvaRow(99, 1, 1, 7, "Ligne test"));
+                Saisir(new FrmProjet(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Projet.AddProjetRow("ZPRJ", "Projet test", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
+                Saisir(new FrmMisAjouContrôl(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").PlanComptable.FindByCompte("5161000000").CtrlPosition = true);
                 Saisir(new FrmBnqAgnceTexBox(), "btnValider1", e =>
                 {
-                    var ds = Champ<DsBases>(e, "dsBases1");
+                    var ds = Demo.Champ<DsBases>(e, "dsBases1");
                     ds.Banque.AddBanqueRow("ZBQ", "Banque test");
                     ds.Agence.AddAgenceRow("ZAG1", "ZBQ", "Agence test", "", "Fès");
                 });

@@ -147,11 +147,6 @@ namespace Cg.Tests.SuiviReleve
             Nettoyer("ENCD1", "ENF1");
         }
 
-        private static T Champ<T>(FrmCsRappReleveCompta ecran, string nom)
-        {
-            return (T)typeof(FrmCsRappReleveCompta).GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ecran);
-        }
-
         [Fact]
         public void ConsultationLiaisons_LEcritureLieeSousSonReleve()
         {
@@ -166,8 +161,8 @@ namespace Cg.Tests.SuiviReleve
             using (var ecran = new FrmCsLiaisonCompta2())
             {
                 ecran.Show();
-                Champ<UltraCombo>(ecran, "CmbCompte").PerformAction(UltraComboAction.FirstRow);
-                var ds = Champ<DsRappReleveCompta>(ecran, "dsRappReleveCompta");
+                Demo.Champ<UltraCombo>(ecran, "CmbCompte").PerformAction(UltraComboAction.FirstRow);
+                var ds = Demo.Champ<DsRappReleveCompta>(ecran, "dsRappReleveCompta");
                 Assert.Equal(releve, ds.Mouvement.First(r => r.NumPiece == "LIAIS1").IdReleve);
                 Assert.Contains(ds.EReleve, r => r.IdReleve == releve);
             }
