@@ -717,6 +717,30 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void ChequesALEncaissement_ValiderEncaisseLeChequeALaDateDuJour()
+        {
+            Session();
+            Nettoyer("T-CE1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation) values (@p0, @p1, 20, 'T-CE1', 100, 50, 30)", new DateTime(2026, 3, 2), Client);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmEncaischqportfeuille { TypeComptabilisation = "CAE" })
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Demo.Appeler(ecran, "rbSaisieOui_Click");
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(31, Compter("select TypeComptabilisation from EncaisRegl where NumDocument = 'T-CE1' and Encaissement = 1 and DateEncaissement = @p0", DateTime.Today));
+            }
+            finally
+            {
+                Nettoyer("T-CE1");
+            }
+        }
+
+        [Fact]
         public void AnnulationChequesALEncaissement_RemetLeChequeEnPortefeuille()
         {
             Session();
@@ -903,6 +927,30 @@ namespace Cg.Tests.Gestion
             finally
             {
                 Nettoyer("T-AE1");
+            }
+        }
+
+        [Fact]
+        public void LiquidationEffetsAPayer_ValiderLiquideLEffetALaDateDuJour()
+        {
+            Session();
+            Nettoyer("T-LP1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation) values (@p0, @p1, 30, 'T-LP1', 100, 50, 50)", new DateTime(2026, 3, 2), Fournisseur);
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new ConsultationEAP())
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Demo.Appeler(ecran, "rbSaisieOui_Click");
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(54, Compter("select TypeComptabilisation from EncaisRegl where NumDocument = 'T-LP1' and Liquidation = 1 and DateLiquidation = @p0", DateTime.Today));
+            }
+            finally
+            {
+                Nettoyer("T-LP1");
             }
         }
 
