@@ -13,7 +13,7 @@ namespace Cg.Tests.PreparationAnalytique
     {
         private static void Nettoyer()
         {
-            Demo.Sql("CgTest", "delete from MvtAnalytique where Section = 'ZL'; delete from MvtAnalytique where NumOprCg in (select NumOpr from Mouvement where NumPiece = 'ZZ-ANA'); delete from Mouvement where NumPiece = 'ZZ-ANA'; "
+            Demo.Sql("CgTest", "delete from MvtAnalytique where NumOprCg is null and Section like 'Z%'; delete from MvtAnalytique where NumOprCg in (select NumOpr from Mouvement where NumPiece = 'ZZ-ANA'); delete from Mouvement where NumPiece = 'ZZ-ANA'; "
                 + "delete from RepartitionFixe where Compte = '6111000000'; update PlanComptable set ModeRepartition = null, SectionAnalytique = null where Compte = '6111000000'; "
                 + "delete from SectionAnalytique where SectionAnalytique like 'Z%'; delete from Produit where Produit like 'Z%'; delete from UniteRepartition where Unite like 'Z%'; delete from NatureAnalytique where NatureAnalytique like 'Z%'");
         }
@@ -83,7 +83,7 @@ namespace Cg.Tests.PreparationAnalytique
                 using (var e = new FrmAnalyse())
                 {
                     e.Show();
-                    Assert.Equal(300m, Demo.Champ<DsAnalyse>(e, "dsAnalyse1").Analyse.FindBySectionProduitCompte("ZB", "ZP2", "6111000000").Debit);
+                    Assert.Equal(300m, Demo.Champ<DsAnalyse>(e, "dsAnalyse1").Analyse.Compute("sum(Debit)", "Section = 'ZB' and Produit = 'ZP2' and Compte = '6111000000'"));
                 }
             }
             finally { Nettoyer(); }
@@ -141,7 +141,7 @@ namespace Cg.Tests.PreparationAnalytique
         }
 
         [Fact]
-        public void RepartitionManuelle_ValiderEnregistreLaLigneAnalytique()
+        public void RepartitionManuelle_LesLignesSaisiesPortentLeCompteEtFigurentALAnalyseAvecLesMouvementsLibres()
         {
             Demo.Session();
             Nettoyer();
@@ -149,24 +149,34 @@ namespace Cg.Tests.PreparationAnalytique
             try
             {
                 Demo.Sql("CgTest", "update PlanComptable set ModeRepartition = 2 where Compte = '6111000000'");
+                // a free movement with no account
+                Demo.Sql("CgTest", "insert into MvtAnalytique (Periode, Section, Produit, Debit, Credit, TypeMvt) values (202605, 'ZA', 'ZP1', 75, 0, 2)");
                 using (var e = new FrmRepartitionManu())
                 {
                     e.Show();
                     var ds = Demo.Champ<dsRepartitionManu>(e, "dsRepartitionManu1");
-                    var ligne = ds.MvtAnalytique.NewMvtAnalytiqueRow();
-                    ligne.NumOprCg = numOpr;
-                    ligne.Compte = "6111000000";
-                    ligne.Section = "ZA";
-                    ligne.Produit = "ZP1";
-                    ligne.Periode = 202603;
-                    ligne.Debit = 250;
-                    ligne.Credit = 0;
-                    ligne.TypeMvt = 0;
-                    ds.MvtAnalytique.AddMvtAnalytiqueRow(ligne);
-                    Assert.Same(ds.Mouvement.FindByNumOpr(numOpr), ligne.MouvementRow);
+                    // the rows typed in the lower grid: section, product, period and amount
+                    foreach (var saisie in new[] { new { Section = "ZA", Debit = 180m }, new { Section = "ZB", Debit = 120m } })
+                    {
+                        var ligne = ds.MvtAnalytique.NewMvtAnalytiqueRow();
+                        ligne.NumOprCg = numOpr;
+                        ligne.Section = saisie.Section;
+                        ligne.Produit = "ZP1";
+                        ligne.Periode = 202603;
+                        ligne.Debit = saisie.Debit;
+                        ligne.Credit = 0;
+                        ds.MvtAnalytique.AddMvtAnalytiqueRow(ligne);
+                    }
                     Demo.Champ<Button>(e, "btnValider").PerformClick();
                 }
-                Assert.Equal(250m, Demo.Sql("CgTest", "select Debit from MvtAnalytique where NumOprCg = @p0", numOpr));
+                Assert.Equal(2, Convert.ToInt32(Demo.Sql("CgTest", "select count(*) from MvtAnalytique where NumOprCg = @p0 and Compte = '6111000000' and TypeMvt = 0", numOpr)));
+                using (var e = new FrmAnalyse())
+                {
+                    e.Show();
+                    var analyse = Demo.Champ<DsAnalyse>(e, "dsAnalyse1").Analyse;
+                    Assert.Equal(255m, analyse.Compute("sum(Debit)", "Section = 'ZA'"));
+                    Assert.Equal(120m, analyse.Compute("sum(Debit)", "Section = 'ZB'"));
+                }
             }
             finally { Nettoyer(); }
         }

@@ -150,11 +150,6 @@ namespace ConsultationsAnalytique
                 return row;
             }
 
-            public AnalyseRow FindBySectionProduitCompte(string Section, string Produit, string Compte)
-            {
-                return (AnalyseRow)this.Rows.Find(new object[] { Section, Produit, Compte });
-            }
-
             public override DataTable Clone()
             {
                 AnalyseDataTable cln = (AnalyseDataTable)base.Clone();
@@ -191,10 +186,6 @@ namespace ConsultationsAnalytique
                 base.Columns.Add(this.columnDebit);
                 this.columnCredit = new DataColumn("Credit", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnCredit);
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnSection, this.columnProduit, this.columnCompte }, true));
-                this.columnSection.AllowDBNull = false;
-                this.columnProduit.AllowDBNull = false;
-                this.columnCompte.AllowDBNull = false;
             }
 
             public AnalyseRow NewAnalyseRow()
@@ -229,19 +220,19 @@ namespace ConsultationsAnalytique
 
             public string Section
             {
-                get { return (string)this[this.tableAnalyse.SectionColumn]; }
+                get { try { return (string)this[this.tableAnalyse.SectionColumn]; } catch (InvalidCastException e) { throw new StrongTypingException("La valeur de la colonne 'Section' dans la table 'Analyse' est DBNull.", e); } }
                 set { this[this.tableAnalyse.SectionColumn] = value; }
             }
 
             public string Produit
             {
-                get { return (string)this[this.tableAnalyse.ProduitColumn]; }
+                get { try { return (string)this[this.tableAnalyse.ProduitColumn]; } catch (InvalidCastException e) { throw new StrongTypingException("La valeur de la colonne 'Produit' dans la table 'Analyse' est DBNull.", e); } }
                 set { this[this.tableAnalyse.ProduitColumn] = value; }
             }
 
             public string Compte
             {
-                get { return (string)this[this.tableAnalyse.CompteColumn]; }
+                get { try { return (string)this[this.tableAnalyse.CompteColumn]; } catch (InvalidCastException e) { throw new StrongTypingException("La valeur de la colonne 'Compte' dans la table 'Analyse' est DBNull.", e); } }
                 set { this[this.tableAnalyse.CompteColumn] = value; }
             }
 
@@ -385,7 +376,7 @@ namespace ConsultationsAnalytique.DsAnalyseTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.Section, a.Produit, a.Compte, p.Intitule, sum(isnull(a.Debit, 0)) AS Debit, sum(isnull(a.Credit, 0)) AS Credit FROM dbo.MvtAnalytique a INNER JOIN dbo.Mouvement m ON m.NumOpr = a.NumOprCg LEFT OUTER JOIN dbo.PlanComptable p ON p.Compte = a.Compte WHERE (m.Exercice = @Exercice) GROUP BY a.Section, a.Produit, a.Compte, p.Intitule ORDER BY a.Section, a.Produit, a.Compte";
+            this._commandCollection[0].CommandText = "SELECT a.Section, a.Produit, a.Compte, p.Intitule, sum(isnull(a.Debit, 0)) AS Debit, sum(isnull(a.Credit, 0)) AS Credit FROM dbo.MvtAnalytique a LEFT OUTER JOIN dbo.Mouvement m ON m.NumOpr = a.NumOprCg LEFT OUTER JOIN dbo.PlanComptable p ON p.Compte = a.Compte WHERE (m.Exercice = @Exercice) OR (a.NumOprCg IS NULL) AND (a.Periode BETWEEN @Exercice * 100 + 1 AND @Exercice * 100 + 12) GROUP BY a.Section, a.Produit, a.Compte, p.Intitule ORDER BY a.Section, a.Produit, a.Compte";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));
         }
