@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using BasesAnalytique;
 using Cg.Tests.SaisiedeBaseSansTva;
@@ -15,7 +16,7 @@ namespace Cg.Tests.PreparationAnalytique
         {
             Demo.Sql("CgTest", "delete from MvtAnalytique where NumOprCg is null and Section like 'Z%'; delete from MvtAnalytique where NumOprCg in (select NumOpr from Mouvement where NumPiece = 'ZZ-ANA'); delete from Mouvement where NumPiece = 'ZZ-ANA'; "
                 + "delete from RepartitionFixe where Compte = '6111000000'; update PlanComptable set ModeRepartition = null, SectionAnalytique = null where Compte = '6111000000'; "
-                + "delete from SectionAnalytique where SectionAnalytique like 'Z%'; delete from Produit where Produit like 'Z%'; delete from UniteRepartition where Unite like 'Z%'; delete from NatureAnalytique where NatureAnalytique like 'Z%'");
+                + "delete from SectionAnalytique where ltrim(SectionAnalytique) like 'Z%'; delete from Produit where ltrim(Produit) like 'Z%'; delete from UniteRepartition where Unite like 'Z%'; delete from NatureAnalytique where NatureAnalytique like 'Z%'");
         }
 
         /// <summary>A purchase of 400 on 6111000000 in 2026; returns its NumOpr.</summary>
@@ -49,6 +50,36 @@ namespace Cg.Tests.PreparationAnalytique
                 Assert.Equal("Atelier", Demo.Sql("CgTest", "select Libelle from SectionAnalytique where SectionAnalytique = 'ZA'"));
                 Assert.Equal("7111000000", Demo.Sql("CgTest", "select Compte from Produit where Produit = 'ZP1'"));
                 Assert.Equal((short)1, Demo.Sql("CgTest", "select ModeRepartition from PlanComptable where Compte = '6111000000'"));
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
+        public void Sections_UnCodeTapeEstEnregistreSurDixCaracteresCommeLaRepartitionManuelle()
+        {
+            Demo.Session();
+            Nettoyer();
+            try
+            {
+                using (var e = new FrmssSection())
+                {
+                    e.Show();
+                    Application.DoEvents();
+                    var vue = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(e, "ultraGrid1").Controls.OfType<DataGridView>().First(v => v.Visible);
+                    e.ActiveControl = vue;
+                    int n = vue.Rows.Count - 1;
+                    // the label first (the grid stand-in activates no cell of the add row before the row joins the list), then the code, then the code's cell is left
+                    foreach (var saisie in new[] { new[] { "Libelle", "Atelier" }, new[] { "SectionAnalytique", "ZATEL" } })
+                    {
+                        vue.CurrentCell = vue.Rows[n].Cells[saisie[0]];
+                        vue.BeginEdit(true);
+                        vue.EditingControl.Text = saisie[1];
+                        vue.EndEdit();
+                    }
+                    vue.CurrentCell = vue.Rows[n].Cells["Libelle"];
+                    Demo.Champ<Button>(e, "btnValider1").PerformClick();
+                }
+                Assert.Equal("Atelier", Demo.Sql("CgTest", "select Libelle from SectionAnalytique where SectionAnalytique = @p0", DllBase.ClasseStatic.Mad("ZATEL", 10)));
             }
             finally { Nettoyer(); }
         }

@@ -29,6 +29,12 @@ namespace BasesAnalytique
             sectionAnalytiqueTableAdapter.Fill(dsBasesAnalytique1.SectionAnalytique);
         }
 
+        private void ultraGrid1_BeforeCellDeactivate(object sender, CancelEventArgs e)
+        {
+            // Codes are stored as Répartition Manuelle writes them: right-aligned on ten characters.
+            if (ultraGrid1.ActiveCell.Column.Key == "SectionAnalytique" && ultraGrid1.ActiveCell.Text.Trim() != "") ultraGrid1.ActiveCell.Value = ClasseStatic.Mad(ultraGrid1.ActiveCell.Text, 10);
+        }
+
         private void btnValider1_Click(object sender, EventArgs e)
         {
             Validate();
@@ -78,6 +84,7 @@ namespace BasesAnalytique
             this.ultraGrid1.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.ultraGrid1.Location = new System.Drawing.Point(0, 0);
             this.ultraGrid1.Name = "ultraGrid1";
+            this.ultraGrid1.BeforeCellDeactivate += new System.ComponentModel.CancelEventHandler(this.ultraGrid1_BeforeCellDeactivate);
             this.ultraGrid1.Size = new System.Drawing.Size(800, 400);
             this.ultraGrid1.TabIndex = 0;
             // 
