@@ -14,7 +14,7 @@ namespace Cg.Tests.PreparationAnalytique
     {
         private static void Nettoyer()
         {
-            Demo.Sql("CgTest", "delete from MvtAnalytique where NumOprCg is null and Section like 'Z%'; delete from MvtAnalytique where NumOprCg in (select NumOpr from Mouvement where NumPiece = 'ZZ-ANA'); delete from Mouvement where NumPiece = 'ZZ-ANA'; "
+            Demo.Sql("CgTest", "delete from MvtAnalytique where NumOprCg is null and ltrim(Section) like 'Z%'; delete from MvtAnalytique where NumOprCg in (select NumOpr from Mouvement where NumPiece = 'ZZ-ANA'); delete from Mouvement where NumPiece = 'ZZ-ANA'; "
                 + "delete from RepartitionFixe where Compte = '6111000000'; update PlanComptable set ModeRepartition = null, SectionAnalytique = null where Compte = '6111000000'; "
                 + "delete from SectionAnalytique where ltrim(SectionAnalytique) like 'Z%'; delete from Produit where ltrim(Produit) like 'Z%'; delete from UniteRepartition where Unite like 'Z%'; delete from NatureAnalytique where NatureAnalytique like 'Z%'");
         }
@@ -180,8 +180,8 @@ namespace Cg.Tests.PreparationAnalytique
             try
             {
                 Demo.Sql("CgTest", "update PlanComptable set ModeRepartition = 2 where Compte = '6111000000'");
-                // a free movement with no account
-                Demo.Sql("CgTest", "insert into MvtAnalytique (Periode, Section, Produit, Debit, Credit, TypeMvt) values (202605, 'ZA', 'ZP1', 75, 0, 2)");
+                // a free movement with no account; the codes as the screens store them
+                Demo.Sql("CgTest", "insert into MvtAnalytique (Periode, Section, Produit, Debit, Credit, TypeMvt) values (202605, @p0, 'ZP1', 75, 0, 2)", DllBase.ClasseStatic.Mad("ZA", 10));
                 using (var e = new FrmRepartitionManu())
                 {
                     e.Show();
@@ -191,7 +191,7 @@ namespace Cg.Tests.PreparationAnalytique
                     {
                         var ligne = ds.MvtAnalytique.NewMvtAnalytiqueRow();
                         ligne.NumOprCg = numOpr;
-                        ligne.Section = saisie.Section;
+                        ligne.Section = DllBase.ClasseStatic.Mad(saisie.Section, 10);
                         ligne.Produit = "ZP1";
                         ligne.Periode = 202603;
                         ligne.Debit = saisie.Debit;
@@ -204,9 +204,12 @@ namespace Cg.Tests.PreparationAnalytique
                 using (var e = new FrmAnalyse())
                 {
                     e.Show();
-                    var analyse = Demo.Champ<DsAnalyse>(e, "dsAnalyse1").Analyse;
-                    Assert.Equal(255m, analyse.Compute("sum(Debit)", "Section = 'ZA'"));
-                    Assert.Equal(120m, analyse.Compute("sum(Debit)", "Section = 'ZB'"));
+                    // the section typed in the search box, then its rows' total
+                    Demo.Champ<TextBox>(e, "txtSection").Text = "ZA";
+                    Demo.Champ<Button>(e, "btnRecherche1").PerformClick();
+                    var vue = Demo.Champ<BindingSource>(e, "analyseBindingSource").List.Cast<System.Data.DataRowView>();
+                    Assert.Equal(255m, vue.Sum(r => (decimal)r["Debit"]));
+                    Assert.Equal(120m, Demo.Champ<DsAnalyse>(e, "dsAnalyse1").Analyse.Compute("sum(Debit)", "Section = '        ZB'"));
                 }
             }
             finally { Nettoyer(); }

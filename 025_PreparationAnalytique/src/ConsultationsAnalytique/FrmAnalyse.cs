@@ -47,7 +47,7 @@ namespace ConsultationsAnalytique
 
         private void btnRecherche1_Click(object sender, EventArgs e)
         {
-            analyseBindingSource.Filter = txtSection.Text.Trim() == "" ? "" : "Section = '" + txtSection.Text.Trim().Replace("'", "''") + "'";
+            analyseBindingSource.Filter = txtSection.Text.Trim() == "" ? "" : "Section = '" + ClasseStatic.Mad(txtSection.Text, 10).Replace("'", "''") + "'";
         }
     }
 }
