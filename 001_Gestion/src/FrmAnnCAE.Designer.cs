@@ -632,7 +632,6 @@ namespace Gestion
             this.txtDateFin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtDateFin.Location = new System.Drawing.Point(553, 35);
             this.txtDateFin.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDateFin.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
             this.txtDateFin.Name = "txtDateFin";
             this.txtDateFin.Size = new System.Drawing.Size(92, 20);
             this.txtDateFin.TabIndex = 33;
@@ -657,7 +656,6 @@ namespace Gestion
             this.txtDateDb.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtDateDb.Location = new System.Drawing.Point(553, 7);
             this.txtDateDb.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDateDb.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
             this.txtDateDb.MinDate = new System.DateTime(2000, 1, 1, 0, 0, 0, 0);
             this.txtDateDb.Name = "txtDateDb";
             this.txtDateDb.Size = new System.Drawing.Size(92, 20);

@@ -511,7 +511,6 @@ namespace Gestion
             this.DateAffectation.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DateAffectation.Location = new System.Drawing.Point(59, 7);
             this.DateAffectation.Margin = new System.Windows.Forms.Padding(2);
-            this.DateAffectation.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
             this.DateAffectation.Name = "DateAffectation";
             this.DateAffectation.Size = new System.Drawing.Size(85, 20);
             this.DateAffectation.TabIndex = 76;
@@ -626,7 +625,6 @@ namespace Gestion
             this.txtDateFin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtDateFin.Location = new System.Drawing.Point(553, 35);
             this.txtDateFin.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDateFin.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
             this.txtDateFin.Name = "txtDateFin";
             this.txtDateFin.Size = new System.Drawing.Size(92, 20);
             this.txtDateFin.TabIndex = 33;
@@ -651,7 +649,6 @@ namespace Gestion
             this.txtDateDb.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtDateDb.Location = new System.Drawing.Point(553, 7);
             this.txtDateDb.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDateDb.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
             this.txtDateDb.MinDate = new System.DateTime(2000, 1, 1, 0, 0, 0, 0);
             this.txtDateDb.Name = "txtDateDb";
             this.txtDateDb.Size = new System.Drawing.Size(92, 20);

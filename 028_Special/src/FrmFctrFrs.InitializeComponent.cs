@@ -1587,7 +1587,6 @@ namespace Special
             this.txtDateFin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtDateFin.Location = new System.Drawing.Point(221, 8);
             this.txtDateFin.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDateFin.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
             this.txtDateFin.Name = "txtDateFin";
             this.txtDateFin.Size = new System.Drawing.Size(92, 20);
             this.txtDateFin.TabIndex = 1;
@@ -1599,7 +1598,6 @@ namespace Special
             this.txtDateDb.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtDateDb.Location = new System.Drawing.Point(83, 8);
             this.txtDateDb.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDateDb.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
             this.txtDateDb.Name = "txtDateDb";
             this.txtDateDb.Size = new System.Drawing.Size(92, 20);
             this.txtDateDb.TabIndex = 0;

@@ -34,18 +34,13 @@ namespace Cg.Tests.Gestion
         }
 
         /// <summary>
-        /// The demo session, in the French culture of the program's users (the screens build
+        /// The demo session (exercise 2026), in the French culture of the program's users (the screens build
         /// their date filters from the pickers' text and parse them with their DataSet's French
-        /// locale, FrmFctrFrs: DsFctrFrs1.Locale fr-MC), on an exercise that the screens' date
-        /// pickers accept: their designer code stops them at 2020-12-31.
+        /// locale, FrmFctrFrs: DsFctrFrs1.Locale fr-MC).
         /// </summary>
         private static void Session()
         {
-            Demo.Session();
-            ClasseStatic.Exercice = 2020;
-            ClasseStatic.DateDebutExercice = new DateTime(2020, 1, 1);
-            ClasseStatic.DateFinExercice = new DateTime(2020, 12, 31);
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            Cg.Tests.Helpers.Session.Demo();
         }
 
         private static int Compter(string sql, params object[] valeurs)
@@ -67,9 +62,9 @@ namespace Cg.Tests.Gestion
                     Assert.NotNull(ds.PlanComptable.FindByCompte(Client));
                     var f = ds.EFacClient.NewEFacClientRow();
                     f.NumFacture = "T-FC1";
-                    f.DateFacture = new DateTime(2020, 3, 10);
+                    f.DateFacture = new DateTime(2026, 3, 10);
                     f.Compte = Client;
-                    f.ExerciceFacture = 2020;
+                    f.ExerciceFacture = 2026;
                     ds.EFacClient.AddEFacClientRow(f);
                     var l = ds.MvtFacClient.NewMvtFacClientRow();
                     l.IdOrigine = f.IdOrigine;
@@ -107,9 +102,9 @@ namespace Cg.Tests.Gestion
                     var ds = Demo.Champ<DsFctQuanelin>(ecran, "DsFctQuanelin1");
                     var f = ds.EFacClient.NewEFacClientRow();
                     f.NumFacture = "T-FC2";
-                    f.DateFacture = new DateTime(2020, 3, 10);
+                    f.DateFacture = new DateTime(2026, 3, 10);
                     f.Compte = Client;
-                    f.ExerciceFacture = 2020;
+                    f.ExerciceFacture = 2026;
                     ds.EFacClient.AddEFacClientRow(f);
                     var grille = Demo.Champ<GridBase>(ecran, "ultraGrid2");
                     grille.ActiveRow = grille.Rows.First(x => x.Cells["NumFacture"].Text == "T-FC2");
@@ -141,8 +136,8 @@ namespace Cg.Tests.Gestion
 
         private static int FactureClient(string numero, decimal total)
         {
-            Demo.Sql("CgTest", "insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 10, 2020, @p3, @p3, 0, 0)",
-                numero, new DateTime(2020, 3, 1), Client, total);
+            Demo.Sql("CgTest", "insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 10, 2026, @p3, @p3, 0, 0)",
+                numero, new DateTime(2026, 3, 1), Client, total);
             return Compter("select IdOrigine from EFacClient where NumFacture = @p0", numero);
         }
 
@@ -161,7 +156,7 @@ namespace Cg.Tests.Gestion
                     var ds = Demo.Champ<DsEncaisQuanelin>(ecran, "DsEncaisQuanelin1");
                     Demo.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 20;
                     var r = ds.EncaisRegl.NewEncaisReglRow();
-                    r.DateEncaisRegl = new DateTime(2020, 3, 15);
+                    r.DateEncaisRegl = new DateTime(2026, 3, 15);
                     r.CompteClient = Client;
                     r.ModeEncaisRegl = 20;
                     r.TypeComptabilisation = 20;
@@ -203,9 +198,9 @@ namespace Cg.Tests.Gestion
                     var ds = Demo.Champ<DsFctrFrs>(ecran, "DsFctrFrs1");
                     var f = ds.EFacFournisseur.NewEFacFournisseurRow();
                     f.NumFacture = "T-FF1";
-                    f.DateFacture = new DateTime(2020, 4, 2);
+                    f.DateFacture = new DateTime(2026, 4, 2);
                     f.Compte = Fournisseur;
-                    f.ExerciceFacture = 2020;
+                    f.ExerciceFacture = 2026;
                     ds.EFacFournisseur.AddEFacFournisseurRow(f);
                     var l = ds.MvtFacFournisseur.NewMvtFacFournisseurRow();
                     l.IdOrigine = f.IdOrigine;
@@ -241,9 +236,9 @@ namespace Cg.Tests.Gestion
                     var ds = Demo.Champ<DsFacture>(ecran, "dsFacture");
                     var f = ds.EFacClient.NewEFacClientRow();
                     f.NumFacture = "T-FA1";
-                    f.DateFacture = new DateTime(2020, 5, 5);
+                    f.DateFacture = new DateTime(2026, 5, 5);
                     f.Compte = Client;
-                    f.ExerciceFacture = 2020;
+                    f.ExerciceFacture = 2026;
                     ds.EFacClient.AddEFacClientRow(f);
                     foreach (var ttc in new[] { 120m, 999m })
                     {
@@ -281,7 +276,7 @@ namespace Cg.Tests.Gestion
                     ecran.Show();
                     var lignes = Demo.Champ<System.Data.DataSet>(ecran, "Donnees").Tables["Lignes"];
                     var r = lignes.NewRow();
-                    r["DateEncaisRegl"] = new DateTime(2020, 6, 1);
+                    r["DateEncaisRegl"] = new DateTime(2026, 6, 1);
                     r["CompteClient"] = Client;
                     r["NumDocument"] = "T-CQ1";
                     r["Montant"] = 800m;
@@ -335,7 +330,7 @@ namespace Cg.Tests.Gestion
                     var donnees = Demo.Champ<System.Data.DataSet>(ecran, "Donnees");
                     var a = donnees.Tables["Lignes"].NewRow();
                     a["NumAvoir"] = "T-AV1";
-                    a["DateAvoir"] = new DateTime(2020, 7, 1);
+                    a["DateAvoir"] = new DateTime(2026, 7, 1);
                     a["Compte"] = Client;
                     donnees.Tables["Lignes"].Rows.Add(a);
                     var l = donnees.Tables["Details"].NewRow();
@@ -381,8 +376,8 @@ namespace Cg.Tests.Gestion
 
         private static int FactureFournisseur(string numero, decimal total)
         {
-            Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 20, 2020, @p3, @p3, 0, 0)",
-                numero, new DateTime(2020, 3, 1), Fournisseur, total);
+            Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values (@p0, @p1, @p2, 20, 2026, @p3, @p3, 0, 0)",
+                numero, new DateTime(2026, 3, 1), Fournisseur, total);
             return Compter("select IdOrigine from EFacFournisseur where NumFacture = @p0", numero);
         }
 
@@ -403,7 +398,7 @@ namespace Cg.Tests.Gestion
                     var ds = Demo.Champ<DsReglFrs>(ecran, "dsReglFrs1");
                     Demo.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 20;
                     var r = ds.EncaisRegl.NewEncaisReglRow();
-                    r.DateEncaisRegl = new DateTime(2020, 3, 20);
+                    r.DateEncaisRegl = new DateTime(2026, 3, 20);
                     r.CompteFournisseur = Fournisseur;
                     r.ModeEncaisRegl = 20;
                     r.NumDocument = "T-RG1";
@@ -428,11 +423,6 @@ namespace Cg.Tests.Gestion
             }
         }
 
-        /// <summary>
-        /// FrmEncaischqportfeuille, FrmEncaissEAR and ConsultationEAP are not in the list: their
-        /// designer code stops the DateAffectation picker at 2020-12-31 and their Load gives it
-        /// today's date.
-        /// </summary>
         [Fact]
         public void ChaqueEcranDuMenuSOuvreSurLaSocieteDeDemo()
         {
@@ -442,7 +432,7 @@ namespace Cg.Tests.Gestion
                 typeof(FrmFacture), typeof(FrmDiffFactureClient), typeof(FrmSuppFact), typeof(ModeleFacture), typeof(ModeleEAR), typeof(ModeleEap), typeof(FrmExprPlancomptable),
                 typeof(FrmRapprEncaissementFactSuppresion), typeof(FrmDiffFacture), typeof(FrmFactQuanelin),
                 typeof(FrmssFactureInitial), typeof(FrmAvoirQuanelinTxtBox), typeof(FrmLsAvrFactQuanelin), typeof(EncaissementClient), typeof(FrmScAcompte),
-                typeof(FrmSSImpaye), typeof(FrmCsFactureClts), typeof(FrmCsAvrClient), typeof(FrmSaisieCEP), typeof(FrmAnnCAE),
+                typeof(FrmSSImpaye), typeof(FrmEncaischqportfeuille), typeof(FrmEncaissEAR), typeof(ConsultationEAP), typeof(FrmCsFactureClts), typeof(FrmCsAvrClient), typeof(FrmSaisieCEP), typeof(FrmAnnCAE),
                 typeof(FrmConsultationGeneralCEP), typeof(FrmAnnEAR), typeof(FrmEditionFacQuanelin), typeof(FrmEditionAvrQuanelin),
                 typeof(FrmEditionEncaisFac), typeof(FrmLiaisAcompteFact), typeof(FrmFctrFrs), typeof(FrmDossier), typeof(FrmFactureIntervenant),
                 typeof(FrmFacTransitaire), typeof(FrmssFactureInitialFrs), typeof(FrmAvrFournisseurTxBx), typeof(FrmLsAvrFactFrs), typeof(FrmReglFrsNorritra),
@@ -481,8 +471,8 @@ namespace Cg.Tests.Gestion
             try
             {
                 int facture = FactureClient("T-AF1", 1000m);
-                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 300, 50)", new DateTime(2020, 3, 15), Client, "T-AF1");
-                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 200, 50)", new DateTime(2020, 3, 16), Client, "T-AF2");
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 300, 50)", new DateTime(2026, 3, 15), Client, "T-AF1");
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 200, 50)", new DateTime(2026, 3, 16), Client, "T-AF2");
                 int a = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", "T-AF1");
                 int b = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", "T-AF2");
                 Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 10, 300)", a, facture);
@@ -492,12 +482,12 @@ namespace Cg.Tests.Gestion
                     ecran.Show();
                     var ds = Demo.Champ<DsEncaisQuanelin>(ecran, "DsEncaisQuanelin1");
                     var adaptateur = Demo.Champ<global::Gestion.DsEncaisQuanelinTableAdapters.FactureAffectableTableAdapter>(ecran, "factureAffectableTableAdapter");
-                    adaptateur.Fill(ds.FactureAffectable, a, 50, Client, new DateTime(2020, 3, 15));
+                    adaptateur.Fill(ds.FactureAffectable, a, 50, Client, new DateTime(2026, 3, 15));
                     var ligne = ds.FactureAffectable.Single(x => x.idorigine == facture);
                     Assert.Equal(300m, ligne.affectation);
                     Assert.Equal(200m, ligne.CumAffectationsAutres);
                     Assert.Equal(800m, ligne.Solde);
-                    adaptateur.Fill(ds.FactureAffectable, a, 50, Client, new DateTime(2020, 2, 1));
+                    adaptateur.Fill(ds.FactureAffectable, a, 50, Client, new DateTime(2026, 2, 1));
                     Assert.DoesNotContain(ds.FactureAffectable, x => x.idorigine == facture);
                     adaptateur.FillSansDate(ds.FactureAffectable, b, 50, Client);
                     Assert.Equal(200m, ds.FactureAffectable.Single(x => x.idorigine == facture).affectation);
@@ -544,7 +534,7 @@ namespace Cg.Tests.Gestion
             try
             {
                 int facture = FactureClient("T-LA1", 1000m);
-                Demo.Sql("CgTest", "insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values (@p0, @p1, @p2, 30, 2020, 100, 100, 0)", "T-LA1", new DateTime(2020, 4, 1), Client);
+                Demo.Sql("CgTest", "insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values (@p0, @p1, @p2, 30, 2026, 100, 100, 0)", "T-LA1", new DateTime(2026, 4, 1), Client);
                 using (new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = new FrmLsAvrFactQuanelin())
                 {
@@ -574,7 +564,7 @@ namespace Cg.Tests.Gestion
             try
             {
                 int facture = FactureFournisseur("T-LF1", 500m);
-                Demo.Sql("CgTest", "insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values (@p0, @p1, @p2, 40, 2020, 80, 80, 0)", "T-LF1", new DateTime(2020, 4, 1), Fournisseur);
+                Demo.Sql("CgTest", "insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values (@p0, @p1, @p2, 40, 2026, 80, 80, 0)", "T-LF1", new DateTime(2026, 4, 1), Fournisseur);
                 using (new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = new FrmLsAvrFactFrs())
                 {
@@ -603,7 +593,7 @@ namespace Cg.Tests.Gestion
             try
             {
                 int facture = FactureFournisseur("T-IM1", 300m);
-                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 300, 50)", new DateTime(2020, 3, 15), Fournisseur, "T-IM1");
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 300, 50)", new DateTime(2026, 3, 15), Fournisseur, "T-IM1");
                 int reglement = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", "T-IM1");
                 Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 20, 300)", reglement, facture);
                 using (new Cg.Tests.Helpers.Dialogues())
@@ -611,7 +601,7 @@ namespace Cg.Tests.Gestion
                 {
                     ecran.Show();
                     Demo.Champ<ComboBase>(ecran, "cmbcpteDb").Value = Fournisseur;
-                    Demo.Champ<DsImpaye>(ecran, "dsImpaye").EncaisRegl.FindByIdEncaisReglNC(reglement).DateImpaye = new DateTime(2020, 4, 1);
+                    Demo.Champ<DsImpaye>(ecran, "dsImpaye").EncaisRegl.FindByIdEncaisReglNC(reglement).DateImpaye = new DateTime(2026, 4, 1);
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
                 Assert.Equal(1, Compter("select count(*) from EncaisRegl where IdEncaisReglNC = @p0 and Impaye = 1", reglement));
@@ -631,7 +621,7 @@ namespace Cg.Tests.Gestion
             try
             {
                 int facture = FactureFournisseur("T-SF1", 200m);
-                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 200, 50)", new DateTime(2020, 3, 15), Fournisseur, "T-SF1");
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, @p2, 200, 50)", new DateTime(2026, 3, 15), Fournisseur, "T-SF1");
                 Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) select IdEncaisReglNC, 50, @p0, 20, 200 from EncaisRegl where NumDocument = 'T-SF1'", facture);
                 using (new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = new FrmSuppFact())
@@ -665,8 +655,8 @@ namespace Cg.Tests.Gestion
                     ecran.Show();
                     var ds = Demo.Champ<dsModeleEAP>(ecran, "dsModeleEAP");
                     var r = ds.EncaisRegl.NewEncaisReglRow();
-                    r.DateEncaisRegl = new DateTime(2020, 3, 20);
-                    r.DateEcheance = new DateTime(2020, 5, 20);
+                    r.DateEncaisRegl = new DateTime(2026, 3, 20);
+                    r.DateEcheance = new DateTime(2026, 5, 20);
                     r.CompteFournisseur = Fournisseur;
                     r.ModeEncaisRegl = 30;
                     r.TypeComptabilisation = 50;
@@ -705,9 +695,9 @@ namespace Cg.Tests.Gestion
                     var ds = Demo.Champ<DsAvrFrsTxtBx>(ecran, "DsAvrFrsTxtBx");
                     var a = ds.EAvrFournisseur.NewEAvrFournisseurRow();
                     a.NumAvoir = "T-AF9";
-                    a.DateAvoir = new DateTime(2020, 6, 2);
+                    a.DateAvoir = new DateTime(2026, 6, 2);
                     a.Compte = Fournisseur;
-                    a.ExerciceAvoir = 2020;
+                    a.ExerciceAvoir = 2026;
                     ds.EAvrFournisseur.AddEAvrFournisseurRow(a);
                     var l = ds.MvtAvrFournisseur.NewMvtAvrFournisseurRow();
                     l.IdOrigine = a.IdOrigine;
@@ -733,7 +723,7 @@ namespace Cg.Tests.Gestion
             Nettoyer("T-AC1");
             try
             {
-                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Encaissement, DateEncaissement) values (@p0, @p1, 20, 'T-AC1', 100, 50, 31, 1, @p0)", new DateTime(2020, 3, 2), Client);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Encaissement, DateEncaissement) values (@p0, @p1, 20, 'T-AC1', 100, 50, 31, 1, @p0)", new DateTime(2026, 3, 2), Client);
                 using (new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = new FrmAnnCAE { TypeAnnulation = "CAE" })
                 {
@@ -758,7 +748,7 @@ namespace Cg.Tests.Gestion
             try
             {
                 int facture = FactureClient("T-LC1", 900m);
-                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, @p1, 20, 'T-LC1', 300, 50, 300)", new DateTime(2020, 3, 15), Client);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, @p1, 20, 'T-LC1', 300, 50, 300)", new DateTime(2026, 3, 15), Client);
                 using (new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = new FrmLiaisAcompteFact())
                 {
@@ -792,7 +782,7 @@ namespace Cg.Tests.Gestion
             Nettoyer("T-SA1");
             try
             {
-                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, 'T-SA1', 240, 50)", new DateTime(2020, 2, 3), Client);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, 'T-SA1', 240, 50)", new DateTime(2026, 2, 3), Client);
                 int encaissement = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-SA1'");
                 using (var fournisseurs = new FrmScAcompte { TypeCompte = "Fournisseurs" })
                 {
@@ -840,8 +830,8 @@ namespace Cg.Tests.Gestion
                     var ds = Demo.Champ<DsCompteBancaire>(ecran, "dsCompteBancaire1");
                     var r = ds.EFraisBancaire.NewEFraisBancaireRow();
                     r.NumDocument = "T-FB1";
-                    r.PeriodeReleve = 202003;
-                    r.ExerciceReleve = 2020;
+                    r.PeriodeReleve = 202603;
+                    r.ExerciceReleve = 2026;
                     r.IdCompteBancaire = 1;
                     ds.EFraisBancaire.AddEFraisBancaireRow(r);
                     var l = ds.MvtFraisBancaire.NewMvtFraisBancaireRow();
@@ -899,7 +889,7 @@ namespace Cg.Tests.Gestion
             Nettoyer("T-AE1");
             try
             {
-                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Escompte, Liquidation, DateLiquidation) values (@p0, @p1, 30, 'T-AE1', 100, 50, 44, 1, 1, @p0)", new DateTime(2020, 3, 2), Client);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Escompte, Liquidation, DateLiquidation) values (@p0, @p1, 30, 'T-AE1', 100, 50, 44, 1, 1, @p0)", new DateTime(2026, 3, 2), Client);
                 using (new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = new FrmAnnEAR { TypeAnnulation = "EAL" })
                 {
@@ -923,7 +913,7 @@ namespace Cg.Tests.Gestion
             Nettoyer("T-AP1");
             try
             {
-                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Liquidation, DateLiquidation) values (@p0, @p1, 30, 'T-AP1', 100, 50, 54, 1, @p0)", new DateTime(2020, 3, 2), Fournisseur);
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, TypeComptabilisation, Liquidation, DateLiquidation) values (@p0, @p1, 30, 'T-AP1', 100, 50, 54, 1, @p0)", new DateTime(2026, 3, 2), Fournisseur);
                 using (new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = new FrmAnnEAP())
                 {
@@ -956,7 +946,7 @@ namespace Cg.Tests.Gestion
                     var ds = Demo.Champ<DsDossier>(ecran, "dsDossier");
                     var d = ds.DossierImport.NewDossierImportRow();
                     d.NumDossier = "T-DO1";
-                    d.DateDossier = new DateTime(2020, 5, 4);
+                    d.DateDossier = new DateTime(2026, 5, 4);
                     d.CompteTransitaire = Fournisseur;
                     d.Libelle = "Import";
                     ds.DossierImport.AddDossierImportRow(d);
@@ -984,9 +974,9 @@ namespace Cg.Tests.Gestion
                     var ds = Demo.Champ<DsFactureIntervenant>(ecran, "dsFactureIntervenant");
                     var f = ds.EFacFournisseur.NewEFacFournisseurRow();
                     f.NumFacture = "T-FV1";
-                    f.DateFacture = new DateTime(2020, 5, 6);
+                    f.DateFacture = new DateTime(2026, 5, 6);
                     f.Compte = Fournisseur;
-                    f.ExerciceFacture = 2020;
+                    f.ExerciceFacture = 2026;
                     f.NumDossier = "D-1";
                     ds.EFacFournisseur.AddEFacFournisseurRow(f);
                     var l = ds.MvtFacFournisseur.NewMvtFacFournisseurRow();

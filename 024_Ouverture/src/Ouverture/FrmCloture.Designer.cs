@@ -47,7 +47,6 @@ namespace Ouverture
             this.txtDateCloture.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtDateCloture.Location = new System.Drawing.Point(212, 33);
             this.txtDateCloture.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDateCloture.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
             this.txtDateCloture.Name = "txtDateCloture";
             this.txtDateCloture.Size = new System.Drawing.Size(93, 20);
             this.txtDateCloture.TabIndex = 1;
