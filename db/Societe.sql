@@ -1755,6 +1755,14 @@ CREATE TABLE [dbo].[MvtFraisBancaire](
 ) ON [PRIMARY]
 GO
 
+CREATE TRIGGER [dbo].[TR_MvtFraisBancaire] ON [dbo].[MvtFraisBancaire] AFTER INSERT, UPDATE, DELETE AS
+UPDATE EFraisBancaire SET
+	ValHt = (SELECT isnull(sum(MontantHt), 0) FROM MvtFraisBancaire m WHERE m.IdOrigine = EFraisBancaire.IdOrigine AND m.Origine = EFraisBancaire.Origine),
+	ValTva = (SELECT isnull(sum(MontantTva), 0) FROM MvtFraisBancaire m WHERE m.IdOrigine = EFraisBancaire.IdOrigine AND m.Origine = EFraisBancaire.Origine),
+	ValTt = (SELECT isnull(sum(isnull(MontantHt, 0) + isnull(MontantTva, 0)), 0) FROM MvtFraisBancaire m WHERE m.IdOrigine = EFraisBancaire.IdOrigine AND m.Origine = EFraisBancaire.Origine)
+WHERE IdOrigine IN (SELECT IdOrigine FROM inserted UNION SELECT IdOrigine FROM deleted)
+GO
+
 CREATE TABLE [dbo].[MvtModeleFactureAvoir](
 	[IdMvtModeleFacture] [int] IDENTITY(1,1) NOT NULL,
 	[Modele] [nvarchar](20) NULL,
