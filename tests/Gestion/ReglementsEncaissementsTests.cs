@@ -52,6 +52,7 @@ namespace Cg.Tests.Gestion
                     Session.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 20;
                     var reglements = Session.Champ<GridBase>(ecran, "GridEncaissement");
                     reglements.ActiveRow = Ligne(reglements, "NumDocument", "T-RA1");
+                    reglements.ActiveCell = reglements.ActiveRow.Cells["Montant"];
                     var factures = Session.Champ<GridBase>(ecran, "GridFacture");
                     var facture = Ligne(factures, "NumFacture", "T-RA1");
                     Assert.Equal(900m, Convert.ToDecimal(facture.Cells["Solde"].Value));
@@ -87,6 +88,7 @@ namespace Cg.Tests.Gestion
                     {
                         grille.ActiveRow = null;
                         grille.ActiveRow = Ligne(grille, "NumDocument", "T-LF1");
+                        grille.ActiveCell = grille.ActiveRow.Cells["ValAcompte"];
                         var ligne = ds.FactureAffectable.First(x => x.idorigine == facture);
                         Assert.Equal(300m - montant, ligne.affectation);
                         ligne.affectation += montant;
