@@ -135,6 +135,7 @@ namespace Cg.Tests.Gestion
                 using (var ecran = new FrmIntegrationFraisBanquair())
                 {
                     ecran.Show();
+                    Session.Champ<UltraCombo>(ecran, "cmbPeriodeDebut").Value = Session.Champ<UltraCombo>(ecran, "cmbPeriodeFin").Value = 202605;
                     ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
                     ecran.cbDateFacture.Checked = true;
                     ecran.btnTout_Click(ecran, EventArgs.Empty);
