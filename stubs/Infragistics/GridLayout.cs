@@ -156,7 +156,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal readonly List<UltraGridBand> List = new List<UltraGridBand>();
         internal BandsCollection(UltraGridLayout layout) { this.layout = layout; }
         public int Count { get { return List.Count; } }
-        public UltraGridBand this[int i] { get { return List[i]; } }
+        /// <summary>A grid or combo has its first band even while unbound (with no columns then).</summary>
+        public UltraGridBand this[int i] { get { if (i == 0 && List.Count == 0 && layout.Grid != null) Add(new UltraGridBand("Band 0", -1)); return List[i]; } }
         public UltraGridBand this[string key]
         {
             get
