@@ -41,7 +41,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             v.AllowUserToResizeRows = false;
             v.RowHeadersWidth = 24;
-            v.SelectionMode = DataGridViewSelectionMode.CellSelect;
+            v.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;   // a click on a row's header selects the row (to delete it), a click in a cell the cell
             v.CellValueChanged += View_CellValueChanged;
             v.CurrentCellChanged += View_CurrentCellChanged;
             v.EditingControlShowing += View_EditingControlShowing;
@@ -54,7 +54,15 @@ namespace Infragistics.Win.UltraWinGrid
             v.CellContentClick += View_CellContentClick;
             v.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
             v.DataError += (s, e) => { e.ThrowException = false; };
-            v.KeyDown += (s, e) => OnKeyDown(e);
+            v.KeyDown += (s, e) => { OnKeyDown(e); if (e.KeyCode == Keys.Delete && !e.Handled && !v.IsCurrentCellInEditMode) View_DeleteKey(v, e); };
+            // a click on a row's header activates the row and selects it
+            v.RowHeaderMouseClick += (s, e) =>
+            {
+                var r = e.RowIndex >= 0 && e.RowIndex < v.Rows.Count ? v.Rows[e.RowIndex].Tag as UltraGridRow : null;
+                if (r == null) return;
+                ActiveRow = r;
+                if (ActiveRow == r && e.RowIndex < v.Rows.Count && !v.Rows[e.RowIndex].Selected) { v.ClearSelection(); v.Rows[e.RowIndex].Selected = true; }
+            };
             v.KeyPress += (s, e) => OnKeyPress(e);
             v.KeyUp += (s, e) => OnKeyUp(e);
             v.DoubleClick += (s, e) => OnDoubleClick(e);
@@ -447,6 +455,15 @@ namespace Infragistics.Win.UltraWinGrid
             e.Cancel = true;
             var rows = view.SelectedRows.Cast<DataGridViewRow>().Select(v => v.Tag as UltraGridRow).Where(r => r != null).ToList();
             if (rows.Count == 0 && e.Row.Tag is UltraGridRow) rows.Add((UltraGridRow)e.Row.Tag);
+            if (DeleteRows(rows, true)) BeginInvoke((MethodInvoker)Fill);
+        }
+
+        /// <summary>The Delete key deletes the selected rows (the view's own deletion only drops its lines under Mono).</summary>
+        void View_DeleteKey(DataGridView view, KeyEventArgs e)
+        {
+            var rows = view.SelectedRows.Cast<DataGridViewRow>().Select(v => v.Tag as UltraGridRow).Where(r => r != null).ToList();
+            if (rows.Count == 0 || !view.AllowUserToDeleteRows) return;
+            e.Handled = e.SuppressKeyPress = true;
             if (DeleteRows(rows, true)) BeginInvoke((MethodInvoker)Fill);
         }
 
