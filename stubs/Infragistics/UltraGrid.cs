@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly DataGridView view = new DataGridView(), childView = new DataGridView();
         UltraGridRow shownParent;   // the first band's row whose child rows childView shows
-        bool filling, refillPending, hasChildView;
+        bool filling, refillPending, fillAfterEdit, hasChildView;
         static readonly object AddRowMark = new object();
         readonly HashSet<Control> editors = new HashSet<Control>();
 
@@ -32,9 +32,10 @@ namespace Infragistics.Win.UltraWinGrid
             Hook(childView);
             view.Enter += (s, e) => OnEnter(e);
             // a row is committed when the user leaves it: the first band's row on entering the child rows (its new child rows
-            // need it in its list), a child row when the focus leaves the child rows
+            // need it in its list) or when the focus leaves the first band's rows, a child row when the focus leaves the child rows
+            view.Leave += (s, e) => { ExitEdit(true); DropEntered(null); if (ActiveRow != null && ActiveRow.ParentRow == null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
             childView.Enter += (s, e) => { if (shownParent != null && shownParent.DataChanged) { ExitEdit(true); shownParent.Update(); } };
-            childView.Leave += (s, e) => { ExitEdit(true); if (ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
+            childView.Leave += (s, e) => { ExitEdit(true); DropEntered(null); if (ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
         }
 
         void Hook(DataGridView v)
@@ -43,6 +44,7 @@ namespace Infragistics.Win.UltraWinGrid
             v.RowHeadersWidth = 24;
             v.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;   // a click on a row's header selects the row (to delete it), a click in a cell the cell
             v.CellValueChanged += View_CellValueChanged;
+            v.CellEndEdit += (s, e) => { if (fillAfterEdit) { fillAfterEdit = false; Schedule(); } };
             v.CurrentCellChanged += View_CurrentCellChanged;
             v.EditingControlShowing += View_EditingControlShowing;
             v.CurrentCellDirtyStateChanged += (s, e) => { if (v.IsCurrentCellDirty && v.CurrentCell is DataGridViewCheckBoxCell) v.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -50,6 +52,12 @@ namespace Infragistics.Win.UltraWinGrid
             v.UserDeletingRow += View_UserDeletingRow;
             v.SelectionChanged += (s, e) => { if (!filling) SyncSelection(v); };
             v.CellDoubleClick += View_CellDoubleClick;
+            // a click on the add row's cell that is already the current one
+            v.CellMouseDown += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && e.RowIndex < v.Rows.Count && v.Rows[e.RowIndex].Tag == AddRowMark)
+                    BeginInvoke((MethodInvoker)(() => { if (!IsDisposed && !filling && v.CurrentRow != null && v.CurrentRow.Tag == AddRowMark) TakeCurrent(v, true); }));
+            };
             v.CellClick += (s, e) => { var c = CellAt(v, e.RowIndex, e.ColumnIndex); if (c != null) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
             v.CellContentClick += View_CellContentClick;
             v.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
@@ -64,7 +72,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (ActiveRow == r && e.RowIndex < v.Rows.Count && !v.Rows[e.RowIndex].Selected) { v.ClearSelection(); v.Rows[e.RowIndex].Selected = true; }
             };
             v.KeyPress += (s, e) => OnKeyPress(e);
-            v.KeyUp += (s, e) => OnKeyUp(e);
+            v.KeyUp += (s, e) => { OnKeyUp(e); if (e.KeyCode == Keys.Space) CommitTick(v); };
             v.DoubleClick += (s, e) => OnDoubleClick(e);
             v.MouseDown += (s, e) => OnMouseDown(e);
             v.MouseUp += (s, e) => OnMouseUp(e);
@@ -224,7 +232,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (filling || refillPending) return;
             if (!IsHandleCreated) return;
             refillPending = true;
-            BeginInvoke((MethodInvoker)(() => { refillPending = false; if (IsDisposed) return; if (view.IsCurrentCellInEditMode || childView.IsCurrentCellInEditMode) { Schedule(); return; } Fill(); }));
+            // while a cell is in edit the rebuild waits for the edit's end (CellEndEdit)
+            BeginInvoke((MethodInvoker)(() => { refillPending = false; if (IsDisposed) return; if (view.IsCurrentCellInEditMode || childView.IsCurrentCellInEditMode) { fillAfterEdit = true; return; } Fill(); }));
         }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Fill(); }
@@ -298,8 +307,7 @@ namespace Infragistics.Win.UltraWinGrid
                 dc.Name = c.Key; dc.HeaderText = c.Header.Caption; dc.Tag = c;
                 if (c.Width > 0) dc.Width = c.Width;
                 dc.SortMode = DataGridViewColumnSortMode.Programmatic;
-                var act = c.CellActivation;
-                dc.ReadOnly = act != Activation.AllowEdit || band.Override.AllowUpdate == DefaultableBoolean.False || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
+                dc.ReadOnly = ReadOnlyOf(c, band);
                 if (c.CellAppearance.TextHAlign == HAlign.Right) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 else if (c.CellAppearance.TextHAlign == HAlign.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 view.Columns.Add(dc);
@@ -328,6 +336,11 @@ namespace Infragistics.Win.UltraWinGrid
             if (ActiveRow == null) view.CurrentCell = null;
             else SyncCurrentCell(view);
             if (addRow && addCol >= 0 && addCol < view.Columns.Count && ActiveRow == shownParent) view.CurrentCell = view.Rows[view.Rows.Count - 1].Cells[addCol];
+        }
+
+        bool ReadOnlyOf(UltraGridColumn c, UltraGridBand band)
+        {
+            return c.CellActivation != Activation.AllowEdit || band.Override.AllowUpdate == DefaultableBoolean.False || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
         }
 
         DataGridView ViewOf(UltraGridRow row) { return hasChildView && row != null && row.ParentRow != null ? childView : view; }
@@ -382,11 +395,53 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var view = (DataGridView)sender;
             if (filling || view.CurrentCell == null) return;
-            var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
-            if (cell != null) { filling = true; try { ActiveCell = cell; } finally { filling = false; } }
-            // on the child rows' add row, the row left is committed and the first band's row is active again (its lines are entered)
-            else if (view == childView && view.CurrentRow.Tag == AddRowMark && ActiveRow != shownParent) { filling = true; try { ActiveRow = shownParent; } finally { filling = false; } }
+            TakeCurrent(view, view.ContainsFocus);
         }
+
+        /// <summary>The view's current cell becomes the active cell; the user's, on the add row, adds the row first.</summary>
+        void TakeCurrent(DataGridView view, bool user)
+        {
+            if (user && view.CurrentRow.Tag == AddRowMark && view.Tag is RowsCollection) EnterAddRow(view);
+            var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
+            if (cell == null) return;
+            filling = true; try { ActiveCell = cell; } finally { filling = false; }
+            // a cell that BeforeCellDeactivate keeps: it stays the current one
+            if (ActiveCell != cell) { BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
+            // the activation that the screen gives the cell as it is entered (BeforeCellActivate) holds at once
+            if (view.CurrentCell != null) view.CurrentCell.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band);
+        }
+
+        UltraGridRow entered;   // the add row that the user entered and has typed nothing in yet
+
+        /// <summary>Entering the add row at the bottom commits the row left, then adds the row (BeforeRowInsert, AfterRowInsert),
+        /// whose cells are then active as any other's; left with nothing typed in it, it goes away again.</summary>
+        void EnterAddRow(DataGridView view)
+        {
+            var vrow = view.CurrentRow;
+            if (ActiveRow != null && ActiveRow != entered && ActiveRow.DataChanged && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update())
+            {
+                BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); }));
+                return;
+            }
+            UltraGridRow added;
+            filling = true;
+            try { added = ((RowsCollection)view.Tag).AddNewRow(); } finally { filling = false; }
+            if (added == null) return;
+            vrow.Tag = added;
+            entered = added;
+            filling = true;
+            try { view.Rows[view.Rows.Add()].Tag = AddRowMark; } finally { filling = false; }
+        }
+
+        void DropEntered(UltraGridRow next)
+        {
+            var r = entered;
+            if (r == null || r == next) return;
+            entered = null;
+            if (r.IsAddRow) r.CancelUpdate();
+        }
+
+        public override UltraGridRow ActiveRow { get { return base.ActiveRow; } set { DropEntered(value); base.ActiveRow = value; } }
 
         void View_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
@@ -406,6 +461,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
+            if (cell.Row == entered) entered = null;
             var dc = view.Columns[e.ColumnIndex];
             object raw = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             object v = raw;
@@ -446,6 +502,9 @@ namespace Infragistics.Win.UltraWinGrid
             var view = (DataGridView)sender;
             if (filling || e.RowIndex < 0 || e.RowIndex >= view.Rows.Count) return;
             var r = view.Rows[e.RowIndex].Tag as UltraGridRow;
+            // the cell left is asked first (BeforeCellDeactivate): a row whose cell is kept is not committed
+            if (r != null && ActiveCell != null && ActiveCell.Row == r && !LeaveCell()) { e.Cancel = true; return; }
+            if (r == entered) return;
             if (r != null && (r.DataChanged || r.IsAddRow) && UpdateMode != UpdateMode.OnUpdate && !r.Update()) e.Cancel = true;
         }
 
@@ -484,6 +543,17 @@ namespace Infragistics.Win.UltraWinGrid
             var view = (DataGridView)sender;
             var c = CellAt(view, e.RowIndex, e.ColumnIndex);
             if (c != null && view.Columns[e.ColumnIndex] is DataGridViewButtonColumn) ClickCellButton?.Invoke(this, new CellEventArgs(c));
+            if (c != null) CommitTick(view);
+        }
+
+        /// <summary>A tick set or cleared (click or space) goes to the cell at once, with CellChange (Mono's view does not report it dirty).</summary>
+        void CommitTick(DataGridView view)
+        {
+            var vc = view.CurrentCell as DataGridViewCheckBoxCell;
+            if (vc == null || !view.IsCurrentCellInEditMode || object.Equals(vc.EditedFormattedValue, vc.Value)) return;
+            view.EndEdit();
+            var c = CellAt(view, vc.RowIndex, vc.ColumnIndex);
+            if (c != null) CellChange?.Invoke(this, new CellEventArgs(c));
         }
 
         void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

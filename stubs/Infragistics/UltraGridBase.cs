@@ -79,7 +79,7 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 if (activeCell == value) return;
-                if (activeCell != null)
+                if (activeCell != null && activeCell != Deactivated)
                 {
                     var d = new CancelEventArgs();
                     RaiseBeforeCellDeactivate(d);
@@ -89,10 +89,23 @@ namespace Infragistics.Win.UltraWinGrid
                 var e = new CancelableCellEventArgs(value);
                 if (value != null) RaiseBeforeCellActivate(e);
                 if (e.Cancel) return;
-                activeCell = value;
+                activeCell = value; Deactivated = null;
                 OnActiveChanged();
                 if (value != null) RaiseAfterCellActivate();
             }
+        }
+
+        internal UltraGridCell Deactivated;   // the active cell whose BeforeCellDeactivate has let it go already
+
+        /// <summary>Raises BeforeCellDeactivate for the active cell once; false when the screen keeps the cell.</summary>
+        internal bool LeaveCell()
+        {
+            if (activeCell == null || activeCell == Deactivated) return true;
+            var d = new CancelEventArgs();
+            RaiseBeforeCellDeactivate(d);
+            if (d.Cancel) return false;
+            Deactivated = activeCell;
+            return true;
         }
 
         public void BeginInit() { initializing = true; }
