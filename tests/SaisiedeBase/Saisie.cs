@@ -23,6 +23,16 @@ namespace Cg.Tests.Helpers
             Appeler(c, "OnClick", e);
         }
 
+        /// <summary>Clicks a cell of a DataGridView (-1: its row's header; the last row: the add row) and types the text into it.</summary>
+        public static void Taper(DataGridView v, int ligne, string colonne, string texte)
+        {
+            Cliquer(v, v.GetCellDisplayRectangle(v.Columns[colonne].Index, ligne, false));
+            v.BeginEdit(true);
+            v.EditingControl.Text = texte;
+            v.EndEdit();
+            Application.DoEvents();
+        }
+
         /// <summary>A key pressed on the control that has the focus.</summary>
         public static void Touche(Control c, Keys k)
         {
