@@ -44,6 +44,7 @@ namespace Infragistics.Win.UltraWinGrid
             v.RowHeadersWidth = 24;
             v.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;   // a click on a row's header selects the row (to delete it), a click in a cell the cell
             v.CellValueChanged += View_CellValueChanged;
+            v.CellValidating += View_CellValidating;
             v.CellEndEdit += (s, e) => { if (fillAfterEdit) { fillAfterEdit = false; Schedule(); } };
             v.CurrentCellChanged += View_CurrentCellChanged;
             v.EditingControlShowing += View_EditingControlShowing;
@@ -481,6 +482,18 @@ namespace Infragistics.Win.UltraWinGrid
             try { view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DisplayValue(cell, dc); }
             finally { filling = false; }
             Schedule();
+        }
+
+        /// <summary>Text that does not convert to the column's type is refused when the cell is left (the cell stays in edit).</summary>
+        void View_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            var view = (DataGridView)sender;
+            if (filling || !view.IsCurrentCellInEditMode || view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
+            var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
+            var text = Convert.ToString(e.FormattedValue);
+            if (cell == null || text.Length == 0 || cell.ValueListResolved != null) return;
+            try { cell.Convert2(text); }
+            catch (Exception ex) { e.Cancel = true; if (!RaiseCellDataError(cell, ex)) MessageBox.Show(ex.Message, cell.Column.Header.Caption); }
         }
 
         void View_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
