@@ -33,7 +33,12 @@ namespace Infragistics.Win.UltraWinGrid
             view.Enter += (s, e) => OnEnter(e);
             // a row is committed when the user leaves it: the first band's row on entering the child rows (its new child rows
             // need it in its list) or when the focus leaves the first band's rows, a child row when the focus leaves the child rows
-            view.Leave += (s, e) => { ExitEdit(true); DropEntered(null); if (ActiveRow != null && ActiveRow.ParentRow == null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
+            // (a row that its commit refuses on leaving the grid drops its changes, as RowUpdateCancelAction's default says)
+            view.Leave += (s, e) =>
+            {
+                ExitEdit(true); DropEntered(null);
+                if (ActiveRow != null && ActiveRow.ParentRow == null && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update() && RowUpdateCancelAction == RowUpdateCancelAction.CancelUpdate) ActiveRow.CancelUpdate();
+            };
             childView.Enter += (s, e) => { if (shownParent != null && shownParent.DataChanged) { ExitEdit(true); shownParent.Update(); } };
             childView.Leave += (s, e) => { ExitEdit(true); DropEntered(null); if (ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
         }

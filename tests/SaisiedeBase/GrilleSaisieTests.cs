@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using Cg.Tests.SaisiedeBaseSansTva;
@@ -29,6 +30,34 @@ namespace Cg.Tests.SaisiedeBase
                 }
             }
             finally { ClasseStatic.AutBtnDroit = false; }
+        }
+
+        [Fact]
+        public void PlanComptable_UnCompteExistantEstRefuseEtLesBonnesLignesSEnregistrent()
+        {
+            Demo.Session();
+            ClasseStatic.ModeleNormalSimplifie = 0;   // the demo company's model, as ChSociete reads it
+            Demo.Sql("CgTest", "delete from PlanComptable where Compte = '4411000099'");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmPlanComptableTva())
+                {
+                    ecran.Show();
+                    Application.DoEvents();
+                    var vue = Demo.Champ<UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().First();
+                    int n = vue.Rows.Count - 1;
+                    Saisie.Taper(vue, n, "Compte", "4411000099");
+                    Saisie.Taper(vue, n, "Intitule", "Fournisseur test");
+                    Saisie.Taper(vue, n + 1, "Compte", "4411000001");
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Intitule"].Index, n + 1, false));
+                    Assert.Contains("Compte 4411000001 existe déja", boites.Textes);
+                    typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(vue, new object[] { System.EventArgs.Empty });
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal("Fournisseur test", Demo.Sql("CgTest", "select Intitule from PlanComptable where Compte = '4411000099'"));
+            }
+            finally { Demo.Sql("CgTest", "delete from PlanComptable where Compte = '4411000099'"); }
         }
     }
 }
