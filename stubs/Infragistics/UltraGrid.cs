@@ -36,7 +36,8 @@ namespace Infragistics.Win.UltraWinGrid
             // (a row that its commit refuses on leaving the grid drops its changes, as RowUpdateCancelAction's default says)
             view.Leave += (s, e) =>
             {
-                ExitEdit(true); DropEntered(null);
+                if (!childView.IsCurrentCellInEditMode) ExitEdit(true);
+                DropEntered(null);
                 if (ActiveRow != null && ActiveRow.ParentRow == null && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update() && RowUpdateCancelAction == RowUpdateCancelAction.CancelUpdate) ActiveRow.CancelUpdate();
             };
             childView.Enter += (s, e) => { if (shownParent != null && shownParent.DataChanged) { ExitEdit(true); shownParent.Update(); } };

@@ -1,0 +1,53 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using Ecritures;
+using Xunit;
+
+namespace Cg.Tests.Ecritures
+{
+    /// <summary>A grouped entry typed in Mouvements-Groupés: its lines entered with Return from the last cell.</summary>
+    public class GrilleGroupesTests
+    {
+        [Fact]
+        public void MouvementsGroupes_EntreeSurLaDerniereCelluleDUneLignePasseALaSuivante()
+        {
+            Session.Demo();
+            Nettoyer();
+            try
+            {
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmMvtGroupés())
+                {
+                    ecran.Show();
+                    Application.DoEvents();
+                    var vues = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
+                    var v = vues[0];
+                    v.Focus();   // the click that enters the grid leaves the journal's combo first
+                    Application.DoEvents();
+                    Saisie.Taper(v, 0, "LibOpr", "Test groupe");
+                    Saisie.Taper(v, 0, "NumPiece", "G1");
+                    var lignes = vues[1];
+                    Saisie.Taper(lignes, 0, "Compte", "6125000000");
+                    Saisie.Taper(lignes, 0, "Debit", "100");
+                    Saisie.Cliquer(lignes, lignes.GetCellDisplayRectangle(lignes.Columns["Credit"].Index, 0, false));
+                    lignes.BeginEdit(true);
+                    Saisie.Touche(lignes, Keys.Return);
+                    Saisie.Taper(lignes, 1, "Credit", "100");
+                    Saisie.Taper(lignes, 1, "Compte", "5141000000");
+                    typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(lignes, new object[] { EventArgs.Empty });
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                    Assert.Empty(dialogues.Textes);
+                }
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'G1' and LibOpr = 'Test groupe' and Compte in ('6125000000', '5141000000')")));
+            }
+            finally { Nettoyer(); }
+        }
+
+        private static void Nettoyer()
+        {
+            Session.Sql("delete from Mouvement where NumPiece = 'G1'; delete from GroupeMvt where NumPiece = 'G1'");
+        }
+    }
+}
