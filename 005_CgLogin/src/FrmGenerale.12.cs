@@ -486,6 +486,7 @@ namespace CgLogin
             this.mnIntegrationEncaiss.Name = "mnIntegrationEncaiss";
             this.mnIntegrationEncaiss.Size = new System.Drawing.Size(341, 22);
             this.mnIntegrationEncaiss.Text = "Intégration &Encaissements/Réglements";
+            this.mnIntegrationEncaiss.Click += new System.EventHandler(this.toolStripMenuItem150_Click);
             // 
             // toolStripSeparator31
             // 
@@ -613,6 +614,7 @@ namespace CgLogin
             this.toolStripMenuItem83.Name = "toolStripMenuItem83";
             this.toolStripMenuItem83.Size = new System.Drawing.Size(193, 22);
             this.toolStripMenuItem83.Text = "Modèle A&voirs";
+            this.toolStripMenuItem83.Click += new System.EventHandler(this.modèleFactureToolStripMenuItem_Click);
             // 
             // toolStripMenuItem84
             // 
@@ -1279,6 +1281,7 @@ namespace CgLogin
             this.mnFusion.Name = "mnFusion";
             this.mnFusion.Size = new System.Drawing.Size(205, 22);
             this.mnFusion.Text = "&Fusion";
+            this.mnFusion.Click += new System.EventHandler(this.fusionToolStripMenuItem_Click);
             this.mnFusion.Visible = false;
             // 
             // suppressionJournalToolStripMenuItem

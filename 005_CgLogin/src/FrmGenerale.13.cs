@@ -101,6 +101,7 @@ namespace CgLogin {
             this.journauxToolStripMenuItem.Name = "journauxToolStripMenuItem";
             this.journauxToolStripMenuItem.Size = new System.Drawing.Size(202, 22);
             this.journauxToolStripMenuItem.Text = "&Journaux";
+            this.journauxToolStripMenuItem.Click += new System.EventHandler(this.journauxToolStripMenuItem_Click);
             // 
             // sociétésToolStripMenuItem
             // 
@@ -133,6 +134,7 @@ namespace CgLogin {
             this.planComptableDeBaseToolStripMenuItem1.Name = "planComptableDeBaseToolStripMenuItem1";
             this.planComptableDeBaseToolStripMenuItem1.Size = new System.Drawing.Size(202, 22);
             this.planComptableDeBaseToolStripMenuItem1.Text = "Plan Comptable de Base";
+            this.planComptableDeBaseToolStripMenuItem1.Click += new System.EventHandler(this.planComptableDeBaseToolStripMenuItem_Click);
             // 
             // toolStripSeparator6
             // 

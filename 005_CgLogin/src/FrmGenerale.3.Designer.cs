@@ -321,6 +321,7 @@ this.toolStripMenuItem16.Click += new System.EventHandler(this.toolStripMenuItem
 			this.intégrationEncaissementToolStripMenuItem.Name = "intégrationEncaissementToolStripMenuItem";
 			this.intégrationEncaissementToolStripMenuItem.Size = new System.Drawing.Size(279, 22);
 			this.intégrationEncaissementToolStripMenuItem.Text = "Intégration &Encaissements/Réglements";
+			this.intégrationEncaissementToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem150_Click);
 			this.dynaToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnImportDynaAtva});
 			this.dynaToolStripMenuItem.Name = "dynaToolStripMenuItem";
@@ -348,7 +349,6 @@ this.toolStripMenuItem16.Click += new System.EventHandler(this.toolStripMenuItem
 			this.controleTiersToolStripMenuItem.Click += new System.EventHandler(this.controleTiersToolStripMenuItem_Click);
 			this.toolStripMenuItem3.Name = "toolStripMenuItem3";
 			this.toolStripMenuItem3.Size = new System.Drawing.Size(273, 6);
-			this.consultationMvtsGroupésToolStripMenuItem.Enabled = false;
 			this.consultationMvtsGroupésToolStripMenuItem.Name = "consultationMvtsGroupésToolStripMenuItem";
 			this.consultationMvtsGroupésToolStripMenuItem.Size = new System.Drawing.Size(276, 22);
 			this.consultationMvtsGroupésToolStripMenuItem.Text = "C&onsultation Mvts-Groupés";
@@ -496,6 +496,7 @@ this.toolStripMenuItem16.Click += new System.EventHandler(this.toolStripMenuItem
 			this.editionAmortissementsToolStripMenuItem.Name = "editionAmortissementsToolStripMenuItem";
 			this.editionAmortissementsToolStripMenuItem.Size = new System.Drawing.Size(231, 22);
 			this.editionAmortissementsToolStripMenuItem.Text = "Edition Amortiss.";
+			this.editionAmortissementsToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem254_Click);
 			this.mnEtatSyntheseTva.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem52,
             this.saisieEtatsManuelsToolStripMenuItem, this.toolStripSeparator55, this.toolStripMenuItem53, this.toolStripMenuItem63, this.modificationMontantEtatsDeSynthèseToolStripMenuItem, this.créationLiasseXMLToolStripMenuItem, this.importExportCanevasToolStripMenuItem, this.pCNormaliseeToolStripMenuItem, this.presenceCompteToolStripMenuItem, this.controleBilanToolStripMenuItem });

@@ -895,18 +895,21 @@ namespace CgLogin
             this.toolStripMenuItem154.Name = "toolStripMenuItem154";
             this.toolStripMenuItem154.Size = new System.Drawing.Size(274, 22);
             this.toolStripMenuItem154.Text = "&Liaison Tiers/Comptes tiers";
+            this.toolStripMenuItem154.Click += new System.EventHandler(this.liaisonCodesTiersComptesTiersToolStripMenuItem_Click);
             // 
             // toolStripMenuItem155
             // 
             this.toolStripMenuItem155.Name = "toolStripMenuItem155";
             this.toolStripMenuItem155.Size = new System.Drawing.Size(274, 22);
             this.toolStripMenuItem155.Text = "Intégration &Encaissements";
+            this.toolStripMenuItem155.Click += new System.EventHandler(this.intégrationEncaissementsRéglementsToolStripMenuItem_Click);
             // 
             // toolStripMenuItem156
             // 
             this.toolStripMenuItem156.Name = "toolStripMenuItem156";
             this.toolStripMenuItem156.Size = new System.Drawing.Size(274, 22);
             this.toolStripMenuItem156.Text = "Annulation Intégration Encaissements";
+            this.toolStripMenuItem156.Click += new System.EventHandler(this.intégrationEncaissementsToolStripMenuItem_Click);
             // 
             // toolStripSeparator37
             // 
@@ -918,12 +921,14 @@ namespace CgLogin
             this.toolStripMenuItem157.Name = "toolStripMenuItem157";
             this.toolStripMenuItem157.Size = new System.Drawing.Size(274, 22);
             this.toolStripMenuItem157.Text = "Ca&isses";
+            this.toolStripMenuItem157.Click += new System.EventHandler(this.caissesToolStripMenuItem_Click);
             // 
             // toolStripMenuItem158
             // 
             this.toolStripMenuItem158.Name = "toolStripMenuItem158";
             this.toolStripMenuItem158.Size = new System.Drawing.Size(274, 22);
             this.toolStripMenuItem158.Text = "Comptes &Bancaires";
+            this.toolStripMenuItem158.Click += new System.EventHandler(this.comptesBancairesToolStripMenuItem_Click);
             // 
             // toolStripMenuItem208
             // 
@@ -969,6 +974,7 @@ namespace CgLogin
             this.toolStripMenuItem160.Name = "toolStripMenuItem160";
             this.toolStripMenuItem160.Size = new System.Drawing.Size(110, 22);
             this.toolStripMenuItem160.Text = "Import";
+            this.toolStripMenuItem160.Click += new System.EventHandler(this.mnImportDynaStva_Click);
             // 
             // toolStripMenuItem161
             // 
@@ -1002,36 +1008,42 @@ namespace CgLogin
             this.toolStripMenuItem164.Name = "toolStripMenuItem164";
             this.toolStripMenuItem164.Size = new System.Drawing.Size(193, 22);
             this.toolStripMenuItem164.Text = "Modèle A&voirs";
+            this.toolStripMenuItem164.Click += new System.EventHandler(this.modèleFactureToolStripMenuItem_Click);
             // 
             // toolStripMenuItem165
             // 
             this.toolStripMenuItem165.Name = "toolStripMenuItem165";
             this.toolStripMenuItem165.Size = new System.Drawing.Size(193, 22);
             this.toolStripMenuItem165.Text = "Modèle &Chèque en P.F";
+            this.toolStripMenuItem165.Click += new System.EventHandler(this.modèleChèqueEnPFToolStripMenuItem_Click);
             // 
             // toolStripMenuItem166
             // 
             this.toolStripMenuItem166.Name = "toolStripMenuItem166";
             this.toolStripMenuItem166.Size = new System.Drawing.Size(193, 22);
             this.toolStripMenuItem166.Text = "Modèle E&AR";
+            this.toolStripMenuItem166.Click += new System.EventHandler(this.modèleEARToolStripMenuItem1_Click);
             // 
             // toolStripMenuItem167
             // 
             this.toolStripMenuItem167.Name = "toolStripMenuItem167";
             this.toolStripMenuItem167.Size = new System.Drawing.Size(193, 22);
             this.toolStripMenuItem167.Text = "Modèle &EAP";
+            this.toolStripMenuItem167.Click += new System.EventHandler(this.modèleEAPToolStripMenuItem1_Click);
             // 
             // toolStripMenuItem168
             // 
             this.toolStripMenuItem168.Name = "toolStripMenuItem168";
             this.toolStripMenuItem168.Size = new System.Drawing.Size(184, 22);
             this.toolStripMenuItem168.Text = "Rubrique";
+            this.toolStripMenuItem168.Click += new System.EventHandler(this.rubriqueToolStripMenuItem_Click);
             // 
             // toolStripMenuItem169
             // 
             this.toolStripMenuItem169.Name = "toolStripMenuItem169";
             this.toolStripMenuItem169.Size = new System.Drawing.Size(184, 22);
             this.toolStripMenuItem169.Text = "Plan Comptable TVA";
+            this.toolStripMenuItem169.Click += new System.EventHandler(this.planComptableTVAToolStripMenuItem_Click);
             // 
             // toolStripMenuItem75
             // 
