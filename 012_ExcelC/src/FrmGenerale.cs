@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Timers; 
 
 using System.Windows.Forms;
@@ -65,7 +66,43 @@ namespace ExcelC
             DllBase.ClasseStatic.DateFinExercice = System.Convert.ToDateTime("31/10/2009");
 
             DllBase.ClasseStatic.AvecTva = true;
+            if (Environment.GetEnvironmentVariable("NomMachine") != null)
+                ExerciceDeLaSession();
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// With the launcher, the exercise is the session's: the one the launcher passes
+        /// (Exercice), else the user's current one on the company (AutSoc, as CgLogin's company
+        /// choice lists it); its dates are the company's (table Exercice), as CgLogin's menu reads
+        /// them.
+        /// </summary>
+        private void ExerciceDeLaSession()
+        {
+            ChangeConnection();
+            object exercice = Environment.GetEnvironmentVariable("Exercice");
+            if (exercice == null)
+            {
+                SqlCommand cmd = new SqlCommand("select top 1 ExerciceCourant from AutSoc where Autorisation = 1 and NomUtilisateur = @NomUtilisateur and Societe = @Societe order by DateAcces desc", ConnectionCommune);
+                cmd.Parameters.AddWithValue("@NomUtilisateur", DllBase.ClasseStatic.NomUtilisateur ?? "");
+                cmd.Parameters.AddWithValue("@Societe", DllBase.ClasseStatic.Societe ?? "");
+                ConnectionCommune.Open();
+                exercice = cmd.ExecuteScalar();
+                ConnectionCommune.Close();
+            }
+            if (exercice == null || exercice == DBNull.Value)
+                return;
+            DllBase.ClasseStatic.Exercice = Convert.ToInt16(exercice);
+            SqlCommand dates = new SqlCommand("select DateDebut, DateFin from Exercice where Exercice = @Exercice", GcConnection);
+            dates.Parameters.AddWithValue("@Exercice", DllBase.ClasseStatic.Exercice);
+            GcConnection.Open();
+            using (SqlDataReader lecteur = dates.ExecuteReader())
+                if (lecteur.Read())
+                {
+                    DllBase.ClasseStatic.DateDebutExercice = lecteur.GetDateTime(0);
+                    DllBase.ClasseStatic.DateFinExercice = lecteur.GetDateTime(1);
+                }
+            GcConnection.Close();
         }
 
         private void FrmGenerale_Load(object sender, EventArgs e)
@@ -75,26 +112,44 @@ namespace ExcelC
 
         private void clientToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            Form1 NewFrm = new Form1();
+            NewFrm.MdiParent = this;
+            NewFrm.Show();
         }
 
         private void fournisseurToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            FrmFournisseur NewFrm = new FrmFournisseur();
+            NewFrm.MdiParent = this;
+            NewFrm.Show();
         }
 
         private void clientToolStripMenuItem2_Click(object sender, EventArgs e)
         {
+            FrmAvrClientcs NewFrm = new FrmAvrClientcs();
+            NewFrm.MdiParent = this;
+            NewFrm.Show();
         }
 
         private void fournisseurToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FrmAvrFournisseur NewFrm = new FrmAvrFournisseur();
+            NewFrm.MdiParent = this;
+            NewFrm.Show();
         }
 
         private void encaissementToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FrmEncaissement NewFrm = new FrmEncaissement();
+            NewFrm.MdiParent = this;
+            NewFrm.Show();
         }
 
         private void reglementToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FrmReglement NewFrm = new FrmReglement();
+            NewFrm.MdiParent = this;
+            NewFrm.Show();
         }
     }
 }

@@ -450,5 +450,25 @@ namespace Cg.Tests.ExcelC
                 File.Delete(Classeur.Chemin("Frais Bancaire.xlsx"));
             }
         }
+
+        /// <summary>ExcelC's own start with the launcher's environment: its Excel menu opens the six
+        /// screens that CgLogin's InterCom entries open, in the session's exercise.</summary>
+        [Fact]
+        public void ProgrammePropre_MenuOuvreSesEcransDansLExerciceDeLaSession()
+        {
+            Session.Demo();
+            foreach (var v in new Dictionary<string, string> { { "NomMachine", "localhost" }, { "NomServeur", Session.Serveur }, { "NomUtilisateur", "Admin" }, { "MotPasse", "admin" }, { "MotPasseAdmin", "admin" }, { "Societe", "Test" }, { "NomSociete", "Société de Test" } })
+                Environment.SetEnvironmentVariable(v.Key, v.Value);
+            using (new Dialogues())
+            using (var menu = new FrmGenerale())
+            {
+                menu.Show();
+                Assert.Equal(2026, DllBase.ClasseStatic.Exercice);
+                Assert.Equal(new DateTime(2026, 12, 31), DllBase.ClasseStatic.DateFinExercice);
+                foreach (var entree in new[] { "clientToolStripMenuItem1", "fournisseurToolStripMenuItem1", "clientToolStripMenuItem2", "fournisseurToolStripMenuItem", "encaissementToolStripMenuItem", "reglementToolStripMenuItem" })
+                    Session.Champ<System.Windows.Forms.ToolStripMenuItem>(menu, entree).PerformClick();
+                Assert.Equal(new[] { typeof(Form1), typeof(FrmFournisseur), typeof(FrmAvrClientcs), typeof(FrmAvrFournisseur), typeof(FrmEncaissement), typeof(FrmReglement) }, Array.ConvertAll(menu.MdiChildren, c => c.GetType()));
+            }
+        }
     }
 }
