@@ -108,6 +108,29 @@ namespace Cg.Tests.CgLogin
         }
 
         [Fact]
+        public void Demarrage_AvecTva_AdminVoitLaSaisieDeBaseDuCabinet()
+        {
+            Demarrer("Admin",
+                () =>
+                {
+                    // The licence's VAT module right, as the launcher passes it to the company choice.
+                    Ouvert<ChSociete>().AutTVA = 1;
+                    var grille = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                    grille.ActiveRow = grille.Rows[0];
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                },
+                () =>
+                {
+                    var menu = Ouvert<FrmGenerale>();
+                    var saisie = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<ToolStripMenuItem>(menu, "toolStripMenuItem291");
+                    Assert.True(saisie.Available);
+                    Assert.Equal(6, saisie.DropDownItems.OfType<ToolStripMenuItem>().Count(i => i.Available));
+                    menu.Close();
+                },
+                () => Ouvert<ChSociete>().Close());
+        }
+
+        [Fact]
         public void Demarrage_UtilisateurSansSociete_LeDitEtFerme()
         {
             using (var dialogues = new Dialogues())
