@@ -1148,7 +1148,7 @@ INSERT [dbo].[SensCompte] ([Compte], [SensNormal], [Libelle]) VALUES (N'4', 1, N
 INSERT [dbo].[SensCompte] ([Compte], [SensNormal], [Libelle]) VALUES (N'5', 0, N'Classe 5 : trésorerie')
 INSERT [dbo].[SensCompte] ([Compte], [SensNormal], [Libelle]) VALUES (N'6', 0, N'Classe 6 : charges')
 INSERT [dbo].[SensCompte] ([Compte], [SensNormal], [Libelle]) VALUES (N'7', 1, N'Classe 7 : produits')
-INSERT [dbo].[EModeleFactureAvoirBase] ([Modelebase], [TypeModele], [Libelle], [Journal], [Compte], [TypeFacture]) VALUES (N'VTE', 10, N'Facture de vente', N'VT', N'3421000000', 3)
+INSERT [dbo].[EModeleFactureAvoirBase] ([Modelebase], [TypeModele], [Libelle], [Journal], [Compte], [TypeFacture]) VALUES (N'VTE', 10, N'Facture de vente', N'  VT', N'3421000000', 3)
 INSERT [dbo].[RubriqueBase] ([Rubriquebase], [Libelle], [CompteHt], [CompteTva], [TypeRubrique]) VALUES (N'VTE20', N'Ventes de marchandises TVA 20 %', N'7111000000', N'4455100000', 10)
 INSERT [dbo].[MvtModeleFactureAvoirBase] ([Modelebase], [Rubrique]) VALUES (N'VTE', N'VTE20')
 GO

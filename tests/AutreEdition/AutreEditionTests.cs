@@ -43,7 +43,7 @@ namespace Cg.Tests.AutreEdition
 
         private static void Mouvement(string compte, decimal debit, decimal credit)
         {
-            Demo.Sql("CgTest", "insert into Mouvement (Exercice, DateOpr, Journal, NumPiece, Compte, LibOpr, Debit, Credit, Origine) values (2031, @p0, 'OD', 'P1', @p1, @p2, @p3, @p4, 0)",
+            Demo.Sql("CgTest", "insert into Mouvement (Exercice, DateOpr, Journal, NumPiece, Compte, LibOpr, Debit, Credit, Origine) values (2031, @p0, '  OD', 'P1', @p1, @p2, @p3, @p4, 0)",
                 new DateTime(2031, 3, 15), compte, Marque, debit, credit);
         }
 

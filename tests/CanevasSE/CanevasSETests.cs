@@ -207,7 +207,7 @@ namespace Cg.Tests.CanevasSE
         [Fact]
         public void ControlCA_LeRapportRecoitLeChiffreDAffaires()
         {
-            Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Credit, Debit, NumPiece, Exercice, DateOpr) values ('7111000000', 'VT', 900, 0, 'ZCA-1', 2026, '20260315')");
+            Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Credit, Debit, NumPiece, Exercice, DateOpr) values ('7111000000', '  VT', 900, 0, 'ZCA-1', 2026, '20260315')");
             try
             {
                 using (var ecran = new FrmControlCA())

@@ -36,7 +36,7 @@ namespace Cg.Tests.CanevasSE
             {
                 Demo.Sql("CgCommune", "insert into CanevasTR (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, CompteDebut, CompteFin, NatureValeur, Sens, AjoutSoustraction, Coefficient, ModeleNormalSimplifie) values (9905, 1, 3, 1, '6121000000', '6121999999', 3, 0, 1, 1, 1); "
                     + "insert into CanevasCC (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, IdEtatEmetteur, PageEmettrice, LigneEmettrice, ColonneEmettrice, ExerciceEmetteur, AjoutSoustraction, Coefficient, MultiplicateurZonePositive, MultiplicateurZoneNegative, ModeleNormalSimplifie, OrdredeCalcul) values (9905, 1, 4, 1, 9905, 1, 3, 1, 0, 1, 2, 0, 0, 1, 0)");
-                Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('6121000000', 'AC', 321, 0, 'ZPR-1', 2026, '20260315')");
+                Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('6121000000', '  AC', 321, 0, 'ZPR-1', 2026, '20260315')");
                 using (var equilibre = new Timer { Interval = 50 })
                 using (new Dialogues())
                 using (var ecran = new FrmPreparartion())

@@ -143,7 +143,7 @@ namespace Cg.Tests.CgLogin
         [Fact]
         public void MiseANiveau_SupprimeLesMouvementsSansCompteEtSansJournal()
         {
-            Scalaire("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, Debit, Credit) values ('20260115', 2026, '', 'OD', 'sans compte', 1, 0)");
+            Scalaire("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, Debit, Credit) values ('20260115', 2026, '', '  OD', 'sans compte', 1, 0)");
             Scalaire("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, Debit, Credit) values ('20260115', 2026, '6111000000', null, 'sans journal', 1, 0)");
             Demarrer("Admin",
                 () =>

@@ -33,15 +33,15 @@ namespace Cg.Tests.Ecritures
                 using (var ecran = new Mouvementslibres())
                 {
                     ecran.Show();
-                    ecran.CbJournal.Value = "OD";
+                    ecran.CbJournal.Value = "  OD";
                     ecran.txtMois.Value = new DateTime(2026, 3, 1);
                     var ds = Session.Champ<DsMvtLbr>(ecran, "DsMvtLbr1");
-                    ds.Mouvement.AddMouvementRow(new DateTime(2026, 3, 10), "6111000000", Libelle, 500m, 0m, "P1", "", "OD", 2026, 0, "", "", "");
-                    ds.Mouvement.AddMouvementRow(new DateTime(2026, 3, 10), "4411000001", Libelle, 0m, 500m, "P1", "", "OD", 2026, 0, "", "", "");
+                    ds.Mouvement.AddMouvementRow(new DateTime(2026, 3, 10), "6111000000", Libelle, 500m, 0m, "P1", "", "  OD", 2026, 0, "", "", "");
+                    ds.Mouvement.AddMouvementRow(new DateTime(2026, 3, 10), "4411000001", Libelle, 0m, 500m, "P1", "", "  OD", 2026, 0, "", "", "");
                     Session.Appeler(ecran, "btnValider_Click");
                     Assert.False(ds.HasChanges());
                 }
-                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where LibOpr = @p0 and Journal = 'OD' and Exercice = 2026", Libelle)));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where LibOpr = @p0 and Journal = '  OD' and Exercice = 2026", Libelle)));
                 Assert.Equal(500m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where LibOpr = @p0 and Compte = '4411000001'", Libelle)));
             }
             finally { Nettoyer(); }
@@ -58,10 +58,10 @@ namespace Cg.Tests.Ecritures
                 using (var ecran = new Mouvementslibres())
                 {
                     ecran.Show();
-                    ecran.CbJournal.Value = "OD";
+                    ecran.CbJournal.Value = "  OD";
                     ecran.txtMois.Value = new DateTime(2026, 3, 1);
                     var ds = Session.Champ<DsMvtLbr>(ecran, "DsMvtLbr1");
-                    ds.Mouvement.AddMouvementRow(new DateTime(2026, 3, 10), "6111000000", Libelle, 500m, 0m, "P1", "", "OD", 2026, 0, "", "", "");
+                    ds.Mouvement.AddMouvementRow(new DateTime(2026, 3, 10), "6111000000", Libelle, 500m, 0m, "P1", "", "  OD", 2026, 0, "", "", "");
                     Session.Appeler(ecran, "btnValider_Click");
                     Assert.Contains(dialogues.Textes, t => t.Contains("non-equilibré"));
                     ds.RejectChanges();
@@ -78,13 +78,13 @@ namespace Cg.Tests.Ecritures
             Nettoyer();
             try
             {
-                Mouvement("VT", new DateTime(2026, 4, 2), "3421000001", 1200m, 0m);
-                Mouvement("VT", new DateTime(2026, 4, 2), "7111000000", 0m, 1200m);
-                Mouvement("VT", new DateTime(2026, 5, 2), "3421000001", 99m, 0m);
+                Mouvement("  VT", new DateTime(2026, 4, 2), "3421000001", 1200m, 0m);
+                Mouvement("  VT", new DateTime(2026, 4, 2), "7111000000", 0m, 1200m);
+                Mouvement("  VT", new DateTime(2026, 5, 2), "3421000001", 99m, 0m);
                 using (var ecran = new FrmJournal())
                 {
                     ecran.Show();
-                    ecran.CbJournal.Value = "VT";
+                    ecran.CbJournal.Value = "  VT";
                     ecran.txtMois.Value = new DateTime(2026, 4, 1);
                     ecran.Rechercher();
                     var lignes = Session.Champ<DataTable>(ecran, "Lignes").Rows.Cast<DataRow>().Where(r => (string)r["LibOpr"] == Libelle).ToList();
@@ -102,13 +102,13 @@ namespace Cg.Tests.Ecritures
             Nettoyer();
             try
             {
-                Mouvement("AC", new DateTime(2026, 8, 3), "6111000000", 250m, 0m);
-                Mouvement("AC", new DateTime(2026, 8, 20), "4411000001", 0m, 100m);
+                Mouvement("  AC", new DateTime(2026, 8, 3), "6111000000", 250m, 0m);
+                Mouvement("  AC", new DateTime(2026, 8, 20), "4411000001", 0m, 100m);
                 using (var ecran = new FrmConsultjorn())
                 {
                     ecran.Show();
                     var ds = Session.Champ<DsCsJrn>(ecran, "DsCsJrn1");
-                    var aout = ds.ViewJournalMois.Select("Journal = 'AC' AND Periode = 8");
+                    var aout = ds.ViewJournalMois.Select("Journal = '  AC' AND Periode = 8");
                     Assert.Single(aout);
                     Assert.Equal(150m, (decimal)aout[0]["SoldeDebit"]);
                     Assert.Equal("8", aout[0]["sPeriode"]);
@@ -124,12 +124,12 @@ namespace Cg.Tests.Ecritures
             Nettoyer();
             try
             {
-                Mouvement("OD", new DateTime(2026, 9, 9), "6131000000", 40m, 0m);
-                Mouvement("OD", new DateTime(2026, 9, 10), "6131000000", 60m, 0m);
+                Mouvement("  OD", new DateTime(2026, 9, 9), "6131000000", 40m, 0m);
+                Mouvement("  OD", new DateTime(2026, 9, 10), "6131000000", 60m, 0m);
                 using (var ecran = new RemplacementDate())
                 {
                     ecran.Show();
-                    ecran.CbJournal.Value = "OD";
+                    ecran.CbJournal.Value = "  OD";
                     ecran.txtDate.Value = new DateTime(2026, 9, 9);
                     ecran.txtNouvelleDate.Value = new DateTime(2026, 9, 15);
                     ecran.Remplacer();
@@ -138,8 +138,8 @@ namespace Cg.Tests.Ecritures
                 using (var ecran = new FrmRmplcJrl())
                 {
                     ecran.Show();
-                    ecran.CbJournal.Value = "OD";
-                    ecran.CbNouveauJournal.Value = "CA";
+                    ecran.CbJournal.Value = "  OD";
+                    ecran.CbNouveauJournal.Value = "  CA";
                     ecran.txtDateDebut.Value = new DateTime(2026, 9, 10);
                     ecran.txtDateFin.Value = new DateTime(2026, 9, 30);
                     Assert.Equal(2, ecran.Remplacer());
@@ -147,12 +147,12 @@ namespace Cg.Tests.Ecritures
                 using (var ecran = new FrmSuppJournal())
                 {
                     ecran.Show();
-                    ecran.CbJournal.Value = "CA";
+                    ecran.CbJournal.Value = "  CA";
                     ecran.txtDateDebut.Value = new DateTime(2026, 9, 12);
                     ecran.txtDateFin.Value = new DateTime(2026, 9, 30);
                     Assert.Equal(1, ecran.Supprimer());
                 }
-                Assert.Equal(60m, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where LibOpr = @p0 and Journal = 'CA'", Libelle)));
+                Assert.Equal(60m, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where LibOpr = @p0 and Journal = '  CA'", Libelle)));
             }
             finally { Nettoyer(); }
         }
@@ -164,12 +164,12 @@ namespace Cg.Tests.Ecritures
             Nettoyer();
             try
             {
-                Mouvement("OD", new DateTime(2026, 6, 30), "6131000000", 300m, 0m);
-                Mouvement("OD", new DateTime(2026, 6, 30), "4411000002", 0m, 300m);
+                Mouvement("  OD", new DateTime(2026, 6, 30), "6131000000", 300m, 0m);
+                Mouvement("  OD", new DateTime(2026, 6, 30), "4411000002", 0m, 300m);
                 using (var ecran = new FrmExtourne())
                 {
                     ecran.Show();
-                    ecran.CbJournal.Value = "OD";
+                    ecran.CbJournal.Value = "  OD";
                     ecran.txtDateDebut.Value = ecran.txtDateFin.Value = new DateTime(2026, 6, 30);
                     ecran.txtDateExtourne.Value = new DateTime(2026, 7, 1);
                     Assert.Equal(2, ecran.Extourner());
@@ -178,7 +178,7 @@ namespace Cg.Tests.Ecritures
                 using (var ecran = new FrmExtournSupp())
                 {
                     ecran.Show();
-                    ecran.CbJournal.Value = "OD";
+                    ecran.CbJournal.Value = "  OD";
                     ecran.txtDateDebut.Value = ecran.txtDateFin.Value = new DateTime(2026, 7, 1);
                     Assert.Equal(2, ecran.Annuler());
                 }
@@ -196,7 +196,7 @@ namespace Cg.Tests.Ecritures
             try
             {
                 foreach (var l in new[] { Tuple.Create("7111000000", 0m, 1500m), Tuple.Create("6111000000", 600m, 0m), Tuple.Create("3421000001", 1500m, 0m) })
-                    Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, LibOpr, Debit, Credit, CompteInterne) values (2026, 'OD', @p0, @p1, @p2, @p3, @p4, 'TSTMRG')",
+                    Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, LibOpr, Debit, Credit, CompteInterne) values (2026, '  OD', @p0, @p1, @p2, @p3, @p4, 'TSTMRG')",
                         new DateTime(2026, 6, 30), l.Item1, Libelle, l.Item2, l.Item3);
                 using (var ecran = new GenerationProfit())
                 {
@@ -205,7 +205,7 @@ namespace Cg.Tests.Ecritures
                     var lignes = grille.Rows.Where(r => r.Cells["CompteInterne"].Text == "TSTMRG").ToList();
                     Assert.Equal(new[] { "6111000000", "7111000000" }, lignes.Select(r => r.Cells["Compte"].Text).OrderBy(c => c));
                     var journal = Session.Champ<DllBase.ComboBase>(ecran, "cmbJournalDebut");
-                    journal.Value = "OD";
+                    journal.Value = "  OD";
                     foreach (var r in lignes) r.Cells["Cloturer"].Value = true;
                     Session.Appeler(ecran, "btnValider1_Click");
                     Assert.DoesNotContain(grille.Rows, r => r.Cells["CompteInterne"].Text == "TSTMRG");

@@ -25,7 +25,7 @@ namespace Cg.Tests.Ecritures
             Nettoyer();
             try
             {
-                Session.Sql("insert into Reference (Reference, Libelle, CompteAmortissement, CompteDotation, JournalAmortissement) values (@p0, 'Test', '2834000000', '6193000000', 'OD')", Reference);
+                Session.Sql("insert into Reference (Reference, Libelle, CompteAmortissement, CompteDotation, JournalAmortissement) values (@p0, 'Test', '2834000000', '6193000000', '  OD')", Reference);
                 Session.Sql("insert into Amortissement (Reference, DateAmortissement, Dotation, Origine, Integration) values (@p0, @p1, 1200, 60, 0)", Reference, new DateTime(2026, 12, 31));
                 int id = Convert.ToInt32(Session.Sql("select IdOrigine from Amortissement where Reference = @p0", Reference));
 
@@ -86,7 +86,7 @@ namespace Cg.Tests.Ecritures
                 }
                 Assert.Equal(1200m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 10 and Compte = '3421000001'", id)));
                 Assert.Equal(1000m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 10 and Compte = '7111000000'", id)));
-                Assert.Equal("VT", Session.Sql("select Journal from Mouvement where IdOrigine = @p0 and Origine = 10 and Compte = '4455100000'", id));
+                Assert.Equal("  VT", Session.Sql("select Journal from Mouvement where IdOrigine = @p0 and Origine = 10 and Compte = '4455100000'", id));
 
                 using (var ecran = new FrmAnnIntegrationFacture())
                 {
@@ -147,7 +147,7 @@ namespace Cg.Tests.Ecritures
             Nettoyer();
             try
             {
-                Session.Sql("insert into Reference (Reference, Libelle, CompteImmobilisation, CompteAmortissement, CompteVNA, CompteTresorerie, CompteProduitCession, JournalCession) values (@p0, 'Test', '2340000000', '2834000000', '6193000000', '5141000000', '7111000000', 'OD')", Reference);
+                Session.Sql("insert into Reference (Reference, Libelle, CompteImmobilisation, CompteAmortissement, CompteVNA, CompteTresorerie, CompteProduitCession, JournalCession) values (@p0, 'Test', '2340000000', '2834000000', '6193000000', '5141000000', '7111000000', '  OD')", Reference);
                 // ValeurOrigine and CumulAmortissement are computed from the disposal's own columns.
                 Session.Sql("insert into Cession (Reference, DateCession, VOCession, AmortissementCession, ProduitCession) values (@p0, @p1, 10000, 7000, 4000)", Reference, new DateTime(2026, 10, 1));
                 int id = Convert.ToInt32(Session.Sql("select IdOrigine from Cession where Reference = @p0", Reference));
@@ -228,7 +228,7 @@ namespace Cg.Tests.Ecritures
                     ecran.btnValider1_Click(ecran, EventArgs.Empty);
                 }
                 Poste(id, 300m, "3421000001", "5161000000");
-                Assert.Equal("CA", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
+                Assert.Equal("  CA", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
                 Annuler(new FrmAnnIntegrationAnexEncaiss(), "IdEncaisReglNC", id);
                 Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
                 Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
@@ -288,12 +288,12 @@ namespace Cg.Tests.Ecritures
                 {
                     modeles.Show();
                     if (type == 30)
-                        Session.Champ<global::SaisiedeBase.DsChq>(modeles, "DsChq").EModeleCheque.AddEModeleChequeRow("ZMOD", 100, "Modèle test", compte, "BQ", compte, "BQ", "OD", 1);
+                        Session.Champ<global::SaisiedeBase.DsChq>(modeles, "DsChq").EModeleCheque.AddEModeleChequeRow("ZMOD", 100, "Modèle test", compte, "  BQ", compte, "  BQ", "  OD", 1);
                     else
                     {
                         var t = Session.Champ<global::Gestion.DsModeleEAR>(modeles, "DsModeleEAR").EModeleEAR;
                         var m = t.NewEModeleEARRow();
-                        m.Modele = "ZMOD"; m.TypeModele = 10; m.Libelle = "Modèle test"; m.CompteEAR = compte; m.JournalEAR = "BQ";
+                        m.Modele = "ZMOD"; m.TypeModele = 10; m.Libelle = "Modèle test"; m.CompteEAR = compte; m.JournalEAR = "  BQ";
                         t.AddEModeleEARRow(m);
                     }
                     Session.Champ<Button>(modeles, "btnValider").PerformClick();
@@ -310,7 +310,7 @@ namespace Cg.Tests.Ecritures
                     ecran.btnValider1_Click(ecran, EventArgs.Empty);
                 }
                 Poste(id, 700m, "3421000001", compte);
-                Assert.Equal("BQ", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
+                Assert.Equal("  BQ", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
             }
             finally { Session.Sql(Vider + "; " + ViderModeles); }
         }
@@ -327,7 +327,7 @@ namespace Cg.Tests.Ecritures
                 using (var modeles = new global::Gestion.ModeleEap())
                 {
                     modeles.Show();
-                    Session.Champ<global::Gestion.DsEap>(modeles, "dsEap").EModeleEAP.AddEModeleEAPRow("ZMOD", 10, "Modèle test", "4415000000", "BQ", "OD", null, 1);
+                    Session.Champ<global::Gestion.DsEap>(modeles, "dsEap").EModeleEAP.AddEModeleEAPRow("ZMOD", 10, "Modèle test", "4415000000", "  BQ", "  OD", null, 1);
                     modeles.Enregistrer();
                 }
                 Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteFournisseur, Montant) values (50, 50, 30, 'TSTENC5', @p0, '4411000001', 450)", new DateTime(2026, 5, 6));
@@ -342,7 +342,7 @@ namespace Cg.Tests.Ecritures
                     ecran.btnValider1_Click(ecran, EventArgs.Empty);
                 }
                 Poste(id, 450m, "4415000000", "4411000001");
-                Assert.Equal("BQ", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
+                Assert.Equal("  BQ", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
             }
             finally { Session.Sql(Vider + "; " + ViderModeles); }
         }
@@ -396,7 +396,7 @@ namespace Cg.Tests.Ecritures
                 using (var ecran = new FrmIntegrationDiffFactureFrs())
                 {
                     ecran.Show();
-                    ecran.cmbJournal.Value = "AC";
+                    ecran.cmbJournal.Value = "  AC";
                     Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "6111000000";
                     ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
                     ecran.btnTout_Click(ecran, EventArgs.Empty);
@@ -425,7 +425,7 @@ namespace Cg.Tests.Ecritures
                 using (var ecran = new FrmIntegrationDiffFacture())
                 {
                     ecran.Show();
-                    ecran.cmbJournal.Value = "VT";
+                    ecran.cmbJournal.Value = "  VT";
                     ecran.CmbCompteHt.Value = "7111000000";
                     ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
                     ecran.btnTout_Click(ecran, EventArgs.Empty);
@@ -463,7 +463,7 @@ namespace Cg.Tests.Ecritures
                 using (var ecran = new FrmIntegrationDiffEncaisRegl { Client = client })
                 {
                     ecran.Show();
-                    ecran.cmbJournal.Value = "OD";
+                    ecran.cmbJournal.Value = "  OD";
                     Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "7381000000";
                     ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
                     ecran.btnTout_Click(ecran, EventArgs.Empty);
@@ -518,7 +518,7 @@ namespace Cg.Tests.Ecritures
             try
             {
                 Session.Sql("update PeriodeTvaMensuelle set IntegrationTva = 1 where PeriodeTva = 202607");
-                Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, Debit, Credit, IdOrigine, Origine, NumPiece) values (2026, 'OD', @p0, '4455100000', 50, 0, 202607, 70, 'TSTTVA'), (2026, 'OD', @p0, '4456000000', 0, 50, 202607, 70, 'TSTTVA')", new DateTime(2026, 7, 31));
+                Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, Debit, Credit, IdOrigine, Origine, NumPiece) values (2026, '  OD', @p0, '4455100000', 50, 0, 202607, 70, 'TSTTVA'), (2026, '  OD', @p0, '4456000000', 0, 50, 202607, 70, 'TSTTVA')", new DateTime(2026, 7, 31));
                 using (var ecran = new FrmAnnIntegrationTVA())
                 {
                     ecran.Show();
@@ -588,7 +588,7 @@ namespace Cg.Tests.Ecritures
             {
                 Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, " + colonne + ", Montant, Integration, Impaye, ValImpaye, DateImpaye) values (50, 23, 20, 'TSTENC2', @p0, @p1, 400, 1, 1, 400, @p2)", new DateTime(2026, 5, 4), compte, new DateTime(2026, 6, 10));
                 int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC2'"));
-                Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, ContrePartie, Debit, Credit, NumPiece, IdOrigine, Origine, TypeIntegration) values (2026, 'BQ', @p0, @p1, '5141000000', 0, 400, 'TSTENC2', @p2, 50, 10), (2026, 'BQ', @p0, '5141000000', @p1, 400, 0, 'TSTENC2', @p2, 50, 10)", new DateTime(2026, 5, 4), compte, id);
+                Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, ContrePartie, Debit, Credit, NumPiece, IdOrigine, Origine, TypeIntegration) values (2026, '  BQ', @p0, @p1, '5141000000', 0, 400, 'TSTENC2', @p2, 50, 10), (2026, '  BQ', @p0, '5141000000', @p1, 400, 0, 'TSTENC2', @p2, 50, 10)", new DateTime(2026, 5, 4), compte, id);
                 using (integration)
                 {
                     integration.Show();

@@ -31,7 +31,7 @@ namespace Cg.Tests.ExcelC
                 // Codes are right-aligned on four characters; a quote becomes '_'.
                 Assert.Equal("Journal d_essai", Session.Sql("select Libelle from Journal where Journal = '  ZX'"));
                 // A journal that exists keeps its label.
-                Assert.Equal("Journal des ventes", Session.Sql("select Libelle from Journal where Journal = 'VT'"));
+                Assert.Equal("Journal des ventes", Session.Sql("select Libelle from Journal where Journal = '  VT'"));
             }
             finally
             {
@@ -172,9 +172,8 @@ namespace Cg.Tests.ExcelC
 
         private static void NettoyerMouvements()
         {
-            Session.Sql("delete from Mouvement where Journal in ('  ZM', '  JO') and LibOpr like 'Essai import%'");
+            Session.Sql("delete from Mouvement where Journal in ('  OD', '  JO') and LibOpr like 'Essai import%'");
             Session.Sql("delete from ImpMouvement");
-            Session.Sql("delete from Journal where Journal = '  ZM'");
         }
 
         [Fact]
@@ -182,13 +181,12 @@ namespace Cg.Tests.ExcelC
         {
             Session.Demo();
             NettoyerMouvements();
-            Session.Sql("insert into Journal (Journal, Libelle) values ('  ZM', 'Essai')");
             var date = new DateTime(2026, 3, 10);
             Classeur.Ecrire("Mouvements.xlsx", new[] { "Journal", "Date", "Compte", "Libelle", "NumPiece", "Debit", "Credit", "Tiers", "LibContrePartie" },
-                new object[] { "ZM", date, "6111", "Essai import 1", "P1", 250.5, null, "", "" },
-                new object[] { "ZM", date, "5141", "Essai import 2", "P1", null, 250.5, "", "" },
+                new object[] { "OD", date, "6111", "Essai import 1", "P1", 250.5, null, "", "" },
+                new object[] { "OD", date, "5141", "Essai import 2", "P1", null, 250.5, "", "" },
                 // The account 4999999999 is not in the chart: the line stays in the import table.
-                new object[] { "ZM", date, "4999999999", "Essai import 3", "P2", 10, null, "", "" },
+                new object[] { "OD", date, "4999999999", "Essai import 3", "P2", 10, null, "", "" },
                 new object[] { "JO", date, "5141", "Essai import 4", "P3", 100, null, "", "" });
             try
             {
@@ -201,8 +199,8 @@ namespace Cg.Tests.ExcelC
                     Session.Appeler(ecran, "btnTout_Click");
                     Session.Appeler(ecran, "btnValider1_Click");
                 }
-                Assert.Equal(250.5m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where Journal = '  ZM' and Compte = '6111000000' and LibOpr = 'Essai import 1' and Exercice = 2026")));
-                Assert.Equal(250.5m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where Journal = '  ZM' and Compte = '5141000000' and LibOpr = 'Essai import 2'")));
+                Assert.Equal(250.5m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where Journal = '  OD' and Compte = '6111000000' and LibOpr = 'Essai import 1' and Exercice = 2026")));
+                Assert.Equal(250.5m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where Journal = '  OD' and Compte = '5141000000' and LibOpr = 'Essai import 2'")));
                 Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where LibOpr = 'Essai import 3'")));
                 Assert.Equal("Essai import 3", Session.Sql("select LibOpr from ImpMouvement"));
                 // An opening line keeps its amount as the initial one.

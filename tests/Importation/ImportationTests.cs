@@ -93,7 +93,7 @@ namespace Cg.Tests.Importation
             // A default sales model of one rubrique (the demo's VTE holds two, and the screen
             // takes the first one the server reads).
             Cg("delete from MvtModeleFactureAvoir where Modele = 'ZVT'; delete from EModeleFactureAvoir where Modele = 'ZVT'");
-            Cg("insert into EModeleFactureAvoir (Modele, TypeModele, Libelle, Journal, Compte, TypeFacture) values ('ZVT', 10, 'Essai', 'VT', '3421000000', 3)");
+            Cg("insert into EModeleFactureAvoir (Modele, TypeModele, Libelle, Journal, Compte, TypeFacture) values ('ZVT', 10, 'Essai', '  VT', '3421000000', 3)");
             Cg("insert into MvtModeleFactureAvoir (Modele, Rubrique) values ('ZVT', 'VTE20')");
             Cg("update ModeleParDefaut set Modele = 'ZVT' where TypeDocument = 10");
             try

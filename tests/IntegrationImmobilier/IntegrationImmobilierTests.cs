@@ -56,7 +56,7 @@ namespace Cg.Tests.IntegrationImmobilier
                 using (var ecran = new FrmIntegrationEncaissement())
                 {
                     ecran.Show();
-                    Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "CmbJournal").Value = "CA";
+                    Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "CmbJournal").Value = "  CA";
                     Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
                     var recu = Demo.Champ<DsAnnIntegrationEncaiss>(ecran, "dsAnnIntegrationEncaiss").EncaisRegl.FindByIdEncaissementOrigine(id, 60);
                     recu.Integrer = true;
@@ -89,11 +89,11 @@ namespace Cg.Tests.IntegrationImmobilier
                     Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
                     Demo.Champ<DsAnnIntegrationEncaiss>(ecran, "dsAnnIntegrationEncaiss").EncaisRegl.FindByIdEncaissementOrigine(id, 60).Integrer = true;
                     // The sales journal has no counterpart account: refused with a message.
-                    combo.Value = "VT";
+                    combo.Value = "  VT";
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                     Assert.Contains("Choisir un journal avec une contrepartie", dialogues.Textes);
                     // The cash journal has one, but the tenant has no account yet: the receipt stays.
-                    combo.Value = "CA";
+                    combo.Value = "  CA";
                     Demo.Champ<DsAnnIntegrationEncaiss>(ecran, "dsAnnIntegrationEncaiss").EncaisRegl.FindByIdEncaissementOrigine(id, 60).Integrer = true;
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
@@ -115,7 +115,7 @@ namespace Cg.Tests.IntegrationImmobilier
             int caisse = Recu("EncaisCaisse", new DateTime(2026, 3, 5), 1500m, "T77-1");
             int banque = Recu("EncaisBanque", new DateTime(2026, 3, 6), 800m, "T77-2");
             Demo.Sql("IM0001", "update EncaisCaisse set integration = 1, DateIntegration = @p0 where Client = @p1; update EncaisBanque set integration = 1, DateIntegration = @p0 where Client = @p1", new DateTime(2026, 3, 7), "T77");
-            Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, NumPiece, Origine, IdOrigine, Exercice) values (@p0, 'CA', 1500, 'T77-1', 60, @p1, 2026); insert into Mouvement (Compte, Journal, Debit, NumPiece, Origine, IdOrigine, Exercice) values (@p0, 'CA', 800, 'T77-2', 61, @p2, 2026)", "3421T77", caisse, banque);
+            Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, NumPiece, Origine, IdOrigine, Exercice) values (@p0, '  CA', 1500, 'T77-1', 60, @p1, 2026); insert into Mouvement (Compte, Journal, Debit, NumPiece, Origine, IdOrigine, Exercice) values (@p0, '  CA', 800, 'T77-2', 61, @p2, 2026)", "3421T77", caisse, banque);
             try
             {
                 using (var ecran = new FrmAnnIntegrationEncaiss())

@@ -18,7 +18,7 @@ namespace Cg.Tests.Lettrage
         {
             Nettoyer();
             foreach (var sens in new[] { "Debit", "Credit" })
-                Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, " + sens + ", NumLettrage) values ('20260315', 2026, @p0, 'VT', 'test', 'ZZ-LET', 500, 0)", Client);
+                Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, " + sens + ", NumLettrage) values ('20260315', 2026, @p0, '  VT', 'test', 'ZZ-LET', 500, 0)", Client);
             return new[] { "Debit", "Credit" }.Select(s => Convert.ToInt32(Demo.Sql("CgTest", "select NumOpr from Mouvement where NumPiece = 'ZZ-LET' and " + s + " = 500"))).ToArray();
         }
 

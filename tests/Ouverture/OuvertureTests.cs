@@ -15,7 +15,7 @@ namespace Cg.Tests.Ouverture
         {
             // lignes: (compte, debit, credit) triplets of the exercise, in journal OD, piece ZZ-TEST
             for (int i = 0; i < lignes.Length; i += 3)
-                Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, Debit, Credit, DebitInitial, CreditInitial) values (@p0, @p1, @p2, 'OD', 'test', 'ZZ-TEST', @p3, @p4, 0, 0)",
+                Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, Debit, Credit, DebitInitial, CreditInitial) values (@p0, @p1, @p2, '  OD', 'test', 'ZZ-TEST', @p3, @p4, 0, 0)",
                     new DateTime(exercice, 6, 30), exercice, lignes[i], lignes[i + 1], lignes[i + 2]);
         }
 

@@ -21,7 +21,7 @@ namespace Cg.Tests.PreparationAnalytique
         /// <summary>A purchase of 400 on 6111000000 in 2026; returns its NumOpr.</summary>
         private static int Achat()
         {
-            Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, Debit, Credit, DebitInitial, CreditInitial) values ('20260310', 2026, '6111000000', 'AC', 'achat', 'ZZ-ANA', 400, 0, 0, 0)");
+            Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, Debit, Credit, DebitInitial, CreditInitial) values ('20260310', 2026, '6111000000', '  AC', 'achat', 'ZZ-ANA', 400, 0, 0, 0)");
             return Convert.ToInt32(Demo.Sql("CgTest", "select NumOpr from Mouvement where NumPiece = 'ZZ-ANA'"));
         }
 

@@ -83,17 +83,17 @@ namespace Cg.Tests.SaisiedeBase
                     var ds = Demo.Champ<DsCpteBq>(e, "DsCpteBq");
                     Assert.Equal("Banque Populaire", ds.CompteBancaire.FindByIdCompteBancaire(1).LibBanque);
                     var c = ds.CompteBancaire.NewCompteBancaireRow();
-                    c.IdCompteBancaire = 9; c.Libelle = "Compte test"; c.Banque = "BP"; c.CompteBanque = "5141000000"; c.JournalBanque = "BQ";
+                    c.IdCompteBancaire = 9; c.Libelle = "Compte test"; c.Banque = "BP"; c.CompteBanque = "5141000000"; c.JournalBanque = "  BQ";
                     ds.CompteBancaire.AddCompteBancaireRow(c);
                 });
                 Saisir(new ModeleChqe(), "btnValider", e =>
-                    Demo.Champ<DsChq>(e, "DsChq").EModeleCheque.AddEModeleChequeRow("ZCHQ", 10, "Chèques test", "5111100000", "BQ", "5111200000", "BQ", "OD", 1));
+                    Demo.Champ<DsChq>(e, "DsChq").EModeleCheque.AddEModeleChequeRow("ZCHQ", 10, "Chèques test", "5111100000", "  BQ", "5111200000", "  BQ", "  OD", 1));
                 Saisir(new FrmModelLbr(), "btnValider", e =>
                 {
                     var ds = Demo.Champ<CgModeleLibre>(e, "cgModeleLibre1");
-                    ds.EModeleLibre.AddEModeleLibreRow("ZLIB", "Loyer", 1, "OD", "");
+                    ds.EModeleLibre.AddEModeleLibreRow("ZLIB", "Loyer", 1, "  OD", "");
                     var l = ds.MvtModeleLibre.NewMvtModeleLibreRow();
-                    l.Modele = "ZLIB"; l.Compte = "6131000000"; l.LibOpr = "Loyer mensuel"; l.Sens = false; l.Montant = 3000; l.Journal = "OD";
+                    l.Modele = "ZLIB"; l.Compte = "6131000000"; l.LibOpr = "Loyer mensuel"; l.Sens = false; l.Montant = 3000; l.Journal = "  OD";
                     ds.MvtModeleLibre.AddMvtModeleLibreRow(l);
                 });
                 Assert.Equal("Compte test", Demo.Sql("CgTest", "select Libelle from CompteBancaire where IdCompteBancaire = 9"));
@@ -133,7 +133,7 @@ namespace Cg.Tests.SaisiedeBase
             {
                 Saisir(new FrmVille(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Ville.AddVilleRow("ZFES", "Fès", "MA"));
                 Saisir(new FrmDevise(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Devise.AddDeviseRow("ZEU", "Euro", 10.8m));
-                Saisir(new FrmCaisse(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Caisse.AddCaisseRow("Caisse test", "5161000000", "CA", "", "Rabat"));
+                Saisir(new FrmCaisse(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Caisse.AddCaisseRow("Caisse test", "5161000000", "  CA", "", "Rabat"));
                 Saisir(new FrmRubrique(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Rubrique.AddRubriqueRow("ZRUB", "Rubrique test", "7111000000", "4455100000", "", 10));
                 Saisir(new FrmSensCompte(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").SensCompte.AddSensCompteRow("8", true, "Classe 8"));
                 Saisir(new FrmImprimTva(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").ImprimeTva.AddImprimeTvaRow(99, 1, 1, 7, "Ligne test"));
@@ -147,7 +147,7 @@ namespace Cg.Tests.SaisiedeBase
                 });
                 Assert.Equal("Fès", Demo.Sql("CgCommune", "select Libelle from Ville where Ville = 'ZFES'"));
                 Assert.Equal(10.8m, Demo.Sql("CgTest", "select TauxChange from Devise where Devise = 'ZEU'"));
-                Assert.Equal("CA", Demo.Sql("CgTest", "select JournalCaisse from Caisse where Libelle = 'Caisse test'"));
+                Assert.Equal("  CA", Demo.Sql("CgTest", "select JournalCaisse from Caisse where Libelle = 'Caisse test'"));
                 Assert.Equal("4455100000", Demo.Sql("CgTest", "select CompteTva from Rubrique where Rubrique = 'ZRUB'"));
                 Assert.Equal(true, Demo.Sql("CgCommune", "select SensNormal from SensCompte where Compte = '8'"));
                 Assert.Equal("Ligne test", Demo.Sql("CgCommune", "select Libelle from ImprimeTva where LigneTva = 99"));

@@ -17,7 +17,7 @@ namespace Cg.Tests.SaisiedeBaseSansTva
             {
                 ecran.Show();
                 var ds = Demo.Champ<dsJournal>(ecran, "dsJournal1");
-                Assert.NotNull(ds.Journal.FindByJournal("VT"));
+                Assert.NotNull(ds.Journal.FindByJournal("  VT"));
                 ds.Journal.AddJournalRow("ZT", "Journal de test", 50);
                 Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
             }

@@ -41,7 +41,7 @@ namespace Cg.Tests.SuiviReleve
         public void Rapprochement_LEcritureCocheeEstRapprocheeEtConsultable()
         {
             Cg("delete from Mouvement where NumPiece = 'RAPP01'");
-            Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', 'BQ', 'RAPP01', 'Remise chèque', 500, 0, '2026-05-12', 2026, 0)");
+            Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'RAPP01', 'Remise chèque', 500, 0, '2026-05-12', 2026, 0)");
             int num = Convert.ToInt32(Cg("select NumOpr from Mouvement where NumPiece = 'RAPP01'"));
             using (var ecran = new FrmRapprochementBancaire())
             {
@@ -64,7 +64,7 @@ namespace Cg.Tests.SuiviReleve
         public void EditionRapprochement_LesEcrituresNonRapprocheesEtLeSolde()
         {
             Cg("delete from Mouvement where NumPiece = 'RAPP02'");
-            Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', 'BQ', 'RAPP02', 'Virement', 0, 300, '2026-06-02', 2026, 0)");
+            Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'RAPP02', 'Virement', 0, 300, '2026-06-02', 2026, 0)");
             using (var ecran = new FrmEdRapprochementBancaire())
             {
                 ecran.Show();
@@ -157,7 +157,7 @@ namespace Cg.Tests.SuiviReleve
             int releve = Convert.ToInt32(Cg("select IdReleve from EReleve where PeriodeReleve = 202610 and IdCompteBancaire = 1"));
             Cg("insert into MvtReleve (IdReleve, PageReleve, LigneReleve, TypeOperation, LibelleOpr, DateOpr, Debit, Credit) values (@p0, 1, 1, 1, 'Remise', '2026-10-05', 90, 0)", releve);
             int mvt = Convert.ToInt32(Cg("select IdMvtReleve from MvtReleve where IdReleve = @p0", releve));
-            Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine, IdMvtReleve) values ('5141000000', 'BQ', 'LIAIS1', 'Remise', 90, 0, '2026-10-05', 2026, 0, @p0)", mvt);
+            Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine, IdMvtReleve) values ('5141000000', '  BQ', 'LIAIS1', 'Remise', 90, 0, '2026-10-05', 2026, 0, @p0)", mvt);
             using (var ecran = new FrmCsLiaisonCompta2())
             {
                 ecran.Show();
@@ -234,7 +234,7 @@ namespace Cg.Tests.SuiviReleve
             int releve = Convert.ToInt32(Cg("select IdReleve from EReleve where PeriodeReleve = 202609 and IdCompteBancaire = 1"));
             Cg("insert into MvtReleve (IdReleve, PageReleve, LigneReleve, TypeOperation, LibelleOpr, DateOpr, Debit, Credit) values (@p0, 1, 1, 40, 'Remise', '2026-09-20', 0, 75)", releve);
             int ligne = Convert.ToInt32(Cg("select IdMvtReleve from MvtReleve where IdReleve = @p0", releve));
-            Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', 'BQ', 'LIAIS2', 'Remise', 75, 0, '2026-09-18', 2026, 0)");
+            Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'LIAIS2', 'Remise', 75, 0, '2026-09-18', 2026, 0)");
             try
             {
                 using (var messages = new Dialogues())
