@@ -1,5 +1,5 @@
 // Stands in for SQL Server's batch engine: runs T-SQL batches (variables, IF/WHILE, USE,
-// transactions, procedures) over one PostgreSQL connection, statement by statement.
+// transactions, procedures, BACKUP/RESTORE, xp_cmdshell's md) over one PostgreSQL connection, statement by statement.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -748,6 +748,15 @@ namespace SqlServerStandIn
                 foreach (var (n, v) in vals.Skip(2)) if (n != null) p[n] = new V { Val = v };
                 var keep = vars; Batch(vals[0].Item2?.ToString() ?? "", p, sink); vars = keep; return;
             }
+            if (name == "xp_cmdshell")
+            {
+                // The server machine's command shell: md (mkdir) makes the folder, its drive mapped as for BACKUP's DISK.
+                var line = vals.Count > 0 ? vals[0].Item2?.ToString().Trim() ?? "" : "";
+                var md = System.Text.RegularExpressions.Regex.Match(line, @"^(md|mkdir)\s+""?([^""]+?)""?$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                if (!md.Success) throw new TsqlError("xp_cmdshell: '" + line + "' is not carried out by this server (md only).");
+                System.IO.Directory.CreateDirectory(HostPath(md.Groups[2].Value));
+                return;
+            }
             if (name.StartsWith("sp_"))
             {
                 if (name == "sp_rename" && vals.Count >= 2)
@@ -832,7 +841,16 @@ namespace SqlServerStandIn
             var k = d >= 0 && d + 2 < t.Count ? t[d + 2] : null;
             var file = k?.K == TK.Str ? k.T : k?.K == TK.Var ? VarTok(k.L).T : null;
             if (file == null) throw new TsqlError("BACKUP/RESTORE needs DISK = 'file'.");
-            return file.Replace('\\', '/').Replace("'", "");
+            return HostPath(file).Replace("'", "");
+        }
+
+        /// <summary>A Windows path on this machine: drive X: is the folder X under CG_SQLSRV_DRIVES (/var/tmp/cgdrives), so
+        /// C:\SauvegardeDotNet\a.bak is /var/tmp/cgdrives/C/SauvegardeDotNet/a.bak; a path without a drive keeps its place.</summary>
+        static string HostPath(string path)
+        {
+            path = path.Replace('\\', '/');
+            if (path.Length < 2 || path[1] != ':' || !char.IsLetter(path[0])) return path;
+            return (Environment.GetEnvironmentVariable("CG_SQLSRV_DRIVES") ?? "/var/tmp/cgdrives") + "/" + char.ToUpperInvariant(path[0]) + "/" + path.Substring(2).TrimStart('/');
         }
 
         /// <summary>The database (schema) that a dump holds.</summary>
@@ -847,6 +865,8 @@ namespace SqlServerStandIn
         {
             bool backup = t[0].Is("backup");
             if (t[1].Is("filelistonly")) { FileList(t); return; }
+            // RESTORE VERIFYONLY: the file must be a dump that names its database.
+            if (t[1].Is("verifyonly")) { DumpSchema(Disk(t)); sink.Done(0, 0, false); return; }
             if (!t[1].Is("database")) return;
             string db = t[2].T; if (DbAlias.TryGetValue(db, out var al)) db = al;
             var file = Disk(t);

@@ -15,43 +15,43 @@ namespace Cg.Tests.DotNetSauv
     /// </summary>
     public class DotNetSauvTests
     {
-        // The screens' backup folder is a Windows path; the stand-in server runs on this machine,
-        // so the tests point it at a folder both sides can reach.
-        private static readonly string Dossier = Path.Combine(Path.GetTempPath(), "cg-sauvegarde") + "/";
+        // The screen's own folder C:\SauvegardeDotNet is on the server's disk C:, which the stand-in keeps under
+        // CG_SQLSRV_DRIVES: run the tests with the stand-in's setting.
+        private static readonly string Dossier = (Environment.GetEnvironmentVariable("CG_SQLSRV_DRIVES") ?? "/var/tmp/cgdrives") + "/C/SauvegardeDotNet";
 
         [Fact]
         public void Sauvegarde_PuisRestauration_RendLaSocieteSauvegardee()
         {
             Demo.Session();
-            Directory.CreateDirectory(Dossier);
-            foreach (string f in Directory.GetFiles(Dossier)) File.Delete(f);
+            var avant = Directory.Exists(Dossier) ? Directory.GetFiles(Dossier) : new string[0];
             Demo.Sql("CgTest", "delete from Journal where Journal = 'ZS'; insert into Journal (Journal, Libelle, TypeJournal) values ('ZS', @p0, 50)", "Avant sauvegarde");
             using (var dialogues = new Cg.Tests.Helpers.Dialogues())
             using (var ecran = new FrmSauvegarde())
             {
-                typeof(FrmSauvegarde).GetField("RepSauv", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ecran, Dossier);
                 ecran.Show();
-                Demo.Champ<CheckBox>(ecran, "cbCommune").Checked = false;
                 var grille = Demo.Champ<global::DllBase.GridBase>(ecran, "GridSociete");
                 var ligne = grille.Rows.Single(r => r.Cells["Societe"].Text.Trim() == "Test");
                 ligne.Cells["Selection"].Value = "True";
                 Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
-                Assert.Contains("Sauvegarde terminée", dialogues.Textes);
+                Assert.Equal(new[] { "Sauvegarde terminée" }, dialogues.Textes);
             }
-            string sauvegarde = Directory.GetFiles(Dossier, "CgTest_*.bak").Single();
+            var faites = Directory.GetFiles(Dossier).Except(avant).ToList();
+            Assert.Single(faites, f => Path.GetFileName(f).StartsWith("CgCommune_"));
+            string sauvegarde = faites.Single(f => Path.GetFileName(f).StartsWith("CgTest_"));
 
             Demo.Sql("CgTest", "delete from Journal where Journal = 'ZS'");
             using (var oui = new Oui())
             using (var ecran = new FrmRestoration())
             {
                 ecran.Show();
-                Demo.Champ<OpenFileDialog>(ecran, "openRestore").FileName = sauvegarde;
+                Demo.Champ<OpenFileDialog>(ecran, "openRestore").FileName = @"C:\SauvegardeDotNet\" + Path.GetFileName(sauvegarde);
                 typeof(FrmRestoration).GetField("NomBase", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ecran, "CgTest");
                 Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 Assert.Contains("Restoration terminé avec succés.", oui.Textes);
             }
             Assert.Equal("Avant sauvegarde", Demo.Sql("CgTest", "select Libelle from Journal where Journal = 'ZS'"));
             Demo.Sql("CgTest", "delete from Journal where Journal = 'ZS'");
+            foreach (string f in faites) File.Delete(f);
         }
 
         /// <summary>Answers Yes to the restore's question, then OK.</summary>
