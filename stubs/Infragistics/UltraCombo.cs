@@ -37,7 +37,9 @@ namespace Infragistics.Win.UltraWinGrid
                 CheckValue();
             };
             box.Validating += (s, e) => { if (!filling && selected == null && box.Text.Length > 0) SyncFromText(); };
-            box.KeyDown += (s, e) => OnKeyDown(e);
+            box.KeyDown += (s, e) => { OnKeyDown(e); if (e.KeyCode == Keys.Return && !e.Handled && !box.DroppedDown && !filling && selected == null && box.Text.Length > 0) SyncFromText(); };
+            // as the control's, the text is selected when the focus comes in: what is typed replaces it
+            box.Enter += (s, e) => { if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => { if (box.Focused) box.SelectAll(); })); };
             box.KeyPress += (s, e) => OnKeyPress(e);
             box.KeyUp += (s, e) => OnKeyUp(e);
         }
@@ -240,6 +242,18 @@ namespace Infragistics.Win.UltraWinGrid
             }
             return false;
         }
+
+        // ---- as the editor of a grid cell (a column's EditorComponent) ----
+
+        /// <summary>The row that a cell's text names: the row of that text, else the row of that value.</summary>
+        internal UltraGridRow RowFor(string text) { return string.IsNullOrEmpty(text) ? null : RowByText(text) ?? RowByValue(text); }
+        internal object ValueOfRow(UltraGridRow r) { return ValueOf(r); }
+        internal string TextOfRow(UltraGridRow r) { return TextOf(r); }
+        internal List<UltraGridRow> ListRows() { return DataSource == null ? new List<UltraGridRow>() : Rows.Where(r => !r.Hidden && !r.IsFilteredOut).ToList(); }
+        /// <summary>A line of the cell's list: the row's visible columns.</summary>
+        internal string LineOf(UltraGridRow r) { return string.Join("   ", r.Band.Columns.Where(c => !c.Hidden && !c.IsChaptered).Select(c => r.Cells[c].Text)); }
+        /// <summary>A row chosen in a cell: it becomes the combo's row (RowSelected, ValueChanged), as each cell's edit starts from the cell's own value.</summary>
+        internal void Pick(UltraGridRow row) { selected = null; lastValue = null; SetSelected(row); }
 
         string IValueList.GetText(object dataValue)
         {

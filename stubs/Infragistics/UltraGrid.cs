@@ -60,6 +60,9 @@ namespace Infragistics.Win.UltraWinGrid
             v.DoubleClick += (s, e) => OnDoubleClick(e);
             v.MouseDown += (s, e) => OnMouseDown(e);
             v.MouseUp += (s, e) => OnMouseUp(e);
+            v.CellPainting += View_CellPainting;
+            v.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Left && ComboAt(v, e.RowIndex, e.ColumnIndex) != null && e.X >= v.Columns[e.ColumnIndex].Width - ButtonWidth) ShowList(v); };
+            v.KeyDown += (s, e) => { if (IsDropKey(e) && !v.IsCurrentCellInEditMode && ShowList(v)) e.Handled = true; };
         }
 
         public override ContextMenuStrip ContextMenuStrip { get { return base.ContextMenuStrip; } set { base.ContextMenuStrip = value; view.ContextMenuStrip = value; childView.ContextMenuStrip = value; } }
@@ -99,8 +102,20 @@ namespace Infragistics.Win.UltraWinGrid
             rows.CheckSummaries(baseline ? (Action<SummaryValue>)null : v => SummaryValueChanged(this, new SummaryValueChangedEventArgs(v)));
         }
 
-        internal override void RaiseBeforeCellUpdate(BeforeCellUpdateEventArgs e) { BeforeCellUpdate?.Invoke(this, e); }
-        internal override void RaiseAfterCellUpdate(CellEventArgs e) { AfterCellUpdate?.Invoke(this, e); }
+        // As the grid's, a cell event is not raised again from its own handler (a handler that sets a cell).
+        bool inBeforeCellUpdate, inAfterCellUpdate;
+        internal override void RaiseBeforeCellUpdate(BeforeCellUpdateEventArgs e)
+        {
+            if (inBeforeCellUpdate) return;
+            inBeforeCellUpdate = true;
+            try { BeforeCellUpdate?.Invoke(this, e); } finally { inBeforeCellUpdate = false; }
+        }
+        internal override void RaiseAfterCellUpdate(CellEventArgs e)
+        {
+            if (inAfterCellUpdate) return;
+            inAfterCellUpdate = true;
+            try { AfterCellUpdate?.Invoke(this, e); } finally { inAfterCellUpdate = false; }
+        }
         internal override void RaiseBeforeRowInsert(BeforeRowInsertEventArgs e) { BeforeRowInsert?.Invoke(this, e); }
         internal override void RaiseAfterRowInsert(RowEventArgs e) { AfterRowInsert?.Invoke(this, e); }
         // As the grid's, an event is not raised again from its own handler (a handler that calls Row.Update()).
@@ -401,12 +416,14 @@ namespace Infragistics.Win.UltraWinGrid
             var dc = view.Columns[e.ColumnIndex];
             object raw = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             object v = raw;
+            UltraGridRow pick = null;   // the row of the cell's combo that the text names: it becomes the combo's row
             if (!(dc is DataGridViewCheckBoxColumn))
             {
                 var text = raw == null ? "" : raw.ToString();
                 bool found = false;
                 var vl = cell.ValueListResolved;
                 if (vl != null) v = vl.GetValue(text, out found);
+                else if (ComboOf(cell) != null && (pick = ComboOf(cell).RowFor(text)) != null) { v = ComboOf(cell).ValueOfRow(pick); found = true; }
                 if (!found) v = text.Length == 0 ? (object)DBNull.Value : text;
             }
             bool ok;
@@ -416,6 +433,7 @@ namespace Infragistics.Win.UltraWinGrid
             filling = true;
             try { view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DisplayValue(cell, dc); }
             finally { filling = false; }
+            if (ok && pick != null) ComboOf(cell).Pick(pick);
             Schedule();
         }
 
@@ -430,6 +448,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (cell != null) CellChange?.Invoke(this, new CellEventArgs(cell));
             };
             e.Control.KeyDown += (s, a) => OnKeyDown(a);
+            e.Control.KeyDown += (s, a) => { if (IsDropKey(a) && ShowList(view)) a.Handled = true; };
             e.Control.KeyPress += (s, a) => OnKeyPress(a);
         }
 
@@ -501,8 +520,70 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void DropDownCell(UltraGridCell cell)
         {
             ActiveCell = cell;
-            var combo = cell.Column.EditorComponent as UltraCombo ?? cell.Column.ValueList as UltraCombo;
-            if (combo != null) combo.PerformAction(UltraComboAction.Dropdown);
+            ShowList(ViewOf(cell.Row));
+        }
+
+        // ---- cells edited through a combo (a column's EditorComponent): the cell's button and its list ----
+
+        const int ButtonWidth = 16;
+        static UltraCombo ComboOf(UltraGridCell cell) { return cell == null ? null : cell.EditorComponent as UltraCombo ?? cell.Column.EditorComponent as UltraCombo; }
+        static bool IsDropKey(KeyEventArgs e) { return e.KeyCode == Keys.F4 && !e.Alt || e.Alt && e.KeyCode == Keys.Down; }
+        /// <summary>The combo of a cell of the view (on the add row at the bottom, its column's).</summary>
+        static UltraCombo ComboAt(DataGridView v, int row, int col)
+        {
+            if (row < 0 || col < 0 || row >= v.Rows.Count) return null;
+            var c = CellAt(v, row, col);
+            return c != null ? ComboOf(c) : v.Columns[col].Tag is UltraGridColumn ? ((UltraGridColumn)v.Columns[col].Tag).EditorComponent as UltraCombo : null;
+        }
+
+        void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            var v = (DataGridView)sender;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || v.Columns[e.ColumnIndex].ReadOnly || ComboAt(v, e.RowIndex, e.ColumnIndex) == null) return;
+            e.Paint(e.CellBounds, DataGridViewPaintParts.All);
+            var b = e.CellBounds;
+            ControlPaint.DrawComboButton(e.Graphics, new Rectangle(b.Right - ButtonWidth - 1, b.Top + 1, ButtonWidth, b.Height - 3), ButtonState.Flat);
+            e.Handled = true;
+        }
+
+        /// <summary>Opens the list of the current cell's combo under the cell; the row clicked (or chosen with Return) is
+        /// written to the cell as if typed, so that it becomes the combo's row.</summary>
+        bool ShowList(DataGridView v)
+        {
+            var vc = v.CurrentCell;
+            if (vc == null || vc.ReadOnly) return false;
+            var combo = ComboAt(v, vc.RowIndex, vc.ColumnIndex);
+            if (combo == null) return false;
+            var rows = combo.ListRows();
+            int ri = vc.RowIndex, ci = vc.ColumnIndex;
+            var list = new ListBox { IntegralHeight = false, Width = Math.Max(vc.Size.Width, 260), Height = Math.Min(200, 16 * Math.Max(1, rows.Count) + 6) };
+            foreach (var r in rows) list.Items.Add(combo.LineOf(r));
+            var now = v.IsCurrentCellInEditMode && v.EditingControl != null ? v.EditingControl.Text : Convert.ToString(vc.Value);
+            list.SelectedIndex = rows.FindIndex(r => string.Equals(combo.TextOfRow(r), now, StringComparison.CurrentCultureIgnoreCase));
+            // a window without border under the cell (Mono's ToolStripDropDown keeps the pointer grabbed once closed)
+            var drop = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Size = list.Size };
+            list.Dock = DockStyle.Fill;
+            drop.Controls.Add(list);
+            bool closing = false;
+            Action close = () => { if (closing) return; closing = true; drop.Close(); drop.Dispose(); v.Focus(); };
+            Action take = () =>
+            {
+                if (list.SelectedIndex < 0) return;
+                var text = combo.TextOfRow(rows[list.SelectedIndex]);
+                close();
+                if (v.IsCurrentCellInEditMode) v.CancelEdit();
+                v.EndEdit();
+                if (ri >= v.Rows.Count || ci >= v.Columns.Count) return;
+                v.Rows[ri].Cells[ci].Value = text;   // CellValueChanged: the value is written and the combo's row chosen
+            };
+            list.MouseClick += (s, e) => take();
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Return) { take(); e.Handled = true; } else if (e.KeyCode == Keys.Escape) close(); };
+            drop.Deactivate += (s, e) => close();
+            var rect = v.GetCellDisplayRectangle(vc.ColumnIndex, vc.RowIndex, false);
+            drop.Location = v.PointToScreen(new Point(rect.Left, rect.Bottom));
+            drop.Show(v.TopLevelControl as Form);
+            list.Focus();
+            return true;
         }
     }
 }
