@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinGrid
         bool filling, refillPending, hasChildView;
         static readonly object AddRowMark = new object();
         readonly HashSet<Control> editors = new HashSet<Control>();
+        readonly FlowLayoutPanel addBox = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30, Visible = false };   // the AddNewBox
 
         public UltraGrid()
         {
@@ -28,6 +29,7 @@ namespace Infragistics.Win.UltraWinGrid
             childView.Visible = false;
             Controls.Add(view);
             Controls.Add(childView);
+            Controls.Add(addBox);
             Hook(view);
             Hook(childView);
             view.Enter += (s, e) => OnEnter(e);
@@ -261,6 +263,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var band = DataSource == null || DisplayLayout.Bands.Count == 0 ? null : DisplayLayout.Bands[0];
                 view.Tag = band == null ? null : Rows;
                 FillView(view, band, (RowsCollection)view.Tag);
+                FillAddBox(band != null);
             }
             finally { filling = false; }
         }
@@ -521,6 +524,41 @@ namespace Infragistics.Win.UltraWinGrid
         {
             ActiveCell = cell;
             ShowList(ViewOf(cell.Row));
+        }
+
+        // ---- the AddNewBox: a button a band that adds a row to it (under the active row of its parent band) ----
+
+        void FillAddBox(bool bound)
+        {
+            addBox.Visible = bound && !DisplayLayout.AddNewBox.Hidden;
+            if (!addBox.Visible) return;
+            var bands = DisplayLayout.Bands.Where(b => !b.Hidden && (b.Index == 0 || b.ChildProperty != null)).ToList();
+            if (addBox.Controls.Count == bands.Count + 1) return;
+            addBox.Controls.Clear();
+            addBox.Controls.Add(new Label { Text = DisplayLayout.AddNewBox.Prompt ?? "", AutoSize = true, Margin = new Padding(3, 8, 3, 3) });
+            foreach (var b in bands)
+            {
+                var band = b;
+                var button = new Button { Text = band.AddButtonCaption ?? band.Header.Caption ?? band.Key, AutoSize = true };
+                button.Click += (s, e) => AddFromBox(band);
+                addBox.Controls.Add(button);
+            }
+        }
+
+        /// <summary>Adds a row to the band (BeforeRowInsert, AfterRowInsert) and puts the first cell of it in front of the user.</summary>
+        internal void AddFromBox(UltraGridBand band)
+        {
+            ExitEdit(true);
+            var parent = ActiveRow;
+            while (parent != null && parent.Band.Index != band.ParentIndex) parent = parent.ParentRow;
+            if (band.Index != 0 && parent == null) return;
+            if (parent != null && parent.DataChanged && !parent.Update()) return;
+            var row = (band.Index == 0 ? Rows : parent.ChildBands[band].Rows).AddNewRow();
+            if (row == null) return;
+            Fill();
+            var cols = VisibleColumns(band);
+            if (cols.Count > 0) ActiveCell = row.Cells[cols[0]];
+            ViewOf(row).Focus();
         }
 
         // ---- cells edited through a combo (a column's EditorComponent): the cell's button and its list ----
