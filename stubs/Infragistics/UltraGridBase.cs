@@ -249,6 +249,7 @@ namespace Infragistics.Win.UltraWinGrid
             // a source that got its shape late (a BindingSource that ends its initialisation after the grid) binds again
             if ((e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged) && ShapeChanged()) { Rebind(); return; }
             if (e.ListChangedType != ListChangedType.ItemChanged) Version++;
+            if (list.Count == 0) knownCount = 0;   // the list emptied (a refill): the position its next rows bring comes from a load
             if (e.ListChangedType == ListChangedType.Reset) { activeRow = null; activeCell = null; }   // its rows are gone: the active one with them
             OnDataChanged();
         }
