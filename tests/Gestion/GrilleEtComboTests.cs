@@ -12,6 +12,8 @@ namespace Cg.Tests.Gestion
     /// <summary>Gestion's screens where the grid's and the combos' events do the job, typed in the grid's cells (the demo session, exercise 2026).</summary>
     public class GrilleEtComboTests
     {
+        private const string Client = "3421000001";
+
         /// <summary>Types a value in a cell of a grid's view (0: the first band, 1: the rows under it), as the user's edit ends.</summary>
         private static void Taper(UltraGrid grille, int vue, int ligne, string colonne, string texte)
         {
@@ -50,6 +52,70 @@ namespace Cg.Tests.Gestion
                 grille.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().First(b => b.Text == "&Reglement").PerformClick();
                 Assert.Equal(avant + 1, grille.Rows.Count);
                 Assert.True(grille.ActiveRow.IsAddRow);
+            }
+        }
+
+        /// <summary>A cash receipt typed on the screen opened in "Espéce" gets the mode and the accounting type that the mode's ValueChanged gives new rows.</summary>
+        [Fact]
+        public void Encaissements_UnEncaissementEspecesTapeEstEnregistreAvecSonMode()
+        {
+            Session.Demo();
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new EncaissementClient())
+                {
+                    ecran.Show();
+                    var grille = Session.Champ<UltraGrid>(ecran, "GridEncaissement");
+                    Taper(grille, 0, -1, "CompteClient", Client);
+                    Taper(grille, 0, 0, "Montant", "500");
+                    Taper(grille, 0, 0, "LibOpr", "T-42E");
+                    grille.ActiveRow.Update();   // the row left for Valider
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(10, Convert.ToInt32(Session.Sql("select ModeEncaisRegl from EncaisRegl where CompteClient = @p0 and Montant = 500", Client)));
+                Assert.Equal(10, Convert.ToInt32(Session.Sql("select TypeComptabilisation from EncaisRegl where CompteClient = @p0 and Montant = 500", Client)));
+            }
+            finally
+            {
+                Session.Sql("delete from EncaisRegl where CompteClient = @p0 and Montant = 500", Client);
+            }
+        }
+
+        /// <summary>Valider fills the receipts again on its open connection: the receipt activated by the refill fills its invoices once the refill is over, not on the refill's open reader.</summary>
+        [Fact]
+        public void Encaissements_ValiderNeMontreAucuneErreur()
+        {
+            Session.Demo();
+            Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values ('T-42E', @p0, @p1, 10, 2026, 1000, 1000, 0, 0)", new DateTime(2026, 3, 1), Client);
+            Session.Sql("insert into EncaisRegl (CompteClient, DateEncaisRegl, Montant, ModeEncaisRegl, TypeComptabilisation, Origine, ValAffectee, Integration) values (@p0, @p1, 300, 10, 10, 10, 0, 0)", Client, new DateTime(2026, 5, 4));
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new EncaissementClient())
+                {
+                    ecran.Show();
+                    var grille = Session.Champ<UltraGrid>(ecran, "GridEncaissement");
+                    grille.ActiveRow = grille.Rows.Single();
+                    Application.DoEvents();
+                    var vue = Session.Champ<UltraGrid>(ecran, "GridFacture").Controls.OfType<DataGridView>().First();
+                    vue.Focus();
+                    vue.CurrentCell = vue.Rows[0].Cells["affectation"];
+                    vue.BeginEdit(true);
+                    vue.EditingControl.Text = "300";
+                    Session.Champ<Button>(ecran, "btnValider").Focus();
+                    Application.DoEvents();
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                    Application.DoEvents();
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal(300m, Convert.ToDecimal(Session.Sql("select ValAffectee from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = 'T-42E')")));
+            }
+            finally
+            {
+                Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = 'T-42E')");
+                Session.Sql("delete from EncaisRegl where CompteClient = @p0 and Montant = 300", Client);
+                Session.Sql("delete from EFacClient where NumFacture = 'T-42E'");
             }
         }
     }
