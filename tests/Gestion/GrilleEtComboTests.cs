@@ -118,5 +118,26 @@ namespace Cg.Tests.Gestion
                 Session.Sql("delete from EFacClient where NumFacture = 'T-42E'");
             }
         }
+
+        /// <summary>The model typed in the field clicked is the model of the list: the designer's text (" ") is selected when the focus comes in, and the typing replaces it.</summary>
+        [Fact]
+        public void FacturesFournisseurs_LeModeleTapeEstPris()
+        {
+            Session.Demo();
+            using (var boites = new Dialogues())
+            using (var ecran = new FrmFctrFrs())
+            {
+                ecran.Show();
+                var saisie = Session.Champ<ComboBase>(ecran, "cmbMd").Controls.OfType<ComboBox>().Single();
+                saisie.Focus();
+                saisie.Select(0, 0);   // the click puts the caret before the designer's " "
+                Application.DoEvents();
+                saisie.SelectedText = "ACH";
+                Session.Champ<Control>(ecran, "txtDateDb").Focus();
+                Application.DoEvents();
+                Assert.Empty(boites.Textes);
+                Assert.Equal("Facture d'achat local", Session.Champ<Control>(ecran, "txtlib").Text);
+            }
+        }
     }
 }
