@@ -425,7 +425,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var text = raw == null ? "" : raw.ToString();
                 bool found = false;
                 var vl = cell.ValueListResolved;
-                if (vl != null) v = vl.GetValue(text, out found);
+                if (vl != null) { v = vl.GetValue(text, out found); if (found && vl is UltraCombo) pick = ((UltraCombo)vl).RowFor(text); }
                 else if (ComboOf(cell) != null && (pick = ComboOf(cell).RowFor(text)) != null) { v = ComboOf(cell).ValueOfRow(pick); found = true; }
                 if (!found) v = text.Length == 0 ? (object)DBNull.Value : text;
             }
@@ -561,17 +561,18 @@ namespace Infragistics.Win.UltraWinGrid
             ViewOf(row).Focus();
         }
 
-        // ---- cells edited through a combo (a column's EditorComponent): the cell's button and its list ----
+        // ---- cells edited through a combo (a column's EditorComponent or ValueList): the cell's button and its list ----
 
         const int ButtonWidth = 16;
-        static UltraCombo ComboOf(UltraGridCell cell) { return cell == null ? null : cell.EditorComponent as UltraCombo ?? cell.Column.EditorComponent as UltraCombo; }
+        static UltraCombo ComboOf(UltraGridCell cell) { return cell == null ? null : cell.EditorComponent as UltraCombo ?? cell.Column.EditorComponent as UltraCombo ?? cell.ValueListResolved as UltraCombo; }
         static bool IsDropKey(KeyEventArgs e) { return e.KeyCode == Keys.F4 && !e.Alt || e.Alt && e.KeyCode == Keys.Down; }
         /// <summary>The combo of a cell of the view (on the add row at the bottom, its column's).</summary>
         static UltraCombo ComboAt(DataGridView v, int row, int col)
         {
             if (row < 0 || col < 0 || row >= v.Rows.Count) return null;
             var c = CellAt(v, row, col);
-            return c != null ? ComboOf(c) : v.Columns[col].Tag is UltraGridColumn ? ((UltraGridColumn)v.Columns[col].Tag).EditorComponent as UltraCombo : null;
+            var column = v.Columns[col].Tag as UltraGridColumn;
+            return c != null ? ComboOf(c) : column != null ? column.EditorComponent as UltraCombo ?? column.ValueList as UltraCombo : null;
         }
 
         void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)

@@ -38,20 +38,30 @@ namespace Cg.Tests.Gestion
             }
         }
 
-        /// <summary>The AddNewBox's button adds a bill payable to the grid, whose add row the designer turns off.</summary>
+        /// <summary>The AddNewBox's button adds a bill payable to the grid whose add row the designer turns off; it is saved as a bill payable.</summary>
         [Fact]
         public void EffetsAPayer_LeBoutonReglementAjouteUnEffet()
         {
             Session.Demo();
-            using (new Dialogues())
-            using (var ecran = new ModelEAP())
+            try
             {
-                ecran.Show();
-                var grille = Session.Champ<UltraGrid>(ecran, "GridEncaissement");
-                int avant = grille.Rows.Count;
-                grille.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().First(b => b.Text == "&Reglement").PerformClick();
-                Assert.Equal(avant + 1, grille.Rows.Count);
-                Assert.True(grille.ActiveRow.IsAddRow);
+                using (new Dialogues())
+                using (var ecran = new ModelEAP())
+                {
+                    ecran.Show();
+                    var grille = Session.Champ<UltraGrid>(ecran, "GridEncaissement");
+                    grille.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().First(b => b.Text == "&Reglement").PerformClick();
+                    Taper(grille, 0, 0, "CompteFournisseur", "4411000001");
+                    Taper(grille, 0, 0, "NumDocument", "T-42P");
+                    Taper(grille, 0, 0, "Montant", "600");
+                    grille.ActiveRow.Update();   // the row left for Valider
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(600m, Convert.ToDecimal(Session.Sql("select Montant from EncaisRegl where NumDocument = 'T-42P' and ModeEncaisRegl = 30")));
+            }
+            finally
+            {
+                Session.Sql("delete from EncaisRegl where NumDocument = 'T-42P'");
             }
         }
 
