@@ -243,7 +243,7 @@ namespace Infragistics.Win.UltraWinGrid
             return false;
         }
 
-        // ---- as the editor of a grid cell (a column's EditorComponent) ----
+        // ---- as the editor or the value list of a grid cell (a column's EditorComponent or ValueList) ----
 
         /// <summary>The row that a cell's text names: the row of that text, else the row of that value.</summary>
         internal UltraGridRow RowFor(string text) { return string.IsNullOrEmpty(text) ? null : RowByText(text) ?? RowByValue(text); }

@@ -436,7 +436,8 @@ namespace Infragistics.Win.UltraWinGrid
             filling = true;
             try { view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DisplayValue(cell, dc); }
             finally { filling = false; }
-            if (ok && pick != null) ComboOf(cell).Pick(pick);
+            // the combo's row events are the screen's: what they throw goes where an event handler's exception goes, the edit stays
+            if (ok && pick != null) try { ComboOf(cell).Pick(pick); } catch (Exception ex) { Application.OnThreadException(ex); }
             Schedule();
         }
 
