@@ -37,7 +37,7 @@ namespace Infragistics.Win.UltraWinGrid
                 CheckValue();
             };
             box.Validating += (s, e) => { if (!filling && selected == null && box.Text.Length > 0) SyncFromText(); };
-            box.KeyDown += (s, e) => { OnKeyDown(e); if (e.KeyCode == Keys.Return && !e.Handled && !box.DroppedDown && !filling && selected == null && box.Text.Length > 0) SyncFromText(); };
+            box.KeyDown += (s, e) => OnKeyDown(e);
             // as the control's, the text is selected when the focus comes in: what is typed replaces it
             box.Enter += (s, e) => { if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => { if (box.Focused) box.SelectAll(); })); };
             box.KeyPress += (s, e) => OnKeyPress(e);
