@@ -1,0 +1,129 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using DllBase;
+using Gestion;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Cg.Tests.Gestion
+{
+    /// <summary>Gestion's screens where the grid's and the combos' events do the job, typed in the grid's cells (the demo session, exercise 2026).</summary>
+    public class GrilleEtComboTests
+    {
+        private const string Client = "3421000001";
+
+        /// <summary>Types a value in a cell of a grid's view (0: the first band, 1: the rows under it), as the user's edit ends.</summary>
+        private static void Taper(UltraGrid grille, int vue, int ligne, string colonne, string texte)
+        {
+            var v = grille.Controls.OfType<DataGridView>().ElementAt(vue);
+            v.Rows[ligne < 0 ? v.Rows.Count + ligne : ligne].Cells[colonne].Value = texte;
+            Application.DoEvents();
+        }
+
+        /// <summary>The supplier's account typed in the invoice's cell becomes the account combo's row, whose RowSelected gives the name.</summary>
+        [Fact]
+        public void FacturesFournisseurs_LeCompteTapeDonneLIntituleDuFournisseur()
+        {
+            Session.Demo();
+            using (new Dialogues())
+            using (var ecran = new FrmFctrFrs())
+            {
+                ecran.Show();
+                Session.Champ<ComboBase>(ecran, "cmbMd").Text = "ACH";
+                var grille = Session.Champ<GridBase>(ecran, "ultraGrid1");
+                Taper(grille, 0, -1, "Compte", "4411000001");
+                Assert.Equal("Fournisseur Gamma", grille.Rows[0].Cells["Intitule"].Text);
+            }
+        }
+
+        /// <summary>The AddNewBox's button adds a bill payable to the grid whose add row the designer turns off; it is saved as a bill payable.</summary>
+        [Fact]
+        public void EffetsAPayer_LeBoutonReglementAjouteUnEffet()
+        {
+            Session.Demo();
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new ModelEAP())
+                {
+                    ecran.Show();
+                    var grille = Session.Champ<UltraGrid>(ecran, "GridEncaissement");
+                    grille.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().First(b => b.Text == "&Reglement").PerformClick();
+                    Taper(grille, 0, 0, "CompteFournisseur", "4411000001");
+                    Taper(grille, 0, 0, "NumDocument", "T-42P");
+                    Taper(grille, 0, 0, "Montant", "600");
+                    grille.ActiveRow.Update();   // the row left for Valider
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(600m, Convert.ToDecimal(Session.Sql("select Montant from EncaisRegl where NumDocument = 'T-42P' and ModeEncaisRegl = 30")));
+            }
+            finally
+            {
+                Session.Sql("delete from EncaisRegl where NumDocument = 'T-42P'");
+            }
+        }
+
+        /// <summary>Valider fills the receipts again on its open connection: the receipt activated by the refill fills its invoices once the refill is over, not on the refill's open reader.</summary>
+        [Fact]
+        public void Encaissements_ValiderNeMontreAucuneErreur()
+        {
+            Session.Demo();
+            Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values ('T-42E', @p0, @p1, 10, 2026, 1000, 1000, 0, 0)", new DateTime(2026, 3, 1), Client);
+            Session.Sql("insert into EncaisRegl (CompteClient, DateEncaisRegl, Montant, ModeEncaisRegl, TypeComptabilisation, Origine, ValAffectee, Integration) values (@p0, @p1, 300, 10, 10, 10, 0, 0)", Client, new DateTime(2026, 5, 4));
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new EncaissementClient())
+                {
+                    ecran.Show();
+                    var mode = Session.Champ<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ecran, "CmbMode");
+                    mode.Value = 20;   // the user picks "Chéque", then "Espéce" again: the cash receipts are loaded
+                    mode.Value = 10;
+                    var grille = Session.Champ<UltraGrid>(ecran, "GridEncaissement");
+                    grille.ActiveRow = grille.Rows.Single();
+                    Application.DoEvents();
+                    var vue = Session.Champ<UltraGrid>(ecran, "GridFacture").Controls.OfType<DataGridView>().First();
+                    vue.Focus();
+                    vue.CurrentCell = vue.Rows[0].Cells["affectation"];
+                    vue.BeginEdit(true);
+                    vue.EditingControl.Text = "300";
+                    Session.Champ<Button>(ecran, "btnValider").Focus();
+                    Application.DoEvents();
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                    Application.DoEvents();
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal(300m, Convert.ToDecimal(Session.Sql("select ValAffectee from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = 'T-42E')")));
+            }
+            finally
+            {
+                Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = 'T-42E')");
+                Session.Sql("delete from EncaisRegl where CompteClient = @p0 and Montant = 300", Client);
+                Session.Sql("delete from EFacClient where NumFacture = 'T-42E'");
+            }
+        }
+
+        /// <summary>The model typed in the field clicked is the model of the list: the designer's text (" ") is selected when the focus comes in, and the typing replaces it.</summary>
+        [Fact]
+        public void FacturesFournisseurs_LeModeleTapeEstPris()
+        {
+            Session.Demo();
+            using (var boites = new Dialogues())
+            using (var ecran = new FrmFctrFrs())
+            {
+                ecran.Show();
+                var saisie = Session.Champ<ComboBase>(ecran, "cmbMd").Controls.OfType<ComboBox>().Single();
+                saisie.Focus();
+                saisie.Select(0, 0);   // the click puts the caret before the designer's " "
+                Application.DoEvents();
+                saisie.SelectedText = "ACH";
+                Session.Champ<Control>(ecran, "txtDateDb").Focus();
+                Application.DoEvents();
+                Assert.Empty(boites.Textes);
+                Assert.Equal("Facture d'achat local", Session.Champ<Control>(ecran, "txtlib").Text);
+            }
+        }
+    }
+}
