@@ -1554,7 +1554,7 @@ namespace TVA.DsGenTvaAvoirFournisseurTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdOrigine, T.DateAvoir, T.Modele, T.Compte, T.NumAvoir, T.ValHt, T.ValTva, T.ValTt, ISNULL(T.GenerationTva, 0) AS GenerationTva, T.MoisTvaCalculee, T.MoisTvaDeclaration, T.Origine, CAST(CASE WHEN NOT EXISTS (SELECT 1 FROM PlanComptable P2 WHERE P2.Compte = T.Compte) THEN 1 ELSE 0 END AS bit) AS CompteInexistant FROM EAvrFournisseur T WHERE (T.DateAvoir BETWEEN @DateDebut AND @DateFin) AND (ISNULL(T.GenerationTva, 0) = 0)";
+            this._commandCollection[0].CommandText = "SELECT T.IdOrigine, T.DateAvoir, T.Modele, T.Compte, T.NumAvoir, T.ValHt, T.ValTva, T.ValTt, ISNULL(T.GenerationTva, 0) AS GenerationTva, dbo.RecupPeriode(T.DateAvoir, T.Compte, 'rien') AS MoisTvaCalculee, T.MoisTvaDeclaration, T.Origine, CAST(CASE WHEN NOT EXISTS (SELECT 1 FROM PlanComptable P2 WHERE P2.Compte = T.Compte) THEN 1 ELSE 0 END AS bit) AS CompteInexistant FROM EAvrFournisseur T WHERE (T.DateAvoir BETWEEN @DateDebut AND @DateFin) AND (ISNULL(T.GenerationTva, 0) = 0)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateDebut", SqlDbType.DateTime));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));

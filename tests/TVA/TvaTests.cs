@@ -201,12 +201,15 @@ namespace Cg.Tests.TVA
                 using (var ecran = new FrmGenTvaAvoir())
                 {
                     ecran.Show();
+                    Demo.Champ<DateTimePicker>(ecran, "txtDateDebut").Value = Demo.Champ<DateTimePicker>(ecran, "txtDateFin").Value = new DateTime(2026, 4, 5);
                     Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
-                    Cocher(Demo.Champ<GridBase>(ecran, "GridEncaiss"), "GenerationTva", "NumAvoir", "T-TV3");
+                    Demo.Champ<Infragistics.Win.Misc.UltraButton>(ecran, "btnTout").PerformClick();
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                     Assert.Empty(d.Textes);
                 }
-                // A credit note reduces the VAT of its month: the line goes in negative.
+                // Marked once generated, so a second Valider adds nothing; a credit note reduces the VAT of its month.
+                Assert.Equal(202604m, Somme("select MoisTvaDeclaration from EAvrClient where GenerationTva = 1 and IdOrigine = @p0", avoir));
                 Assert.Equal(-20m, Somme("select sum(MontantTva) from MouvementTva where IdOrigineFacture = @p0 and OrigineFacture = 30", avoir));
                 Assert.Equal(202604m, Somme("select max(MoisDeclaration) from MouvementTva where IdOrigineFacture = @p0 and OrigineFacture = 30", avoir));
 
@@ -430,8 +433,9 @@ namespace Cg.Tests.TVA
                 using (var ecran = new FrmGenTvaAvoirFrs())
                 {
                     ecran.Show();
+                    Demo.Champ<DateTimePicker>(ecran, "txtDateDebut").Value = Demo.Champ<DateTimePicker>(ecran, "txtDateFin").Value = new DateTime(2026, 4, 8);
                     Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
-                    Cocher(Demo.Champ<GridBase>(ecran, "GridEncaiss"), "GenerationTva", "NumAvoir", "T-TV10");
+                    Demo.Champ<Infragistics.Win.Misc.UltraButton>(ecran, "btnTout").PerformClick();
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                     Assert.Empty(d.Textes);
                 }
