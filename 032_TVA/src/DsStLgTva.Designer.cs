@@ -195,6 +195,11 @@ namespace TVA
         {
             private DataColumn columnMoisDeclaration;
             private DataColumn columnLigneTva;
+            private DataColumn columnAnalyse;
+            private DataColumn columnDeduction;
+            private DataColumn columnReport;
+            private DataColumn columnNonEchu;
+            private DataColumn columnBalance;
 
             public CtrlLigneTvaDataTable()
             {
@@ -254,6 +259,11 @@ namespace TVA
             {
                 this.columnMoisDeclaration = base.Columns["MoisDeclaration"];
                 this.columnLigneTva = base.Columns["LigneTva"];
+                this.columnAnalyse = base.Columns["Analyse"];
+                this.columnDeduction = base.Columns["Deduction"];
+                this.columnReport = base.Columns["Report"];
+                this.columnNonEchu = base.Columns["NonEchu"];
+                this.columnBalance = base.Columns["Balance"];
             }
 
             private void InitClass()
@@ -262,6 +272,16 @@ namespace TVA
                 base.Columns.Add(this.columnMoisDeclaration);
                 this.columnLigneTva = new DataColumn("LigneTva", typeof(short), null, MappingType.Element);
                 base.Columns.Add(this.columnLigneTva);
+                this.columnAnalyse = new DataColumn("Analyse", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnAnalyse);
+                this.columnDeduction = new DataColumn("Deduction", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnDeduction);
+                this.columnReport = new DataColumn("Report", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnReport);
+                this.columnNonEchu = new DataColumn("NonEchu", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnNonEchu);
+                this.columnBalance = new DataColumn("Balance", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnBalance);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnMoisDeclaration, this.columnLigneTva }, true));
             }
 
@@ -483,6 +503,11 @@ namespace TVA.DsStLgTvaTableAdapters
             tableMapping.DataSetTable = "CtrlLigneTva";
             tableMapping.ColumnMappings.Add("MoisDeclaration", "MoisDeclaration");
             tableMapping.ColumnMappings.Add("LigneTva", "LigneTva");
+            tableMapping.ColumnMappings.Add("Analyse", "Analyse");
+            tableMapping.ColumnMappings.Add("Deduction", "Deduction");
+            tableMapping.ColumnMappings.Add("Report", "Report");
+            tableMapping.ColumnMappings.Add("NonEchu", "NonEchu");
+            tableMapping.ColumnMappings.Add("Balance", "Balance");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -511,12 +536,12 @@ namespace TVA.DsStLgTvaTableAdapters
             this._commandCollection = new SqlCommand[2];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.MoisDeclaration, T.LigneTva FROM CtrlLigneTva T WHERE (T.MoisDeclaration = @MoisDeclaration)";
+            this._commandCollection[0].CommandText = "SELECT T.MoisDeclaration, T.LigneTva, T.Analyse, T.Deduction, T.Report, T.NonEchu, T.Balance FROM CtrlLigneTva T WHERE (T.MoisDeclaration = @MoisDeclaration)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@MoisDeclaration", SqlDbType.Int));
             this._commandCollection[1] = new SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT T.MoisDeclaration, T.LigneTva FROM CtrlLigneTva T WHERE (T.MoisDeclaration = @MoisDeclaration)";
+            this._commandCollection[1].CommandText = "SELECT T.MoisDeclaration, T.LigneTva, T.Analyse, T.Deduction, T.Report, T.NonEchu, T.Balance FROM CtrlLigneTva T WHERE (T.MoisDeclaration = @MoisDeclaration)";
             this._commandCollection[1].CommandType = CommandType.Text;
             this._commandCollection[1].Parameters.Add(new SqlParameter("@MoisDeclaration", SqlDbType.Int));
         }

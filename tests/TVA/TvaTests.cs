@@ -330,6 +330,31 @@ namespace Cg.Tests.TVA
         }
 
         [Fact]
+        public void SituationParLigne_DonneAuRapportLesMontantsDeChaqueLigne()
+        {
+            Demo.Session();
+            ClasseStatic.Declaration = 1;
+            Nettoyer("T-TV11");
+            try
+            {
+                ReglementGenere("T-TV11", false);
+                using (var ecran = new FrmSilinTva())
+                {
+                    ecran.Show();
+                    Demo.Champ<UltraCombo>(ecran, "cmbPeriodeDebut").Value = 202603;
+                    Demo.Champ<RadioButton>(ecran, "RbLigne").Checked = true;
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var ligne = Demo.Champ<DsStLgTva>(ecran, "dsStLgTva1").CtrlLigneTva.Single(r => r.LigneTva == 10);
+                    Assert.Equal(100m, ligne["Deduction"]);
+                }
+            }
+            finally
+            {
+                Nettoyer("T-TV11");
+            }
+        }
+
+        [Fact]
         public void ReleveVentes_NeMontreQueLaTvaCollecteeDesMois()
         {
             Demo.Session();
