@@ -1186,7 +1186,7 @@ namespace EditionEtatSyntheseNr.DsEDITVATableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT IdMvtXml, NumId, Intitule, TauxTva, MontantTva, MontantHt, NatureMarchandise, MoisDeclaration, NumFacture, ModeEncaisRegl, DateFacture, DateEncaissement, IdentifiantCommun FROM dbo.XmlTva WHERE (DateFacture BETWEEN @DateDebut AND @DateFin) ORDER BY IdMvtXml";
+            this._commandCollection[0].CommandText = "SELECT IdMvtXml, NumId, Intitule, TauxTva, MontantTva, MontantHt, NatureMarchandise, MoisDeclaration, NumFacture, ModeEncaisRegl, DateFacture, DateEncaissement, IdentifiantCommun FROM dbo.XmlTva WHERE (DateDebutMoisDeclaration BETWEEN @DateDebut AND @DateFin) ORDER BY IdMvtXml";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateDebut", SqlDbType.DateTime));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));

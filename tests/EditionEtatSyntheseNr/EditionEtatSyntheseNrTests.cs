@@ -89,5 +89,33 @@ namespace Cg.Tests.EditionEtatSyntheseNr
                 Demo.Sql("CgTest", "delete from EtatC4 where NumOrdre = 9901");
             }
         }
+
+        [Fact]
+        public void SimplTva_ImportAppliListeLaTvaSousSonMoisDeDeclaration()
+        {
+            Cg.Tests.Helpers.Session.Demo();
+            DllBase.ClasseStatic.Declaration = 1;
+            const string nettoyer = "delete from XmlTva where NumFacture = 'T-XT1'; delete from MouvementTva where NumFacture = 'T-XT1'; delete from EFacFournisseur where NumFacture = 'T-XT1'";
+            Demo.Sql("CgTest", nettoyer);
+            try
+            {
+                // An invoice of March whose VAT is declared in April.
+                Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTva, ValTt) values ('T-XT1', @p0, '4411000001', 11, 2026, 300, 60, 360)", new DateTime(2026, 3, 15));
+                Demo.Sql("CgTest", "insert into MouvementTva (MoisDeclaration, TypeReleve, Source, IdOrigineFacture, OrigineFacture, Compte, LigneTva, TauxTva, MontantHt, MontantTva, NumFacture) select 202604, 2, 7, IdOrigine, 11, Compte, 20, 20, 300, 60, NumFacture from EFacFournisseur where NumFacture = 'T-XT1'");
+                using (var d = new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmXmlTva())
+                {
+                    ecran.Show();
+                    Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "cmbPeriodeDebut").Value = 202604;
+                    Demo.Champ<Button>(ecran, "BtnRafraichir").PerformClick();
+                    Assert.Empty(d.Textes);
+                    Assert.Equal(60m, Demo.Champ<DsEDITVA>(ecran, "dsEDITVA").XmlTva.Single(r => r.NumFacture == "T-XT1").MontantTva);
+                }
+            }
+            finally
+            {
+                Demo.Sql("CgTest", nettoyer);
+            }
+        }
     }
 }
