@@ -25,6 +25,45 @@ namespace Cg.Tests.CanevasSE
             return Convert.ToDecimal(Demo.Sql("CgTest", "select Montant from EtatsSynthese where IdEtat = 9905 and Page = 1 and Ligne = @p0 and Colonne = 1 and Exercice = 2026", ligne));
         }
 
+        private static decimal Cellule(int etat, int page, int ligne, int colonne)
+        {
+            return Convert.ToDecimal(Demo.Sql("CgTest", "select Montant from EtatsSynthese where IdEtat = @p0 and Page = @p1 and Ligne = @p2 and Colonne = @p3 and Exercice = 2026", etat, page, ligne, colonne));
+        }
+
+        private static void Preparer()
+        {
+            using (var equilibre = new Timer { Interval = 50 })
+            using (new Dialogues())
+            using (var ecran = new FrmPreparartion())
+            {
+                // The preparation ends on the balance check, shown modal: close it once shown.
+                equilibre.Tick += delegate { foreach (var f in Application.OpenForms.OfType<FrmEquilibreAvantPrepa>().Where(f => f.Visible).ToList()) f.DialogResult = DialogResult.Cancel; };
+                equilibre.Start();
+                ecran.Show();
+                Assert.Equal(new[] { "BLAC", "CPCH" }, Demo.Champ<DsPre>(ecran, "DsPre1").EEtatSynth.Select(r => r.Etat).ToArray());
+                Demo.Champ<Button>(ecran, "btnPreparation").PerformClick();
+            }
+        }
+
+        /// <summary>The shipped canvases: a sale reaches the income statement, its result the liabilities, and the balance sheet balances.</summary>
+        [Fact]
+        public void Preparation_LesCanevasLivresDonnentBilanEtCpc()
+        {
+            Demo.Session();
+            Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('3421000001', 'VT', 1200, 0, 'ZPR-2', 2026, '20260310'), ('7111000000', 'VT', 0, 1000, 'ZPR-2', 2026, '20260310'), ('4455100000', 'VT', 0, 200, 'ZPR-2', 2026, '20260310')");
+            try
+            {
+                Preparer();
+                Assert.Equal(Convert.ToDecimal(Demo.Sql("CgTest", "select sum(isnull(Credit, 0) - isnull(Debit, 0)) from Mouvement where Compte like '71%' and Exercice = 2026")), Cellule(1309, 1, 1, 1));
+                Assert.Equal(Cellule(1309, 1, 12, 1), Cellule(1304, 2, 2, 1));
+                Assert.Equal(Cellule(1304, 1, 49, 3), Cellule(1304, 2, 42, 1));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from Mouvement where NumPiece = 'ZPR-2'");
+            }
+        }
+
         [Fact]
         public void Preparation_LaCelluleRecoitLEcritureDuCompte()
         {
@@ -37,16 +76,7 @@ namespace Cg.Tests.CanevasSE
                 Demo.Sql("CgCommune", "insert into CanevasTR (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, CompteDebut, CompteFin, NatureValeur, Sens, AjoutSoustraction, Coefficient, ModeleNormalSimplifie) values (9905, 1, 3, 1, '6121000000', '6121999999', 3, 0, 1, 1, 1); "
                     + "insert into CanevasCC (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, IdEtatEmetteur, PageEmettrice, LigneEmettrice, ColonneEmettrice, ExerciceEmetteur, AjoutSoustraction, Coefficient, MultiplicateurZonePositive, MultiplicateurZoneNegative, ModeleNormalSimplifie, OrdredeCalcul) values (9905, 1, 4, 1, 9905, 1, 3, 1, 0, 1, 2, 0, 0, 1, 0)");
                 Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('6121000000', 'AC', 321, 0, 'ZPR-1', 2026, '20260315')");
-                using (var equilibre = new Timer { Interval = 50 })
-                using (new Dialogues())
-                using (var ecran = new FrmPreparartion())
-                {
-                    // The preparation ends on the balance check, shown modal: close it once shown.
-                    equilibre.Tick += delegate { foreach (var f in Application.OpenForms.OfType<FrmEquilibreAvantPrepa>().Where(f => f.Visible).ToList()) f.DialogResult = DialogResult.Cancel; };
-                    equilibre.Start();
-                    ecran.Show();
-                    Demo.Champ<Button>(ecran, "btnPreparation").PerformClick();
-                }
+                Preparer();
                 Assert.Equal(321m, Cellule(3));
                 Assert.Equal(642m, Cellule(4));
             }
