@@ -63,6 +63,13 @@ namespace EditionEtatSyntheseNr
             eEtatSynthTableAdapter.Fill(dsDetailsSynthese.EEtatSynth, ClasseStatic.ModeleNormalSimplifie, Convert.ToInt16(e.Row.Cells["IdEtat"].Value));
             canevasTRTableAdapter.Fill(dsDetailsSynthese.CanevasTR, ClasseStatic.ModeleNormalSimplifie, Convert.ToInt16(e.Row.Cells["IdEtat"].Value));
             montantSynthTableAdapter.Fill(dsDetailsSynthese.MontantSynth, Convert.ToInt16(e.Row.Cells["IdEtat"].Value), ClasseStatic.Exercice);
+            // Each cell of the exercise goes to its line, under the column Montant1 to Montant8 it belongs to.
+            foreach (DsDetailsSynthese.MontantSynthRow mt in dsDetailsSynthese.MontantSynth)
+            {
+                DsDetailsSynthese.EEtatSynthRow ligne = dsDetailsSynthese.EEtatSynth.FindByIdEtatPageReceptriceLigneReceptrice(mt.IdEtat, mt.Page, mt.Ligne);
+                if (ligne != null && mt.Colonne >= 1 && mt.Colonne <= 8)
+                    ligne["Montant" + mt.Colonne] = mt["Montant"];
+            }
             // One command and one open connection serve the whole loop; the connection is closed
             // after the last rule.
             SqlCommand Command = new SqlCommand("", GcConnection);
