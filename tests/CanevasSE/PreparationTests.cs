@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Canevas_SE;
 using Cg.Tests.Helpers;
+using DllBase;
 using Cg.Tests.SaisiedeBaseSansTva;
 using Xunit;
 
@@ -30,7 +31,8 @@ namespace Cg.Tests.CanevasSE
             return Convert.ToDecimal(Demo.Sql("CgTest", "select Montant from EtatsSynthese where IdEtat = @p0 and Page = @p1 and Ligne = @p2 and Colonne = @p3 and Exercice = 2026", etat, page, ligne, colonne));
         }
 
-        private static void Preparer()
+        /// <summary>Runs the preparation; returns the statements its grid lists.</summary>
+        private static string[] Preparer()
         {
             using (var equilibre = new Timer { Interval = 50 })
             using (new Dialogues())
@@ -40,8 +42,8 @@ namespace Cg.Tests.CanevasSE
                 equilibre.Tick += delegate { foreach (var f in Application.OpenForms.OfType<FrmEquilibreAvantPrepa>().Where(f => f.Visible).ToList()) f.DialogResult = DialogResult.Cancel; };
                 equilibre.Start();
                 ecran.Show();
-                Assert.Equal(new[] { "BLAC", "CPCH" }, Demo.Champ<DsPre>(ecran, "DsPre1").EEtatSynth.Select(r => r.Etat).ToArray());
                 Demo.Champ<Button>(ecran, "btnPreparation").PerformClick();
+                return Demo.Champ<DsPre>(ecran, "DsPre1").EEtatSynth.Select(r => r.Etat).ToArray();
             }
         }
 
@@ -50,13 +52,14 @@ namespace Cg.Tests.CanevasSE
         public void Preparation_LesCanevasLivresDonnentBilanEtCpc()
         {
             Demo.Session();
+            ClasseStatic.ModeleNormalSimplifie = 0;   // the demo company's model, as the start reads it from Societe
             Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('3421000001', 'VT', 1200, 0, 'ZPR-2', 2026, '20260310'), ('7111000000', 'VT', 0, 1000, 'ZPR-2', 2026, '20260310'), ('4455100000', 'VT', 0, 200, 'ZPR-2', 2026, '20260310')");
             try
             {
-                Preparer();
-                Assert.Equal(Convert.ToDecimal(Demo.Sql("CgTest", "select sum(isnull(Credit, 0) - isnull(Debit, 0)) from Mouvement where Compte like '71%' and Exercice = 2026")), Cellule(1309, 1, 1, 1));
-                Assert.Equal(Cellule(1309, 1, 12, 1), Cellule(1304, 2, 2, 1));
-                Assert.Equal(Cellule(1304, 1, 49, 3), Cellule(1304, 2, 42, 1));
+                Assert.Equal(new[] { "BLAS", "CPCS" }, Preparer());
+                Assert.Equal(Convert.ToDecimal(Demo.Sql("CgTest", "select sum(isnull(Credit, 0) - isnull(Debit, 0)) from Mouvement where Compte like '71%' and Exercice = 2026")), Cellule(1342, 1, 1, 1));
+                Assert.Equal(Cellule(1342, 1, 12, 1), Cellule(1337, 2, 2, 1));
+                Assert.Equal(Cellule(1337, 1, 28, 3), Cellule(1337, 2, 25, 1));
             }
             finally
             {

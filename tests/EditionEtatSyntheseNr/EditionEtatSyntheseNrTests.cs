@@ -121,15 +121,16 @@ namespace Cg.Tests.EditionEtatSyntheseNr
         [Fact]
         public void ControleBilan_MontreLesMontantsDesLignes()
         {
-            const string cellule = "delete from EtatsSynthese where IdEtat = 1304 and Page = 1 and Ligne = 1 and Colonne = 2 and Exercice = 2026";
-            Demo.Sql("CgTest", cellule + "; insert into EtatsSynthese (IdEtat, Page, Ligne, Colonne, Exercice, Montant) values (1304, 1, 1, 2, 2026, 777)");
+            DllBase.ClasseStatic.ModeleNormalSimplifie = 0;   // the demo company's model, as the start reads it
+            const string cellule = "delete from EtatsSynthese where IdEtat = 1337 and Page = 1 and Ligne = 1 and Colonne = 2 and Exercice = 2026";
+            Demo.Sql("CgTest", cellule + "; insert into EtatsSynthese (IdEtat, Page, Ligne, Colonne, Exercice, Montant) values (1337, 1, 1, 2, 2026, 777)");
             try
             {
                 using (var ecran = new FrmDetailsEtatSynth())
                 {
                     ecran.Show();
-                    Demo.Champ<DllBase.ComboBase>(ecran, "CmbIdetat").Value = "BLAC";
-                    var ligne = Demo.Champ<DsDetailsSynthese>(ecran, "dsDetailsSynthese").EEtatSynth.FindByIdEtatPageReceptriceLigneReceptrice(1304, 1, 1);
+                    Demo.Champ<DllBase.ComboBase>(ecran, "CmbIdetat").Value = "BLAS";
+                    var ligne = Demo.Champ<DsDetailsSynthese>(ecran, "dsDetailsSynthese").EEtatSynth.FindByIdEtatPageReceptriceLigneReceptrice(1337, 1, 1);
                     Assert.Equal(777m, ligne["Montant2"]);
                 }
             }
