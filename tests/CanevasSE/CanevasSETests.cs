@@ -18,7 +18,7 @@ namespace Cg.Tests.CanevasSE
         {
             Demo.Session();
             Nettoyer();
-            Demo.Sql("CgCommune", "insert into EEtatSynth (IdEtat, Etat, Libelle, ModeleNormalSimplifie, OrdreAffichage) values (9901, 'ZTST', 'Etat de test', 1, 99)");
+            Demo.Sql("CgCommune", "insert into EEtatSynth (IdEtat, Etat, Libelle, ModeleNormalSimplifie, OrdreAffichage) values (9901, 'ZTST', 'Etat de test', 0, 99)");
         }
 
         public void Dispose()
@@ -47,7 +47,7 @@ namespace Cg.Tests.CanevasSE
                 ecran.Show();
                 var cm = Demo.Champ<DsCmCnvTr>(ecran, "DsCmCnvTr");
                 Assert.NotNull(cm.EEtatSynth.FindByIdEtat(9901));
-                cm.CanevasTR.AddCanevasTRRow(9901, 1, 3, 2, "6111000000", "6119999999", false, 1, 1m, "Achats", 1, 1);
+                cm.CanevasTR.AddCanevasTRRow(9901, 1, 3, 2, "6111000000", "6119999999", false, 1, 1m, "Achats", 1, 0);
                 Demo.Champ<DllBase.btnValider>(ecran, "btnValider").PerformClick();
             }
             Assert.Equal("6119999999", Demo.Sql("CgCommune", "select CompteFin from CanevasTR where IdEtatRecepteur = 9901 and LigneReceptrice = 3"));
@@ -68,7 +68,7 @@ namespace Cg.Tests.CanevasSE
                 ecran.BtnValider.PerformClick();
                 Assert.Single(ecran.Donnees.Rows.Cast<DataRow>());
             }
-            Assert.Equal(1, Convert.ToInt32(Demo.Sql("CgCommune", "select count(*) from CanevasCC where IdEtatRecepteur = 9901 and ModeleNormalSimplifie = 1 and LigneEmettrice = 3")));
+            Assert.Equal(1, Convert.ToInt32(Demo.Sql("CgCommune", "select count(*) from CanevasCC where IdEtatRecepteur = 9901 and ModeleNormalSimplifie = 0 and LigneEmettrice = 3")));
         }
 
         [Fact]
@@ -100,7 +100,7 @@ namespace Cg.Tests.CanevasSE
                 ecran.Donnees.Rows.Add(r);
                 ecran.Valider();
             }
-            Assert.Equal(1250.5m, Convert.ToDecimal(Demo.Sql("CgTest", "select Montant from CanevasSE where IdEtatRecepteur = 9901 and Exercice = 2026 and ModeleNormalSimplifie = 1")));
+            Assert.Equal(1250.5m, Convert.ToDecimal(Demo.Sql("CgTest", "select Montant from CanevasSE where IdEtatRecepteur = 9901 and Exercice = 2026 and ModeleNormalSimplifie = 0")));
         }
 
         [Fact]
@@ -115,7 +115,7 @@ namespace Cg.Tests.CanevasSE
                 ecran.Donnees.Rows.Add(n);
                 ecran.Valider();
             }
-            Assert.Equal(1, Convert.ToInt32(Demo.Sql("CgCommune", "select ModeleNormalSimplifie from EEtatSynth where IdEtat = 9902")));
+            Assert.Equal(0, Convert.ToInt32(Demo.Sql("CgCommune", "select ModeleNormalSimplifie from EEtatSynth where IdEtat = 9902")));
         }
 
         [Fact]
@@ -180,7 +180,7 @@ namespace Cg.Tests.CanevasSE
         [Fact]
         public void EditionCanevasTraite_DonneLesZonesDuModele()
         {
-            Demo.Sql("CgCommune", "insert into CanevasTR (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, CompteDebut, CompteFin, NatureValeur, Sens, AjoutSoustraction, Coefficient, ModeleNormalSimplifie) values (9901, 1, 3, 1, '7111000000', '7119999999', 1, 1, 1, 1, 1)");
+            Demo.Sql("CgCommune", "insert into CanevasTR (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, CompteDebut, CompteFin, NatureValeur, Sens, AjoutSoustraction, Coefficient, ModeleNormalSimplifie) values (9901, 1, 3, 1, '7111000000', '7119999999', 1, 1, 1, 1, 0)");
             using (var edition = new FrmEditionCanevasTraite())
             {
                 edition.Show();
@@ -200,7 +200,7 @@ namespace Cg.Tests.CanevasSE
                 ds.ECtrlEtatSynth.AddECtrlEtatSynthRow(r);
                 Demo.Champ<DllBase.btnValider>(ecran, "btnValider").PerformClick();
             }
-            Assert.Equal(1, Convert.ToInt32(Demo.Sql("CgCommune", "select ModeleNormalSimplifie from ECtrlEtatSynth where Libelle = 'Controle de test 9901'")));
+            Assert.Equal(0, Convert.ToInt32(Demo.Sql("CgCommune", "select ModeleNormalSimplifie from ECtrlEtatSynth where Libelle = 'Controle de test 9901'")));
             Demo.Sql("CgCommune", "delete from ECtrlEtatSynth where Libelle = 'Controle de test 9901'");
         }
 

@@ -52,7 +52,6 @@ namespace Cg.Tests.CanevasSE
         public void Preparation_LesCanevasLivresDonnentBilanEtCpc()
         {
             Demo.Session();
-            ClasseStatic.ModeleNormalSimplifie = 0;   // the demo company's model, as the start reads it from Societe
             Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('3421000001', '  VT', 1200, 0, 'ZPR-2', 2026, '20260310'), ('7111000000', '  VT', 0, 1000, 'ZPR-2', 2026, '20260310'), ('4455100000', '  VT', 0, 200, 'ZPR-2', 2026, '20260310')");
             try
             {
@@ -76,8 +75,8 @@ namespace Cg.Tests.CanevasSE
             Demo.Sql("CgCommune", "delete from CanevasCC where " + SansCellule);
             try
             {
-                Demo.Sql("CgCommune", "insert into CanevasTR (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, CompteDebut, CompteFin, NatureValeur, Sens, AjoutSoustraction, Coefficient, ModeleNormalSimplifie) values (9905, 1, 3, 1, '6121000000', '6121999999', 3, 0, 1, 1, 1); "
-                    + "insert into CanevasCC (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, IdEtatEmetteur, PageEmettrice, LigneEmettrice, ColonneEmettrice, ExerciceEmetteur, AjoutSoustraction, Coefficient, MultiplicateurZonePositive, MultiplicateurZoneNegative, ModeleNormalSimplifie, OrdredeCalcul) values (9905, 1, 4, 1, 9905, 1, 3, 1, 0, 1, 2, 0, 0, 1, 0)");
+                Demo.Sql("CgCommune", "insert into CanevasTR (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, CompteDebut, CompteFin, NatureValeur, Sens, AjoutSoustraction, Coefficient, ModeleNormalSimplifie) values (9905, 1, 3, 1, '6121000000', '6121999999', 3, 0, 1, 1, 0); "
+                    + "insert into CanevasCC (IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice, IdEtatEmetteur, PageEmettrice, LigneEmettrice, ColonneEmettrice, ExerciceEmetteur, AjoutSoustraction, Coefficient, MultiplicateurZonePositive, MultiplicateurZoneNegative, ModeleNormalSimplifie, OrdredeCalcul) values (9905, 1, 4, 1, 9905, 1, 3, 1, 0, 1, 2, 0, 0, 0, 0)");
                 Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('6121000000', '  AC', 321, 0, 'ZPR-1', 2026, '20260315')");
                 Preparer();
                 Assert.Equal(321m, Cellule(3));

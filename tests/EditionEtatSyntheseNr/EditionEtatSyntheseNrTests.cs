@@ -132,7 +132,6 @@ namespace Cg.Tests.EditionEtatSyntheseNr
         [Fact]
         public void ControleBilan_MontreLesMontantsDesLignes()
         {
-            DllBase.ClasseStatic.ModeleNormalSimplifie = 0;   // the demo company's model, as the start reads it
             const string cellule = "delete from EtatsSynthese where IdEtat = 1337 and Page = 1 and Ligne = 1 and Colonne = 2 and Exercice = 2026";
             Demo.Sql("CgTest", cellule + "; insert into EtatsSynthese (IdEtat, Page, Ligne, Colonne, Exercice, Montant) values (1337, 1, 1, 2, 2026, 777)");
             try

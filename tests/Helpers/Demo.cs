@@ -27,7 +27,14 @@ namespace Cg.Tests.SaisiedeBaseSansTva
             ClasseStatic.Exercice = 2026;
             ClasseStatic.DateDebutExercice = new DateTime(2026, 1, 1);
             ClasseStatic.DateFinExercice = new DateTime(2026, 12, 31);
-            ClasseStatic.ModeleNormalSimplifie = 1;
+            // Company Test's row in CgCommune.Societe, as ChSociete copies it, and Admin's right-click right, as FrmGenerale reads it.
+            ClasseStatic.AvecTva = true;
+            ClasseStatic.PhysiqueMorale = 1;
+            ClasseStatic.ModeleNormalSimplifie = 0;
+            ClasseStatic.Declaration = 1;
+            ClasseStatic.FaitGenerateur = 1;
+            ClasseStatic.SocieteGc = "Test";
+            ClasseStatic.AutBtnDroit = true;
         }
 
         /// <summary>Runs one statement on a database (CgTest, CgCommune, IM0001) and returns its first value.</summary>

@@ -16,27 +16,21 @@ namespace Cg.Tests.SaisiedeBase
         public void Tiers_SeChargeAvecLesMenusDeColonnesMalgreLeComboNonLie()
         {
             Demo.Session();
-            ClasseStatic.AutBtnDroit = true;
-            try
+            using (var boites = new Dialogues())
+            using (var ecran = new FrmSSTiers())
             {
-                using (var boites = new Dialogues())
-                using (var ecran = new FrmSSTiers())
-                {
-                    ecran.Show();
-                    Application.DoEvents();
-                    Assert.Empty(boites.Textes);
-                    Assert.NotNull(Demo.Champ<UltraCombo>(ecran, "CmbPays").ContextMenuStrip);
-                    Assert.True(Demo.Champ<DsTierss>(ecran, "dsTiers").Ville.Count > 0);
-                }
+                ecran.Show();
+                Application.DoEvents();
+                Assert.Empty(boites.Textes);
+                Assert.NotNull(Demo.Champ<UltraCombo>(ecran, "CmbPays").ContextMenuStrip);
+                Assert.True(Demo.Champ<DsTierss>(ecran, "dsTiers").Ville.Count > 0);
             }
-            finally { ClasseStatic.AutBtnDroit = false; }
         }
 
         [Fact]
         public void PlanComptable_UnCompteExistantEstRefuseEtLesBonnesLignesSEnregistrent()
         {
             Demo.Session();
-            ClasseStatic.ModeleNormalSimplifie = 0;   // the demo company's model, as ChSociete reads it
             Demo.Sql("CgTest", "delete from PlanComptable where Compte = '4411000099'");
             try
             {
