@@ -394,6 +394,9 @@ namespace Gestion
                 base.Columns.Add(this.columnMontantHt = new DataColumn("MontantHt", typeof(decimal), null, MappingType.Element));
                 base.Columns.Add(this.columnMontantTTC = new DataColumn("MontantTTC", typeof(decimal), null, MappingType.Element));
                 this.columnOrigine.DefaultValue = (short)20;
+                this.columnTauxTva.DefaultValue = 0m;
+                this.columnMontantTva.DefaultValue = 0m;
+                this.columnMontantHt.DefaultValue = 0m;
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtFacFournisseur }, true));
                 this.columnIdMvtFacFournisseur.AutoIncrement = true;
                 this.columnIdMvtFacFournisseur.AutoIncrementSeed = -1;
@@ -1777,14 +1780,14 @@ namespace Gestion.DsFctrFrsTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT NULL AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Libelle, T.Rubrique, T.TypeRubrique, NULL AS LigneTva FROM Rubrique T WHERE (T.TypeRubrique = @TypeRubrique)", "@TypeRubrique:SmallInt");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = P.LigneTva AND I.Declaration = @Declaration) AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Libelle, T.Rubrique, T.TypeRubrique, P.LigneTva FROM Rubrique T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteTva WHERE (T.TypeRubrique IN (20, 30, 40))", "@Declaration:SmallInt");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsFctrFrs.RubriqueDataTable dataTable, short TypeRubrique)
+        public virtual int Fill(DsFctrFrs.RubriqueDataTable dataTable, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            CommandesAdapteur.Valeurs(this.CommandCollection[0], TypeRubrique);
+            CommandesAdapteur.Valeurs(this.CommandCollection[0], Declaration);
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);
@@ -1843,14 +1846,14 @@ namespace Gestion.DsFctrFrsTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Compte, T.Intitule, T.LigneTva, NULL AS TauxTva FROM PlanComptable T WHERE ((@type >= 100 AND T.Compte LIKE CAST(@type AS nvarchar(10)) + '%') OR (@type < 100 AND NOT EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type)) OR EXISTS (SELECT 1 FROM TypeCompte C WHERE C.IdTypeCompte = @type AND ((C.Plage NOT LIKE '%-%' AND T.Compte LIKE RTRIM(C.Plage) + '%') OR (C.Plage LIKE '%-%' AND SUBSTRING(T.Compte, 1, 1) BETWEEN SUBSTRING(C.Plage, 1, 1) AND SUBSTRING(C.Plage, 3, 1)))))", "@type:SmallInt");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Compte, T.Intitule, T.LigneTva, I.TauxTva FROM PlanComptable T INNER JOIN CgCommune.dbo.ImprimeTva I ON I.LigneTva = T.LigneTva AND I.Declaration = @Declaration WHERE EXISTS (SELECT 1 FROM TypeCompte C WHERE C.IdTypeCompte = 60 AND T.Compte LIKE RTRIM(C.Plage) + '%')", "@Declaration:SmallInt");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsFctrFrs.PlanComptableTvaDataTable dataTable, short type)
+        public virtual int Fill(DsFctrFrs.PlanComptableTvaDataTable dataTable, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            CommandesAdapteur.Valeurs(this.CommandCollection[0], type);
+            CommandesAdapteur.Valeurs(this.CommandCollection[0], Declaration);
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);
