@@ -755,6 +755,9 @@ namespace Special
                 this.columnMontantTTC = new DataColumn("MontantTTC", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnMontantTTC);
                 this.columnOrigine.DefaultValue = (short)20;
+                this.columnTauxTva.DefaultValue = 0m;
+                this.columnMontantTva.DefaultValue = 0m;
+                this.columnMontantHt.DefaultValue = 0m;
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtFacFournisseur }, true));
                 this.columnIdMvtFacFournisseur.AutoIncrement = true;
                 this.columnIdMvtFacFournisseur.AutoIncrementSeed = -1;
@@ -5058,16 +5061,16 @@ namespace Special.DsFctrFrsTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT NULL AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Libelle, T.Rubrique, T.TypeRubrique, NULL AS LigneTva FROM Rubrique T WHERE (T.TypeRubrique = @TypeRubrique)";
+            this._commandCollection[0].CommandText = "SELECT (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = P.LigneTva AND I.Declaration = @Declaration) AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Libelle, T.Rubrique, T.TypeRubrique, P.LigneTva FROM Rubrique T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteTva WHERE (T.TypeRubrique IN (20, 30, 40))";
             this._commandCollection[0].CommandType = CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new SqlParameter("@TypeRubrique", SqlDbType.SmallInt));
+            this._commandCollection[0].Parameters.Add(new SqlParameter("@Declaration", SqlDbType.SmallInt));
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsFctrFrs.RubriqueDataTable dataTable, short TypeRubrique)
+        public virtual int Fill(DsFctrFrs.RubriqueDataTable dataTable, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.CommandCollection[0].Parameters[0].Value = TypeRubrique;
+            this.CommandCollection[0].Parameters[0].Value = Declaration;
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);
@@ -5215,26 +5218,26 @@ namespace Special.DsFctrFrsTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Compte, T.Intitule, T.LigneTva, NULL AS TauxTva FROM PlanComptable T WHERE (NOT EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type) OR EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type AND T.Compte LIKE RTRIM(plage) + '%'))";
+            this._commandCollection[0].CommandText = "SELECT T.Compte, T.Intitule, T.LigneTva, I.TauxTva FROM PlanComptable T INNER JOIN CgCommune.dbo.ImprimeTva I ON I.LigneTva = T.LigneTva AND I.Declaration = @Declaration WHERE EXISTS (SELECT 1 FROM TypeCompte C WHERE C.IdTypeCompte = 60 AND T.Compte LIKE RTRIM(C.Plage) + '%')";
             this._commandCollection[0].CommandType = CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new SqlParameter("@type", SqlDbType.SmallInt));
+            this._commandCollection[0].Parameters.Add(new SqlParameter("@Declaration", SqlDbType.SmallInt));
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsFctrFrs.PlanComptableTvaDataTable dataTable, short type)
+        public virtual int Fill(DsFctrFrs.PlanComptableTvaDataTable dataTable, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.CommandCollection[0].Parameters[0].Value = type;
+            this.CommandCollection[0].Parameters[0].Value = Declaration;
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, true)]
-        public virtual DsFctrFrs.PlanComptableTvaDataTable GetData(short type)
+        public virtual DsFctrFrs.PlanComptableTvaDataTable GetData(short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.CommandCollection[0].Parameters[0].Value = type;
+            this.CommandCollection[0].Parameters[0].Value = Declaration;
             DsFctrFrs.PlanComptableTvaDataTable dataTable = new DsFctrFrs.PlanComptableTvaDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
