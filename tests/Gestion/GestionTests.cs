@@ -470,8 +470,8 @@ namespace Cg.Tests.Gestion
             {
                 Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values ('T-RC1', @p0, @p1, 20, 2026, 50, 50, 0, 0)", new DateTime(2026, 3, 1), Fournisseur);
                 Demo.Sql("CgTest", "insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values ('T-RC1', @p0, @p1, 40, 2026, 20, 20, 0)", new DateTime(2026, 3, 1), Fournisseur);
-                Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, Debit, Credit, DebitInitial, CreditInitial, Origine, IdOrigine) select DateFacture, 2026, Compte, 'AC', 'T-RC1', 'T-RC1', 0, 50, 0, 0, 20, IdOrigine from EFacFournisseur where NumFacture = 'T-RC1' "
-                    + "union all select DateAvoir, 2026, Compte, 'AC', 'T-RC1', 'T-RC1', 20, 0, 0, 0, 40, IdOrigine from EAvrFournisseur where NumAvoir = 'T-RC1'");
+                Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, Debit, Credit, DebitInitial, CreditInitial, Origine, IdOrigine) select DateFacture, 2026, Compte, '  AC', 'T-RC1', 'T-RC1', 0, 50, 0, 0, 20, IdOrigine from EFacFournisseur where NumFacture = 'T-RC1' "
+                    + "union all select DateAvoir, 2026, Compte, '  AC', 'T-RC1', 'T-RC1', 20, 0, 0, 0, 40, IdOrigine from EAvrFournisseur where NumAvoir = 'T-RC1'");
                 foreach (FrmConsultationDocuments ecran in new FrmConsultationDocuments[] { new FrmRappFactMouvement { client = false }, new FrmRappAvoirMOuement { client = false } })
                     using (ecran)
                     {

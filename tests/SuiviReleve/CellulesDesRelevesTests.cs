@@ -45,7 +45,7 @@ namespace Cg.Tests.SuiviReleve
             int releve = Convert.ToInt32(Session.Sql("select IdReleve from EReleve where PeriodeReleve = 202608 and IdCompteBancaire = 1"));
             Session.Sql("insert into MvtReleve (IdReleve, PageReleve, LigneReleve, TypeOperation, LibelleOpr, DateOpr, Debit, Credit) values (@p0, 1, 1, 40, 'Remise', '2026-08-20', 0, 90)", releve);
             int ligne = Convert.ToInt32(Session.Sql("select IdMvtReleve from MvtReleve where IdReleve = @p0", releve));
-            Session.Sql("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', 'BQ', 'T-42R', 'Remise', 90, 0, '2026-08-18', 2026, 0)");
+            Session.Sql("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'T-42R', 'Remise', 90, 0, '2026-08-18', 2026, 0)");
             try
             {
                 using (var boites = new Dialogues())
