@@ -55,7 +55,9 @@ namespace Immobilisation
             commande.Parameters.AddWithValue("@Reference", ligne["Reference"]);
             commande.Parameters.AddWithValue("@Date", ClasseStatic.DateFinExercice);
             commande.Parameters.AddWithValue("@Dotation", dotation);
-            commande.CommandText = "INSERT INTO Amortissement (IdOrigineAcquisition, OrigineAcquisition, DateAmortissement, Dotation, Reference, Integration) VALUES (@IdOrigine, @Origine, @Date, @Dotation, @Reference, 0)";
+            // Origine 64 marks the allowances in the ledger (beside the disposals' 65), which their
+            // integration and its cancellation read.
+            commande.CommandText = "INSERT INTO Amortissement (IdOrigineAcquisition, OrigineAcquisition, DateAmortissement, Dotation, Reference, Integration, Origine) VALUES (@IdOrigine, @Origine, @Date, @Dotation, @Reference, 0, 64)";
             commande.ExecuteNonQuery();
             commande.CommandText = "UPDATE Acquisition SET CumAmrtAcquisition = ISNULL(CumAmrtAcquisition, 0) + @Dotation, DatedernAmort = @Date WHERE IdOrigine = @IdOrigine";
             commande.ExecuteNonQuery();
