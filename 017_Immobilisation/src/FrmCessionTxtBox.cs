@@ -26,7 +26,7 @@ namespace Immobilisation
                 + " FROM Acquisition A LEFT OUTER JOIN Reference R ON R.Reference = A.Reference"
                 + " WHERE (A.DateAcquisition <= @DateFin) AND ISNULL(A.QteAcquisition, 0) > 0 ORDER BY A.Reference, A.DateAcquisition";
             btnCeder = new Button { Location = new Point(600, 6), Size = new Size(80, 26), Text = "Céder", Name = "btnCeder" };
-            Controls[1].Controls.Add(btnCeder);
+            btnValider1.Parent.Controls.Add(btnCeder);
             btnCeder.Click += new EventHandler(btnCeder_Click);
         }
 
