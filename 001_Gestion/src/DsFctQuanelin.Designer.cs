@@ -1559,14 +1559,14 @@ namespace Gestion.DsFctQuanelinTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT NULL AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Rubrique, T.TypeRubrique, T.Libelle, NULL AS LigneTva FROM Rubrique T WHERE (T.TypeRubrique = @TypeRubrique)", "@TypeRubrique:SmallInt");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = P.LigneTva AND I.Declaration = @Declaration) AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Rubrique, T.TypeRubrique, T.Libelle, P.LigneTva FROM Rubrique T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteTva WHERE (T.TypeRubrique = 10)", "@Declaration:SmallInt");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsFctQuanelin.RubriqueDataTable dataTable, short TypeRubrique)
+        public virtual int Fill(DsFctQuanelin.RubriqueDataTable dataTable, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            CommandesAdapteur.Valeurs(this.CommandCollection[0], TypeRubrique);
+            CommandesAdapteur.Valeurs(this.CommandCollection[0], Declaration);
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);

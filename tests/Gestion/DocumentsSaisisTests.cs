@@ -1,0 +1,51 @@
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using DllBase;
+using Gestion;
+using Xunit;
+
+namespace Cg.Tests.Gestion
+{
+    /// <summary>Documents typed on screen in the demo exercise 2026, each screen created as its menu item does.</summary>
+    public class DocumentsSaisisTests
+    {
+        /// <summary>Types the values into the add row of the grid's first view.</summary>
+        internal static void Taper(GridBase grille, params string[] saisies)
+        {
+            var vue = grille.Controls.OfType<DataGridView>().First();
+            grille.FindForm().ActiveControl = vue;
+            int n = vue.Rows.Count - 1;
+            for (int i = 0; i < saisies.Length; i += 2)
+            {
+                vue.CurrentCell = vue.Rows[n].Cells[saisies[i]];
+                vue.BeginEdit(true);
+                vue.EditingControl.Text = saisies[i + 1];
+                vue.EndEdit();
+            }
+        }
+
+        [Fact]
+        public void FactureClient_UneNouvelleFacturePrendLesLignesDeSonModeleAvecLeurTaux()
+        {
+            Session.Demo();
+            ClasseStatic.Declaration = 1; // the demo company's, as ChSociete sets it
+            using (var boites = new Dialogues())
+            using (var ecran = new FrmFactQuanelin())
+            {
+                ecran.Show();
+                var modele = Session.Champ<ComboBase>(ecran, "CmbModelFacture");
+                modele.SelectedRow = modele.Rows.First(r => r.Cells["Modele"].Text == "VTE");
+                var grille = Session.Champ<GridBase>(ecran, "ultraGrid2");
+                Taper(grille, "Compte", "3421000001", "DateFacture", "20/03/2026", "NumFacture", "T-FM1");
+                grille.ActiveRow.Update(); // the user leaves the new invoice's row
+                var ds = Session.Champ<DsFctQuanelin>(ecran, "DsFctQuanelin1");
+                var f = ds.EFacClient.First(r => r.NumFacture.Trim() == "T-FM1");
+                var lignes = f.GetChildRows("EFacClient_MvtFacClient").Cast<DsFctQuanelin.MvtFacClientRow>().ToDictionary(l => l.Rubrique, l => l.TauxTva);
+                Assert.Equal(20m, lignes["VTE20"]);
+                Assert.Equal(10m, lignes["SRV10"]);
+                Assert.Empty(boites.Textes);
+            }
+        }
+    }
+}
