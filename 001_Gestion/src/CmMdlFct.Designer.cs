@@ -27,6 +27,7 @@ namespace Gestion
         private PlanTimbreDataTable tablePlanTimbre;
         private PlanEscompteDataTable tablePlanEscompte;
         private PlanComptableDataTable tablePlanComptable;
+        private DataRelation relationEModeleFacture_MvtModeleFacture;
 
         public CmMdlFct()
         {
@@ -128,6 +129,7 @@ namespace Gestion
             if (this.tablePlanEscompte != null) this.tablePlanEscompte.InitVars();
             this.tablePlanComptable = (PlanComptableDataTable)base.Tables["PlanComptable"];
             if (this.tablePlanComptable != null) this.tablePlanComptable.InitVars();
+            this.relationEModeleFacture_MvtModeleFacture = this.Relations["EModeleFacture_MvtModeleFacture"];
         }
 
         private void InitClass()
@@ -147,6 +149,7 @@ namespace Gestion
             base.Tables.Add(this.tablePlanTimbre = new PlanTimbreDataTable());
             base.Tables.Add(this.tablePlanEscompte = new PlanEscompteDataTable());
             base.Tables.Add(this.tablePlanComptable = new PlanComptableDataTable());
+            this.Relations.Add(this.relationEModeleFacture_MvtModeleFacture = new DataRelation("EModeleFacture_MvtModeleFacture", new DataColumn[] { this.tableEModeleFactureAvoir.ModeleColumn }, new DataColumn[] { this.tableMvtModeleFactureAvoir.ModeleColumn }, false));
         }
 
         /// <summary>A typed column's value; a null one throws StrongTypingException, as the generated getters do.</summary>
@@ -516,7 +519,7 @@ namespace Gestion
         [Serializable]
         public partial class EModeleFactureAvoirDataTable : TypedTableBase<EModeleFactureAvoirRow>
         {
-            private DataColumn columnModele, columnTypeModele, columnLibelle, columnJournal, columnCompte, columnCompteEscompte, columnCompteTimbre, columnTypeFacture, columnCompteTaxeRegionale, columnCompteDebours, columnEModeleFacture_MvtModeleFacture;
+            private DataColumn columnModele, columnTypeModele, columnLibelle, columnJournal, columnCompte, columnCompteEscompte, columnCompteTimbre, columnTypeFacture, columnCompteTaxeRegionale, columnCompteDebours;
 
             public EModeleFactureAvoirDataTable()
             {
@@ -542,7 +545,6 @@ namespace Gestion
             public DataColumn TypeFactureColumn { get { return this.columnTypeFacture; } }
             public DataColumn CompteTaxeRegionaleColumn { get { return this.columnCompteTaxeRegionale; } }
             public DataColumn CompteDeboursColumn { get { return this.columnCompteDebours; } }
-            public DataColumn EModeleFacture_MvtModeleFactureColumn { get { return this.columnEModeleFacture_MvtModeleFacture; } }
 
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
@@ -572,7 +574,6 @@ namespace Gestion
                 this.columnTypeFacture = base.Columns["TypeFacture"];
                 this.columnCompteTaxeRegionale = base.Columns["CompteTaxeRegionale"];
                 this.columnCompteDebours = base.Columns["CompteDebours"];
-                this.columnEModeleFacture_MvtModeleFacture = base.Columns["EModeleFacture_MvtModeleFacture"];
             }
 
             private void InitClass()
@@ -587,7 +588,6 @@ namespace Gestion
                 base.Columns.Add(this.columnTypeFacture = new DataColumn("TypeFacture", typeof(short), null, MappingType.Element));
                 base.Columns.Add(this.columnCompteTaxeRegionale = new DataColumn("CompteTaxeRegionale", typeof(string), null, MappingType.Element));
                 base.Columns.Add(this.columnCompteDebours = new DataColumn("CompteDebours", typeof(string), null, MappingType.Element));
-                base.Columns.Add(this.columnEModeleFacture_MvtModeleFacture = new DataColumn("EModeleFacture_MvtModeleFacture", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnModele }, true));
             }
 
@@ -603,7 +603,7 @@ namespace Gestion
         [Serializable]
         public partial class MvtModeleFactureAvoirDataTable : TypedTableBase<MvtModeleFactureAvoirRow>
         {
-            private DataColumn columnIdMvtModeleFacture;
+            private DataColumn columnIdMvtModeleFacture, columnModele, columnRubrique, columnTypeRubrique, columnLibelle, columnCompteHt, columnCompteTva, columnNatureMarchandise;
 
             public MvtModeleFactureAvoirDataTable()
             {
@@ -620,6 +620,8 @@ namespace Gestion
             }
 
             public DataColumn IdMvtModeleFactureColumn { get { return this.columnIdMvtModeleFacture; } }
+            public DataColumn ModeleColumn { get { return this.columnModele; } }
+            public DataColumn RubriqueColumn { get { return this.columnRubrique; } }
 
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
@@ -640,11 +642,25 @@ namespace Gestion
             internal void InitVars()
             {
                 this.columnIdMvtModeleFacture = base.Columns["IdMvtModeleFacture"];
+                this.columnModele = base.Columns["Modele"];
+                this.columnRubrique = base.Columns["Rubrique"];
+                this.columnTypeRubrique = base.Columns["TypeRubrique"];
+                this.columnLibelle = base.Columns["Libelle"];
+                this.columnCompteHt = base.Columns["CompteHt"];
+                this.columnCompteTva = base.Columns["CompteTva"];
+                this.columnNatureMarchandise = base.Columns["NatureMarchandise"];
             }
 
             private void InitClass()
             {
                 base.Columns.Add(this.columnIdMvtModeleFacture = new DataColumn("IdMvtModeleFacture", typeof(int), null, MappingType.Element));
+                base.Columns.Add(this.columnModele = new DataColumn("Modele", typeof(string), null, MappingType.Element));
+                base.Columns.Add(this.columnRubrique = new DataColumn("Rubrique", typeof(string), null, MappingType.Element));
+                base.Columns.Add(this.columnTypeRubrique = new DataColumn("TypeRubrique", typeof(short), null, MappingType.Element));
+                base.Columns.Add(this.columnLibelle = new DataColumn("Libelle", typeof(string), null, MappingType.Element));
+                base.Columns.Add(this.columnCompteHt = new DataColumn("CompteHt", typeof(string), null, MappingType.Element));
+                base.Columns.Add(this.columnCompteTva = new DataColumn("CompteTva", typeof(string), null, MappingType.Element));
+                base.Columns.Add(this.columnNatureMarchandise = new DataColumn("NatureMarchandise", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtModeleFacture }, true));
                 this.columnIdMvtModeleFacture.AutoIncrement = true;
                 this.columnIdMvtModeleFacture.AutoIncrementSeed = -1;
@@ -1177,7 +1193,6 @@ namespace Gestion
             public short TypeFacture { get { return (short)Valeur(this, this.tableEModeleFactureAvoir.TypeFactureColumn); } set { this[this.tableEModeleFactureAvoir.TypeFactureColumn] = value; } }
             public string CompteTaxeRegionale { get { return (string)Valeur(this, this.tableEModeleFactureAvoir.CompteTaxeRegionaleColumn); } set { this[this.tableEModeleFactureAvoir.CompteTaxeRegionaleColumn] = value; } }
             public string CompteDebours { get { return (string)Valeur(this, this.tableEModeleFactureAvoir.CompteDeboursColumn); } set { this[this.tableEModeleFactureAvoir.CompteDeboursColumn] = value; } }
-            public string EModeleFacture_MvtModeleFacture { get { return (string)Valeur(this, this.tableEModeleFactureAvoir.EModeleFacture_MvtModeleFactureColumn); } set { this[this.tableEModeleFactureAvoir.EModeleFacture_MvtModeleFactureColumn] = value; } }
         }
 
         public partial class MvtModeleFactureAvoirRow : DataRow
@@ -1370,7 +1385,7 @@ namespace Gestion.CmMdlFctTableAdapters
             this._adapter = new SqlDataAdapter();
             this._adapter.TableMappings.Add(new DataTableMapping("Table", "EModeleFactureAvoir"));
             this._adapter.DeleteCommand = CommandesAdapteur.Commande(this.Connection, "DELETE FROM [EModeleFactureAvoir] WHERE (Modele = @Original_Modele)", "@Original_Modele:NVarChar:Modele:Original");
-            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [EModeleFactureAvoir] ([Modele], [TypeModele], [Libelle], [Journal], [Compte], [CompteEscompte], [CompteTimbre], [TypeFacture], [CompteTaxeRegionale], [CompteDebours]) VALUES (@Modele, @TypeModele, @Libelle, @Journal, @Compte, @CompteEscompte, @CompteTimbre, @TypeFacture, @CompteTaxeRegionale, @CompteDebours);\r\nSELECT T.Modele, T.TypeModele, T.Libelle, T.Journal, T.Compte, T.CompteEscompte, T.CompteTimbre, T.TypeFacture, T.CompteTaxeRegionale, T.CompteDebours, NULL AS EModeleFacture_MvtModeleFacture FROM EModeleFactureAvoir T WHERE (T.Modele = @Modele)", "@Modele:NVarChar:Modele,@TypeModele:SmallInt:TypeModele,@Libelle:NVarChar:Libelle,@Journal:NVarChar:Journal,@Compte:NVarChar:Compte,@CompteEscompte:NVarChar:CompteEscompte,@CompteTimbre:NVarChar:CompteTimbre,@TypeFacture:SmallInt:TypeFacture,@CompteTaxeRegionale:NVarChar:CompteTaxeRegionale,@CompteDebours:NVarChar:CompteDebours");
+            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [EModeleFactureAvoir] ([Modele], [TypeModele], [Libelle], [Journal], [Compte], [CompteEscompte], [CompteTimbre], [TypeFacture], [CompteTaxeRegionale], [CompteDebours]) VALUES (@Modele, @TypeModele, @Libelle, @Journal, @Compte, @CompteEscompte, @CompteTimbre, @TypeFacture, @CompteTaxeRegionale, @CompteDebours);\r\nSELECT T.Modele, T.TypeModele, T.Libelle, T.Journal, T.Compte, T.CompteEscompte, T.CompteTimbre, T.TypeFacture, T.CompteTaxeRegionale, T.CompteDebours FROM EModeleFactureAvoir T WHERE (T.Modele = @Modele)", "@Modele:NVarChar:Modele,@TypeModele:SmallInt:TypeModele,@Libelle:NVarChar:Libelle,@Journal:NVarChar:Journal,@Compte:NVarChar:Compte,@CompteEscompte:NVarChar:CompteEscompte,@CompteTimbre:NVarChar:CompteTimbre,@TypeFacture:SmallInt:TypeFacture,@CompteTaxeRegionale:NVarChar:CompteTaxeRegionale,@CompteDebours:NVarChar:CompteDebours");
             this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [EModeleFactureAvoir] SET [Modele] = @Modele, [TypeModele] = @TypeModele, [Libelle] = @Libelle, [Journal] = @Journal, [Compte] = @Compte, [CompteEscompte] = @CompteEscompte, [CompteTimbre] = @CompteTimbre, [TypeFacture] = @TypeFacture, [CompteTaxeRegionale] = @CompteTaxeRegionale, [CompteDebours] = @CompteDebours WHERE (Modele = @Original_Modele)", "@Modele:NVarChar:Modele,@TypeModele:SmallInt:TypeModele,@Libelle:NVarChar:Libelle,@Journal:NVarChar:Journal,@Compte:NVarChar:Compte,@CompteEscompte:NVarChar:CompteEscompte,@CompteTimbre:NVarChar:CompteTimbre,@TypeFacture:SmallInt:TypeFacture,@CompteTaxeRegionale:NVarChar:CompteTaxeRegionale,@CompteDebours:NVarChar:CompteDebours,@Original_Modele:NVarChar:Modele:Original");
         }
 
@@ -1379,7 +1394,7 @@ namespace Gestion.CmMdlFctTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Modele, T.TypeModele, T.Libelle, T.Journal, T.Compte, T.CompteEscompte, T.CompteTimbre, T.TypeFacture, T.CompteTaxeRegionale, T.CompteDebours, NULL AS EModeleFacture_MvtModeleFacture FROM EModeleFactureAvoir T", "");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Modele, T.TypeModele, T.Libelle, T.Journal, T.Compte, T.CompteEscompte, T.CompteTimbre, T.TypeFacture, T.CompteTaxeRegionale, T.CompteDebours FROM EModeleFactureAvoir T", "");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
@@ -1439,8 +1454,8 @@ namespace Gestion.CmMdlFctTableAdapters
             this._adapter = new SqlDataAdapter();
             this._adapter.TableMappings.Add(new DataTableMapping("Table", "MvtModeleFactureAvoir"));
             this._adapter.DeleteCommand = CommandesAdapteur.Commande(this.Connection, "DELETE FROM [MvtModeleFactureAvoir] WHERE (IdMvtModeleFacture = @Original_IdMvtModeleFacture)", "@Original_IdMvtModeleFacture:Int:IdMvtModeleFacture:Original");
-            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [MvtModeleFactureAvoir] () VALUES ();\r\nSELECT T.IdMvtModeleFacture FROM MvtModeleFactureAvoir T WHERE (T.IdMvtModeleFacture = SCOPE_IDENTITY())", "");
-            this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [MvtModeleFactureAvoir] SET  WHERE (IdMvtModeleFacture = @Original_IdMvtModeleFacture)", "@Original_IdMvtModeleFacture:Int:IdMvtModeleFacture:Original");
+            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [MvtModeleFactureAvoir] ([Modele], [Rubrique]) VALUES (@Modele, @Rubrique);\r\nSELECT T.IdMvtModeleFacture, T.Modele, T.Rubrique, R.TypeRubrique, R.Libelle, R.CompteHt, R.CompteTva, R.NatureMarchandise FROM MvtModeleFactureAvoir T LEFT OUTER JOIN Rubrique R ON R.Rubrique = T.Rubrique WHERE (T.IdMvtModeleFacture = SCOPE_IDENTITY())", "@Modele:NVarChar:Modele,@Rubrique:NVarChar:Rubrique");
+            this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [MvtModeleFactureAvoir] SET [Modele] = @Modele, [Rubrique] = @Rubrique WHERE (IdMvtModeleFacture = @Original_IdMvtModeleFacture)", "@Modele:NVarChar:Modele,@Rubrique:NVarChar:Rubrique,@Original_IdMvtModeleFacture:Int:IdMvtModeleFacture:Original");
         }
 
         private void InitConnection() { this._connection = new SqlConnection(global::Gestion.Properties.Settings.Default.CG0001ConnectionString); }
@@ -1448,7 +1463,7 @@ namespace Gestion.CmMdlFctTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdMvtModeleFacture FROM MvtModeleFactureAvoir T", "");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdMvtModeleFacture, T.Modele, T.Rubrique, R.TypeRubrique, R.Libelle, R.CompteHt, R.CompteTva, R.NatureMarchandise FROM MvtModeleFactureAvoir T LEFT OUTER JOIN Rubrique R ON R.Rubrique = T.Rubrique", "");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

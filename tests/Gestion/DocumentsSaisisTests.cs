@@ -8,11 +8,24 @@ using Xunit;
 namespace Cg.Tests.Gestion
 {
     /// <summary>Documents typed on screen in the demo exercise 2026, each screen created as its menu item does.</summary>
-    public class DocumentsSaisisTests
+    public class DocumentsSaisisTests : System.IDisposable
     {
+        /// <summary>Admin's session as the start gives it: exercise 2026, the grids' right-click menus (AutBtnDroit).</summary>
+        public DocumentsSaisisTests()
+        {
+            Session.Demo();
+            ClasseStatic.AutBtnDroit = true;
+        }
+
+        public void Dispose()
+        {
+            ClasseStatic.AutBtnDroit = false;
+        }
+
         /// <summary>Types the values into the add row of the grid's first view.</summary>
         internal static void Taper(GridBase grille, params string[] saisies)
         {
+            Application.DoEvents();
             var vue = grille.Controls.OfType<DataGridView>().First();
             grille.FindForm().ActiveControl = vue;
             int n = vue.Rows.Count - 1;
@@ -28,7 +41,6 @@ namespace Cg.Tests.Gestion
         [Fact]
         public void FactureClient_UneNouvelleFacturePrendLesLignesDeSonModeleAvecLeurTaux()
         {
-            Session.Demo();
             ClasseStatic.Declaration = 1; // the demo company's, as ChSociete sets it
             using (var boites = new Dialogues())
             using (var ecran = new FrmFactQuanelin())
@@ -45,6 +57,39 @@ namespace Cg.Tests.Gestion
                 Assert.Equal(20m, lignes["VTE20"]);
                 Assert.Equal(10m, lignes["SRV10"]);
                 Assert.Empty(boites.Textes);
+            }
+        }
+
+        [Fact]
+        public void ModeleFacture_UnNouveauModeleTapeEstEnregistreAvecSesLignes()
+        {
+            Session.Sql("delete from MvtModeleFactureAvoir where Modele = 'T-MF6'");
+            Session.Sql("delete from EModeleFactureAvoir where Modele = 'T-MF6'");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new ModeleFacture())
+                {
+                    ecran.Show();
+                    var grille = Session.Champ<GridBase>(ecran, "ultraGrid1");
+                    // the model typed in the add row, from one cell to the next as Tab does
+                    Taper(grille, "Modele", "T-MF6", "Libelle", "Ventes diverses", "Journal", "VT", "Compte", "3421000000");
+                    grille.ActiveRow.Update();
+                    var ds = Session.Champ<CmMdlFct>(ecran, "CmMdlFct1");
+                    var ligne = ds.MvtModeleFactureAvoir.NewMvtModeleFactureAvoirRow();
+                    ligne.SetParentRow(ds.EModeleFactureAvoir.First(m => m.Modele.Trim() == "T-MF6"), ds.Relations["EModeleFacture_MvtModeleFacture"]);
+                    ligne["Rubrique"] = "VTE20";
+                    ds.MvtModeleFactureAvoir.AddMvtModeleFactureAvoirRow(ligne);
+                    Session.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal("Ventes diverses", Session.Sql("select Libelle from EModeleFactureAvoir where Modele = 'T-MF6'"));
+                Assert.Equal("VTE20", Session.Sql("select Rubrique from MvtModeleFactureAvoir where Modele = 'T-MF6'"));
+            }
+            finally
+            {
+                Session.Sql("delete from MvtModeleFactureAvoir where Modele = 'T-MF6'");
+                Session.Sql("delete from EModeleFactureAvoir where Modele = 'T-MF6'");
             }
         }
     }
