@@ -26,8 +26,13 @@ namespace Cg.Tests.Gestion
         internal static void Taper(GridBase grille, params string[] saisies)
         {
             Application.DoEvents();
-            var vue = grille.Controls.OfType<DataGridView>().First();
-            grille.FindForm().ActiveControl = vue;
+            Taper(grille.Controls.OfType<DataGridView>().First(), saisies);
+        }
+
+        /// <summary>Types the values into the add row of one of the grid's views.</summary>
+        internal static void Taper(DataGridView vue, params string[] saisies)
+        {
+            vue.FindForm().ActiveControl = vue;
             int n = vue.Rows.Count - 1;
             for (int i = 0; i < saisies.Length; i += 2)
             {
@@ -36,6 +41,7 @@ namespace Cg.Tests.Gestion
                 vue.EditingControl.Text = saisies[i + 1];
                 vue.EndEdit();
             }
+            Assert.Equal(n + 2, vue.Rows.Count); // a new add row follows the row typed
         }
 
         [Fact]
@@ -90,6 +96,56 @@ namespace Cg.Tests.Gestion
             {
                 Session.Sql("delete from MvtModeleFactureAvoir where Modele = 'T-MF6'");
                 Session.Sql("delete from EModeleFactureAvoir where Modele = 'T-MF6'");
+            }
+        }
+
+        [Fact]
+        public void AvoirClient_TapeAvecSaLigneDansLesLignesDAjout()
+        {
+            Session.Sql("delete from MvtAvrClient where IdOrigine in (select IdOrigine from EAvrClient where NumAvoir = 'T-AV1')");
+            Session.Sql("delete from EAvrClient where NumAvoir = 'T-AV1'");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmAvoirQuanelinTxtBox())
+                {
+                    ecran.Show();
+                    var grille = Session.Champ<GridBase>(ecran, "grid");
+                    Taper(grille, "NumAvoir", "T-AV1", "DateAvoir", "10/03/2026", "Compte", "3421000001", "Modele", "AVV");
+                    Application.DoEvents();
+                    Taper(grille.Controls.OfType<DataGridView>().Last(v => v.Visible), "Rubrique", "VTE20", "CompteHt", "7111000000", "CompteTva", "4455100000", "TauxTva", "20", "MontantHt", "100", "MontantTva", "20");
+                    ecran.Enregistrer();
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal(120m, System.Convert.ToDecimal(Session.Sql("select ValTt from EAvrClient where NumAvoir = 'T-AV1'")));
+                Assert.Equal(100m, System.Convert.ToDecimal(Session.Sql("select m.MontantHt from MvtAvrClient m inner join EAvrClient a on a.IdOrigine = m.IdOrigine where a.NumAvoir = 'T-AV1'")));
+            }
+            finally
+            {
+                Session.Sql("delete from MvtAvrClient where IdOrigine in (select IdOrigine from EAvrClient where NumAvoir = 'T-AV1')");
+                Session.Sql("delete from EAvrClient where NumAvoir = 'T-AV1'");
+            }
+        }
+
+        [Fact]
+        public void ChequeEnPortefeuille_TapeDansLaLigneDAjout()
+        {
+            Session.Sql("delete from EncaisRegl where NumDocument = 'T-CEP1'");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmSaisieCEP())
+                {
+                    ecran.Show();
+                    Taper(Session.Champ<GridBase>(ecran, "grid"), "DateEncaisRegl", "15/03/2026", "CompteClient", "3421000001", "NumDocument", "T-CEP1", "DateEcheance", "15/04/2026", "Montant", "120");
+                    ecran.Enregistrer();
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal(30, System.Convert.ToInt32(Session.Sql("select TypeComptabilisation from EncaisRegl where NumDocument = 'T-CEP1' and ModeEncaisRegl = 20 and Montant = 120")));
+            }
+            finally
+            {
+                Session.Sql("delete from EncaisRegl where NumDocument = 'T-CEP1'");
             }
         }
     }
