@@ -69,8 +69,9 @@ namespace Cg.Tests.Gestion
         [Fact]
         public void ModeleFacture_UnNouveauModeleTapeEstEnregistreAvecSesLignes()
         {
-            Session.Sql("delete from MvtModeleFactureAvoir where Modele = 'T-MF6'");
-            Session.Sql("delete from EModeleFactureAvoir where Modele = 'T-MF6'");
+            // the screen right-aligns the code typed as its cell is left (MadModele), as it does every code
+            Session.Sql("delete from MvtModeleFactureAvoir where ltrim(Modele) = 'T-MF6'");
+            Session.Sql("delete from EModeleFactureAvoir where ltrim(Modele) = 'T-MF6'");
             try
             {
                 using (var boites = new Dialogues())
@@ -89,13 +90,13 @@ namespace Cg.Tests.Gestion
                     Session.Champ<Button>(ecran, "btnValider1").PerformClick();
                     Assert.Empty(boites.Textes);
                 }
-                Assert.Equal("Ventes diverses", Session.Sql("select Libelle from EModeleFactureAvoir where Modele = 'T-MF6'"));
-                Assert.Equal("VTE20", Session.Sql("select Rubrique from MvtModeleFactureAvoir where Modele = 'T-MF6'"));
+                Assert.Equal("Ventes diverses", Session.Sql("select Libelle from EModeleFactureAvoir where ltrim(Modele) = 'T-MF6'"));
+                Assert.Equal("VTE20", Session.Sql("select Rubrique from MvtModeleFactureAvoir where ltrim(Modele) = 'T-MF6'"));
             }
             finally
             {
-                Session.Sql("delete from MvtModeleFactureAvoir where Modele = 'T-MF6'");
-                Session.Sql("delete from EModeleFactureAvoir where Modele = 'T-MF6'");
+                Session.Sql("delete from MvtModeleFactureAvoir where ltrim(Modele) = 'T-MF6'");
+                Session.Sql("delete from EModeleFactureAvoir where ltrim(Modele) = 'T-MF6'");
             }
         }
 
