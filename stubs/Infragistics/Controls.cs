@@ -54,8 +54,9 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.UltraWinCalcManager.UltraCalcManager CalcManager { get; set; }
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { }
+        bool initializing;
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; }
 
         public event EventHandler ValueChanged;
         public event EventHandler SelectionChanged;
@@ -126,7 +127,7 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 var i = value == null ? null : list.ValueListItems.ByValue(value);
-                if (i != null) { SelectedItem = i; return; }
+                if (i != null) { SelectedItem = i; if (!object.Equals(Value, lastValue)) Changed(); return; }   // ValueChanged also for the item the designer's text showed
                 filling = true;
                 try { box.SelectedIndex = -1; if (box.DropDownStyle != ComboBoxStyle.DropDownList) box.Text = value == null ? "" : value.ToString(); }
                 finally { filling = false; }
@@ -140,6 +141,8 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 var i = list.ValueListItems.ByText(value ?? "");
+                // the designer's text (before EndInit) shows its item; the value is taken when it is set after, with ValueChanged
+                if (i != null && initializing) { filling = true; try { SelectedItem = i; } finally { filling = false; } return; }
                 if (i != null) { SelectedItem = i; return; }
                 filling = true;
                 try { box.SelectedIndex = -1; if (box.DropDownStyle != ComboBoxStyle.DropDownList) box.Text = value ?? ""; }

@@ -65,6 +65,33 @@ namespace Cg.Tests.Gestion
             }
         }
 
+        /// <summary>A cash receipt typed on the screen opened in "Espéce" gets the mode and the accounting type that the mode's ValueChanged gives new rows.</summary>
+        [Fact]
+        public void Encaissements_UnEncaissementEspecesTapeEstEnregistreAvecSonMode()
+        {
+            Session.Demo();
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new EncaissementClient())
+                {
+                    ecran.Show();
+                    var grille = Session.Champ<UltraGrid>(ecran, "GridEncaissement");
+                    Taper(grille, 0, -1, "CompteClient", Client);
+                    Taper(grille, 0, 0, "Montant", "500");
+                    Taper(grille, 0, 0, "LibOpr", "T-42E");
+                    grille.ActiveRow.Update();   // the row left for Valider
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(10, Convert.ToInt32(Session.Sql("select ModeEncaisRegl from EncaisRegl where CompteClient = @p0 and Montant = 500", Client)));
+                Assert.Equal(10, Convert.ToInt32(Session.Sql("select TypeComptabilisation from EncaisRegl where CompteClient = @p0 and Montant = 500", Client)));
+            }
+            finally
+            {
+                Session.Sql("delete from EncaisRegl where CompteClient = @p0 and Montant = 500", Client);
+            }
+        }
+
         /// <summary>Valider fills the receipts again on its open connection: the receipt activated by the refill fills its invoices once the refill is over, not on the refill's open reader.</summary>
         [Fact]
         public void Encaissements_ValiderNeMontreAucuneErreur()
@@ -78,9 +105,6 @@ namespace Cg.Tests.Gestion
                 using (var ecran = new EncaissementClient())
                 {
                     ecran.Show();
-                    var mode = Session.Champ<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ecran, "CmbMode");
-                    mode.Value = 20;   // the user picks "Chéque", then "Espéce" again: the cash receipts are loaded
-                    mode.Value = 10;
                     var grille = Session.Champ<UltraGrid>(ecran, "GridEncaissement");
                     grille.ActiveRow = grille.Rows.Single();
                     Application.DoEvents();
