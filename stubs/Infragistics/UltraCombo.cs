@@ -138,14 +138,14 @@ namespace Infragistics.Win.UltraWinGrid
             OnTextChanged(EventArgs.Empty);
         }
 
-        /// <summary>The ValueMember cell of the selected row; set picks the row holding that value.</summary>
+        /// <summary>The ValueMember cell of the selected row, else the text shown (DBNull when there is none); set picks the row holding that value.</summary>
         public object Value
         {
             get
             {
                 if (selected != null) return ValueOf(selected);
                 if (held != null) return held;
-                return string.IsNullOrEmpty(box.Text) ? null : box.Text;
+                return box.Text.Length == 0 ? (object)DBNull.Value : box.Text;
             }
             set
             {
