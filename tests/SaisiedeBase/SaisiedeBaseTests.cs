@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Cg.Tests.Helpers;
 using Cg.Tests.SaisiedeBaseSansTva;
 using SaisiedeBase;
 using Xunit;
@@ -101,6 +102,23 @@ namespace Cg.Tests.SaisiedeBase
                 Assert.Equal(3000m, Demo.Sql("CgTest", "select Montant from MvtModeleLibre where Modele = 'ZLIB'"));
             }
             finally { Nettoyer(); }
+        }
+
+        /// <summary>The journal box of Modèles Libres cleared and left: its Validating pads the combo's Value, which is then the empty text shown.</summary>
+        [Fact]
+        public void ModelesLibres_LaBoiteJournalQuitteeVideEstAcceptee()
+        {
+            Demo.Session();
+            using (new Dialogues())
+            using (var ecran = new FrmModelLbr())
+            {
+                ecran.Show();
+                var journal = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "CmbJournal");
+                ecran.ActiveControl = journal;
+                journal.Text = "";   // the user clears the box, then leaves it
+                ecran.ActiveControl = Demo.Champ<Control>(ecran, "ultraGrid1");
+                Assert.Equal("", journal.Text.Trim());
+            }
         }
 
         [Fact]
