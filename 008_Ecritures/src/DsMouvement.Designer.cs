@@ -202,6 +202,7 @@ namespace Ecritures
                 this.columnTypeModele = new DataColumn("TypeModele", typeof(short), null, MappingType.Element);
                 base.Columns.Add(this.columnTypeModele);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnModele }, true));
+                this.columnModele.MaxLength = 12;
             }
 
             public EModeleLibreRow NewEModeleLibreRow()
@@ -299,6 +300,7 @@ namespace Ecritures
                 this.columnLibelle = new DataColumn("Libelle", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLibelle);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnJournal }, true));
+                this.columnJournal.MaxLength = 4;
             }
 
             public JournalRow NewJournalRow()

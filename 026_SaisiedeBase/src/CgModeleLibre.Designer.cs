@@ -574,7 +574,7 @@ namespace SaisiedeBase
                 base.Columns.Add(this.columnLibelle);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnJournal }, true));
                 this.columnJournal.AllowDBNull = false;
-                this.columnJournal.MaxLength = 10;
+                this.columnJournal.MaxLength = 4;
                 this.columnJournal.Unique = true;
             }
 

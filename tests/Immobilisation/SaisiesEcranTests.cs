@@ -19,7 +19,7 @@ namespace Cg.Tests.Immobilisation
             Session.Demo();
             ClasseStatic.AutBtnDroit = true;
             Nettoyer();
-            Session.Sql("insert into Reference (Reference, Libelle, TauxAmortissement, ModeAmortissement, CoefficientFiscal, CompteImmobilisation, CompteAmortissement, CompteDotation, JournalAmortissement) values (@p0, 'Serveur', 20, 1, 1, '2355000000', '2835500000', '6193000000', 'OD')", Ref);
+            Session.Sql("insert into Reference (Reference, Libelle, TauxAmortissement, ModeAmortissement, CoefficientFiscal, CompteImmobilisation, CompteAmortissement, CompteDotation, JournalAmortissement) values (@p0, 'Serveur', 20, 1, 1, '2355000000', '2835500000', '6193000000', '  OD')", Ref);
         }
 
         public void Dispose()
