@@ -199,53 +199,96 @@ namespace Cg.Tests.CgLogin
         }
 
         /// <summary>
-        /// Every entry of the menu on screen opens its window without an exception; a modal
-        /// window is closed as soon as it is up.
+        /// Every entry of both menus opens its window without an error: the VAT menu with the module
+        /// rights that the launcher sets on ChSociete, then the menu without VAT with the same rights
+        /// but VAT. A screen's Load error reaches Application.ThreadException, which is watched too.
+        /// Modal windows, and the windows that an entry opens outside the menu (Word's), are closed
+        /// as soon as they are up; Audit's Word documents are the company's, written here as a user's.
         /// </summary>
         [Fact]
         public void Menu_ChaqueEntreeOuvreSonEcran()
         {
+            // The screens read and write dates day first, as under the users' French systems.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
             var echecs = new List<string>();
-            Demarrer("Admin",
-                () =>
+            string entree = null;
+            // SOLVETRO's screens read an outside MySQL server, which does not run here (README): that one refusal is no fault.
+            System.Threading.ThreadExceptionEventHandler erreur = (s, e) =>
+            {
+                if (!(e.Exception.GetType().Name == "MySqlException" && e.Exception.Message.StartsWith("Unable to connect")))
+                    echecs.Add(entree + " : " + e.Exception.Message);
+            };
+            var documents = new[] { @"National\Lettre de mission.docx", @"National\Rapport Mission.doc", @"International\Lettre de mission.docx", @"International\Rapport Mission.doc" }
+                .Select(d => Cg.Tests.Helpers.Chemins.Windows(@"C:\CgDotNet\Test\Audit\" + d)).ToList();
+            documents.ForEach(d => System.IO.File.WriteAllText(d, ""));
+            Action<int> choisir = tva =>
+            {
+                var choix = Ouvert<ChSociete>();
+                choix.AutImmobilisation = choix.AutAnal = choix.AutEtatSynthese = choix.AutFusion = choix.AutIntGC = choix.AutIntercom = choix.AutExperts = 1;
+                choix.AutTVA = tva;
+                var grille = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<GridBase>(choix, "ultraGrid1");
+                grille.ActiveRow = grille.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["Societe"].Text == "Test");
+                Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(choix, "btnValider1").PerformClick();
+            };
+            Action<string> parcourir = barre =>
+            {
+                var menu = Ouvert<FrmGenerale>();
+                var feuilles = new List<ToolStripMenuItem>();
+                Action<ToolStripItemCollection> descendre = null;
+                descendre = items =>
                 {
-                    var grille = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
-                    grille.ActiveRow = grille.Rows[0];
-                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
-                },
-                () =>
-                {
-                    var menu = Ouvert<FrmGenerale>();
-                    var feuilles = new List<ToolStripMenuItem>();
-                    Action<ToolStripItemCollection> parcourir = null;
-                    parcourir = items =>
+                    foreach (var item in items.OfType<ToolStripMenuItem>().Where(i => i.Available))
                     {
-                        foreach (var item in items.OfType<ToolStripMenuItem>().Where(i => i.Available))
+                        if (item.HasDropDownItems) descendre(item.DropDownItems);
+                        else feuilles.Add(item);
+                    }
+                };
+                var strip = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<MenuStrip>(menu, barre);
+                Assert.True(strip.Visible, barre);
+                descendre(strip.Items);
+                var fermeture = new Timer { Interval = 200 };
+                fermeture.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
+                };
+                fermeture.Start();
+                using (new Dialogues())
+                {
+                    // The two Quitter entries close the menu.
+                    foreach (var feuille in feuilles.Where(f => f.Name != "quitterToolStripMenuItem" && f.Name != "toolStripMenuItem16"))
+                    {
+                        entree = barre + " " + feuille.OwnerItem?.Text + " > " + feuille.Text;
+                        // Audit > Revision starts the document viewer from the program's folder, which under the test
+                        // host is not CgLogin's: the viewer is looked for beside CgLogin.exe.
+                        if (feuille.Name == "toolStripMenuItem187")
                         {
-                            if (item.HasDropDownItems) parcourir(item.DropDownItems);
-                            else feuilles.Add(item);
+                            if (!System.IO.File.Exists(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(FrmGenerale).Assembly.Location), "CSDocumentViewerDemo.exe")))
+                                echecs.Add(entree + " : no viewer beside CgLogin.exe");
+                            continue;
                         }
-                    };
-                    parcourir(Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<MenuStrip>(menu, "menuStrip1").Items);
-                    var fermeture = new Timer { Interval = 200 };
-                    fermeture.Tick += delegate
-                    {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
-                    };
-                    fermeture.Start();
-                    using (new Dialogues())
-                    {
-                        foreach (var feuille in feuilles.Where(f => f.Name != "quitterToolStripMenuItem"))
+                        try { feuille.PerformClick(); Application.DoEvents(); }
+                        catch (Exception ex) { echecs.Add(entree + " : " + ex.Message); }
+                        foreach (Form enfant in menu.MdiChildren.Concat(Application.OpenForms.Cast<Form>().Where(f => !f.IsMdiChild && f != menu && !(f is ChSociete))).ToList())
                         {
-                            try { feuille.PerformClick(); }
-                            catch (Exception ex) { echecs.Add(feuille.Text + " : " + ex.Message); }
-                            foreach (Form enfant in menu.MdiChildren) enfant.Close();
+                            // A screen that failed may refuse to close: it is let go.
+                            try { enfant.Close(); } catch (Exception ex) { echecs.Add(entree + " (fermeture) : " + ex.Message); }
+                            if (!enfant.IsDisposed) enfant.Dispose();
                         }
                     }
-                    fermeture.Dispose();
-                    menu.Close();
-                },
-                () => Ouvert<ChSociete>().Close());
+                }
+                fermeture.Dispose();
+                menu.Close();
+            };
+            Application.ThreadException += erreur;
+            try
+            {
+                Demarrer("Admin", () => choisir(1), () => parcourir("menuStrip2"), () => choisir(0), () => parcourir("menuStrip1"), () => Ouvert<ChSociete>().Close());
+            }
+            finally
+            {
+                Application.ThreadException -= erreur;
+                documents.ForEach(System.IO.File.Delete);
+            }
             Assert.True(echecs.Count == 0, string.Join("\n", echecs));
         }
     }
