@@ -209,6 +209,13 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var child = ChildOfParentSource();
                 if (child != null) return child;
+                // a BindingSource over a BindingSource over a DataSet lists the table that it names; Mono's drops that name
+                // (set before its parent gets the DataSet) and lists its parent: the designer's band names the table then
+                var chain = dataSource as BindingSource; var up = chain == null ? null : chain.DataSource as BindingSource;
+                var upSet = up != null && string.IsNullOrEmpty(up.DataMember) && string.IsNullOrEmpty(dataMember) ? up.DataSource as DataSet : null;
+                var table = upSet == null ? null : !string.IsNullOrEmpty(chain.DataMember) ? chain.DataMember
+                    : DisplayLayout.Bands.List.Where(b => b.ParentIndex < 0).Select(b => b.Key).FirstOrDefault();
+                if (table != null && upSet.Tables.Contains(table)) return upSet.Tables[table].DefaultView;
                 var ds = dataSource as DataSet;
                 if (ds != null && !string.IsNullOrEmpty(dataMember))
                 {
