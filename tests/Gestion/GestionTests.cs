@@ -969,6 +969,7 @@ namespace Cg.Tests.Gestion
                 {
                     ecran.Show();
                     Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Assert.Equal("Fournisseur Gamma", Demo.Champ<DsConltEAP>(ecran, "DsConltEAP1").EncaisRegl.First(x => x.NumDocument == "T-LP1")["Intitule"]);
                     Demo.Appeler(ecran, "rbSaisieOui_Click");
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
