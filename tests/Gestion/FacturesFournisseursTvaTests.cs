@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Cg.Tests.Helpers;
@@ -7,49 +9,77 @@ using Xunit;
 
 namespace Cg.Tests.Gestion
 {
-    /// <summary>Supplier invoices (FrmFctrFrs): a line's VAT rate comes from its rubric's or its VAT account's VAT line.</summary>
+    /// <summary>Supplier invoices (FrmFctrFrs): a line's accounts and VAT rate come from its rubric, or its rate from its VAT account's VAT line.</summary>
     public class FacturesFournisseursTvaTests
     {
+        /// <summary>Types invoice <paramref name="numero"/> of model ACH (its model's line at TTC 1200), then a second line, and saves it.</summary>
+        private static void Saisir(string numero, Action<List<DataGridView>> secondeLigne)
+        {
+            Session.Demo();
+            Menage(numero);
+            using (new Dialogues())
+            using (var ecran = new FrmFctrFrs())
+            {
+                ecran.Show();
+                Session.Champ<ComboBase>(ecran, "cmbMd").Text = "ACH";
+                var vues = Session.Champ<GridBase>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
+                foreach (var saisie in new[] { new[] { "Compte", "4411000001" }, new[] { "DateFacture", "04/05/2026" }, new[] { "NumFacture", numero } })
+                {
+                    vues[0].CurrentCell = vues[0].Rows[0].Cells[saisie[0]];
+                    vues[0].CurrentCell.Value = saisie[1];
+                    Application.DoEvents();
+                }
+                // The model's line (rubric ACH20) comes with the invoice, its amount to fill first.
+                Saisie.Cliquer(vues[1], vues[1].GetCellDisplayRectangle(vues[1].Columns["MontantHt"].Index, vues[1].Rows.Count - 1, false));
+                Saisie.Taper(vues[1], 0, "MontantTTC", "1200");
+                Saisie.Touche(vues[1], Keys.Tab);
+                secondeLigne(vues);
+                Saisie.Taper(vues[1], 1, "MontantHt", "500");
+                Saisie.Touche(vues[1], Keys.Tab);
+                var valider = Session.Champ<Button>(ecran, "btnValider");
+                valider.Select();
+                Application.DoEvents();
+                valider.PerformClick();
+            }
+        }
+
+        private static void Menage(string numero)
+        {
+            Session.Sql("delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where ltrim(NumFacture) = @p0); delete from EFacFournisseur where ltrim(NumFacture) = @p0", numero);
+        }
+
+        private static object Ligne(string numero, string colonnes, string condition, object valeur)
+        {
+            return Session.Sql("select " + colonnes + " from MvtFacFournisseur m inner join EFacFournisseur e on e.IdOrigine = m.IdOrigine where ltrim(e.NumFacture) = @p0 and " + condition, numero, valeur);
+        }
+
         [Fact]
         public void FacturesFournisseurs_LaRubriqueOuLeCompteTvaDonneSonTauxALaLigne()
         {
-            Session.Demo();
-            const string menage = "delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where ltrim(NumFacture) = 'T-FFT'); delete from EFacFournisseur where ltrim(NumFacture) = 'T-FFT'";
-            Session.Sql(menage);
             try
             {
-                using (new Dialogues())
-                using (var ecran = new FrmFctrFrs())
-                {
-                    ecran.Show();
-                    Session.Champ<ComboBase>(ecran, "cmbMd").Text = "ACH";
-                    var vues = Session.Champ<GridBase>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
-                    foreach (var saisie in new[] { new[] { "Compte", "4411000001" }, new[] { "DateFacture", "04/05/2026" }, new[] { "NumFacture", "T-FFT" } })
-                    {
-                        vues[0].CurrentCell = vues[0].Rows[0].Cells[saisie[0]];
-                        vues[0].CurrentCell.Value = saisie[1];
-                        Application.DoEvents();
-                    }
-                    // The model's line (rubric ACH20) comes with the invoice, its amount to fill first.
-                    Saisie.Cliquer(vues[1], vues[1].GetCellDisplayRectangle(vues[1].Columns["MontantHt"].Index, vues[1].Rows.Count - 1, false));
-                    Saisie.Taper(vues[1], 0, "MontantTTC", "1200");
-                    Saisie.Touche(vues[1], Keys.Tab);
-                    // A line typed with its VAT account alone.
-                    Saisie.Taper(vues[1], vues[1].Rows.Count - 1, "CompteTva", "3455100000");
-                    Saisie.Taper(vues[1], 1, "CompteHt", "6111000000");
-                    Saisie.Taper(vues[1], 1, "MontantHt", "500");
-                    Saisie.Touche(vues[1], Keys.Tab);
-                    var valider = Session.Champ<Button>(ecran, "btnValider");
-                    valider.Select();
-                    Application.DoEvents();
-                    valider.PerformClick();
-                }
-                Assert.Equal("20.00/200.00 20.00/100.00", string.Join(" ", new[] { "3455200000", "3455100000" }.Select(c => Session.Sql(
-                    "select cast(m.TauxTva as varchar(10)) + '/' + cast(m.MontantTva as varchar(10)) from MvtFacFournisseur m inner join EFacFournisseur e on e.IdOrigine = m.IdOrigine where ltrim(e.NumFacture) = 'T-FFT' and m.CompteTva = @p0", c))));
+                // A line typed with its VAT account alone.
+                Saisir("T-FFT", vues => { Saisie.Taper(vues[1], vues[1].Rows.Count - 1, "CompteTva", "3455100000"); Saisie.Taper(vues[1], 1, "CompteHt", "6111000000"); });
+                Assert.Equal("20.00/200.00 20.00/100.00", string.Join(" ", new[] { "3455200000", "3455100000" }.Select(c =>
+                    Ligne("T-FFT", "cast(m.TauxTva as varchar(10)) + '/' + cast(m.MontantTva as varchar(10))", "m.CompteTva = @p1", c))));
             }
             finally
             {
-                Session.Sql(menage);
+                Menage("T-FFT");
+            }
+        }
+
+        [Fact]
+        public void FacturesFournisseurs_LaRubriqueTapeeRemplitLaLigne()
+        {
+            try
+            {
+                Saisir("T-FFR", vues => Saisie.Taper(vues[1], vues[1].Rows.Count - 1, "Rubrique", "BNQ20"));
+                Assert.Equal("6147000000 3455200000 20.00/100.00", Ligne("T-FFR", "m.CompteHt + ' ' + m.CompteTva + ' ' + cast(m.TauxTva as varchar(10)) + '/' + cast(m.MontantTva as varchar(10))", "m.Rubrique = @p1", "BNQ20"));
+            }
+            finally
+            {
+                Menage("T-FFR");
             }
         }
     }
