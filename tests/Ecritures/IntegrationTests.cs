@@ -26,18 +26,10 @@ namespace Cg.Tests.Ecritures
             try
             {
                 Session.Sql("insert into Reference (Reference, Libelle, CompteAmortissement, CompteDotation, JournalAmortissement) values (@p0, 'Test', '2834000000', '6193000000', '  OD')", Reference);
-                Session.Sql("insert into Amortissement (Reference, DateAmortissement, Dotation, Origine, Integration) values (@p0, @p1, 1200, 60, 0)", Reference, new DateTime(2026, 12, 31));
+                Session.Sql("insert into Amortissement (Reference, DateAmortissement, Dotation, Origine, Integration) values (@p0, @p1, 1200, 64, 0)", Reference, new DateTime(2026, 12, 31));
                 int id = Convert.ToInt32(Session.Sql("select IdOrigine from Amortissement where Reference = @p0", Reference));
 
-                using (var ecran = new FrmIntegrationAmortissement())
-                {
-                    ecran.Show();
-                    Session.Appeler(ecran, "btnRecherche1_Click");
-                    var ds = Session.Champ<DsIntegrationAmortissement>(ecran, "dsIntegrationAmortissement");
-                    foreach (DsIntegrationAmortissement.AmortissementRow ligne in ds.Amortissement.Rows)
-                        ligne.Integration = ligne.IdOrigine == id;
-                    Session.Appeler(ecran, "btnValider1_Click");
-                }
+                IntegrerDotation(id);
                 Assert.Equal(1200m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Compte = '2834000000'", id)));
                 Assert.Equal(1200m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Compte = '6193000000'", id)));
                 Assert.True(Convert.ToBoolean(Session.Sql("select Integration from Amortissement where IdOrigine = @p0", id)));
@@ -203,6 +195,20 @@ namespace Cg.Tests.Ecritures
         private const string Vider = "delete from Mouvement where NumPiece like 'TSTENC%'; delete from EncaisRegl where NumDocument like 'TSTENC%'";
 
         /// <summary>The two sides of the entries posted for one receipt or payment, and whether it is marked integrated.</summary>
+        /// <summary>Integrates allowance <paramref name="id"/> alone, as Ecritures > Dotations Amortissements does with its tick.</summary>
+        internal static void IntegrerDotation(int id)
+        {
+            using (var ecran = new FrmIntegrationAmortissement())
+            {
+                ecran.Show();
+                Session.Appeler(ecran, "btnRecherche1_Click");
+                var ds = Session.Champ<DsIntegrationAmortissement>(ecran, "dsIntegrationAmortissement");
+                foreach (DsIntegrationAmortissement.AmortissementRow ligne in ds.Amortissement.Rows)
+                    ligne.Integration = ligne.IdOrigine == id;
+                Session.Appeler(ecran, "btnValider1_Click");
+            }
+        }
+
         private static void Poste(int id, decimal montant, string compte, string contrePartie)
         {
             Assert.Equal(montant, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and Compte = @p1", id, compte)));

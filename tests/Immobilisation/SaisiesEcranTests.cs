@@ -57,15 +57,7 @@ namespace Cg.Tests.Immobilisation
                     ecran.Valider();
                 }
                 int id = Convert.ToInt32(Session.Sql("select IdOrigine from Amortissement where Reference = @p0", Ref));
-                using (var ecran = new FrmIntegrationAmortissement())
-                {
-                    ecran.Show();
-                    Session.Appeler(ecran, "btnRecherche1_Click");
-                    var ds = Session.Champ<DsIntegrationAmortissement>(ecran, "dsIntegrationAmortissement");
-                    foreach (DsIntegrationAmortissement.AmortissementRow ligne in ds.Amortissement.Rows)
-                        ligne.Integration = ligne.IdOrigine == id;
-                    Session.Appeler(ecran, "btnValider1_Click");
-                }
+                Cg.Tests.Ecritures.IntegrationTests.IntegrerDotation(id);
                 // nine months of 20 % on 10000, credited to the depreciation account under the allowance's origin
                 Assert.Equal(1500m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 64 and Compte = '2835500000'", id)));
             }
