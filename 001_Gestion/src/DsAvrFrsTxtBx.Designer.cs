@@ -527,7 +527,7 @@ namespace Gestion
         [Serializable]
         public partial class EAvrFournisseurDataTable : TypedTableBase<EAvrFournisseurRow>
         {
-            private DataColumn columnModele, columnCompte, columnNumAvoir, columnDateAvoir, columnValHt, columnValTva, columnValTt, columnIdOrigine, columnOrigine, columnExerciceAvoir, columnValAffectee, columnIntegration, columnProrata, columnRegle, columnLibOpr, columnDossierSOLVETRO;
+            private DataColumn columnModele, columnCompte, columnNumAvoir, columnDateAvoir, columnValHt, columnValTva, columnValTt, columnIdOrigine, columnOrigine, columnExerciceAvoir, columnValAffectee, columnIntegration, columnProrata, columnRegle, columnLibOpr, columnDossierSOLVETRO, columnIntitule;
 
             public EAvrFournisseurDataTable()
             {
@@ -559,6 +559,7 @@ namespace Gestion
             public DataColumn RegleColumn { get { return this.columnRegle; } }
             public DataColumn LibOprColumn { get { return this.columnLibOpr; } }
             public DataColumn DossierSOLVETROColumn { get { return this.columnDossierSOLVETRO; } }
+            public DataColumn IntituleColumn { get { return this.columnIntitule; } }
 
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
@@ -596,6 +597,7 @@ namespace Gestion
                 this.columnRegle = base.Columns["Regle"];
                 this.columnLibOpr = base.Columns["LibOpr"];
                 this.columnDossierSOLVETRO = base.Columns["DossierSOLVETRO"];
+                this.columnIntitule = base.Columns["Intitule"];
             }
 
             private void InitClass()
@@ -616,7 +618,9 @@ namespace Gestion
                 base.Columns.Add(this.columnRegle = new DataColumn("Regle", typeof(bool), null, MappingType.Element));
                 base.Columns.Add(this.columnLibOpr = new DataColumn("LibOpr", typeof(string), null, MappingType.Element));
                 base.Columns.Add(this.columnDossierSOLVETRO = new DataColumn("DossierSOLVETRO", typeof(string), null, MappingType.Element));
+                base.Columns.Add(this.columnIntitule = new DataColumn("Intitule", typeof(string), null, MappingType.Element));
                 this.columnOrigine.DefaultValue = (short)40;
+                this.columnValAffectee.DefaultValue = 0m;
                 this.columnIntegration.DefaultValue = false;
                 this.columnRegle.DefaultValue = false;
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnNumAvoir, this.columnExerciceAvoir, this.columnCompte }, true));
@@ -710,6 +714,8 @@ namespace Gestion
                 base.Columns.Add(this.columnMontantTva = new DataColumn("MontantTva", typeof(decimal), null, MappingType.Element));
                 base.Columns.Add(this.columnMontantHt = new DataColumn("MontantHt", typeof(decimal), null, MappingType.Element));
                 this.columnOrigine.DefaultValue = (short)40;
+                this.columnMontantTva.DefaultValue = 0m;
+                this.columnMontantHt.DefaultValue = 0m;
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtAvrFournisseur }, true));
                 this.columnIdMvtAvrFournisseur.AutoIncrement = true;
                 this.columnIdMvtAvrFournisseur.AutoIncrementSeed = -1;
@@ -1014,7 +1020,7 @@ namespace Gestion.DsAvrFrsTxtBxTableAdapters
             this._adapter = new SqlDataAdapter();
             this._adapter.TableMappings.Add(new DataTableMapping("Table", "EAvrFournisseur"));
             this._adapter.DeleteCommand = CommandesAdapteur.Commande(this.Connection, "DELETE FROM [EAvrFournisseur] WHERE (IdOrigine = @Original_IdOrigine)", "@Original_IdOrigine:Int:IdOrigine:Original");
-            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [EAvrFournisseur] ([Modele], [Compte], [NumAvoir], [DateAvoir], [ValHt], [ValTva], [ValTt], [Origine], [ExerciceAvoir], [ValAffectee], [Integration], [Prorata], [Regle], [LibOpr]) VALUES (@Modele, @Compte, @NumAvoir, @DateAvoir, @ValHt, @ValTva, @ValTt, @Origine, @ExerciceAvoir, @ValAffectee, @Integration, @Prorata, @Regle, @LibOpr);\r\nSELECT T.Modele, T.Compte, T.NumAvoir, T.DateAvoir, T.ValHt, T.ValTva, T.ValTt, T.IdOrigine, T.Origine, T.ExerciceAvoir, T.ValAffectee, T.Integration, T.Prorata, T.Regle, T.LibOpr, NULL AS DossierSOLVETRO FROM EAvrFournisseur T WHERE (T.IdOrigine = SCOPE_IDENTITY())", "@Modele:NVarChar:Modele,@Compte:NVarChar:Compte,@NumAvoir:NVarChar:NumAvoir,@DateAvoir:DateTime:DateAvoir,@ValHt:Decimal:ValHt,@ValTva:Decimal:ValTva,@ValTt:Decimal:ValTt,@Origine:SmallInt:Origine,@ExerciceAvoir:SmallInt:ExerciceAvoir,@ValAffectee:Decimal:ValAffectee,@Integration:Bit:Integration,@Prorata:Decimal:Prorata,@Regle:Bit:Regle,@LibOpr:NVarChar:LibOpr");
+            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [EAvrFournisseur] ([Modele], [Compte], [NumAvoir], [DateAvoir], [ValHt], [ValTva], [ValTt], [Origine], [ExerciceAvoir], [ValAffectee], [Integration], [Prorata], [Regle], [LibOpr]) VALUES (@Modele, @Compte, @NumAvoir, @DateAvoir, @ValHt, @ValTva, @ValTt, @Origine, @ExerciceAvoir, @ValAffectee, @Integration, @Prorata, @Regle, @LibOpr);\r\nSELECT T.Modele, T.Compte, T.NumAvoir, T.DateAvoir, T.ValHt, T.ValTva, T.ValTt, T.IdOrigine, T.Origine, T.ExerciceAvoir, T.ValAffectee, T.Integration, T.Prorata, T.Regle, T.LibOpr, NULL AS DossierSOLVETRO, P.Intitule FROM EAvrFournisseur T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.IdOrigine = SCOPE_IDENTITY())", "@Modele:NVarChar:Modele,@Compte:NVarChar:Compte,@NumAvoir:NVarChar:NumAvoir,@DateAvoir:DateTime:DateAvoir,@ValHt:Decimal:ValHt,@ValTva:Decimal:ValTva,@ValTt:Decimal:ValTt,@Origine:SmallInt:Origine,@ExerciceAvoir:SmallInt:ExerciceAvoir,@ValAffectee:Decimal:ValAffectee,@Integration:Bit:Integration,@Prorata:Decimal:Prorata,@Regle:Bit:Regle,@LibOpr:NVarChar:LibOpr");
             this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [EAvrFournisseur] SET [Modele] = @Modele, [Compte] = @Compte, [NumAvoir] = @NumAvoir, [DateAvoir] = @DateAvoir, [ValHt] = @ValHt, [ValTva] = @ValTva, [ValTt] = @ValTt, [Origine] = @Origine, [ExerciceAvoir] = @ExerciceAvoir, [ValAffectee] = @ValAffectee, [Integration] = @Integration, [Prorata] = @Prorata, [Regle] = @Regle, [LibOpr] = @LibOpr WHERE (IdOrigine = @Original_IdOrigine)", "@Modele:NVarChar:Modele,@Compte:NVarChar:Compte,@NumAvoir:NVarChar:NumAvoir,@DateAvoir:DateTime:DateAvoir,@ValHt:Decimal:ValHt,@ValTva:Decimal:ValTva,@ValTt:Decimal:ValTt,@Origine:SmallInt:Origine,@ExerciceAvoir:SmallInt:ExerciceAvoir,@ValAffectee:Decimal:ValAffectee,@Integration:Bit:Integration,@Prorata:Decimal:Prorata,@Regle:Bit:Regle,@LibOpr:NVarChar:LibOpr,@Original_IdOrigine:Int:IdOrigine:Original");
         }
 
@@ -1023,7 +1029,7 @@ namespace Gestion.DsAvrFrsTxtBxTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Modele, T.Compte, T.NumAvoir, T.DateAvoir, T.ValHt, T.ValTva, T.ValTt, T.IdOrigine, T.Origine, T.ExerciceAvoir, T.ValAffectee, T.Integration, T.Prorata, T.Regle, T.LibOpr, NULL AS DossierSOLVETRO FROM EAvrFournisseur T", "");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Modele, T.Compte, T.NumAvoir, T.DateAvoir, T.ValHt, T.ValTva, T.ValTt, T.IdOrigine, T.Origine, T.ExerciceAvoir, T.ValAffectee, T.Integration, T.Prorata, T.Regle, T.LibOpr, NULL AS DossierSOLVETRO, P.Intitule FROM EAvrFournisseur T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte", "");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
@@ -1158,14 +1164,14 @@ namespace Gestion.DsAvrFrsTxtBxTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Compte, T.Intitule, T.LigneTva, NULL AS TauxTva FROM PlanComptable T WHERE ((@type >= 100 AND T.Compte LIKE CAST(@type AS nvarchar(10)) + '%') OR (@type < 100 AND NOT EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type)) OR EXISTS (SELECT 1 FROM TypeCompte C WHERE C.IdTypeCompte = @type AND ((C.Plage NOT LIKE '%-%' AND T.Compte LIKE RTRIM(C.Plage) + '%') OR (C.Plage LIKE '%-%' AND SUBSTRING(T.Compte, 1, 1) BETWEEN SUBSTRING(C.Plage, 1, 1) AND SUBSTRING(C.Plage, 3, 1)))))", "@type:SmallInt");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Compte, T.Intitule, T.LigneTva, I.TauxTva FROM PlanComptable T INNER JOIN CgCommune.dbo.ImprimeTva I ON I.LigneTva = T.LigneTva AND I.Declaration = @Declaration WHERE EXISTS (SELECT 1 FROM TypeCompte C WHERE C.IdTypeCompte = 60 AND T.Compte LIKE RTRIM(C.Plage) + '%')", "@Declaration:SmallInt");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsAvrFrsTxtBx.PlanComptableTvaDataTable dataTable, short type)
+        public virtual int Fill(DsAvrFrsTxtBx.PlanComptableTvaDataTable dataTable, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            CommandesAdapteur.Valeurs(this.CommandCollection[0], type);
+            CommandesAdapteur.Valeurs(this.CommandCollection[0], Declaration);
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);
@@ -1288,14 +1294,14 @@ namespace Gestion.DsAvrFrsTxtBxTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT NULL AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Libelle, T.Rubrique, T.TypeRubrique, NULL AS LigneTva FROM Rubrique T WHERE (T.TypeRubrique = @TypeRubrique)", "@TypeRubrique:SmallInt");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = P.LigneTva AND I.Declaration = @Declaration) AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Libelle, T.Rubrique, T.TypeRubrique, P.LigneTva FROM Rubrique T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteTva WHERE (T.TypeRubrique IN (20, 30, 40))", "@Declaration:SmallInt");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsAvrFrsTxtBx.RubriqueDataTable dataTable, short TypeRubrique)
+        public virtual int Fill(DsAvrFrsTxtBx.RubriqueDataTable dataTable, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            CommandesAdapteur.Valeurs(this.CommandCollection[0], TypeRubrique);
+            CommandesAdapteur.Valeurs(this.CommandCollection[0], Declaration);
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);

@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using DllBase;
+using Gestion;
+using Xunit;
+
+namespace Cg.Tests.Gestion
+{
+    /// <summary>The values that a screen of 001 shows or reads, as its own DataSet's queries give them from the tables that hold them.</summary>
+    public class ValeursLuesTests
+    {
+        private static object Sql(string sql, params object[] valeurs)
+        {
+            return Session.Sql(sql, valeurs);
+        }
+
+        [Fact]
+        public void AvoirsFournisseurs_LaRubriqueTapeeDonneSonTauxEtLAvoirResteListe()
+        {
+            Session.Demo();
+            const string menage = "delete from MvtAvrFournisseur where IdOrigine in (select IdOrigine from EAvrFournisseur where ltrim(NumAvoir) = 'T-AVR'); delete from EAvrFournisseur where ltrim(NumAvoir) = 'T-AVR'";
+            Sql(menage);
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmAvrFournisseurTxBx())
+                {
+                    ecran.Show();
+                    Session.Champ<ComboBase>(ecran, "cmbMd").Text = "AVA";
+                    Application.DoEvents();
+                    var vues = Session.Champ<GridBase>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
+                    foreach (var saisie in new[] { new[] { "Compte", "4411000001" }, new[] { "DateAvoir", "06/05/2026" }, new[] { "NumAvoir", "T-AVR" } })
+                    {
+                        vues[0].CurrentCell = vues[0].Rows[0].Cells[saisie[0]];
+                        vues[0].CurrentCell.Value = saisie[1];
+                        Application.DoEvents();
+                    }
+                    // The header is committed as the user goes down to the lines: the model's line (rubric ACH20) comes with it.
+                    Saisie.Cliquer(vues[1], vues[1].GetCellDisplayRectangle(vues[1].Columns["MontantTva"].Index, vues[1].Rows.Count - 1, false));
+                    Saisie.Taper(vues[1], 0, "MontantTva", "20");
+                    // A second line typed with rubric ACH20 (the screen refuses it while the first line has no net amount).
+                    Saisie.Taper(vues[1], vues[1].Rows.Count - 1, "Rubrique", "ACH20");
+                    Saisie.Taper(vues[1], 1, "MontantTva", "10");
+                    Saisie.Touche(vues[1], Keys.Tab);
+                    var valider = Session.Champ<Button>(ecran, "btnValider1");
+                    valider.Select();
+                    Application.DoEvents();
+                    valider.PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(1, Session.Champ<BindingSource>(ecran, "eAvrFournisseurBindingSource").Count);
+                    Assert.Empty(boites.Textes);
+                    // The supplier's name, which the screen writes as the account is chosen.
+                    Assert.Equal("Fournisseur Gamma", Session.Champ<DsAvrFrsTxtBx>(ecran, "DsAvrFrsTxtBx").EAvrFournisseur[0]["Intitule"]);
+                }
+                Assert.Equal("20.00/20.00 20.00/10.00", string.Join(" ", new[] { 100m, 50m }.Select(ht => Sql("select cast(m.TauxTva as varchar(10)) + '/' + cast(m.MontantTva as varchar(10)) from MvtAvrFournisseur m inner join EAvrFournisseur e on e.IdOrigine = m.IdOrigine where ltrim(e.NumAvoir) = 'T-AVR' and m.MontantHt = @p0 and m.CompteHt = '6111000000'", ht))));
+                Assert.Equal(0m, Sql("select ValAffectee from EAvrFournisseur where ltrim(NumAvoir) = 'T-AVR'"));
+            }
+            finally
+            {
+                Sql(menage);
+            }
+        }
+    }
+}
