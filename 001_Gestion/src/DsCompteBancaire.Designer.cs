@@ -898,6 +898,9 @@ namespace Gestion
                 base.Columns.Add(this.columnTimbre = new DataColumn("Timbre", typeof(decimal), null, MappingType.Element));
                 base.Columns.Add(this.columnDateMvt = new DataColumn("DateMvt", typeof(DateTime), null, MappingType.Element));
                 this.columnOrigine.DefaultValue = (short)250;
+                this.columnMontantTva.DefaultValue = 0m;
+                this.columnMontantHt.DefaultValue = 0m;
+                this.columnMontantTtc.DefaultValue = 0m;
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtFraisBancaire }, true));
                 this.columnIdMvtFraisBancaire.AutoIncrement = true;
                 this.columnIdMvtFraisBancaire.AutoIncrementSeed = -1;
@@ -1466,14 +1469,14 @@ namespace Gestion.DsCompteBancaireTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT NULL AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Rubrique, T.Libelle, T.TypeRubrique FROM Rubrique T WHERE (T.TypeRubrique = @TypeRubrique)", "@p1:SmallInt,@TypeRubrique:Int");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = P.LigneTva AND I.Declaration = @Declaration) AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Rubrique, T.Libelle, T.TypeRubrique FROM Rubrique T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteTva WHERE T.Rubrique IN (SELECT M.Rubrique FROM MvtModeleFactureAvoir M INNER JOIN EModeleFactureAvoir E ON E.Modele = M.Modele WHERE E.TypeModele = @TypeModele)", "@Declaration:SmallInt,@TypeModele:Int");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsCompteBancaire.RubriqueDataTable dataTable, short p1, int TypeRubrique)
+        public virtual int Fill(DsCompteBancaire.RubriqueDataTable dataTable, short Declaration, int TypeModele)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            CommandesAdapteur.Valeurs(this.CommandCollection[0], p1, TypeRubrique);
+            CommandesAdapteur.Valeurs(this.CommandCollection[0], Declaration, TypeModele);
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);
@@ -1664,7 +1667,7 @@ namespace Gestion.DsCompteBancaireTableAdapters
             this._adapter = new SqlDataAdapter();
             this._adapter.TableMappings.Add(new DataTableMapping("Table", "EFraisBancaire"));
             this._adapter.DeleteCommand = CommandesAdapteur.Commande(this.Connection, "DELETE FROM [EFraisBancaire] WHERE (IdOrigine = @Original_IdOrigine)", "@Original_IdOrigine:Int:IdOrigine:Original");
-            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [EFraisBancaire] ([Modele], [PeriodeReleve], [ExerciceReleve], [NumDocument], [IdCompteBancaire], [Origine], [ValHt], [ValTva], [ValTt], [Commentaire], [GenerationTva], [Libelle], [Integration], [MoisTvaCalcule], [Prorata]) VALUES (@Modele, @PeriodeReleve, @ExerciceReleve, @NumDocument, @IdCompteBancaire, @Origine, @ValHt, @ValTva, @ValTt, @Commentaire, @GenerationTva, @Libelle, @Integration, @MoisTvaCalcule, @Prorata);\r\nSELECT T.Modele, T.PeriodeReleve, T.ExerciceReleve, T.NumDocument, T.IdCompteBancaire, T.Origine, T.IdOrigine, T.ValHt, T.ValTva, T.ValTt, T.Commentaire, T.GenerationTva, T.Libelle, T.Integration, CAST(1 AS smallint) AS LigneVide, NULL AS CompteBanque, T.MoisTvaCalcule, T.Prorata, (SELECT ISNULL(SUM(M.MontantTtc), 0) FROM MvtFraisBancaire M WHERE M.IdOrigine = T.IdOrigine) AS Valeur FROM EFraisBancaire T WHERE (T.IdOrigine = SCOPE_IDENTITY())", "@Modele:NVarChar:Modele,@PeriodeReleve:Int:PeriodeReleve,@ExerciceReleve:SmallInt:ExerciceReleve,@NumDocument:NVarChar:NumDocument,@IdCompteBancaire:SmallInt:IdCompteBancaire,@Origine:SmallInt:Origine,@ValHt:Decimal:ValHt,@ValTva:Decimal:ValTva,@ValTt:Decimal:ValTt,@Commentaire:NVarChar:Commentaire,@GenerationTva:Bit:GenerationTva,@Libelle:NVarChar:Libelle,@Integration:Bit:Integration,@MoisTvaCalcule:Int:MoisTvaCalcule,@Prorata:Decimal:Prorata");
+            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [EFraisBancaire] ([Modele], [PeriodeReleve], [ExerciceReleve], [NumDocument], [IdCompteBancaire], [Origine], [ValHt], [ValTva], [ValTt], [Commentaire], [GenerationTva], [Libelle], [Integration], [MoisTvaCalcule], [Prorata]) VALUES (@Modele, @PeriodeReleve, @ExerciceReleve, @NumDocument, @IdCompteBancaire, @Origine, @ValHt, @ValTva, @ValTt, @Commentaire, @GenerationTva, @Libelle, @Integration, @MoisTvaCalcule, @Prorata);\r\nSELECT T.Modele, T.PeriodeReleve, T.ExerciceReleve, T.NumDocument, T.IdCompteBancaire, T.Origine, T.IdOrigine, T.ValHt, T.ValTva, T.ValTt, T.Commentaire, T.GenerationTva, T.Libelle, T.Integration, CAST(1 AS smallint) AS LigneVide, (SELECT B.CompteBanque FROM CompteBancaire B WHERE B.IdCompteBancaire = T.IdCompteBancaire) AS CompteBanque, T.MoisTvaCalcule, T.Prorata, (SELECT ISNULL(SUM(M.MontantTtc), 0) FROM MvtFraisBancaire M WHERE M.IdOrigine = T.IdOrigine) AS Valeur FROM EFraisBancaire T WHERE (T.IdOrigine = SCOPE_IDENTITY())", "@Modele:NVarChar:Modele,@PeriodeReleve:Int:PeriodeReleve,@ExerciceReleve:SmallInt:ExerciceReleve,@NumDocument:NVarChar:NumDocument,@IdCompteBancaire:SmallInt:IdCompteBancaire,@Origine:SmallInt:Origine,@ValHt:Decimal:ValHt,@ValTva:Decimal:ValTva,@ValTt:Decimal:ValTt,@Commentaire:NVarChar:Commentaire,@GenerationTva:Bit:GenerationTva,@Libelle:NVarChar:Libelle,@Integration:Bit:Integration,@MoisTvaCalcule:Int:MoisTvaCalcule,@Prorata:Decimal:Prorata");
             this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [EFraisBancaire] SET [Modele] = @Modele, [PeriodeReleve] = @PeriodeReleve, [ExerciceReleve] = @ExerciceReleve, [NumDocument] = @NumDocument, [IdCompteBancaire] = @IdCompteBancaire, [Origine] = @Origine, [ValHt] = @ValHt, [ValTva] = @ValTva, [ValTt] = @ValTt, [Commentaire] = @Commentaire, [GenerationTva] = @GenerationTva, [Libelle] = @Libelle, [Integration] = @Integration, [MoisTvaCalcule] = @MoisTvaCalcule, [Prorata] = @Prorata WHERE (IdOrigine = @Original_IdOrigine)", "@Modele:NVarChar:Modele,@PeriodeReleve:Int:PeriodeReleve,@ExerciceReleve:SmallInt:ExerciceReleve,@NumDocument:NVarChar:NumDocument,@IdCompteBancaire:SmallInt:IdCompteBancaire,@Origine:SmallInt:Origine,@ValHt:Decimal:ValHt,@ValTva:Decimal:ValTva,@ValTt:Decimal:ValTt,@Commentaire:NVarChar:Commentaire,@GenerationTva:Bit:GenerationTva,@Libelle:NVarChar:Libelle,@Integration:Bit:Integration,@MoisTvaCalcule:Int:MoisTvaCalcule,@Prorata:Decimal:Prorata,@Original_IdOrigine:Int:IdOrigine:Original");
         }
 
@@ -1673,7 +1676,7 @@ namespace Gestion.DsCompteBancaireTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Modele, T.PeriodeReleve, T.ExerciceReleve, T.NumDocument, T.IdCompteBancaire, T.Origine, T.IdOrigine, T.ValHt, T.ValTva, T.ValTt, T.Commentaire, T.GenerationTva, T.Libelle, T.Integration, CAST(1 AS smallint) AS LigneVide, NULL AS CompteBanque, T.MoisTvaCalcule, T.Prorata, (SELECT ISNULL(SUM(M.MontantTtc), 0) FROM MvtFraisBancaire M WHERE M.IdOrigine = T.IdOrigine) AS Valeur FROM EFraisBancaire T", "");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Modele, T.PeriodeReleve, T.ExerciceReleve, T.NumDocument, T.IdCompteBancaire, T.Origine, T.IdOrigine, T.ValHt, T.ValTva, T.ValTt, T.Commentaire, T.GenerationTva, T.Libelle, T.Integration, CAST(1 AS smallint) AS LigneVide, (SELECT B.CompteBanque FROM CompteBancaire B WHERE B.IdCompteBancaire = T.IdCompteBancaire) AS CompteBanque, T.MoisTvaCalcule, T.Prorata, (SELECT ISNULL(SUM(M.MontantTtc), 0) FROM MvtFraisBancaire M WHERE M.IdOrigine = T.IdOrigine) AS Valeur FROM EFraisBancaire T", "");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

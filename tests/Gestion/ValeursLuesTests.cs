@@ -62,5 +62,47 @@ namespace Cg.Tests.Gestion
                 Sql(menage);
             }
         }
+            [Fact]
+        public void FraisBancaires_DeuxLignesDeLaRubriqueOntLeurTvaEtLeReleveSaPeriode()
+        {
+            Session.Demo();
+            const string menage = "delete from MvtFraisBancaire where IdOrigine in (select IdOrigine from EFraisBancaire where NumDocument = 'T-FBR'); delete from EFraisBancaire where NumDocument = 'T-FBR'";
+            Sql(menage);
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FComptBancaire())
+                {
+                    ecran.Show();
+                    Session.Champ<ComboBase>(ecran, "CmbModelFacture").Text = "FRB";
+                    Application.DoEvents();
+                    var vues = Session.Champ<GridBase>(ecran, "ultraGrid2").Controls.OfType<DataGridView>().ToList();
+                    foreach (var saisie in new[] { new[] { "IdCompteBancaire", "1" }, new[] { "NumDocument", "T-FBR" }, new[] { "PeriodeReleve", "202608" }, new[] { "Libelle", "Frais" } })
+                    {
+                        vues[0].CurrentCell = vues[0].Rows[0].Cells[saisie[0]];
+                        vues[0].CurrentCell.Value = saisie[1];
+                        Application.DoEvents();
+                    }
+                    // The model's line (rubric BNQ20) comes as the user goes down to the lines; a second one is typed.
+                    Saisie.Cliquer(vues[1], vues[1].GetCellDisplayRectangle(vues[1].Columns["MontantTtc"].Index, vues[1].Rows.Count - 1, false));
+                    Saisie.Taper(vues[1], 0, "MontantTtc", "120");
+                    Saisie.Taper(vues[1], vues[1].Rows.Count - 1, "Rubrique", "BNQ20");
+                    Saisie.Taper(vues[1], 1, "MontantTtc", "60");
+                    Saisie.Touche(vues[1], Keys.Tab);
+                    var valider = Session.Champ<Button>(ecran, "btnValider");
+                    valider.Select();
+                    Application.DoEvents();
+                    valider.PerformClick();
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal("20.00/20.00 20.00/10.00", string.Join(" ", new[] { 120m, 60m }.Select(ttc => Sql("select cast(m.TauxTva as varchar(10)) + '/' + cast(m.MontantTva as varchar(10)) from MvtFraisBancaire m inner join EFraisBancaire e on e.IdOrigine = m.IdOrigine where e.NumDocument = 'T-FBR' and m.MontantTtc = @p0 and m.Rubrique = 'BNQ20'", ttc))));
+                // The statement's VAT period, from the bank's account.
+                Assert.NotEqual(DBNull.Value, Sql("select MoisTvaCalcule from EFraisBancaire where NumDocument = 'T-FBR'"));
+            }
+            finally
+            {
+                Sql(menage);
+            }
+        }
     }
 }
