@@ -104,5 +104,53 @@ namespace Cg.Tests.Gestion
                 Sql(menage);
             }
         }
+            [Fact]
+        public void FacturesExpert_LesLignesDuModeleViennentAvecLeurTauxEtLaFactureMontreSesTotaux()
+        {
+            Session.Demo();
+            const string menage = "delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where ltrim(NumFacture) = 'T-EXP'); delete from EFacClient where ltrim(NumFacture) = 'T-EXP'";
+            Sql(menage);
+            try
+            {
+                using (var boites = new Dialogues())
+                {
+                    using (var ecran = new FrmFacture())
+                    {
+                        ecran.Show();
+                        Session.Champ<ComboBase>(ecran, "CmbModelFacture").Text = "VTE";
+                        Application.DoEvents();
+                        var vues = Session.Champ<GridBase>(ecran, "ultraGrid2").Controls.OfType<DataGridView>().ToList();
+                        foreach (var saisie in new[] { new[] { "Compte", "3421000001" }, new[] { "DateFacture", "05/05/2026" }, new[] { "NumFacture", "T-EXP" } })
+                        {
+                            vues[0].CurrentCell = vues[0].Rows[0].Cells[saisie[0]];
+                            vues[0].CurrentCell.Value = saisie[1];
+                            Application.DoEvents();
+                        }
+                        // The model's lines (VTE20, SRV10) come with the header; their gross amounts are typed.
+                        Saisie.Cliquer(vues[1], vues[1].GetCellDisplayRectangle(vues[1].Columns["MontantTTC"].Index, vues[1].Rows.Count - 1, false));
+                        foreach (var ttc in new[] { new[] { "VTE20", "1200" }, new[] { "SRV10", "550" } })
+                            Saisie.Taper(vues[1], vues[1].Rows.Cast<DataGridViewRow>().First(l => ttc[0].Equals(l.Cells["Rubrique"].Value)).Index, "MontantTTC", ttc[1]);
+                        Saisie.Touche(vues[1], Keys.Tab);
+                        var valider = Session.Champ<Button>(ecran, "btnValider");
+                        valider.Select();
+                        Application.DoEvents();
+                        valider.PerformClick();
+                    }
+                    Assert.Empty(boites.Textes);
+                    Assert.Equal("VTE20 20.00/200.00 SRV10 10.00/50.00", string.Join(" ", new[] { "VTE20", "SRV10" }.Select(r => r + " " + Sql("select cast(m.TauxTva as varchar(10)) + '/' + cast(m.MontantTva as varchar(10)) from MvtFacClient m inner join EFacClient e on e.IdOrigine = m.IdOrigine where ltrim(e.NumFacture) = 'T-EXP' and m.Rubrique = @p0", r))));
+                    // Opened again, the invoice shows its totals.
+                    using (var ecran = new FrmFacture())
+                    {
+                        ecran.Show();
+                        var facture = Session.Champ<DsFacture>(ecran, "dsFacture").EFacClient.Select("NumFacture like '%T-EXP'").Single();
+                        Assert.Equal("1500,00 250,00 1750,00", string.Join(" ", new[] { "MontantHt", "MontantTva", "MontantTt" }.Select(c => Convert.ToDecimal(facture[c]).ToString("0.00"))));
+                    }
+                }
+            }
+            finally
+            {
+                Sql(menage);
+            }
+        }
     }
 }
