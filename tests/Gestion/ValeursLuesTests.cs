@@ -152,5 +152,27 @@ namespace Cg.Tests.Gestion
                 Sql(menage);
             }
         }
+            [Fact]
+        public void EditionsFacturesFournisseurs_LeSoldeDeduitLAvoirLie()
+        {
+            Session.Demo();
+            const string menage = "delete from EFacFournisseur where NumFacture = 'T-EDF'";
+            Sql(menage);
+            try
+            {
+                Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, ValAvoir, Integration) values ('T-EDF', @p0, '4411000001', 20, 2026, 1800, 1800, 0, 150, 0)", new DateTime(2026, 3, 1));
+                using (var ecran = new FrmEditFactFrs())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    var donnees = (System.Data.DataSet)Session.Champ<GridBase>(ecran, "grid").DataSource;
+                    Assert.Equal(1650m, donnees.Tables["Lignes"].Select("NumFacture = 'T-EDF'").Single()["Solde"]);
+                }
+            }
+            finally
+            {
+                Sql(menage);
+            }
+        }
     }
 }
