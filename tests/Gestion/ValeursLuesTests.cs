@@ -174,5 +174,37 @@ namespace Cg.Tests.Gestion
                 Sql(menage);
             }
         }
+            [Fact]
+        public void LiaisonAcomptesClients_LaLiaisonEnregistreeLAcompteSeRelitSansErreur()
+        {
+            Session.Demo();
+            const string menage = "delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = 'T-LAC') or IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-LAC'); delete from EFacClient where NumFacture = 'T-LAC'; delete from EncaisRegl where NumDocument = 'T-LAC'";
+            Sql(menage);
+            try
+            {
+                Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values ('T-LAC', @p0, '3421000001', 10, 2026, 1000, 1000, 0, 0)", new DateTime(2026, 3, 1));
+                int facture = Convert.ToInt32(Sql("select IdOrigine from EFacClient where NumFacture = 'T-LAC'"));
+                Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '3421000001', 20, 'T-LAC', 800, 50, 800)", new DateTime(2026, 3, 15));
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmLiaisAcompteFact())
+                {
+                    ecran.Show();
+                    Session.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var grille = Session.Champ<GridBase>(ecran, "GridEncais");
+                    grille.ActiveRow = grille.Rows.First(x => x.Cells["NumDocument"].Text == "T-LAC");
+                    Session.Champ<DsLiaisAccompteFact>(ecran, "dsLiaisAccompteFact").FactureAffectable.First(x => x.idorigine == facture).affectation = 800m;
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                    // Back on the deposit, as the user clicks its row again: the screen reads whether it is integrated.
+                    grille.ActiveRow = null;
+                    grille.ActiveCell = grille.Rows.First(x => x.Cells["NumDocument"].Text == "T-LAC").Cells["NumDocument"];
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal(800m, Convert.ToDecimal(Sql("select ValAffecteeAcompte from EncaisRegl where NumDocument = 'T-LAC'")));
+            }
+            finally
+            {
+                Sql(menage);
+            }
+        }
     }
 }
