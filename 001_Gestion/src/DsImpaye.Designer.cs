@@ -681,7 +681,7 @@ namespace Gestion.DsImpayeTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, NULL AS Affecte, T.IdMvtEncREgFacture, NULL AS NumFacture, NULL AS DateFacture, NULL AS ValTt, T.ValAffectee FROM MvtFactAvrReglEnc T", "@p1:NVarChar");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, NULL AS Affecte, T.IdMvtEncREgFacture, F.NumFacture, F.DateFacture, F.ValTt, T.ValAffectee FROM MvtFactAvrReglEnc T LEFT OUTER JOIN (SELECT IdOrigine, Origine, NumFacture, DateFacture, ValTt FROM EFacClient UNION ALL SELECT IdOrigine, Origine, NumFacture, DateFacture, ValTt FROM EFacFournisseur) F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture", "@p1:NVarChar");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

@@ -206,5 +206,31 @@ namespace Cg.Tests.Gestion
                 Sql(menage);
             }
         }
+            [Fact]
+        public void ImpayesFournisseurs_LesFacturesDuReglementMontrentNumeroDateEtMontant()
+        {
+            Session.Demo();
+            const string menage = "delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-IMP'); delete from EncaisRegl where NumDocument = 'T-IMP'; delete from EFacFournisseur where NumFacture = 'T-IMP'";
+            Sql(menage);
+            try
+            {
+                Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values ('T-IMP', @p0, '4411000002', 20, 2026, 300, 300, 0, 0)", new DateTime(2026, 3, 2));
+                Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, '4411000002', 20, 'T-IMP', 300, 50)", new DateTime(2026, 3, 15));
+                Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) select R.IdEncaisReglNC, 50, F.IdOrigine, 20, 300 from EncaisRegl R, EFacFournisseur F where R.NumDocument = 'T-IMP' and F.NumFacture = 'T-IMP'");
+                using (new Dialogues())
+                using (var ecran = new FrmSSImpaye { TypeCompte = 20 })
+                {
+                    ecran.Show();
+                    Session.Champ<ComboBase>(ecran, "cmbcpteDb").Value = "4411000002";
+                    var reglement = Session.Champ<DsImpaye>(ecran, "dsImpaye").EncaisRegl.Single(r => r.NumDocument == "T-IMP");
+                    var facture = reglement.GetChildRows("EncaisRegl_MvtFactAvrReglEnc").Single();
+                    Assert.Equal("T-IMP 02/03/2026 300,00", facture["NumFacture"] + " " + Convert.ToDateTime(facture["DateFacture"]).ToString("dd/MM/yyyy") + " " + Convert.ToDecimal(facture["ValTt"]).ToString("0.00"));
+                }
+            }
+            finally
+            {
+                Sql(menage);
+            }
+        }
     }
 }
