@@ -493,7 +493,7 @@ namespace Gestion.DsDossierTableAdapters
             this._adapter = new SqlDataAdapter();
             this._adapter.TableMappings.Add(new DataTableMapping("Table", "DossierImport"));
             this._adapter.DeleteCommand = CommandesAdapteur.Commande(this.Connection, "DELETE FROM [DossierImport] WHERE (NumDossier = @Original_NumDossier)", "@Original_NumDossier:NVarChar:NumDossier:Original");
-            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [DossierImport] ([NumDossier], [CompteTransitaire], [Libelle], [NumDeclaration], [NumQuittance], [DateQuittance], [DateDossier]) VALUES (@NumDossier, @CompteTransitaire, @Libelle, @NumDeclaration, @NumQuittance, @DateQuittance, @DateDossier);\r\nSELECT T.NumDossier, T.CompteTransitaire, T.Libelle, T.NumDeclaration, T.NumQuittance, T.DateQuittance, NULL AS Intitule, T.DateDossier FROM DossierImport T WHERE (T.NumDossier = @NumDossier)", "@NumDossier:NVarChar:NumDossier,@CompteTransitaire:NVarChar:CompteTransitaire,@Libelle:NVarChar:Libelle,@NumDeclaration:NVarChar:NumDeclaration,@NumQuittance:NVarChar:NumQuittance,@DateQuittance:DateTime:DateQuittance,@DateDossier:DateTime:DateDossier");
+            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [DossierImport] ([NumDossier], [CompteTransitaire], [Libelle], [NumDeclaration], [NumQuittance], [DateQuittance], [DateDossier]) VALUES (@NumDossier, @CompteTransitaire, @Libelle, @NumDeclaration, @NumQuittance, @DateQuittance, @DateDossier);\r\nSELECT T.NumDossier, T.CompteTransitaire, T.Libelle, T.NumDeclaration, T.NumQuittance, T.DateQuittance, P.Intitule, T.DateDossier FROM DossierImport T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteTransitaire WHERE (T.NumDossier = @NumDossier)", "@NumDossier:NVarChar:NumDossier,@CompteTransitaire:NVarChar:CompteTransitaire,@Libelle:NVarChar:Libelle,@NumDeclaration:NVarChar:NumDeclaration,@NumQuittance:NVarChar:NumQuittance,@DateQuittance:DateTime:DateQuittance,@DateDossier:DateTime:DateDossier");
             this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [DossierImport] SET [NumDossier] = @NumDossier, [CompteTransitaire] = @CompteTransitaire, [Libelle] = @Libelle, [NumDeclaration] = @NumDeclaration, [NumQuittance] = @NumQuittance, [DateQuittance] = @DateQuittance, [DateDossier] = @DateDossier WHERE (NumDossier = @Original_NumDossier)", "@NumDossier:NVarChar:NumDossier,@CompteTransitaire:NVarChar:CompteTransitaire,@Libelle:NVarChar:Libelle,@NumDeclaration:NVarChar:NumDeclaration,@NumQuittance:NVarChar:NumQuittance,@DateQuittance:DateTime:DateQuittance,@DateDossier:DateTime:DateDossier,@Original_NumDossier:NVarChar:NumDossier:Original");
         }
 
@@ -502,7 +502,7 @@ namespace Gestion.DsDossierTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.NumDossier, T.CompteTransitaire, T.Libelle, T.NumDeclaration, T.NumQuittance, T.DateQuittance, NULL AS Intitule, T.DateDossier FROM DossierImport T", "");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.NumDossier, T.CompteTransitaire, T.Libelle, T.NumDeclaration, T.NumQuittance, T.DateQuittance, P.Intitule, T.DateDossier FROM DossierImport T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteTransitaire", "");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

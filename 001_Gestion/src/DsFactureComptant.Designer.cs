@@ -1019,7 +1019,7 @@ namespace Gestion.DsFactureComptantTableAdapters
             this._adapter = new SqlDataAdapter();
             this._adapter.TableMappings.Add(new DataTableMapping("Table", "Caisse"));
             this._adapter.DeleteCommand = CommandesAdapteur.Commande(this.Connection, "DELETE FROM [Caisse] WHERE (Caisse = @Original_Caisse)", "@Original_Caisse:SmallInt:Caisse:Original");
-            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [Caisse] ([Libelle], [Adresse], [Ville], [CompteCaisse], [JournalCaisse]) VALUES (@Libelle, @Adresse, @Ville, @CompteCaisse, @JournalCaisse);\r\nSELECT T.Caisse, T.Libelle, T.Adresse, T.Ville, T.CompteCaisse, T.JournalCaisse, NULL AS LibJournal, NULL AS Solde FROM Caisse T WHERE (T.Caisse = SCOPE_IDENTITY())", "@Libelle:NVarChar:Libelle,@Adresse:NVarChar:Adresse,@Ville:NVarChar:Ville,@CompteCaisse:NVarChar:CompteCaisse,@JournalCaisse:NVarChar:JournalCaisse");
+            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [Caisse] ([Libelle], [Adresse], [Ville], [CompteCaisse], [JournalCaisse]) VALUES (@Libelle, @Adresse, @Ville, @CompteCaisse, @JournalCaisse);\r\nSELECT T.Caisse, T.Libelle, T.Adresse, T.Ville, T.CompteCaisse, T.JournalCaisse, (SELECT J.Libelle FROM Journal J WHERE J.Journal = T.JournalCaisse) AS LibJournal, NULL AS Solde FROM Caisse T WHERE (T.Caisse = SCOPE_IDENTITY())", "@Libelle:NVarChar:Libelle,@Adresse:NVarChar:Adresse,@Ville:NVarChar:Ville,@CompteCaisse:NVarChar:CompteCaisse,@JournalCaisse:NVarChar:JournalCaisse");
             this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [Caisse] SET [Libelle] = @Libelle, [Adresse] = @Adresse, [Ville] = @Ville, [CompteCaisse] = @CompteCaisse, [JournalCaisse] = @JournalCaisse WHERE (Caisse = @Original_Caisse)", "@Libelle:NVarChar:Libelle,@Adresse:NVarChar:Adresse,@Ville:NVarChar:Ville,@CompteCaisse:NVarChar:CompteCaisse,@JournalCaisse:NVarChar:JournalCaisse,@Original_Caisse:SmallInt:Caisse:Original");
         }
 
@@ -1028,7 +1028,7 @@ namespace Gestion.DsFactureComptantTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Caisse, T.Libelle, T.Adresse, T.Ville, T.CompteCaisse, T.JournalCaisse, NULL AS LibJournal, NULL AS Solde FROM Caisse T", "");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Caisse, T.Libelle, T.Adresse, T.Ville, T.CompteCaisse, T.JournalCaisse, (SELECT J.Libelle FROM Journal J WHERE J.Journal = T.JournalCaisse) AS LibJournal, NULL AS Solde FROM Caisse T", "");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
@@ -1088,7 +1088,7 @@ namespace Gestion.DsFactureComptantTableAdapters
             this._adapter = new SqlDataAdapter();
             this._adapter.TableMappings.Add(new DataTableMapping("Table", "CompteBancaire"));
             this._adapter.DeleteCommand = CommandesAdapteur.Commande(this.Connection, "DELETE FROM [CompteBancaire] WHERE (IdCompteBancaire = @Original_IdCompteBancaire)", "@Original_IdCompteBancaire:SmallInt:IdCompteBancaire:Original");
-            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [CompteBancaire] ([IdCompteBancaire], [Libelle], [RIB], [CompteBanque], [JournalBanque], [NumCompteBancaire], [Banque], [Agence]) VALUES (@IdCompteBancaire, @Libelle, @RIB, @CompteBanque, @JournalBanque, @NumCompteBancaire, @Banque, @Agence);\r\nSELECT T.IdCompteBancaire, T.Libelle, T.RIB, T.CompteBanque, T.JournalBanque, NULL AS LibJournal, T.NumCompteBancaire, NULL AS NumId, T.Banque, T.Agence FROM CompteBancaire T WHERE (T.IdCompteBancaire = @IdCompteBancaire)", "@IdCompteBancaire:SmallInt:IdCompteBancaire,@Libelle:NVarChar:Libelle,@RIB:NVarChar:RIB,@CompteBanque:NVarChar:CompteBanque,@JournalBanque:NVarChar:JournalBanque,@NumCompteBancaire:NVarChar:NumCompteBancaire,@Banque:NVarChar:Banque,@Agence:NVarChar:Agence");
+            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [CompteBancaire] ([IdCompteBancaire], [Libelle], [RIB], [CompteBanque], [JournalBanque], [NumCompteBancaire], [Banque], [Agence]) VALUES (@IdCompteBancaire, @Libelle, @RIB, @CompteBanque, @JournalBanque, @NumCompteBancaire, @Banque, @Agence);\r\nSELECT T.IdCompteBancaire, T.Libelle, T.RIB, T.CompteBanque, T.JournalBanque, (SELECT J.Libelle FROM Journal J WHERE J.Journal = T.JournalBanque) AS LibJournal, T.NumCompteBancaire, NULL AS NumId, T.Banque, T.Agence FROM CompteBancaire T WHERE (T.IdCompteBancaire = @IdCompteBancaire)", "@IdCompteBancaire:SmallInt:IdCompteBancaire,@Libelle:NVarChar:Libelle,@RIB:NVarChar:RIB,@CompteBanque:NVarChar:CompteBanque,@JournalBanque:NVarChar:JournalBanque,@NumCompteBancaire:NVarChar:NumCompteBancaire,@Banque:NVarChar:Banque,@Agence:NVarChar:Agence");
             this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [CompteBancaire] SET [IdCompteBancaire] = @IdCompteBancaire, [Libelle] = @Libelle, [RIB] = @RIB, [CompteBanque] = @CompteBanque, [JournalBanque] = @JournalBanque, [NumCompteBancaire] = @NumCompteBancaire, [Banque] = @Banque, [Agence] = @Agence WHERE (IdCompteBancaire = @Original_IdCompteBancaire)", "@IdCompteBancaire:SmallInt:IdCompteBancaire,@Libelle:NVarChar:Libelle,@RIB:NVarChar:RIB,@CompteBanque:NVarChar:CompteBanque,@JournalBanque:NVarChar:JournalBanque,@NumCompteBancaire:NVarChar:NumCompteBancaire,@Banque:NVarChar:Banque,@Agence:NVarChar:Agence,@Original_IdCompteBancaire:SmallInt:IdCompteBancaire:Original");
         }
 
@@ -1097,7 +1097,7 @@ namespace Gestion.DsFactureComptantTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdCompteBancaire, T.Libelle, T.RIB, T.CompteBanque, T.JournalBanque, NULL AS LibJournal, T.NumCompteBancaire, NULL AS NumId, T.Banque, T.Agence FROM CompteBancaire T", "");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdCompteBancaire, T.Libelle, T.RIB, T.CompteBanque, T.JournalBanque, (SELECT J.Libelle FROM Journal J WHERE J.Journal = T.JournalBanque) AS LibJournal, T.NumCompteBancaire, NULL AS NumId, T.Banque, T.Agence FROM CompteBancaire T", "");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
