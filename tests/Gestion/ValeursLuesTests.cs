@@ -232,5 +232,18 @@ namespace Cg.Tests.Gestion
                 Sql(menage);
             }
         }
+            [Fact]
+        public void FacturesIntervenants_LesRubriquesDAchatEtLeursComptesTvaOntLeurTaux()
+        {
+            Session.Demo();
+            using (new Dialogues())
+            using (var ecran = new FrmFactureIntervenant())
+            {
+                ecran.Show();
+                var ds = Session.Champ<DsFactureIntervenant>(ecran, "dsFactureIntervenant");
+                Assert.Equal(20m, ds.Rubrique.Select("Rubrique = 'ACH20'").Single()["TauxTva"]);
+                Assert.Equal(20m, ds.PlanComptableTva.Select("Compte = '3455200000'").Single()["TauxTva"]);
+            }
+        }
     }
 }
