@@ -31,9 +31,10 @@ namespace Cg.Tests.Gestion
                     Session.Champ<ComboBase>(ecran, "cmbMd").Text = "AVA";
                     Application.DoEvents();
                     var vues = Session.Champ<GridBase>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
+                    int nouvelle = vues[0].Rows.Count - 1;   // the add row, under the documents already there
                     foreach (var saisie in new[] { new[] { "Compte", "4411000001" }, new[] { "DateAvoir", "06/05/2026" }, new[] { "NumAvoir", "T-AVR" } })
                     {
-                        vues[0].CurrentCell = vues[0].Rows[0].Cells[saisie[0]];
+                        vues[0].CurrentCell = vues[0].Rows[nouvelle].Cells[saisie[0]];
                         vues[0].CurrentCell.Value = saisie[1];
                         Application.DoEvents();
                     }
@@ -77,9 +78,10 @@ namespace Cg.Tests.Gestion
                     Session.Champ<ComboBase>(ecran, "CmbModelFacture").Text = "FRB";
                     Application.DoEvents();
                     var vues = Session.Champ<GridBase>(ecran, "ultraGrid2").Controls.OfType<DataGridView>().ToList();
+                    int nouvelle = vues[0].Rows.Count - 1;   // the add row, under the documents already there
                     foreach (var saisie in new[] { new[] { "IdCompteBancaire", "1" }, new[] { "NumDocument", "T-FBR" }, new[] { "PeriodeReleve", "202608" }, new[] { "Libelle", "Frais" } })
                     {
-                        vues[0].CurrentCell = vues[0].Rows[0].Cells[saisie[0]];
+                        vues[0].CurrentCell = vues[0].Rows[nouvelle].Cells[saisie[0]];
                         vues[0].CurrentCell.Value = saisie[1];
                         Application.DoEvents();
                     }
@@ -120,9 +122,10 @@ namespace Cg.Tests.Gestion
                         Session.Champ<ComboBase>(ecran, "CmbModelFacture").Text = "VTE";
                         Application.DoEvents();
                         var vues = Session.Champ<GridBase>(ecran, "ultraGrid2").Controls.OfType<DataGridView>().ToList();
+                        int nouvelle = vues[0].Rows.Count - 1;   // the add row, under the documents already there
                         foreach (var saisie in new[] { new[] { "Compte", "3421000001" }, new[] { "DateFacture", "05/05/2026" }, new[] { "NumFacture", "T-EXP" } })
                         {
-                            vues[0].CurrentCell = vues[0].Rows[0].Cells[saisie[0]];
+                            vues[0].CurrentCell = vues[0].Rows[nouvelle].Cells[saisie[0]];
                             vues[0].CurrentCell.Value = saisie[1];
                             Application.DoEvents();
                         }
