@@ -1,0 +1,120 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using Gestion;
+using Xunit;
+
+namespace Cg.Tests.Gestion
+{
+    /// <summary>The columns that the customer invoice and receipt screens show from the tables, each screen created as its menu item does.</summary>
+    public class ColonnesLuesTests : IDisposable
+    {
+        private const string Client = "3421000001";
+
+        public ColonnesLuesTests()
+        {
+            Session.Demo();
+            Nettoyer();
+        }
+
+        public void Dispose()
+        {
+            Nettoyer();
+        }
+
+        private static void Nettoyer()
+        {
+            Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture like 'T-CL%')");
+            Session.Sql("delete from EncaisRegl where NumDocument like 'T-CL%'");
+            Session.Sql("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture like 'T-CL%')");
+            Session.Sql("delete from EFacClient where NumFacture like 'T-CL%'");
+        }
+
+        /// <summary>An invoice of one line 1000 + 200 at 20 %, entered and saved on Gestion > Clients > Factures; returns its key.</summary>
+        private static int FactureSaisie(string numero)
+        {
+            using (var ecran = new FrmFactQuanelin())
+            {
+                ecran.Show();
+                var ds = Session.Champ<DsFctQuanelin>(ecran, "DsFctQuanelin1");
+                var f = ds.EFacClient.NewEFacClientRow();
+                f.NumFacture = numero;
+                f.DateFacture = new DateTime(2026, 3, 10);
+                f.Compte = Client;
+                f.ExerciceFacture = 2026;
+                ds.EFacClient.AddEFacClientRow(f);
+                var l = ds.MvtFacClient.NewMvtFacClientRow();
+                l.IdOrigine = f.IdOrigine;
+                l.CompteHt = "7111000000";
+                l.CompteTva = "4455100000";
+                l.TauxTva = 20;
+                l.MontantHt = 1000;
+                l.MontantTva = 200;
+                ds.MvtFacClient.AddMvtFacClientRow(l);
+                Session.Champ<Button>(ecran, "btnValider").PerformClick();
+            }
+            return Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = @p0", numero));
+        }
+
+        [Fact]
+        public void FacturesClients_LEnTeteMontreSesTotauxEtLeCompteDeTvaSonTaux()
+        {
+            FactureSaisie("T-CL1");
+            using (var ecran = new FrmFactQuanelin())
+            {
+                ecran.Show();
+                var ds = Session.Champ<DsFctQuanelin>(ecran, "DsFctQuanelin1");
+                var f = ds.EFacClient.Single(r => r.NumFacture == "T-CL1");
+                Assert.Equal(new[] { 1000m, 200m, 1200m }, new[] { f["MontantHt"], f["MontantTva"], f["MontantTt"] }.Select(Convert.ToDecimal));
+                Assert.Equal(1200m, Convert.ToDecimal(f.GetChildRows("EFacClient_MvtFacClient").Single()["MontantTTC"]));
+                // the VAT account's list gives the collected VAT accounts with their rate
+                Assert.Equal(20m, Convert.ToDecimal(ds.PlanComptableTva.Single(r => r.Compte == "4455100000")["TauxTva"]));
+                Assert.DoesNotContain(ds.PlanComptableTva, r => r.Compte == Client);
+            }
+        }
+
+        [Fact]
+        public void ConsultationFactures_LesLignesMontrentLeurTtc()
+        {
+            FactureSaisie("T-CL2");
+            using (var ecran = new FrmCsFactureClts())
+            {
+                ecran.Show();
+                Session.Appeler(ecran, "btnRecherche1_Click");
+                var ds = Session.Champ<DsCsFctClts>(ecran, "DsCsFctClts");
+                var f = ds.EFacClient.Single(r => r.NumFacture == "T-CL2");
+                Assert.Equal(1200m, Convert.ToDecimal(ds.MvtFacClient.Single(r => r.IdOrigine == f.IdOrigine)["MontantTTC"]));
+            }
+        }
+
+        [Fact]
+        public void RapprochementEncaissementsFactures_LeCompteEtLesFacturesAffectees()
+        {
+            int facture = FactureSaisie("T-CL3");
+            Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, TypeComptabilisation, NumDocument, Montant, ValAffectee, Origine) values ('2026-03-15', @p0, 20, 20, 'T-CL3', 500, 500, 50)", Client);
+            int encaissement = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-CL3'"));
+            Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 10, 500)", encaissement, facture);
+            using (var ecran = new FrmRapprEncaissementFact())
+            {
+                ecran.Show();
+                Session.Appeler(ecran, "btnRecherche1_Click");
+                var ds = Session.Champ<DsRapprEncaissFact>(ecran, "dsRapprEncaissFact");
+                var e = ds.EncaisRegl.Single(r => r.IdEncaisReglNC == encaissement);
+                Assert.Equal(Client, e["compte"]);
+                var a = e.GetChildRows("EncaisRegl_MvtFactAvrReglEnc").Single();
+                Assert.Equal("T-CL3", a["NumFacture"]);
+                Assert.Equal(new DateTime(2026, 3, 10), a["DateFacture"]);
+                Assert.Equal(1200m, Convert.ToDecimal(a["ValTt"]));
+                Assert.Equal(500m, Convert.ToDecimal(a["Affecte"]));
+            }
+            using (var ecran = new FrmRappEncMouvement())
+            {
+                ecran.Show();
+                Session.Appeler(ecran, "btnRecherche1_Click");
+                var ds = Session.Champ<DsRappEncCompta>(ecran, "dsRappEncCompta");
+                Assert.Equal(Client, ds.EncaisRegl.Single(r => r.IdEncaisReglNC == encaissement)["compte"]);
+            }
+        }
+    }
+}
