@@ -394,7 +394,7 @@ namespace Ecritures
                 this.Rows.Add(row);
             }
 
-            public AmortissementRow AddAmortissementRow(string CompteAmortissement, string JournalAmortissement, string Reference, decimal Dotation, string CompteDotation, short Origine, bool Integration, int IdOrigineAcquisition, short OrigineAcquisition, DateTime DateAmortissement, DateTime DateAcquisition, string VOAcquisition, string QteAcquisition, string Libelle, string CompteImmobilisation)
+            public AmortissementRow AddAmortissementRow(string CompteAmortissement, string JournalAmortissement, string Reference, decimal Dotation, string CompteDotation, short Origine, bool Integration, int IdOrigineAcquisition, short OrigineAcquisition, DateTime DateAmortissement, DateTime DateAcquisition, decimal VOAcquisition, int QteAcquisition, string Libelle, string CompteImmobilisation)
             {
                 AmortissementRow rowAmortissementRow = (AmortissementRow)this.NewRow();
                 rowAmortissementRow.ItemArray = new object[] { CompteAmortissement, null, JournalAmortissement, Reference, Dotation, CompteDotation, Origine, Integration, IdOrigineAcquisition, OrigineAcquisition, DateAmortissement, DateAcquisition, VOAcquisition, QteAcquisition, Libelle, CompteImmobilisation };
@@ -460,9 +460,9 @@ namespace Ecritures
                 base.Columns.Add(this.columnDateAmortissement);
                 this.columnDateAcquisition = new DataColumn("DateAcquisition", typeof(DateTime), null, MappingType.Element);
                 base.Columns.Add(this.columnDateAcquisition);
-                this.columnVOAcquisition = new DataColumn("VOAcquisition", typeof(string), null, MappingType.Element);
+                this.columnVOAcquisition = new DataColumn("VOAcquisition", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnVOAcquisition);
-                this.columnQteAcquisition = new DataColumn("QteAcquisition", typeof(string), null, MappingType.Element);
+                this.columnQteAcquisition = new DataColumn("QteAcquisition", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnQteAcquisition);
                 this.columnLibelle = new DataColumn("Libelle", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLibelle);
@@ -849,11 +849,11 @@ namespace Ecritures
 
             public void SetDateAcquisitionNull() { this[this.tableAmortissement.DateAcquisitionColumn] = Convert.DBNull; }
 
-            public string VOAcquisition
+            public decimal VOAcquisition
             {
                 get
                 {
-                    try { return (string)this[this.tableAmortissement.VOAcquisitionColumn]; }
+                    try { return (decimal)this[this.tableAmortissement.VOAcquisitionColumn]; }
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column 'VOAcquisition' in table 'Amortissement' is DBNull.", e); }
                 }
                 set { this[this.tableAmortissement.VOAcquisitionColumn] = value; }
@@ -863,11 +863,11 @@ namespace Ecritures
 
             public void SetVOAcquisitionNull() { this[this.tableAmortissement.VOAcquisitionColumn] = Convert.DBNull; }
 
-            public string QteAcquisition
+            public int QteAcquisition
             {
                 get
                 {
-                    try { return (string)this[this.tableAmortissement.QteAcquisitionColumn]; }
+                    try { return (int)this[this.tableAmortissement.QteAcquisitionColumn]; }
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column 'QteAcquisition' in table 'Amortissement' is DBNull.", e); }
                 }
                 set { this[this.tableAmortissement.QteAcquisitionColumn] = value; }
@@ -1016,7 +1016,7 @@ namespace Ecritures.DsIntegrationAmortissementTableAdapters
             this._adapter.DeleteCommand.Parameters.Add(new SqlParameter("@Original_IdOrigine", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdOrigine", DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Amortissement] ([Reference], [Dotation], [Origine], [Integration], [IdOrigineAcquisition], [OrigineAcquisition], [DateAmortissement]) VALUES (@Reference, @Dotation, @Origine, @Integration, @IdOrigineAcquisition, @OrigineAcquisition, @DateAmortissement);\r\nSELECT NULL AS CompteAmortissement, T.IdOrigine, NULL AS JournalAmortissement, T.Reference, T.Dotation, NULL AS CompteDotation, T.Origine, T.Integration, T.IdOrigineAcquisition, T.OrigineAcquisition, T.DateAmortissement, NULL AS DateAcquisition, NULL AS VOAcquisition, NULL AS QteAcquisition, NULL AS Libelle, NULL AS CompteImmobilisation FROM Amortissement T WHERE (T.IdOrigine = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Amortissement] ([Reference], [Dotation], [Origine], [Integration], [IdOrigineAcquisition], [OrigineAcquisition], [DateAmortissement]) VALUES (@Reference, @Dotation, @Origine, @Integration, @IdOrigineAcquisition, @OrigineAcquisition, @DateAmortissement);\r\nSELECT R.CompteAmortissement, T.IdOrigine, R.JournalAmortissement, T.Reference, T.Dotation, R.CompteDotation, T.Origine, T.Integration, T.IdOrigineAcquisition, T.OrigineAcquisition, T.DateAmortissement, A.DateAcquisition, A.VOAcquisition, A.QteAcquisition, R.Libelle, R.CompteImmobilisation FROM Amortissement T LEFT OUTER JOIN Acquisition A ON A.IdOrigine = T.IdOrigineAcquisition LEFT OUTER JOIN Reference R ON R.Reference = T.Reference WHERE (T.IdOrigine = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Reference", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Reference", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Dotation", SqlDbType.Decimal, 0, ParameterDirection.Input, 0, 0, "Dotation", DataRowVersion.Current, false, null, "", "", ""));
@@ -1049,7 +1049,7 @@ namespace Ecritures.DsIntegrationAmortissementTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdOrigine, T.IdOrigineAcquisition, T.OrigineAcquisition, T.DateAmortissement, T.Dotation, T.Origine, T.Integration, T.Reference, R.CompteAmortissement, R.JournalAmortissement, R.CompteDotation FROM Amortissement T LEFT OUTER JOIN Reference R ON R.Reference = T.Reference WHERE (T.DateAmortissement BETWEEN @DateDebut AND @DateFin) AND (ISNULL(T.Integration, 0) = 0)";
+            this._commandCollection[0].CommandText = "SELECT T.IdOrigine, T.IdOrigineAcquisition, T.OrigineAcquisition, T.DateAmortissement, T.Dotation, T.Origine, T.Integration, T.Reference, R.CompteAmortissement, R.JournalAmortissement, R.CompteDotation, A.DateAcquisition, A.VOAcquisition, A.QteAcquisition, R.Libelle, R.CompteImmobilisation FROM Amortissement T LEFT OUTER JOIN Acquisition A ON A.IdOrigine = T.IdOrigineAcquisition LEFT OUTER JOIN Reference R ON R.Reference = T.Reference WHERE (T.DateAmortissement BETWEEN @DateDebut AND @DateFin) AND (ISNULL(T.Integration, 0) = 0)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateDebut", SqlDbType.DateTime));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));
