@@ -69,7 +69,7 @@ namespace Gestion
             base.Tables.Add(this.tablePlanComptable = new PlanComptableDataTable());
             base.Tables.Add(this.tableEAvrFournisseur = new EAvrFournisseurDataTable());
             base.Tables.Add(this.tableMvtFactAvr = new MvtFactAvrDataTable());
-            this.Relations.Add(this.relationEAvrFournisseur_MvtFactAvr = new DataRelation("EAvrFournisseur_MvtFactAvr", new DataColumn[] { this.tableEAvrFournisseur.CompteColumn }, new DataColumn[] { this.tableMvtFactAvr.CompteColumn }, false));
+            this.Relations.Add(this.relationEAvrFournisseur_MvtFactAvr = new DataRelation("EAvrFournisseur_MvtFactAvr", new DataColumn[] { this.tableEAvrFournisseur.IdOrigineColumn, this.tableEAvrFournisseur.OrigineColumn }, new DataColumn[] { this.tableMvtFactAvr.IdOrigineAvrReglEncColumn, this.tableMvtFactAvr.OrigineAvrReglEncColumn }, false));
         }
 
         /// <summary>A typed column's value; a null one throws StrongTypingException, as the generated getters do.</summary>
@@ -657,7 +657,7 @@ namespace Gestion.DsRapAvrFactTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, T.ValAffectee, T.ValAffecteeAvoir, NULL AS NomUtilisateur, NULL AS DateSaisie, NULL AS NumFacture, NULL AS DateFacture, NULL AS Compte, NULL AS ValHt, NULL AS ValTva, NULL AS ValTt, NULL AS ValAffecteeFact FROM MvtFactAvrReglEnc T", "");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, T.ValAffectee, T.ValAffecteeAvoir, NULL AS NomUtilisateur, NULL AS DateSaisie, F.NumFacture, F.DateFacture, F.Compte, F.ValHt, F.ValTva, F.ValTt, F.ValAffectee AS ValAffecteeFact FROM MvtFactAvrReglEnc T LEFT OUTER JOIN EFacFournisseur F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture", "");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

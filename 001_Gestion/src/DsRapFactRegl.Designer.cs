@@ -326,7 +326,7 @@ namespace Gestion
 
             public void AddMvtFactAvrReglEncRow(MvtFactAvrReglEncRow row) { this.Rows.Add(row); }
 
-            public MvtFactAvrReglEncRow AddMvtFactAvrReglEncRow(int IdOrigineAvrReglEnc, short OrigineAvrReglEnc, int IdOrigineFacture, short OrigineFacture, short ModeEncaisRegl, string NumDocument, string CompteFournisseur, decimal Montant, DateTime DateEncaisRegl, bool Affecte)
+            public MvtFactAvrReglEncRow AddMvtFactAvrReglEncRow(int IdOrigineAvrReglEnc, short OrigineAvrReglEnc, int IdOrigineFacture, short OrigineFacture, short ModeEncaisRegl, string NumDocument, string CompteFournisseur, decimal Montant, DateTime DateEncaisRegl, decimal Affecte)
             {
                 MvtFactAvrReglEncRow rowMvtFactAvrReglEncRow = (MvtFactAvrReglEncRow)this.NewRow();
                 rowMvtFactAvrReglEncRow.ItemArray = new object[] { null, IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ModeEncaisRegl, NumDocument, CompteFournisseur, Montant, DateEncaisRegl, Affecte };
@@ -370,7 +370,7 @@ namespace Gestion
                 base.Columns.Add(this.columnCompteFournisseur = new DataColumn("CompteFournisseur", typeof(string), null, MappingType.Element));
                 base.Columns.Add(this.columnMontant = new DataColumn("Montant", typeof(decimal), null, MappingType.Element));
                 base.Columns.Add(this.columnDateEncaisRegl = new DataColumn("DateEncaisRegl", typeof(DateTime), null, MappingType.Element));
-                base.Columns.Add(this.columnAffecte = new DataColumn("Affecte", typeof(bool), null, MappingType.Element));
+                base.Columns.Add(this.columnAffecte = new DataColumn("Affecte", typeof(decimal), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtEncREgFacture }, true));
                 this.columnIdMvtEncREgFacture.AutoIncrement = true;
                 this.columnIdMvtEncREgFacture.AutoIncrementSeed = -1;
@@ -448,7 +448,7 @@ namespace Gestion
             public string CompteFournisseur { get { return (string)Valeur(this, this.tableMvtFactAvrReglEnc.CompteFournisseurColumn); } set { this[this.tableMvtFactAvrReglEnc.CompteFournisseurColumn] = value; } }
             public decimal Montant { get { return (decimal)Valeur(this, this.tableMvtFactAvrReglEnc.MontantColumn); } set { this[this.tableMvtFactAvrReglEnc.MontantColumn] = value; } }
             public DateTime DateEncaisRegl { get { return (DateTime)Valeur(this, this.tableMvtFactAvrReglEnc.DateEncaisReglColumn); } set { this[this.tableMvtFactAvrReglEnc.DateEncaisReglColumn] = value; } }
-            public bool Affecte { get { return (bool)Valeur(this, this.tableMvtFactAvrReglEnc.AffecteColumn); } set { this[this.tableMvtFactAvrReglEnc.AffecteColumn] = value; } }
+            public decimal Affecte { get { return (decimal)Valeur(this, this.tableMvtFactAvrReglEnc.AffecteColumn); } set { this[this.tableMvtFactAvrReglEnc.AffecteColumn] = value; } }
         }
 
         public class PlanComptableRowChangeEvent : EventArgs
@@ -584,7 +584,7 @@ namespace Gestion.DsRapFactReglTableAdapters
             this._adapter = new SqlDataAdapter();
             this._adapter.TableMappings.Add(new DataTableMapping("Table", "MvtFactAvrReglEnc"));
             this._adapter.DeleteCommand = CommandesAdapteur.Commande(this.Connection, "DELETE FROM [MvtFactAvrReglEnc] WHERE (IdMvtEncREgFacture = @Original_IdMvtEncREgFacture)", "@Original_IdMvtEncREgFacture:Int:IdMvtEncREgFacture:Original");
-            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [MvtFactAvrReglEnc] ([IdOrigineAvrReglEnc], [OrigineAvrReglEnc], [IdOrigineFacture], [OrigineFacture]) VALUES (@IdOrigineAvrReglEnc, @OrigineAvrReglEnc, @IdOrigineFacture, @OrigineFacture);\r\nSELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, NULL AS ModeEncaisRegl, NULL AS NumDocument, NULL AS CompteFournisseur, NULL AS Montant, NULL AS DateEncaisRegl, NULL AS Affecte FROM MvtFactAvrReglEnc T WHERE (T.IdMvtEncREgFacture = SCOPE_IDENTITY())", "@IdOrigineAvrReglEnc:Int:IdOrigineAvrReglEnc,@OrigineAvrReglEnc:SmallInt:OrigineAvrReglEnc,@IdOrigineFacture:Int:IdOrigineFacture,@OrigineFacture:SmallInt:OrigineFacture");
+            this._adapter.InsertCommand = CommandesAdapteur.Commande(this.Connection, "INSERT INTO [MvtFactAvrReglEnc] ([IdOrigineAvrReglEnc], [OrigineAvrReglEnc], [IdOrigineFacture], [OrigineFacture]) VALUES (@IdOrigineAvrReglEnc, @OrigineAvrReglEnc, @IdOrigineFacture, @OrigineFacture);\r\nSELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, E.ModeEncaisRegl, E.NumDocument, E.CompteFournisseur, E.Montant, E.DateEncaisRegl, T.ValAffectee AS Affecte FROM MvtFactAvrReglEnc T LEFT OUTER JOIN EncaisRegl E ON E.IdEncaisReglNC = T.IdOrigineAvrReglEnc AND E.Origine = T.OrigineAvrReglEnc WHERE (T.IdMvtEncREgFacture = SCOPE_IDENTITY())", "@IdOrigineAvrReglEnc:Int:IdOrigineAvrReglEnc,@OrigineAvrReglEnc:SmallInt:OrigineAvrReglEnc,@IdOrigineFacture:Int:IdOrigineFacture,@OrigineFacture:SmallInt:OrigineFacture");
             this._adapter.UpdateCommand = CommandesAdapteur.Commande(this.Connection, "UPDATE [MvtFactAvrReglEnc] SET [IdOrigineAvrReglEnc] = @IdOrigineAvrReglEnc, [OrigineAvrReglEnc] = @OrigineAvrReglEnc, [IdOrigineFacture] = @IdOrigineFacture, [OrigineFacture] = @OrigineFacture WHERE (IdMvtEncREgFacture = @Original_IdMvtEncREgFacture)", "@IdOrigineAvrReglEnc:Int:IdOrigineAvrReglEnc,@OrigineAvrReglEnc:SmallInt:OrigineAvrReglEnc,@IdOrigineFacture:Int:IdOrigineFacture,@OrigineFacture:SmallInt:OrigineFacture,@Original_IdMvtEncREgFacture:Int:IdMvtEncREgFacture:Original");
         }
 
@@ -593,7 +593,7 @@ namespace Gestion.DsRapFactReglTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, NULL AS ModeEncaisRegl, NULL AS NumDocument, NULL AS CompteFournisseur, NULL AS Montant, NULL AS DateEncaisRegl, NULL AS Affecte FROM MvtFactAvrReglEnc T", "@p1:NVarChar,@p2:NVarChar");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, E.ModeEncaisRegl, E.NumDocument, E.CompteFournisseur, E.Montant, E.DateEncaisRegl, T.ValAffectee AS Affecte FROM MvtFactAvrReglEnc T LEFT OUTER JOIN EncaisRegl E ON E.IdEncaisReglNC = T.IdOrigineAvrReglEnc AND E.Origine = T.OrigineAvrReglEnc INNER JOIN EFacFournisseur F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture WHERE (F.Compte BETWEEN @p1 AND @p2)", "@p1:NVarChar,@p2:NVarChar");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

@@ -2551,7 +2551,7 @@ namespace Immobilisation.DsRefTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Compte, T.Intitule, T.LigneTva, CAST(NULL AS decimal(18, 2)) AS TauxTva FROM PlanComptable T WHERE (T.Compte LIKE @Prefixe + '%') AND (@Declaration = @Declaration)";
+            this._commandCollection[0].CommandText = "SELECT T.Compte, T.Intitule, T.LigneTva, (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = T.LigneTva AND I.Declaration = @Declaration) AS TauxTva FROM PlanComptable T WHERE (T.Compte LIKE @Prefixe + '%')";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Prefixe", SqlDbType.NVarChar));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Declaration", SqlDbType.SmallInt));

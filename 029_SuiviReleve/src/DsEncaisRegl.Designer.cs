@@ -2399,7 +2399,7 @@ namespace SuiviReleve.DsEncaisReglTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.NumFacture AS NumFacture, T.DateFacture AS DateFacture, T.Compte AS Compte, ISNULL(T.ValAffectee, 0) AS cumaffectation, CAST(ISNULL(T.GenerationTva, 0) AS bit) AS GenerationTva, ISNULL(T.ValTt, 0) AS ValTt, CAST(ISNULL(T.DifFacture, 0) AS decimal(18, 2)) AS DifFacture, T.Origine AS Origine, T.IdOrigine AS IdOrigine, CAST(0 AS decimal(18, 2)) AS Affectation, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM (SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, DifFacture, GenerationTva FROM EFacClient UNION ALL SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, NULL AS DifFacture, NULL AS GenerationTva FROM EFacFournisseur) T WHERE (T.Compte = @Compte) AND (T.DateFacture <= @DateFacture) AND (ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) > 0) ORDER BY T.DateFacture";
+            this._commandCollection[0].CommandText = "SELECT T.NumFacture AS NumFacture, T.DateFacture AS DateFacture, T.Compte AS Compte, ISNULL(T.ValAffectee, 0) AS cumaffectation, CAST(ISNULL(T.GenerationTva, 0) AS bit) AS GenerationTva, ISNULL(T.ValTt, 0) AS ValTt, CAST(ISNULL(T.DifFacture, 0) AS decimal(18, 2)) AS DifFacture, T.Origine AS Origine, T.IdOrigine AS IdOrigine, CAST(0 AS decimal(18, 2)) AS Affectation, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM (SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, DifFacture, GenerationTva FROM EFacClient UNION ALL SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, DifFacture, NULL AS GenerationTva FROM EFacFournisseur) T WHERE (T.Compte = @Compte) AND (T.DateFacture <= @DateFacture) AND (ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) > 0) ORDER BY T.DateFacture";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Compte", SqlDbType.NVarChar));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFacture", SqlDbType.DateTime));
@@ -3302,7 +3302,7 @@ namespace SuiviReleve.DsEncaisReglTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Compte, T.Intitule, NULL AS TauxTva FROM PlanComptable T WHERE (T.Compte LIKE @prefix + '%')";
+            this._commandCollection[0].CommandText = "SELECT T.Compte, T.Intitule, (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = T.LigneTva) AS TauxTva FROM PlanComptable T WHERE (T.Compte LIKE @prefix + '%')";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@prefix", SqlDbType.NVarChar));
         }

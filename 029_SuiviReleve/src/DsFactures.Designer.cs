@@ -701,7 +701,7 @@ namespace SuiviReleve.DsFacturesTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Rubrique, T.CompteHt, T.CompteTva, T.TypeRubrique, T.Libelle, NULL AS LigneTva, NULL AS TauxTva, T.NatureMarchandise FROM Rubrique T";
+            this._commandCollection[0].CommandText = "SELECT T.Rubrique, T.CompteHt, T.CompteTva, T.TypeRubrique, T.Libelle, P.LigneTva, (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = P.LigneTva) AS TauxTva, T.NatureMarchandise FROM Rubrique T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteTva";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 

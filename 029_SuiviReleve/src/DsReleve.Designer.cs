@@ -1784,7 +1784,7 @@ namespace SuiviReleve.DsReleveTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT NULL AS Periode, T.PeriodeTva, T.DateDebut, T.DateFin, T.ExerciceTva, ISNULL(T.Fermee, 0) AS Fermee FROM PeriodeTvaMensuelle T";
+            this._commandCollection[0].CommandText = "SELECT T.Periode, T.PeriodeTva, T.DateDebut, T.DateFin, T.ExerciceTva, ISNULL(T.Fermee, 0) AS Fermee FROM PeriodeTvaMensuelle T";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 

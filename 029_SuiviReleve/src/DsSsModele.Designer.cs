@@ -4574,13 +4574,13 @@ namespace SuiviReleve.DsSsModeleTableAdapters
             this._commandCollection = new SqlCommand[2];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.NumFacture AS NumFacture, T.DateFacture AS DateFacture, T.Compte AS Compte, ISNULL(T.ValAffectee, 0) AS cumaffectation, CAST(ISNULL(T.GenerationTva, 0) AS bit) AS GenerationTva, ISNULL(T.ValTt, 0) AS ValTt, CAST(ISNULL(T.DifFacture, 0) AS decimal(18, 2)) AS DifFacture, T.Origine AS Origine, T.IdOrigine AS IdOrigine, CAST(0 AS decimal(18, 2)) AS Affectation, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM (SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, DifFacture, GenerationTva FROM EFacClient UNION ALL SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, NULL AS DifFacture, NULL AS GenerationTva FROM EFacFournisseur) T WHERE (T.Compte = @Compte) AND (T.DateFacture <= @DateFacture) AND (ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) > 0) ORDER BY T.DateFacture";
+            this._commandCollection[0].CommandText = "SELECT T.NumFacture AS NumFacture, T.DateFacture AS DateFacture, T.Compte AS Compte, ISNULL(T.ValAffectee, 0) AS cumaffectation, CAST(ISNULL(T.GenerationTva, 0) AS bit) AS GenerationTva, ISNULL(T.ValTt, 0) AS ValTt, CAST(ISNULL(T.DifFacture, 0) AS decimal(18, 2)) AS DifFacture, T.Origine AS Origine, T.IdOrigine AS IdOrigine, CAST(0 AS decimal(18, 2)) AS Affectation, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM (SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, DifFacture, GenerationTva FROM EFacClient UNION ALL SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, DifFacture, NULL AS GenerationTva FROM EFacFournisseur) T WHERE (T.Compte = @Compte) AND (T.DateFacture <= @DateFacture) AND (ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) > 0) ORDER BY T.DateFacture";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Compte", SqlDbType.NVarChar));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFacture", SqlDbType.DateTime));
             this._commandCollection[1] = new SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT T.NumFacture AS NumFacture, T.DateFacture AS DateFacture, T.Compte AS Compte, ISNULL(T.ValAffectee, 0) AS cumaffectation, CAST(ISNULL(T.GenerationTva, 0) AS bit) AS GenerationTva, ISNULL(T.ValTt, 0) AS ValTt, CAST(ISNULL(T.DifFacture, 0) AS decimal(18, 2)) AS DifFacture, T.Origine AS Origine, T.IdOrigine AS IdOrigine, CAST(0 AS decimal(18, 2)) AS Affectation, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM (SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, DifFacture, GenerationTva FROM EFacClient UNION ALL SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, NULL AS DifFacture, NULL AS GenerationTva FROM EFacFournisseur) T WHERE (T.Compte = @Compte) AND (ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) > 0) ORDER BY T.DateFacture";
+            this._commandCollection[1].CommandText = "SELECT T.NumFacture AS NumFacture, T.DateFacture AS DateFacture, T.Compte AS Compte, ISNULL(T.ValAffectee, 0) AS cumaffectation, CAST(ISNULL(T.GenerationTva, 0) AS bit) AS GenerationTva, ISNULL(T.ValTt, 0) AS ValTt, CAST(ISNULL(T.DifFacture, 0) AS decimal(18, 2)) AS DifFacture, T.Origine AS Origine, T.IdOrigine AS IdOrigine, CAST(0 AS decimal(18, 2)) AS Affectation, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM (SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, DifFacture, GenerationTva FROM EFacClient UNION ALL SELECT IdOrigine, Origine, NumFacture, DateFacture, Compte, ValTt, ValAffectee, DifFacture, NULL AS GenerationTva FROM EFacFournisseur) T WHERE (T.Compte = @Compte) AND (ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) > 0) ORDER BY T.DateFacture";
             this._commandCollection[1].CommandType = CommandType.Text;
             this._commandCollection[1].Parameters.Add(new SqlParameter("@Compte", SqlDbType.NVarChar));
         }
@@ -5255,7 +5255,7 @@ namespace SuiviReleve.DsSsModeleTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Compte, T.Intitule, NULL AS TauxTva FROM PlanComptable T WHERE EXISTS (SELECT 1 FROM TypeCompte C WHERE C.IdTypeCompte = @type AND ((C.Plage NOT LIKE '%-%' AND T.Compte LIKE RTRIM(C.Plage) + '%') OR (C.Plage LIKE '_-_' AND SUBSTRING(T.Compte, 1, 1) BETWEEN SUBSTRING(C.Plage, 1, 1) AND SUBSTRING(C.Plage, 3, 1))))";
+            this._commandCollection[0].CommandText = "SELECT T.Compte, T.Intitule, (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = T.LigneTva) AS TauxTva FROM PlanComptable T WHERE EXISTS (SELECT 1 FROM TypeCompte C WHERE C.IdTypeCompte = @type AND ((C.Plage NOT LIKE '%-%' AND T.Compte LIKE RTRIM(C.Plage) + '%') OR (C.Plage LIKE '_-_' AND SUBSTRING(T.Compte, 1, 1) BETWEEN SUBSTRING(C.Plage, 1, 1) AND SUBSTRING(C.Plage, 3, 1))))";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@type", SqlDbType.Int));
         }
@@ -5876,29 +5876,29 @@ namespace SuiviReleve.DsSsModeleTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Rubrique, T.Libelle, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.TypeRubrique, NULL AS TauxTva FROM Rubrique T WHERE (T.TypeRubrique = @TypeRubrique)";
+            this._commandCollection[0].CommandText = "SELECT T.Rubrique, T.Libelle, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.TypeRubrique, (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = P.LigneTva AND I.Declaration = @Declaration) AS TauxTva FROM Rubrique T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteTva WHERE (T.TypeRubrique = 40)";
             this._commandCollection[0].CommandType = CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new SqlParameter("@p1", SqlDbType.SmallInt));
-            this._commandCollection[0].Parameters.Add(new SqlParameter("@TypeRubrique", SqlDbType.Int));
+            this._commandCollection[0].Parameters.Add(new SqlParameter("@Declaration", SqlDbType.SmallInt));
+            this._commandCollection[0].Parameters.Add(new SqlParameter("@Origine", SqlDbType.Int));
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsSsModele.RubriqueDataTable dataTable, short p1, int TypeRubrique)
+        public virtual int Fill(DsSsModele.RubriqueDataTable dataTable, short Declaration, int Origine)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.CommandCollection[0].Parameters[0].Value = p1;
-            this.CommandCollection[0].Parameters[1].Value = TypeRubrique;
+            this.CommandCollection[0].Parameters[0].Value = Declaration;
+            this.CommandCollection[0].Parameters[1].Value = Origine;
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, true)]
-        public virtual DsSsModele.RubriqueDataTable GetData(short p1, int TypeRubrique)
+        public virtual DsSsModele.RubriqueDataTable GetData(short Declaration, int Origine)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.CommandCollection[0].Parameters[0].Value = p1;
-            this.CommandCollection[0].Parameters[1].Value = TypeRubrique;
+            this.CommandCollection[0].Parameters[0].Value = Declaration;
+            this.CommandCollection[0].Parameters[1].Value = Origine;
             DsSsModele.RubriqueDataTable dataTable = new DsSsModele.RubriqueDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -124,9 +124,9 @@ namespace Cg.Tests.Gestion
                     ecran.ActiveControl = valider;
                     valider.PerformClick();
                 }
-                // the header's total follows its lines
+                // the header's total follows its lines; the VAT account typed brings its rate, 20 %
                 Assert.Equal(1000m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantHt from MvtFacClient m inner join EFacClient e on e.IdOrigine = m.IdOrigine where e.NumFacture = @p0 and m.CompteHt = @p1", "T-FC2", "7111000000")));
-                Assert.Equal(1000m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacClient where NumFacture = @p0", "T-FC2")));
+                Assert.Equal(1200m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacClient where NumFacture = @p0", "T-FC2")));
             }
             finally
             {
