@@ -29,6 +29,16 @@ namespace Cg.Tests.Gestion
             Session.Sql("delete from EncaisRegl where NumDocument like 'T-CL%'");
             Session.Sql("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture like 'T-CL%')");
             Session.Sql("delete from EFacClient where NumFacture like 'T-CL%'");
+            Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture like 'T-CL%')");
+            Session.Sql("delete from EFacFournisseur where NumFacture like 'T-CL%'");
+            Session.Sql("delete from EAvrFournisseur where NumAvoir like 'T-CL%'");
+        }
+
+        /// <summary>Supplier invoice <paramref name="numero"/> of 1200 on 4411000001; returns its key.</summary>
+        private static int FactureFournisseur(string numero)
+        {
+            Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTva, ValTt, ValAffectee) values (@p0, '2026-03-05', '4411000001', 20, 2026, 1000, 200, 1200, 0)", numero);
+            return Convert.ToInt32(Session.Sql("select IdOrigine from EFacFournisseur where NumFacture = @p0", numero));
         }
 
         /// <summary>An invoice of one line 1000 + 200 at 20 %, entered and saved on Gestion > Clients > Factures; returns its key.</summary>
@@ -114,6 +124,46 @@ namespace Cg.Tests.Gestion
                 Session.Appeler(ecran, "btnRecherche1_Click");
                 var ds = Session.Champ<DsRappEncCompta>(ecran, "dsRappEncCompta");
                 Assert.Equal(Client, ds.EncaisRegl.Single(r => r.IdEncaisReglNC == encaissement)["compte"]);
+            }
+        }
+
+        [Fact]
+        public void RapprochementReglementsFactures_LeReglementDeChaqueFacture()
+        {
+            int facture = FactureFournisseur("T-CL4");
+            Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, TypeComptabilisation, NumDocument, Montant, ValAffectee, Origine) values ('2026-03-20', '4411000001', 20, 20, 'T-CL4', 700, 700, 50)");
+            int reglement = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-CL4'"));
+            Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 20, 700)", reglement, facture);
+            using (var ecran = new FrmRppFactReg())
+            {
+                ecran.Show();
+                Session.Appeler(ecran, "btnRecherche1_Click");
+                var ds = Session.Champ<DsRapFactRegl>(ecran, "DsRapFactRegl");
+                var a = ds.EFacFournisseur.Single(r => r.NumFacture == "T-CL4").GetChildRows("EFacFournisseur_MvtFactAvrReglEnc").Single();
+                Assert.Equal("T-CL4", a["NumDocument"]);
+                Assert.Equal(700m, Convert.ToDecimal(a["Montant"]));
+                Assert.Equal(700m, Convert.ToDecimal(a["Affecte"]));
+            }
+        }
+
+        [Fact]
+        public void RapprochementAvoirsFactures_ChaqueAvoirMontreSesFactures()
+        {
+            int facture = FactureFournisseur("T-CL5");
+            int autre = FactureFournisseur("T-CL6");
+            Session.Sql("insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ValHt, ValTva, ValTt, ValAffectee) values ('T-CL5', '2026-03-25', '4411000001', 40, 125, 25, 150, 150)");
+            int avoir = Convert.ToInt32(Session.Sql("select IdOrigine from EAvrFournisseur where NumAvoir = 'T-CL5'"));
+            Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAvoir) values (@p0, 40, @p1, 20, 0, 150)", avoir, facture);
+            // a payment of the same supplier, allocated to its other invoice, is not one of the credit note's
+            Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 20, 300)", avoir, autre);
+            using (var ecran = new FrmRappAvrFact())
+            {
+                ecran.Show();
+                Session.Appeler(ecran, "btnRecherche1_Click");
+                var ds = Session.Champ<DsRapAvrFact>(ecran, "DsRapAvrFact");
+                var a = ds.EAvrFournisseur.Single(r => r.NumAvoir == "T-CL5").GetChildRows("EAvrFournisseur_MvtFactAvr").Single();
+                Assert.Equal("T-CL5", a["NumFacture"]);
+                Assert.Equal(1200m, Convert.ToDecimal(a["ValTt"]));
             }
         }
     }
