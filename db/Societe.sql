@@ -586,6 +586,88 @@ LEFT OUTER JOIN [dbo].[CompteBancaire] B ON B.IdCompteBancaire = I.IdCompteBanca
 WHERE I.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(I.ValTt, 0) <> 0
 GO
 
+-- Invoices post from their flag, whichever screen sets it (Expert > Factures, Intégration Factures): Integration set
+-- to 1 posts the invoice in its model's journal on DateIntegration, in the exercise of that date; set back to 0 (a
+-- cancellation, or Expert > Factures resetting a modified invoice before flagging it again) removes its rows, but
+-- not those of its difference (TypeIntegration 20). A client invoice debits the customer with the total (as
+-- TR_EFacClient_ValTt keeps it) and credits its lines' amounts before tax and VAT, its stamp, disbursements and
+-- regional tax; a supplier invoice the other way round.
+CREATE TRIGGER [dbo].[TR_EFacClient_Integration] ON [dbo].[EFacClient] AFTER UPDATE
+AS
+SET NOCOUNT ON
+DELETE FROM [dbo].[Mouvement] WHERE ISNULL([Mouvement].[TypeIntegration], 0) <> 20 AND EXISTS (SELECT 1 FROM inserted I INNER JOIN deleted D ON D.IdOrigine = I.IdOrigine
+WHERE I.IdOrigine = [Mouvement].[IdOrigine] AND I.Origine = [Mouvement].[Origine] AND ISNULL(I.Integration, 0) <> ISNULL(D.Integration, 0))
+INSERT INTO [dbo].[Mouvement] ([Exercice], [DateOpr], [Journal], [Compte], [ContrePartie], [LibOpr], [NumPiece], [IdOrigine], [Origine], [Debit], [Credit])
+SELECT E.Exercice, F.DateIntegration, X.Journal, F.Compte, NULL, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine,
+ISNULL(F.ValHt, 0) + ISNULL(F.ValTva, 0) + ISNULL(F.Timbre, 0) + ISNULL(F.Debours, 0) + ISNULL(F.TaxeRegionale, 0), 0
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0
+UNION ALL
+SELECT E.Exercice, F.DateIntegration, X.Journal, L.CompteHt, F.Compte, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine, 0, L.MontantHt
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine INNER JOIN [dbo].[MvtFacClient] L ON L.IdOrigine = F.IdOrigine AND L.Origine = F.Origine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(L.MontantHt, 0) <> 0
+UNION ALL
+SELECT E.Exercice, F.DateIntegration, X.Journal, L.CompteTva, F.Compte, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine, 0, L.MontantTva
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine INNER JOIN [dbo].[MvtFacClient] L ON L.IdOrigine = F.IdOrigine AND L.Origine = F.Origine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(L.MontantTva, 0) <> 0
+UNION ALL
+SELECT E.Exercice, F.DateIntegration, X.Journal, F.CompteTimbre, F.Compte, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine, 0, F.Timbre
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(F.Timbre, 0) <> 0
+UNION ALL
+SELECT E.Exercice, F.DateIntegration, X.Journal, F.CompteDebours, F.Compte, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine, 0, F.Debours
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(F.Debours, 0) <> 0
+UNION ALL
+SELECT E.Exercice, F.DateIntegration, X.Journal, F.CompteTaxeRegionale, F.Compte, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine, 0, F.TaxeRegionale
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(F.TaxeRegionale, 0) <> 0
+GO
+
+CREATE TRIGGER [dbo].[TR_EFacFournisseur_Integration] ON [dbo].[EFacFournisseur] AFTER UPDATE
+AS
+SET NOCOUNT ON
+DELETE FROM [dbo].[Mouvement] WHERE ISNULL([Mouvement].[TypeIntegration], 0) <> 20 AND EXISTS (SELECT 1 FROM inserted I INNER JOIN deleted D ON D.IdOrigine = I.IdOrigine
+WHERE I.IdOrigine = [Mouvement].[IdOrigine] AND I.Origine = [Mouvement].[Origine] AND ISNULL(I.Integration, 0) <> ISNULL(D.Integration, 0))
+INSERT INTO [dbo].[Mouvement] ([Exercice], [DateOpr], [Journal], [Compte], [ContrePartie], [LibOpr], [NumPiece], [IdOrigine], [Origine], [Debit], [Credit])
+SELECT E.Exercice, F.DateIntegration, X.Journal, F.Compte, NULL, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine,
+0, ISNULL(F.ValHt, 0) + ISNULL(F.ValTva, 0) + ISNULL(F.Timbre, 0) + ISNULL(F.Debours, 0) + ISNULL(F.TaxeRegionale, 0)
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0
+UNION ALL
+SELECT E.Exercice, F.DateIntegration, X.Journal, L.CompteHt, F.Compte, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine, L.MontantHt, 0
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine INNER JOIN [dbo].[MvtFacFournisseur] L ON L.IdOrigine = F.IdOrigine AND L.Origine = F.Origine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(L.MontantHt, 0) <> 0
+UNION ALL
+SELECT E.Exercice, F.DateIntegration, X.Journal, L.CompteTva, F.Compte, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine, L.MontantTva, 0
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine INNER JOIN [dbo].[MvtFacFournisseur] L ON L.IdOrigine = F.IdOrigine AND L.Origine = F.Origine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(L.MontantTva, 0) <> 0
+UNION ALL
+SELECT E.Exercice, F.DateIntegration, X.Journal, F.CompteTimbre, F.Compte, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine, F.Timbre, 0
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(F.Timbre, 0) <> 0
+UNION ALL
+SELECT E.Exercice, F.DateIntegration, X.Journal, F.CompteDebours, F.Compte, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine, F.Debours, 0
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(F.Debours, 0) <> 0
+UNION ALL
+SELECT E.Exercice, F.DateIntegration, X.Journal, F.CompteTaxeRegionale, F.Compte, F.NumFacture, F.NumFacture, F.IdOrigine, F.Origine, F.TaxeRegionale, 0
+FROM inserted F INNER JOIN deleted D ON D.IdOrigine = F.IdOrigine
+LEFT OUTER JOIN [dbo].[EModeleFactureAvoir] X ON X.Modele = F.Modele LEFT OUTER JOIN [dbo].[Exercice] E ON F.DateIntegration BETWEEN E.DateDebut AND E.DateFin
+WHERE F.Integration = 1 AND ISNULL(D.Integration, 0) = 0 AND ISNULL(F.TaxeRegionale, 0) <> 0
+GO
+
 CREATE TABLE [dbo].[ELettrage](
 	[NumLettrage] [int] NOT NULL,
 	[Exercice] [smallint] NULL,

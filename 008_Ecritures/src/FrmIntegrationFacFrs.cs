@@ -10,8 +10,8 @@ namespace Ecritures
     /// <summary>
     /// Integration of supplier invoices, as FrmIntegrationFacture does for client invoices: the
     /// invoices of the period whose model is of type <c>Type</c> (20 purchases) and that are not yet
-    /// integrated are listed; each ticked one is posted in its model's journal (lines HT and VAT to
-    /// the debit, the supplier's account to the credit) and marked integrated.
+    /// integrated are listed; each ticked one is marked integrated, which posts it in its model's journal
+    /// (lines HT and VAT to the debit, the supplier's account to the credit: TR_EFacFournisseur_Integration).
     /// </summary>
     public class FrmIntegrationFacFrs : GcFrmBase
     {
@@ -91,21 +91,11 @@ namespace Ecritures
                     continue;
                 if (row["DateIntegration"] == DBNull.Value)
                     row["DateIntegration"] = cbDateFacture.Checked ? row["DateFacture"] : txtDateIntegration.Value.Date;
-                const string colonnes = "INSERT INTO Mouvement (Exercice, DateOpr, Journal, Compte, ContrePartie, LibOpr, NumPiece, IdOrigine, Origine, Debit, Credit) SELECT @Exercice, @Date, @Journal, ";
-                const string lignes = " FROM MvtFacFournisseur L WHERE L.IdOrigine = @IdOrigine AND L.Origine = @Origine";
+                // Flagged, the invoice posts itself (TR_EFacFournisseur_Integration, db/Societe.sql).
                 SqlCommand cmd = GcConnection.CreateCommand();
-                cmd.CommandText = "UPDATE EFacFournisseur SET Integration = 1, DateIntegration = @Date WHERE IdOrigine = @IdOrigine;\r\n" +
-                                  colonnes + "@Compte, NULL, @NumFacture, @NumFacture, @IdOrigine, @Origine, 0, @ValTt;\r\n" +
-                                  colonnes + "L.CompteHt, @Compte, @NumFacture, @NumFacture, @IdOrigine, @Origine, L.MontantHt, 0" + lignes + " AND ISNULL(L.MontantHt, 0) <> 0;\r\n" +
-                                  colonnes + "L.CompteTva, @Compte, @NumFacture, @NumFacture, @IdOrigine, @Origine, L.MontantTva, 0" + lignes + " AND ISNULL(L.MontantTva, 0) <> 0";
-                cmd.Parameters.AddWithValue("@Exercice", ClasseStatic.Exercice);
+                cmd.CommandText = "UPDATE EFacFournisseur SET Integration = 1, DateIntegration = @Date WHERE IdOrigine = @IdOrigine";
                 cmd.Parameters.AddWithValue("@Date", row["DateIntegration"]);
-                cmd.Parameters.AddWithValue("@Journal", row["Journal"]);
-                cmd.Parameters.AddWithValue("@Compte", row["Compte"]);
-                cmd.Parameters.AddWithValue("@NumFacture", row["NumFacture"]);
                 cmd.Parameters.AddWithValue("@IdOrigine", row["IdOrigine"]);
-                cmd.Parameters.AddWithValue("@Origine", row["Origine"]);
-                cmd.Parameters.AddWithValue("@ValTt", row["ValTt"]);
                 FrmConsultationMvt.Executer(cmd);
             }
             btnRecherche1_Click(sender, e);

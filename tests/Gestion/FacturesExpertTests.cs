@@ -1,0 +1,169 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using Ecritures;
+using Gestion;
+using Xunit;
+
+namespace Cg.Tests.Gestion
+{
+    /// <summary>
+    /// Expert > Factures flags the invoices it saves as integrated: their ledger rows are those that the Intégration
+    /// screens post, once, and the Intégration and Annulation screens agree with it.
+    /// </summary>
+    public class FacturesExpertTests
+    {
+        private static void Vider(string numero)
+        {
+            Session.Sql("delete from Mouvement where NumPiece = @p0", numero);
+            Session.Sql("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture = @p0)", numero);
+            Session.Sql("delete from EFacClient where NumFacture = @p0", numero);
+            Session.Sql("delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where NumFacture = @p0)", numero);
+            Session.Sql("delete from EFacFournisseur where NumFacture = @p0", numero);
+        }
+
+        /// <summary>Debits and credits of the invoice's rows, account by account ("Compte D/C; ...").</summary>
+        private static string Ecritures(int id, int origine)
+        {
+            var lignes = new System.Collections.Generic.List<string>();
+            using (var c = new System.Data.SqlClient.SqlConnection("Data Source=" + Session.Serveur + ";Initial Catalog=CgTest;User ID=CgAdmin;Password=admin"))
+            using (var cmd = new System.Data.SqlClient.SqlCommand("select Compte, Debit, Credit, Journal from Mouvement where IdOrigine = @p0 and Origine = @p1 order by Compte", c))
+            {
+                cmd.Parameters.AddWithValue("@p0", id);
+                cmd.Parameters.AddWithValue("@p1", origine);
+                c.Open();
+                using (var r = cmd.ExecuteReader())
+                    while (r.Read())
+                        lignes.Add(r.GetString(0) + " " + r.GetDecimal(1).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "/" + r.GetDecimal(2).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + r.GetString(3).Trim());
+            }
+            return string.Join("; ", lignes);
+        }
+
+        /// <summary>Saves on Expert > Factures a new invoice (client or supplier tab) with one line.</summary>
+        private static void SaisirExpert(bool client, string numero, decimal ht, decimal tva)
+        {
+            using (new Dialogues())
+            using (var ecran = new FrmFacture())
+            {
+                ecran.Show();
+                var ds = Session.Champ<DsFacture>(ecran, "dsFacture");
+                DataRow f = client ? (DataRow)ds.EFacClient.NewEFacClientRow() : ds.EFacFournisseur.NewEFacFournisseurRow();
+                f["NumFacture"] = numero;
+                f["DateFacture"] = new DateTime(2026, 3, 15);
+                f["Compte"] = client ? "3421000001" : "4411000001";
+                f["ExerciceFacture"] = 2026;
+                f["Modele"] = client ? "VTE" : "ACH";
+                f.Table.Rows.Add(f);
+                DataRow l = (client ? (DataTable)ds.MvtFacClient : ds.MvtFacFournisseur).NewRow();
+                l["IdOrigine"] = f["IdOrigine"];
+                l["Origine"] = f["Origine"];
+                l["CompteHt"] = client ? "7111000000" : "6111000000";
+                l["CompteTva"] = client ? "4455100000" : "3455200000";
+                l["MontantHt"] = ht;
+                l["MontantTva"] = tva;
+                l["TauxTva"] = 20;
+                l.Table.Rows.Add(l);
+                Session.Champ<Button>(ecran, "btnValider").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void FactureClient_PasseeUneFois_ModifieeRepassee_AnnuleeReintegree()
+        {
+            Session.Demo();
+            Vider("TSTEX1");
+            try
+            {
+                SaisirExpert(true, "TSTEX1", 1000, 200);
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = 'TSTEX1'"));
+                Assert.Equal("3421000001 1200.00/0.00 VT; 4455100000 0.00/200.00 VT; 7111000000 0.00/1000.00 VT", Ecritures(id, 10));
+
+                // A line changed on the screen: the invoice is reset and flagged again, its rows follow, once.
+                using (new Dialogues())
+                using (var ecran = new FrmFacture())
+                {
+                    ecran.Show();
+                    var ds = Session.Champ<DsFacture>(ecran, "dsFacture");
+                    foreach (DsFacture.MvtFacClientRow l in ds.MvtFacClient.Select("IdOrigine = " + id))
+                    {
+                        l.MontantHt = 500;
+                        l.MontantTva = 100;
+                    }
+                    foreach (DsFacture.EFacClientRow f in ds.EFacClient.Select("IdOrigine = " + id))
+                        f["Champs"] = f["Champs"] + " ";
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal("3421000001 600.00/0.00 VT; 4455100000 0.00/100.00 VT; 7111000000 0.00/500.00 VT", Ecritures(id, 10));
+
+                // Intégration no longer offers it; its cancellation does, and removes its rows.
+                using (var ecran = new FrmIntegrationFacture(10))
+                {
+                    ecran.Show();
+                    Assert.Empty(Session.Champ<dsIntegration>(ecran, "dsIntegration1").EFacClient.Select("IdOrigine = " + id));
+                }
+                using (var ecran = new FrmAnnIntegrationFacture())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    var documents = Session.Champ<DataTable>(ecran, "Documents");
+                    Assert.Single(documents.Select("IdOrigine = " + id));
+                    foreach (DataRow r in documents.Rows)
+                        r["Annuler"] = Convert.ToInt32(r["IdOrigine"]) == id;
+                    ecran.Valider();
+                }
+                Assert.Equal("", Ecritures(id, 10));
+
+                // Integrated again on Intégration: the same rows, once.
+                using (var ecran = new FrmIntegrationFacture(10))
+                {
+                    ecran.Show();
+                    foreach (dsIntegration.EFacClientRow f in Session.Champ<dsIntegration>(ecran, "dsIntegration1").EFacClient.Select("IdOrigine = " + id))
+                    {
+                        f.Integration = true;
+                        f.DateIntegration = new DateTime(2026, 3, 15);
+                    }
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal("3421000001 600.00/0.00 VT; 4455100000 0.00/100.00 VT; 7111000000 0.00/500.00 VT", Ecritures(id, 10));
+            }
+            finally { Vider("TSTEX1"); }
+        }
+
+        [Fact]
+        public void FactureFournisseur_PasseeUneFois_AnnuleeReintegree()
+        {
+            Session.Demo();
+            Vider("TSTEX2");
+            try
+            {
+                SaisirExpert(false, "TSTEX2", 500, 100);
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacFournisseur where NumFacture = 'TSTEX2'"));
+                const string ecritures = "3455200000 100.00/0.00 AC; 4411000001 0.00/600.00 AC; 6111000000 500.00/0.00 AC";
+                Assert.Equal(ecritures, Ecritures(id, 20));
+
+                using (var ecran = new FrmAnnIntegrationFactureFrs { TypeRubrique = 20 })
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    foreach (DataRow r in Session.Champ<DataTable>(ecran, "Documents").Rows)
+                        r["Annuler"] = Convert.ToInt32(r["IdOrigine"]) == id;
+                    ecran.Valider();
+                }
+                Assert.Equal("", Ecritures(id, 20));
+
+                using (var ecran = new FrmIntegrationFacFrs(20))
+                {
+                    ecran.Show();
+                    ecran.cbDateFacture.Checked = true;
+                    foreach (DataRow f in Session.Champ<DataTable>(ecran, "factures").Select("IdOrigine = " + id))
+                        f["Integration"] = true;
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                    Assert.Empty(Session.Champ<DataTable>(ecran, "factures").Select("IdOrigine = " + id));
+                }
+                Assert.Equal(ecritures, Ecritures(id, 20));
+            }
+            finally { Vider("TSTEX2"); }
+        }
+    }
+}
