@@ -701,6 +701,8 @@ namespace Gestion
                 base.Columns.Add(this.columnIntitule = new DataColumn("Intitule", typeof(string), null, MappingType.Element));
                 base.Columns.Add(this.columnNumDossier = new DataColumn("NumDossier", typeof(string), null, MappingType.Element));
                 base.Columns.Add(this.columnProrata = new DataColumn("Prorata", typeof(decimal), null, MappingType.Element));
+                // What ultraGrid1_AfterCellUpdate marks an invoice modified by when one of its lines is edited, as on EFacClient.
+                base.Columns.Add(new DataColumn("Champs", typeof(string), null, MappingType.Element));
                 this.columnOrigine.DefaultValue = (short)20;
                 this.columnValAffectee.DefaultValue = 0m;
                 this.columnValAvoir.DefaultValue = 0m;
@@ -1307,6 +1309,9 @@ namespace Gestion
             private void InitClass()
             {
                 base.Columns.Add(this.columnModele = new DataColumn("Modele", typeof(string), null, MappingType.Element));
+                // What FrmFacture.cmbMd_RowSelected reads of the supplier model that is picked.
+                foreach (string colonne in new[] { "Libelle", "Compte", "CompteEscompte", "CompteTimbre", "CompteTaxeRegionale", "CompteDebours" })
+                    base.Columns.Add(new DataColumn(colonne, typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnModele }, true));
             }
 
@@ -2965,7 +2970,7 @@ namespace Gestion.DsFactureTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Modele FROM EModeleFactureAvoir T", "");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.Modele, T.Libelle, T.Compte, T.CompteEscompte, T.CompteTimbre, T.CompteTaxeRegionale, T.CompteDebours FROM EModeleFactureAvoir T", "");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
