@@ -131,7 +131,7 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
-        public void FactureFournisseur_PasseeUneFois_AnnuleeReintegree()
+        public void FactureFournisseur_PasseeUneFois_LigneModifieeRepassee_AnnuleeReintegree()
         {
             Session.Demo();
             Vider("TSTEX2");
@@ -139,7 +139,21 @@ namespace Cg.Tests.Gestion
             {
                 SaisirExpert(false, "TSTEX2", 500, 100);
                 int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacFournisseur where NumFacture = 'TSTEX2'"));
-                const string ecritures = "3455200000 100.00/0.00 AC; 4411000001 0.00/600.00 AC; 6111000000 500.00/0.00 AC";
+                Assert.Equal("3455200000 100.00/0.00 AC; 4411000001 0.00/600.00 AC; 6111000000 500.00/0.00 AC", Ecritures(id, 20));
+
+                // On the Fournisseur tab: the model picked shows its label, a line edited in the grid posts the invoice again.
+                using (new Dialogues())
+                using (var ecran = new FrmFacture())
+                {
+                    ecran.Show();
+                    Session.Champ<DllBase.ComboBase>(ecran, "cmbMd").Value = "ACH";
+                    Assert.Equal("Facture d'achat local", Session.Champ<DllBase.TxtBox>(ecran, "txtlib").Text);
+                    foreach (var facture in Session.Champ<DllBase.GridBase>(ecran, "ultraGrid1").Rows)
+                        if (Convert.ToInt32(facture.Cells["IdOrigine"].Value) == id)
+                            facture.ChildBands[0].Rows[0].Cells["MontantHt"].Value = 400m;
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                const string ecritures = "3455200000 100.00/0.00 AC; 4411000001 0.00/500.00 AC; 6111000000 400.00/0.00 AC";
                 Assert.Equal(ecritures, Ecritures(id, 20));
 
                 using (var ecran = new FrmAnnIntegrationFactureFrs { TypeRubrique = 20 })
