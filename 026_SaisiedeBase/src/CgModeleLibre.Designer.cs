@@ -375,6 +375,7 @@ namespace SaisiedeBase
                 this.columnIdMvtModeleLibre.AutoIncrementStep = -1;
                 this.columnIdMvtModeleLibre.ReadOnly = true;
                 this.columnIdMvtModeleLibre.AllowDBNull = false;
+                this.columnSens.DefaultValue = ((bool)(false));
             }
 
             public MvtModeleLibreRow NewMvtModeleLibreRow()
