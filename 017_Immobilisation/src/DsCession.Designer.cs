@@ -45,7 +45,7 @@ namespace Immobilisation
 
         internal void InitVars()
         {
-            this.tablePlanComptable_Tresorerie = (PlanComptable_TresorerieDataTable)base.Tables["PlanComptable_Tresorerie"];
+            this.tablePlanComptable_Tresorerie = (PlanComptable_TresorerieDataTable)base.Tables["PlanComptable Tresorerie"];
             if (this.tablePlanComptable_Tresorerie != null)
                 this.tablePlanComptable_Tresorerie.InitVars();
         }
@@ -66,7 +66,7 @@ namespace Immobilisation
 
             public PlanComptable_TresorerieDataTable()
             {
-                this.TableName = "PlanComptable_Tresorerie";
+                this.TableName = "PlanComptable Tresorerie";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -205,7 +205,7 @@ namespace Immobilisation.DsCessionTableAdapters
             this._adapter = new SqlDataAdapter();
             DataTableMapping tableMapping = new DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "PlanComptable_Tresorerie";
+            tableMapping.DataSetTable = "PlanComptable Tresorerie";
             tableMapping.ColumnMappings.Add("Compte", "Compte");
             tableMapping.ColumnMappings.Add("Intitule", "Intitule");
             this._adapter.TableMappings.Add(tableMapping);

@@ -129,22 +129,22 @@ namespace Immobilisation
             this.tableJournal = (JournalDataTable)base.Tables["Journal"];
             if (this.tableJournal != null)
                 this.tableJournal.InitVars();
-            this.tablePlanComptable_Immobilisation = (PlanComptable_ImmobilisationDataTable)base.Tables["PlanComptable_Immobilisation"];
+            this.tablePlanComptable_Immobilisation = (PlanComptable_ImmobilisationDataTable)base.Tables["PlanComptable Immobilisation"];
             if (this.tablePlanComptable_Immobilisation != null)
                 this.tablePlanComptable_Immobilisation.InitVars();
-            this.tablePlanComptable_Dotation = (PlanComptable_DotationDataTable)base.Tables["PlanComptable_Dotation"];
+            this.tablePlanComptable_Dotation = (PlanComptable_DotationDataTable)base.Tables["PlanComptable Dotation"];
             if (this.tablePlanComptable_Dotation != null)
                 this.tablePlanComptable_Dotation.InitVars();
             this.tablePlanComptableVNA = (PlanComptableVNADataTable)base.Tables["PlanComptableVNA"];
             if (this.tablePlanComptableVNA != null)
                 this.tablePlanComptableVNA.InitVars();
-            this.tablePlanComptable_produit_cession = (PlanComptable_produit_cessionDataTable)base.Tables["PlanComptable_produit_cession"];
+            this.tablePlanComptable_produit_cession = (PlanComptable_produit_cessionDataTable)base.Tables["PlanComptable produit cession"];
             if (this.tablePlanComptable_produit_cession != null)
                 this.tablePlanComptable_produit_cession.InitVars();
-            this.tablePlanComptable_Amortisssement = (PlanComptable_AmortisssementDataTable)base.Tables["PlanComptable_Amortisssement"];
+            this.tablePlanComptable_Amortisssement = (PlanComptable_AmortisssementDataTable)base.Tables["PlanComptable Amortisssement"];
             if (this.tablePlanComptable_Amortisssement != null)
                 this.tablePlanComptable_Amortisssement.InitVars();
-            this.tablePlanComptable_Tresorerie = (PlanComptable_TresorerieDataTable)base.Tables["PlanComptable_Tresorerie"];
+            this.tablePlanComptable_Tresorerie = (PlanComptable_TresorerieDataTable)base.Tables["PlanComptable Tresorerie"];
             if (this.tablePlanComptable_Tresorerie != null)
                 this.tablePlanComptable_Tresorerie.InitVars();
             this.tablePlanComptableTva = (PlanComptableTvaDataTable)base.Tables["PlanComptableTva"];
@@ -296,7 +296,7 @@ namespace Immobilisation
 
             public PlanComptable_ImmobilisationDataTable()
             {
-                this.TableName = "PlanComptable_Immobilisation";
+                this.TableName = "PlanComptable Immobilisation";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -391,7 +391,7 @@ namespace Immobilisation
 
             public PlanComptable_DotationDataTable()
             {
-                this.TableName = "PlanComptable_Dotation";
+                this.TableName = "PlanComptable Dotation";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -588,7 +588,7 @@ namespace Immobilisation
 
             public PlanComptable_produit_cessionDataTable()
             {
-                this.TableName = "PlanComptable_produit_cession";
+                this.TableName = "PlanComptable produit cession";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -683,7 +683,7 @@ namespace Immobilisation
 
             public PlanComptable_AmortisssementDataTable()
             {
-                this.TableName = "PlanComptable_Amortisssement";
+                this.TableName = "PlanComptable Amortisssement";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -778,7 +778,7 @@ namespace Immobilisation
 
             public PlanComptable_TresorerieDataTable()
             {
-                this.TableName = "PlanComptable_Tresorerie";
+                this.TableName = "PlanComptable Tresorerie";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -1246,6 +1246,7 @@ namespace Immobilisation
                 this.columnJournalTresorerie = new DataColumn("JournalTresorerie", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnJournalTresorerie);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnReference }, true));
+                this.columnReference.MaxLength = 20;
             }
 
             public ReferenceRow NewReferenceRow()
@@ -2183,7 +2184,7 @@ namespace Immobilisation.DsRefTableAdapters
             this._adapter = new SqlDataAdapter();
             DataTableMapping tableMapping = new DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "PlanComptable_Amortisssement";
+            tableMapping.DataSetTable = "PlanComptable Amortisssement";
             tableMapping.ColumnMappings.Add("Compte", "Compte");
             tableMapping.ColumnMappings.Add("Intitule", "Intitule");
             this._adapter.TableMappings.Add(tableMapping);
@@ -2238,7 +2239,7 @@ namespace Immobilisation.DsRefTableAdapters
             this._adapter = new SqlDataAdapter();
             DataTableMapping tableMapping = new DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "PlanComptable_Dotation";
+            tableMapping.DataSetTable = "PlanComptable Dotation";
             tableMapping.ColumnMappings.Add("Compte", "Compte");
             tableMapping.ColumnMappings.Add("Intitule", "Intitule");
             this._adapter.TableMappings.Add(tableMapping);
@@ -2293,7 +2294,7 @@ namespace Immobilisation.DsRefTableAdapters
             this._adapter = new SqlDataAdapter();
             DataTableMapping tableMapping = new DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "PlanComptable_Immobilisation";
+            tableMapping.DataSetTable = "PlanComptable Immobilisation";
             tableMapping.ColumnMappings.Add("Compte", "Compte");
             tableMapping.ColumnMappings.Add("Intitule", "Intitule");
             this._adapter.TableMappings.Add(tableMapping);
@@ -2347,7 +2348,7 @@ namespace Immobilisation.DsRefTableAdapters
             this._adapter = new SqlDataAdapter();
             DataTableMapping tableMapping = new DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "PlanComptable_Tresorerie";
+            tableMapping.DataSetTable = "PlanComptable Tresorerie";
             tableMapping.ColumnMappings.Add("Compte", "Compte");
             tableMapping.ColumnMappings.Add("Intitule", "Intitule");
             this._adapter.TableMappings.Add(tableMapping);
@@ -2483,7 +2484,7 @@ namespace Immobilisation.DsRefTableAdapters
             this._adapter = new SqlDataAdapter();
             DataTableMapping tableMapping = new DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "PlanComptable_produit_cession";
+            tableMapping.DataSetTable = "PlanComptable produit cession";
             tableMapping.ColumnMappings.Add("Compte", "Compte");
             tableMapping.ColumnMappings.Add("Intitule", "Intitule");
             this._adapter.TableMappings.Add(tableMapping);
