@@ -2789,18 +2789,21 @@ BEGIN
 END
 GO
 
--- Linear allowance of a reference's acquisitions of one date, from the later of the acquisition
--- and the start of the exercise to the disposal date, in days over a year of 360 (FrmCessionDialog).
+-- Linear allowance of a reference's acquisitions of one date, from the later of the acquisition,
+-- the start of the exercise and the day after their last allowance (Saisie Amortissements) to the
+-- disposal date, in months of 30 days over a year of 360 as Saisie Amortissements counts them (FrmCessionDialog).
 CREATE FUNCTION [dbo].[DotationLineaire](@Reference nvarchar(20), @DateAcquisition datetime, @DateCession datetime, @DateDebutExercice datetime)
 RETURNS decimal(18, 2)
 AS
 BEGIN
-	RETURN (SELECT SUM(ISNULL(A.VOAcquisition, 0)) * ISNULL(MAX(R.TauxAmortissement), 0) / 100
-		* ((YEAR(@DateCession) - YEAR(CASE WHEN @DateAcquisition > @DateDebutExercice THEN @DateAcquisition ELSE @DateDebutExercice END)) * 360
-		+ (MONTH(@DateCession) - MONTH(CASE WHEN @DateAcquisition > @DateDebutExercice THEN @DateAcquisition ELSE @DateDebutExercice END)) * 30
-		+ (DAY(@DateCession) - DAY(CASE WHEN @DateAcquisition > @DateDebutExercice THEN @DateAcquisition ELSE @DateDebutExercice END)) + 1) / 360
-		FROM Acquisition A INNER JOIN Reference R ON R.Reference = A.Reference
-		WHERE A.Reference = @Reference AND A.DateAcquisition = @DateAcquisition)
+	RETURN (SELECT CASE WHEN x.Jours > 0 THEN x.Base * x.Jours / 360 ELSE 0 END FROM (SELECT y.Base,
+		(YEAR(@DateCession) - YEAR(y.Debut)) * 360 + (MONTH(@DateCession) - MONTH(y.Debut)) * 30
+		+ (CASE WHEN DAY(@DateCession) > 30 THEN 30 ELSE DAY(@DateCession) END) - (CASE WHEN DAY(y.Debut) > 30 THEN 30 ELSE DAY(y.Debut) END) + 1 AS Jours
+		FROM (SELECT SUM(ISNULL(A.VOAcquisition, 0)) * ISNULL(MAX(R.TauxAmortissement), 0) / 100 AS Base,
+			CASE WHEN MAX(A.DatedernAmort) >= (CASE WHEN @DateAcquisition > @DateDebutExercice THEN @DateAcquisition ELSE @DateDebutExercice END) THEN DATEADD(day, 1, MAX(A.DatedernAmort))
+				WHEN @DateAcquisition > @DateDebutExercice THEN @DateAcquisition ELSE @DateDebutExercice END AS Debut
+			FROM Acquisition A INNER JOIN Reference R ON R.Reference = A.Reference
+			WHERE A.Reference = @Reference AND A.DateAcquisition = @DateAcquisition) y) x)
 END
 GO
 
@@ -2889,10 +2892,12 @@ INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutoris
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'6171000000', N'Rémunérations du personnel', 0, 1, NULL, 1, 0, 0)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'6193000000', N'Dotations d''exploitation aux amortissements des immobilisations corporelles', 0, 1, NULL, 1, 0, 0)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'6311000000', N'Intérêts des emprunts et dettes', 0, 1, NULL, 1, 0, 0)
+INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'6513000000', N'Valeurs nettes d''amortissements des immobilisations corporelles cédées', 0, 1, NULL, 1, 0, 0)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'7111000000', N'Ventes de marchandises au Maroc', 1, 1, NULL, 1, 0, 0)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'7121000000', N'Ventes de biens produits au Maroc', 1, 1, NULL, 1, 0, 0)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'7124000000', N'Ventes de services produits au Maroc', 1, 1, NULL, 1, 0, 0)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'7381000000', N'Intérêts et produits assimilés', 1, 1, NULL, 1, 0, 0)
+INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'7513000000', N'Produits des cessions des immobilisations corporelles', 1, 1, NULL, 1, 0, 0)
 GO
 
 -- Demo company Test: exercise 2026, journals, bank account, cash box, third parties, VAT periods of 2026.

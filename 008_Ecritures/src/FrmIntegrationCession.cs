@@ -10,8 +10,9 @@ namespace Ecritures
     /// <summary>
     /// Integration of the disposals of fixed assets, as FrmIntegrationAmortissement does for the
     /// depreciation charges: each ticked disposal of the period is posted in the disposal journal
-    /// of its Reference (the depreciation to date and the net book value against the asset's
-    /// original value, the proceeds against the sale product account) and marked integrated.
+    /// of its Reference (its own allowance of the exercise as a charge, then the depreciation to
+    /// date and the net book value against the asset's original value, the proceeds from the
+    /// treasury account the disposal names against the sale product account) and marked integrated.
     /// </summary>
     public class FrmIntegrationCession : GcFrmBase
     {
@@ -44,12 +45,12 @@ namespace Ecritures
             };
         }
 
-        /// <summary>The disposals of the period not yet integrated, with the accounts of their Reference.</summary>
+        /// <summary>The disposals of the period not yet integrated, with the accounts of their Reference (the treasury account the disposal names first).</summary>
         public void Rechercher()
         {
             SqlCommand cmd = GcConnection.CreateCommand();
-            cmd.CommandText = "SELECT C.IdOrigine, C.Origine, C.Reference, C.DateCession, C.ValeurOrigine, C.CumulAmortissement, C.ProduitCession, C.Integration," +
-                              " R.JournalCession, R.CompteImmobilisation, R.CompteAmortissement, R.CompteVNA, R.CompteTresorerie, R.CompteProduitCession" +
+            cmd.CommandText = "SELECT C.IdOrigine, C.Origine, C.Reference, C.DateCession, C.ValeurOrigine, C.CumulAmortissement, C.DotationCession, C.ProduitCession, C.Integration," +
+                              " R.JournalCession, R.CompteImmobilisation, R.CompteAmortissement, R.CompteDotation, R.CompteVNA, ISNULL(NULLIF(C.CompteTresorerie, ''), R.CompteTresorerie) AS CompteTresorerie, R.CompteProduitCession" +
                               " FROM Cession C LEFT OUTER JOIN Reference R ON R.Reference = C.Reference" +
                               " WHERE ISNULL(C.Integration, 0) = 0 AND C.DateCession BETWEEN @DateDebut AND @DateFin ORDER BY C.DateCession";
             cmd.Parameters.AddWithValue("@DateDebut", TxtDateD.Value.Date);
@@ -73,7 +74,9 @@ namespace Ecritures
             {
                 if (!(row["Integration"] is bool) || !(bool)row["Integration"])
                     continue;
-                decimal vo = Montant(row, "ValeurOrigine"), amort = Montant(row, "CumulAmortissement"), produit = Montant(row, "ProduitCession");
+                decimal vo = Montant(row, "ValeurOrigine"), amort = Montant(row, "CumulAmortissement"), dotation = Montant(row, "DotationCession"), produit = Montant(row, "ProduitCession");
+                Ecrire(row, "CompteDotation", "CompteAmortissement", dotation, 0);
+                Ecrire(row, "CompteAmortissement", "CompteDotation", 0, dotation);
                 Ecrire(row, "CompteAmortissement", "CompteImmobilisation", amort, 0);
                 Ecrire(row, "CompteVNA", "CompteImmobilisation", vo - amort, 0);
                 Ecrire(row, "CompteImmobilisation", "CompteVNA", 0, vo);

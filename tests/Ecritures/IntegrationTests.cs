@@ -139,9 +139,9 @@ namespace Cg.Tests.Ecritures
             Nettoyer();
             try
             {
-                Session.Sql("insert into Reference (Reference, Libelle, CompteImmobilisation, CompteAmortissement, CompteVNA, CompteTresorerie, CompteProduitCession, JournalCession) values (@p0, 'Test', '2340000000', '2834000000', '6193000000', '5141000000', '7111000000', '  OD')", Reference);
-                // ValeurOrigine and CumulAmortissement are computed from the disposal's own columns.
-                Session.Sql("insert into Cession (Reference, DateCession, VOCession, AmortissementCession, ProduitCession) values (@p0, @p1, 10000, 7000, 4000)", Reference, new DateTime(2026, 10, 1));
+                Session.Sql("insert into Reference (Reference, Libelle, CompteImmobilisation, CompteAmortissement, CompteDotation, CompteVNA, CompteTresorerie, CompteProduitCession, JournalCession) values (@p0, 'Test', '2340000000', '2834000000', '6193000000', '6513000000', '5141000000', '7513000000', '  OD')", Reference);
+                // ValeurOrigine and CumulAmortissement (7000 before the exercise, 500 of it to the disposal) are computed from the disposal's own columns.
+                Session.Sql("insert into Cession (Reference, DateCession, VOCession, AmortissementCession, DotationCession, ProduitCession) values (@p0, @p1, 10000, 7000, 500, 4000)", Reference, new DateTime(2026, 10, 1));
                 int id = Convert.ToInt32(Session.Sql("select IdOrigine from Cession where Reference = @p0", Reference));
                 using (var ecran = new FrmIntegrationCession())
                 {
@@ -151,9 +151,11 @@ namespace Cg.Tests.Ecritures
                         r["Integration"] = Convert.ToInt32(r["IdOrigine"]) == id;
                     ecran.Valider();
                 }
-                Assert.Equal(14000m, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where IdOrigine = @p0 and NumPiece = @p1", id, Reference)));
-                Assert.Equal(14000m, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and NumPiece = @p1", id, Reference)));
-                Assert.Equal(3000m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Compte = '6193000000'", id)));
+                Assert.Equal(14500m, Convert.ToDecimal(Session.Sql("select sum(Debit) from Mouvement where IdOrigine = @p0 and NumPiece = @p1", id, Reference)));
+                Assert.Equal(14500m, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and NumPiece = @p1", id, Reference)));
+                // the disposal's own allowance is charged, then written off with the rest: net book value 2500
+                Assert.Equal(500m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 65 and Compte = '6193000000'", id)));
+                Assert.Equal(2500m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 65 and Compte = '6513000000'", id)));
                 using (var ecran = new FrmAnnIntegrationCession())
                 {
                     ecran.Show();

@@ -163,11 +163,11 @@ namespace Cg.Tests.Immobilisation
             {
                 f.Show();
                 Demo.Champ<System.Windows.Forms.Control>(f, "TxtQuantite").Text = "2";
-                Demo.Champ<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "TxtDate").Value = new DateTime(2026, 9, 30);
+                Demo.Champ<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "TxtDate").Value = new DateTime(2026, 12, 31);
                 f.GetType().GetMethod("TxtDate_Validated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
-                // 12000 x 20 % over three months.
+                // 12000 x 20 % over six months: 31 December is day 30, as Saisie Amortissements counts it.
                 string texte = Demo.Champ<System.Windows.Forms.Control>(f, "TxtDotationCession").Text;
-                Assert.True(decimal.Parse(texte) == 600m, texte);
+                Assert.True(decimal.Parse(texte) == 1200m, texte);
             }
             Nettoyer();
         }
