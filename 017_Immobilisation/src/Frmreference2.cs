@@ -157,14 +157,14 @@ namespace Immobilisation
                 }
             }
             // The label is trimmed and checked on every row, not only on the add row, so an
-            // existing label can't be cleared either.
+            // existing label can't be cleared either: a blank one is undone.
             if (((UltraGrid)ultraGrid1).ActiveCell.Column.Key == "Libelle")
             {
                 ((UltraGrid)ultraGrid1).ActiveCell.Value = (((UltraGrid)ultraGrid1).ActiveCell.Text).Trim();
                 if (((UltraGrid)ultraGrid1).ActiveCell.Text == "")
                 {
                     MessageBox.Show("Libellé ne doit pas être nul", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    ((UltraGrid)ultraGrid1).PerformAction(UltraGridAction.ExitEditMode);
+                    ((UltraGrid)ultraGrid1).PerformAction(UltraGridAction.UndoCell);
                     e.Cancel = true;
                     return;
                 }
