@@ -50,17 +50,18 @@ namespace DotNetSauv
             this.openRestore.ShowDialog(this);
             if (!string.IsNullOrEmpty(this.openRestore.FileName))
             {
-                this.DatePos = this.openRestore.FileName.IndexOf('_');
-                this.SlashPos = this.openRestore.FileName.LastIndexOf(@"\") + 1;
-                this.DotPos = this.openRestore.FileName.LastIndexOf('.');
+                // The file's own name first (Mono's dialog gives a path with '/').
+                string nom = System.IO.Path.GetFileName(this.openRestore.FileName);
+                this.DatePos = nom.IndexOf('_');
+                this.SlashPos = nom.LastIndexOf(@"\") + 1;
+                this.DotPos = nom.LastIndexOf('.');
                 // The database name is the text between the last backslash and the first
-                // underscore of the whole path. The path must therefore have no underscore before
-                // the file name. For example, "...\CgSoc_01-02-2020 10.30.bak" gives NomBase
-                // "CgSoc".
-                this.NomBase = this.openRestore.FileName.Substring(this.SlashPos, this.DatePos - this.SlashPos);
+                // underscore of the file's name. For example, "...\CgSoc_01-02-2020 10.30.bak"
+                // gives NomBase "CgSoc".
+                this.NomBase = nom.Substring(this.SlashPos, this.DatePos - this.SlashPos);
                 // The date is the text between that underscore and the last dot. In the example it
                 // is "01-02-2020 10.30", shown as "01/02/2020 10:30".
-                this.DateSauvegarde = this.openRestore.FileName.Substring(this.DatePos + 1, this.DotPos - this.DatePos - 1);
+                this.DateSauvegarde = nom.Substring(this.DatePos + 1, this.DotPos - this.DatePos - 1);
                 this.txtDate.Text = this.DateSauvegarde.Replace('-', '/').Replace('.', ':');
                 // Drops the first two characters of the database name, so "CgSoc" becomes "Soc".
                 // Names shorter than two characters throw.
