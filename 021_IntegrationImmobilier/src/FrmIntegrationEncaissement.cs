@@ -59,7 +59,7 @@ namespace IntegrationImmobilier
         {
             Validate();
             encaisReglBindingSource.EndEdit();
-            DsAnnIntegrationEncaiss.JournalRow journal = CmbJournal.Value == null ? null : dsAnnIntegrationEncaiss.Journal.FindByJournal(CmbJournal.Value.ToString());
+            DsAnnIntegrationEncaiss.JournalRow journal = CmbJournal.Value == null ? null : dsAnnIntegrationEncaiss.Journal.FindByJournal(CmbJournal.Value.ToString().Trim().PadLeft(4, ' '));
             if (journal == null || journal.IsNull("ContrePartie") || journal.ContrePartie.Trim() == "")
             {
                 MessageBox.Show("Choisir un journal avec une contrepartie", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
