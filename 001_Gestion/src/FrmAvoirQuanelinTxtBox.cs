@@ -36,6 +36,14 @@ namespace Gestion
             Rechercher();
         }
 
+        /// <summary>A new credit note and a new line take origin 30, as the other document screens' DataSets give theirs.</summary>
+        public override void Rechercher()
+        {
+            base.Rechercher();
+            Donnees.Tables["Lignes"].Columns["Origine"].DefaultValue = (short)30;
+            Donnees.Tables["Details"].Columns["Origine"].DefaultValue = (short)30;
+        }
+
         /// <summary>
         /// A new credit note takes origin 30 and the current exercise; its total is its HT and VAT
         /// amounts, and its lines' amounts when they are given.
