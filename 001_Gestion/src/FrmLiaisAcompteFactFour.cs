@@ -135,6 +135,7 @@ GridEncais.ActiveRow.Cells["CompteFournisseur"].Text);
                             if (MontantTotalAffecte > MontantEncaisse)
                             {
                                 MessageBox.Show("Total Affecté factures Dépasse Montant Encaissé", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                MontantTotalAffecte = MontantTotalAffecte - ValNew + ValOrig;
                                 e.Cancel = true;
                                 GridFacture.PerformAction(UltraGridAction.ExitEditMode);
                             }

@@ -125,6 +125,7 @@ namespace Gestion
                     if (MontantTotalAffecte > MontantEncaisse)
                     {
                         MessageBox.Show("Total Affecté factures Dépasse Montant Avoir ", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        MontantTotalAffecte = MontantTotalAffecte - _newVal + _ojldVal;
                         e.Cancel = true;
                         GridFacture.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
                     }
