@@ -2966,3 +2966,10 @@ INSERT [dbo].[PlageCompte] ([IdTypeCompte], [CompteDebut], [CompteFin], [Libelle
 INSERT [dbo].[ModeleParDefaut] ([TypeDocument], [Modele]) VALUES (10, N'VTE')
 INSERT [dbo].[ModeleParDefaut] ([TypeDocument], [Modele]) VALUES (30, N'AVV')
 GO
+
+-- Demo company Test: the fiscal ids (IF, 7 or 8 digits) of its third parties, as Plan Comptable TVA takes them; the VAT deduction statement (SIMPL TVA) names each supplier by it.
+UPDATE [dbo].[PlanComptable] SET [NumId] = N'40123451' WHERE [Compte] = N'3421000001'
+UPDATE [dbo].[PlanComptable] SET [NumId] = N'40123452' WHERE [Compte] = N'3421000002'
+UPDATE [dbo].[PlanComptable] SET [NumId] = N'40123453' WHERE [Compte] = N'4411000001'
+UPDATE [dbo].[PlanComptable] SET [NumId] = N'40123454' WHERE [Compte] = N'4411000002'
+GO
