@@ -32,7 +32,7 @@ namespace Cg.Tests.CanevasSE
         }
 
         /// <summary>Runs the preparation; returns the statements its grid lists.</summary>
-        private static string[] Preparer()
+        internal static string[] Preparer()
         {
             using (var equilibre = new Timer { Interval = 50 })
             using (new Dialogues())

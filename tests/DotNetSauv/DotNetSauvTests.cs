@@ -55,7 +55,7 @@ namespace Cg.Tests.DotNetSauv
         }
 
         /// <summary>Answers Yes to the restore's question, then OK.</summary>
-        private sealed class Oui : IDisposable
+        internal sealed class Oui : IDisposable
         {
             private readonly Timer timer = new Timer { Interval = 50 };
             public readonly System.Collections.Generic.List<string> Textes = new System.Collections.Generic.List<string>();

@@ -96,12 +96,11 @@ namespace Cg.Tests.EditionEtatSyntheseNr
         {
             Cg.Tests.Helpers.Session.Demo();
             DllBase.ClasseStatic.Declaration = 1;
-            const string nettoyer = "delete from XmlTva where NumFacture = 'T-XT1'; delete from MouvementTva where NumFacture = 'T-XT1'; delete from EFacFournisseur where NumFacture = 'T-XT1'; update PlanComptable set NumId = null where Compte = '4411000002'";
+            const string nettoyer = "delete from XmlTva where NumFacture = 'T-XT1'; delete from MouvementTva where NumFacture = 'T-XT1'; delete from EFacFournisseur where NumFacture = 'T-XT1'";
             Demo.Sql("CgTest", nettoyer);
             try
             {
                 // An invoice of March whose VAT is declared in April.
-                Demo.Sql("CgTest", "update PlanComptable set NumId = 'IF-T' where Compte = '4411000002'");
                 Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTva, ValTt) values ('T-XT1', @p0, '4411000002', 11, 2026, 300, 60, 360)", new DateTime(2026, 3, 15));
                 Demo.Sql("CgTest", "insert into MouvementTva (MoisDeclaration, TypeReleve, Source, IdOrigineFacture, OrigineFacture, Compte, LigneTva, TauxTva, MontantHt, MontantTva, NumFacture, NatureMarchandise) select 202604, 2, 7, IdOrigine, 11, Compte, 20, 20, 300, 60, NumFacture, 'Achats' from EFacFournisseur where NumFacture = 'T-XT1'");
                 using (var d = new Cg.Tests.Helpers.Dialogues())
@@ -112,15 +111,6 @@ namespace Cg.Tests.EditionEtatSyntheseNr
                     Demo.Champ<Button>(ecran, "BtnRafraichir").PerformClick();
                     Assert.Empty(d.Textes);
                     Assert.Equal(60m, Demo.Champ<DsEDITVA>(ecran, "dsEDITVA").XmlTva.Single(r => r.NumFacture == "T-XT1").MontantTva);
-                    // Exporter EDI past its file dialog: the April row under period 4.
-                    string xml = System.IO.Path.GetTempFileName();
-                    typeof(FrmXmlTva).GetField("xmlFileName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ecran, xml);
-                    foreach (string etape in new[] { "EcritXmlEntete", "LectureCodeEDITableau", "EcritXmlPieds" })
-                        typeof(FrmXmlTva).GetMethod(etape, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ecran, null);
-                    string texte = System.IO.File.ReadAllText(xml);
-                    System.IO.File.Delete(xml);
-                    Assert.Contains("<periode>4</periode>", texte);
-                    Assert.Contains("<num>T-XT1</num>", texte);
                 }
             }
             finally

@@ -1,0 +1,112 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using DllBase;
+using Gestion;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Cg.Tests.Gestion
+{
+    /// <summary>
+    /// The liaison screens' running total after a refused amount, and the customer credit notes'
+    /// origin, each screen created as its menu item does on the demo company.
+    /// </summary>
+    public class LiaisonsEtAvoirsTests
+    {
+        private static void Vider(string numero)
+        {
+            Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture = @p0 union select IdOrigine from EFacClient where NumFacture = @p0) or IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = @p0)", numero);
+            Session.Sql("delete from MvtAvrClient where IdOrigine in (select IdOrigine from EAvrClient where NumAvoir = @p0)", numero);
+            Session.Sql("delete from EFacFournisseur where NumFacture = @p0; delete from EFacClient where NumFacture = @p0; delete from EAvrClient where NumAvoir = @p0; delete from EncaisRegl where NumDocument = @p0", numero);
+        }
+
+        private static UltraGridRow Ligne(UltraGrid grille, string colonne, string texte)
+        {
+            return grille.Rows.First(x => x.Cells[colonne].Text == texte);
+        }
+
+        [Fact]
+        public void LiaisonAvoirsFactures_UnMontantRefuseEstSuiviDUnMontantAccepte()
+        {
+            Session.Demo();
+            Vider("T-LR1");
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values ('T-LR1', @p0, '3421000001', 10, 2026, 1000, 1000, 0, 0)", new DateTime(2026, 3, 1));
+                Session.Sql("insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values ('T-LR1', @p0, '3421000001', 30, 2026, 100, 100, 0)", new DateTime(2026, 4, 1));
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmLsAvrFactQuanelin())
+                {
+                    ecran.Show();
+                    var avoirs = Session.Champ<GridBase>(ecran, "ultraGrid1");
+                    avoirs.ActiveRow = Ligne(avoirs, "NumAvoir", "T-LR1");
+                    var facture = Ligne(Session.Champ<GridBase>(ecran, "GridFacture"), "NumFacture", "T-LR1");
+                    facture.Cells["ValAffecteeAvoir"].Value = 200m;
+                    Assert.Equal(new[] { "Total Affecté factures Dépasse Montant Avoir " }, boites.Textes);
+                    facture.Cells["ValAffecteeAvoir"].Value = 100m;
+                    Assert.Single(boites.Textes);
+                    Assert.Equal(100m, Convert.ToDecimal(facture.Cells["ValAffecteeAvoir"].Value));
+                }
+            }
+            finally { Vider("T-LR1"); }
+        }
+
+        [Fact]
+        public void LiaisonAcompteFactureFournisseur_UnMontantRefuseEstSuiviDUnMontantAccepte()
+        {
+            Session.Demo();
+            Vider("T-LR2");
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-LR2', @p0, '4411000001', 20, 2026, 900, 900, 0, 0, 0)", new DateTime(2026, 3, 1));
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '4411000001', 20, 'T-LR2', 300, 50, 300)", new DateTime(2026, 3, 15));
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmLiaisAcompteFactFour())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    var reglements = Session.Champ<UltraGrid>(ecran, "GridEncais");
+                    reglements.ActiveRow = Ligne(reglements, "NumDocument", "T-LR2");
+                    var facture = Ligne(Session.Champ<UltraGrid>(ecran, "GridFacture"), "NumFacture", "T-LR2");
+                    facture.Cells["affectation"].Value = 400m;
+                    Assert.Equal(new[] { "Total Affecté factures Dépasse Montant Encaissé" }, boites.Textes);
+                    facture.Cells["affectation"].Value = 200m;
+                    Assert.Single(boites.Textes);
+                    Session.Appeler(ecran, "btnValider_Click");
+                }
+                Assert.Equal(200m, Convert.ToDecimal(Session.Sql("select ValAffecteeAcompte from EncaisRegl where NumDocument = 'T-LR2'")));
+            }
+            finally { Vider("T-LR2"); }
+        }
+
+        [Fact]
+        public void AvoirClient_UneLigneAjouteeAUnAvoirEnregistrePrendSonOrigine()
+        {
+            Session.Demo();
+            Vider("T-AV2");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmAvoirQuanelinTxtBox())
+                {
+                    ecran.Show();
+                    var grille = Session.Champ<GridBase>(ecran, "grid");
+                    DocumentsSaisisTests.Taper(grille, "NumAvoir", "T-AV2", "DateAvoir", "10/03/2026", "Compte", "3421000001", "Modele", "AVV");
+                    Application.DoEvents();
+                    DocumentsSaisisTests.Taper(grille.Controls.OfType<DataGridView>().Last(v => v.Visible), "Rubrique", "VTE20", "CompteHt", "7111000000", "CompteTva", "4455100000", "TauxTva", "20", "MontantHt", "100", "MontantTva", "20");
+                    Session.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    // A second line, typed under the saved credit note.
+                    grille.ActiveRow = Ligne(grille, "NumAvoir", "T-AV2");
+                    Application.DoEvents();
+                    DocumentsSaisisTests.Taper(grille.Controls.OfType<DataGridView>().Last(v => v.Visible), "Rubrique", "VTE20", "CompteHt", "7111000000", "CompteTva", "4455100000", "TauxTva", "20", "MontantHt", "50", "MontantTva", "10");
+                    Session.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from MvtAvrClient m inner join EAvrClient a on a.IdOrigine = m.IdOrigine where a.NumAvoir = 'T-AV2' and m.Origine = 30")));
+            }
+            finally { Vider("T-AV2"); }
+        }
+    }
+}
