@@ -356,8 +356,8 @@ namespace EditionEtatSyntheseNr
             writer.WriteStartDocument();
             writer.WriteStartElement("DeclarationReleveDeduction");
             writer.WriteElementString("identifiantFiscal", this.IdFiscal.Trim());
-            // The year is a constant and does not come from the selected period.
-            writer.WriteElementString("annee", "2016");
+            // The year is the selected period's.
+            writer.WriteElementString("annee", Convert.ToDateTime(this.cmbPeriodeDebut.ActiveRow.Cells["DateDebut"].Value).Year.ToString());
             // The period number is parsed to Int16 and back, which drops leading zeros: "03"
             // becomes "3".
             writer.WriteElementString("periode", Convert.ToInt16(this.cmbPeriodeDebut.ActiveRow.Cells["Periode"].Text).ToString());
