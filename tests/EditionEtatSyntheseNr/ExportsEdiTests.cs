@@ -49,7 +49,7 @@ namespace Cg.Tests.EditionEtatSyntheseNr
                         Demo.Champ<Button>(ecran, "button1").PerformClick();
                     }
                 });
-                Assert.Contains("<periode>4</periode>", texte);
+                Assert.Contains("<annee>2026</annee><periode>4</periode>", texte);
                 Assert.Contains("<num>T-XT2</num><des>Achats</des><mht>300.00</mht><tva>60.00</tva><ttc>360.00</ttc><refF><if>40123454</if>", texte);
             }
             finally
