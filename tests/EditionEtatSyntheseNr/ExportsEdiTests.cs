@@ -61,7 +61,7 @@ namespace Cg.Tests.EditionEtatSyntheseNr
         [Fact]
         public void Liasse_ExportEdiEcritLesMontantsDuBilanEtDuCpc()
         {
-            Demo.Session();
+            Session.Demo();
             Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('3421000001', '  VT', 1200, 0, 'ZED-1', 2026, '20260310'), ('7111000000', '  VT', 0, 1000, 'ZED-1', 2026, '20260310'), ('4455100000', '  VT', 0, 200, 'ZED-1', 2026, '20260310')");
             try
             {
