@@ -520,6 +520,7 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
             var text = Convert.ToString(e.FormattedValue);
             if (cell == null || text.Length == 0 || cell.ValueListResolved != null) return;
+            if (ComboOf(cell) != null && ComboOf(cell).RowFor(text) != null) return;   // the text of a row of its combo: that row's value
             try { cell.Convert2(text); }
             catch (Exception ex) { e.Cancel = true; if (!RaiseCellDataError(cell, ex)) MessageBox.Show(ex.Message, cell.Column.Header.Caption); }
         }
