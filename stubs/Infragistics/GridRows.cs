@@ -400,6 +400,15 @@ namespace Infragistics.Win.UltraWinGrid
             return Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
         }
 
+        /// <summary>Refuses a value typed below the column's MinValue or above its MaxValue.</summary>
+        internal void CheckRange(object v)
+        {
+            var c = v as IComparable;
+            if (c == null || v is DBNull) return;
+            if (Column.MinValue != null && c.CompareTo(Convert2(Column.MinValue)) < 0) throw new ArgumentException("La valeur doit être supérieure ou égale à " + Display(Convert2(Column.MinValue)).Trim());
+            if (Column.MaxValue != null && c.CompareTo(Convert2(Column.MaxValue)) > 0) throw new ArgumentException("La valeur doit être inférieure ou égale à " + Display(Convert2(Column.MaxValue)).Trim());
+        }
+
         /// <summary>Writes the list item (or the unbound value) without events.</summary>
         internal void Store(object value)
         {

@@ -54,6 +54,7 @@ namespace Infragistics.Win.UltraWinGrid
             v.CellValueChanged += View_CellValueChanged;
             v.CellValidating += View_CellValidating;
             v.CellEndEdit += (s, e) => { if (fillAfterEdit) { fillAfterEdit = false; Schedule(); } };
+            v.CellBeginEdit += View_CellBeginEdit;
             v.CurrentCellChanged += View_CurrentCellChanged;
             v.EditingControlShowing += View_EditingControlShowing;
             v.CurrentCellDirtyStateChanged += (s, e) => { if (v.IsCurrentCellDirty && v.CurrentCell is DataGridViewCheckBoxCell) v.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -203,7 +204,7 @@ namespace Infragistics.Win.UltraWinGrid
                     if (ce.Cancel) return false;
                     SyncCurrentCell();
                     var v = ViewOf(ActiveRow);
-                    if (v.CurrentCell != null && !v.CurrentCell.ReadOnly) v.BeginEdit(true);
+                    if (v.CurrentCell != null && !v.CurrentCell.ReadOnly) { editAsked = true; try { v.BeginEdit(true); } finally { editAsked = false; } }
                     AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
                     return true;
                 case UltraGridAction.CommitRow:
@@ -512,7 +513,23 @@ namespace Infragistics.Win.UltraWinGrid
             Schedule();
         }
 
-        /// <summary>Text that does not convert to the column's type is refused when the cell is left (the cell stays in edit).</summary>
+        bool editAsked;   // PerformAction(EnterEditMode) has raised BeforeEnterEditMode already
+
+        /// <summary>The user's edit of the active cell starts: BeforeEnterEditMode (Cancel keeps the cell out of edit); the value
+        /// that the screen gives the cell there is the one edited.</summary>
+        void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            var view = (DataGridView)sender;
+            var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
+            if (filling || editAsked || cell == null || cell != ActiveCell) return;
+            var ce = new CancelEventArgs();
+            BeforeEnterEditMode?.Invoke(this, ce);
+            e.Cancel = ce.Cancel;
+            filling = true;
+            try { view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DisplayValue(cell, view.Columns[e.ColumnIndex]); } finally { filling = false; }
+        }
+
+        /// <summary>Text that does not convert to the column's type, or out of its MinValue..MaxValue, is refused when the cell is left (the cell stays in edit).</summary>
         void View_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             var view = (DataGridView)sender;
@@ -521,7 +538,7 @@ namespace Infragistics.Win.UltraWinGrid
             var text = Convert.ToString(e.FormattedValue);
             if (cell == null || text.Length == 0 || cell.ValueListResolved != null) return;
             if (ComboOf(cell) != null && ComboOf(cell).RowFor(text) != null) return;   // the text of a row of its combo: that row's value
-            try { cell.Convert2(text); }
+            try { cell.CheckRange(cell.Convert2(text)); }
             catch (Exception ex) { e.Cancel = true; if (!RaiseCellDataError(cell, ex)) MessageBox.Show(ex.Message, cell.Column.Header.Caption); }
         }
 
