@@ -291,6 +291,8 @@ namespace Infragistics.Win.UltraWinGrid
                 FillAddBox(band != null);
             }
             finally { filling = false; }
+            // the first band's rows read again (a refill of the list): its summaries whose value moved are reported
+            if (DataSource != null && DisplayLayout.Bands.Count > 0) SummariesChanged(Rows, false);
         }
 
         static UltraGridRow Root(UltraGridRow r) { while (r != null && r.ParentRow != null) r = r.ParentRow; return r; }
