@@ -254,6 +254,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// (a row whose item is gone from its list is not committed).</summary>
         public bool Update()
         {
+            Grid.CommitTick(this);
             if (!DataChanged && !IsAddRow || IsDeleted) return true;
             var e = new CancelableRowEventArgs(this);
             Grid.RaiseBeforeRowUpdate(e);

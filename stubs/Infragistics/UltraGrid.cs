@@ -608,14 +608,26 @@ namespace Infragistics.Win.UltraWinGrid
             if (c != null) CommitTick(view);
         }
 
-        /// <summary>A tick set or cleared (click or space) goes to the cell at once, with CellChange (Mono's view does not report it dirty).</summary>
+        /// <summary>A tick set or cleared (click or space) raises CellChange while the cell still holds its old value, as the grid's
+        /// editor does, then goes to the cell (Mono's view does not report it dirty); the row's Update() in CellChange takes it first.</summary>
         void CommitTick(DataGridView view)
         {
             var vc = view.CurrentCell as DataGridViewCheckBoxCell;
             if (vc == null || !view.IsCurrentCellInEditMode || object.Equals(vc.EditedFormattedValue, vc.Value)) return;
-            view.EndEdit();
             var c = CellAt(view, vc.RowIndex, vc.ColumnIndex);
-            if (c != null) CellChange?.Invoke(this, new CellEventArgs(c));
+            tick = c;
+            try { if (c != null) CellChange?.Invoke(this, new CellEventArgs(c)); }
+            finally { tick = null; }
+            if (view.IsCurrentCellInEditMode) view.EndEdit();
+        }
+
+        UltraGridCell tick;   // the tick whose CellChange is being raised, not in its cell yet
+        internal override void CommitTick(UltraGridRow row)
+        {
+            if (tick == null || tick.Row != row) return;
+            tick = null;
+            var view = EditingView;
+            if (view.IsCurrentCellInEditMode && view.CurrentCell is DataGridViewCheckBoxCell) view.EndEdit();
         }
 
         void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -397,6 +397,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual string EditText(UltraGridCell cell) { return null; }
         internal virtual void DropDownCell(UltraGridCell cell) { }
         internal virtual void ExitEdit(bool commit) { }
+        internal virtual void CommitTick(UltraGridRow row) { }
 
         // ---- events ----
 
