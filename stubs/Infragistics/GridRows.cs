@@ -254,6 +254,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// (a row whose item is gone from its list is not committed).</summary>
         public bool Update()
         {
+            Grid.CommitTick(this);
             if (!DataChanged && !IsAddRow || IsDeleted) return true;
             var e = new CancelableRowEventArgs(this);
             Grid.RaiseBeforeRowUpdate(e);
@@ -398,6 +399,15 @@ namespace Infragistics.Win.UltraWinGrid
             if (t == typeof(Guid)) return new Guid(value.ToString());
             if (t == typeof(bool) && value is string) return bool.Parse((string)value);
             return Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>Refuses a value typed below the column's MinValue or above its MaxValue.</summary>
+        internal void CheckRange(object v)
+        {
+            var c = v as IComparable;
+            if (c == null || v is DBNull) return;
+            if (Column.MinValue != null && c.CompareTo(Convert2(Column.MinValue)) < 0) throw new ArgumentException("La valeur doit être supérieure ou égale à " + Display(Convert2(Column.MinValue)).Trim());
+            if (Column.MaxValue != null && c.CompareTo(Convert2(Column.MaxValue)) > 0) throw new ArgumentException("La valeur doit être inférieure ou égale à " + Display(Convert2(Column.MaxValue)).Trim());
         }
 
         /// <summary>Writes the list item (or the unbound value) without events.</summary>
