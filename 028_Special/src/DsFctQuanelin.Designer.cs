@@ -4378,26 +4378,26 @@ namespace Special.DsFctQuanelinTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT NULL AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Rubrique, T.TypeRubrique, T.Libelle, NULL AS LigneTva FROM Rubrique T WHERE (T.TypeRubrique = @TypeRubrique)";
+            this._commandCollection[0].CommandText = "SELECT (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = P.LigneTva AND I.Declaration = @Declaration) AS TauxTva, T.CompteHt, T.CompteTva, T.NatureMarchandise, T.Rubrique, T.TypeRubrique, T.Libelle, P.LigneTva FROM Rubrique T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteTva WHERE (T.TypeRubrique = 10)";
             this._commandCollection[0].CommandType = CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new SqlParameter("@TypeRubrique", SqlDbType.SmallInt));
+            this._commandCollection[0].Parameters.Add(new SqlParameter("@Declaration", SqlDbType.SmallInt));
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsFctQuanelin.RubriqueDataTable dataTable, short TypeRubrique)
+        public virtual int Fill(DsFctQuanelin.RubriqueDataTable dataTable, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.CommandCollection[0].Parameters[0].Value = TypeRubrique;
+            this.CommandCollection[0].Parameters[0].Value = Declaration;
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, true)]
-        public virtual DsFctQuanelin.RubriqueDataTable GetData(short TypeRubrique)
+        public virtual DsFctQuanelin.RubriqueDataTable GetData(short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.CommandCollection[0].Parameters[0].Value = TypeRubrique;
+            this.CommandCollection[0].Parameters[0].Value = Declaration;
             DsFctQuanelin.RubriqueDataTable dataTable = new DsFctQuanelin.RubriqueDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -4689,7 +4689,7 @@ namespace Special.DsFctQuanelinTableAdapters
             this._adapter.DeleteCommand.Parameters.Add(new SqlParameter("@Original_ExerciceFacture", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "ExerciceFacture", DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [EFacClient] ([Modele], [Compte], [CompteEscompte], [CompteTimbre], [CompteTaxeRegionale], [CompteDebours], [NumFacture], [DateFacture], [ExerciceFacture], [Origine], [Timbre], [Debours], [TypeFacture], [Escompte], [TaxeRegionale], [Integration], [ValAffectee], [ValAvoir], [DifFacture], [LibOpr], [AuComptant]) VALUES (@Modele, @Compte, @CompteEscompte, @CompteTimbre, @CompteTaxeRegionale, @CompteDebours, @NumFacture, @DateFacture, @ExerciceFacture, @Origine, @Timbre, @Debours, @TypeFacture, @Escompte, @TaxeRegionale, @Integration, @ValAffectee, @ValAvoir, @DifFacture, @LibOpr, @AuComptant);\r\nSELECT T.Modele, T.Compte, T.CompteEscompte, T.CompteTimbre, T.CompteTaxeRegionale, T.CompteDebours, T.NumFacture, T.DateFacture, T.ExerciceFacture, T.IdOrigine, T.Origine, NULL AS MontantHt, NULL AS MontantTva, T.Timbre, T.Debours, T.TypeFacture, T.Escompte, T.TaxeRegionale, P.Intitule, T.Integration, T.ValAffectee, T.ValAvoir, T.DifFacture, NULL AS MontantTt, T.LibOpr, NULL AS DossierSOLVETRO, T.AuComptant FROM EFacClient T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.NumFacture = @NumFacture) AND (T.ExerciceFacture = @ExerciceFacture)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [EFacClient] ([Modele], [Compte], [CompteEscompte], [CompteTimbre], [CompteTaxeRegionale], [CompteDebours], [NumFacture], [DateFacture], [ExerciceFacture], [Origine], [Timbre], [Debours], [TypeFacture], [Escompte], [TaxeRegionale], [Integration], [ValAffectee], [ValAvoir], [DifFacture], [LibOpr], [AuComptant]) VALUES (@Modele, @Compte, @CompteEscompte, @CompteTimbre, @CompteTaxeRegionale, @CompteDebours, @NumFacture, @DateFacture, @ExerciceFacture, @Origine, @Timbre, @Debours, @TypeFacture, @Escompte, @TaxeRegionale, @Integration, @ValAffectee, @ValAvoir, @DifFacture, @LibOpr, @AuComptant);\r\nSELECT T.Modele, T.Compte, T.CompteEscompte, T.CompteTimbre, T.CompteTaxeRegionale, T.CompteDebours, T.NumFacture, T.DateFacture, T.ExerciceFacture, T.IdOrigine, T.Origine, T.ValHt AS MontantHt, T.ValTva AS MontantTva, T.Timbre, T.Debours, T.TypeFacture, T.Escompte, T.TaxeRegionale, P.Intitule, T.Integration, T.ValAffectee, T.ValAvoir, T.DifFacture, T.ValTt AS MontantTt, T.LibOpr, NULL AS DossierSOLVETRO, T.AuComptant FROM EFacClient T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.NumFacture = @NumFacture) AND (T.ExerciceFacture = @ExerciceFacture)";
             this._adapter.InsertCommand.CommandType = CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Modele", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Modele", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Compte", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Compte", DataRowVersion.Current, false, null, "", "", ""));
@@ -4752,7 +4752,7 @@ namespace Special.DsFctQuanelinTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Modele, T.Compte, T.CompteEscompte, T.CompteTimbre, T.CompteTaxeRegionale, T.CompteDebours, T.NumFacture, T.DateFacture, T.ExerciceFacture, T.IdOrigine, T.Origine, NULL AS MontantHt, NULL AS MontantTva, T.Timbre, T.Debours, T.TypeFacture, T.Escompte, T.TaxeRegionale, P.Intitule, T.Integration, T.ValAffectee, T.ValAvoir, T.DifFacture, NULL AS MontantTt, T.LibOpr, NULL AS DossierSOLVETRO, T.AuComptant FROM EFacClient T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte";
+            this._commandCollection[0].CommandText = "SELECT T.Modele, T.Compte, T.CompteEscompte, T.CompteTimbre, T.CompteTaxeRegionale, T.CompteDebours, T.NumFacture, T.DateFacture, T.ExerciceFacture, T.IdOrigine, T.Origine, T.ValHt AS MontantHt, T.ValTva AS MontantTva, T.Timbre, T.Debours, T.TypeFacture, T.Escompte, T.TaxeRegionale, P.Intitule, T.Integration, T.ValAffectee, T.ValAvoir, T.DifFacture, T.ValTt AS MontantTt, T.LibOpr, NULL AS DossierSOLVETRO, T.AuComptant FROM EFacClient T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 
@@ -5048,26 +5048,26 @@ namespace Special.DsFctQuanelinTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT NULL AS TauxTva, T.Compte, T.Intitule FROM PlanComptable T WHERE (NOT EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type) OR EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type AND T.Compte LIKE RTRIM(plage) + '%'))";
+            this._commandCollection[0].CommandText = "SELECT I.TauxTva, T.Compte, T.Intitule FROM PlanComptable T INNER JOIN CgCommune.dbo.ImprimeTva I ON I.LigneTva = T.LigneTva AND I.Declaration = @Declaration WHERE EXISTS (SELECT 1 FROM TypeCompte C WHERE C.IdTypeCompte = 50 AND T.Compte LIKE RTRIM(C.Plage) + '%')";
             this._commandCollection[0].CommandType = CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new SqlParameter("@type", SqlDbType.SmallInt));
+            this._commandCollection[0].Parameters.Add(new SqlParameter("@Declaration", SqlDbType.SmallInt));
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsFctQuanelin.PlanComptableTvaDataTable dataTable, short type)
+        public virtual int Fill(DsFctQuanelin.PlanComptableTvaDataTable dataTable, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.CommandCollection[0].Parameters[0].Value = type;
+            this.CommandCollection[0].Parameters[0].Value = Declaration;
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, true)]
-        public virtual DsFctQuanelin.PlanComptableTvaDataTable GetData(short type)
+        public virtual DsFctQuanelin.PlanComptableTvaDataTable GetData(short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.CommandCollection[0].Parameters[0].Value = type;
+            this.CommandCollection[0].Parameters[0].Value = Declaration;
             DsFctQuanelin.PlanComptableTvaDataTable dataTable = new DsFctQuanelin.PlanComptableTvaDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
