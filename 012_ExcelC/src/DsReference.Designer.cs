@@ -3077,29 +3077,29 @@ namespace ExcelC.DsReferenceTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Compte, T.Intitule, T.LigneTva, NULL AS TauxTva FROM PlanComptable T WHERE (T.Compte LIKE @prefix + '%') AND (NOT EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type) OR EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @type AND T.Compte LIKE RTRIM(plage) + '%'))";
+            this._commandCollection[0].CommandText = "SELECT T.Compte, T.Intitule, T.LigneTva, (SELECT I.TauxTva FROM CgCommune.dbo.ImprimeTva I WHERE I.LigneTva = T.LigneTva AND I.Declaration = @Declaration) AS TauxTva FROM PlanComptable T WHERE (T.Compte LIKE @prefix + '%')";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@prefix", SqlDbType.NVarChar));
-            this._commandCollection[0].Parameters.Add(new SqlParameter("@type", SqlDbType.SmallInt));
+            this._commandCollection[0].Parameters.Add(new SqlParameter("@Declaration", SqlDbType.SmallInt));
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
-        public virtual int Fill(DsReference.PlanComptableTvaDataTable dataTable, string prefix, short type)
+        public virtual int Fill(DsReference.PlanComptableTvaDataTable dataTable, string prefix, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.CommandCollection[0].Parameters[0].Value = ((object)prefix) ?? DBNull.Value;
-            this.CommandCollection[0].Parameters[1].Value = type;
+            this.CommandCollection[0].Parameters[1].Value = Declaration;
             if (this.ClearBeforeFill)
                 dataTable.Clear();
             return this.Adapter.Fill(dataTable);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, true)]
-        public virtual DsReference.PlanComptableTvaDataTable GetData(string prefix, short type)
+        public virtual DsReference.PlanComptableTvaDataTable GetData(string prefix, short Declaration)
         {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.CommandCollection[0].Parameters[0].Value = ((object)prefix) ?? DBNull.Value;
-            this.CommandCollection[0].Parameters[1].Value = type;
+            this.CommandCollection[0].Parameters[1].Value = Declaration;
             DsReference.PlanComptableTvaDataTable dataTable = new DsReference.PlanComptableTvaDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

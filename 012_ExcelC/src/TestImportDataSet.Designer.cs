@@ -2531,7 +2531,7 @@ namespace ExcelC.TestImportDataSetTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Compte, NULL AS InexisteCompteClient, T.Modele, NULL AS ModeleInexistant, T.NumFacture, T.DateFacture, NULL AS HtTvaInexistant, T.IdImport, T.Traitee, T.ExerciceFacture, T.CompteTimbre, T.Timbre, T.CompteDebours, T.Debours, T.CompteEscompte, T.Escompte, T.CompteTaxeRegionale, T.TaxeRegionale, P.Intitule, T.Libelle, NULL AS ModeleInexistant1, NULL AS Client FROM ImpFacClient T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte";
+            this._commandCollection[0].CommandText = "SELECT T.Compte, NULL AS InexisteCompteClient, T.Modele, NULL AS ModeleInexistant, T.NumFacture, T.DateFacture, NULL AS HtTvaInexistant, T.IdImport, T.Traitee, T.ExerciceFacture, T.CompteTimbre, T.Timbre, T.CompteDebours, T.Debours, T.CompteEscompte, T.Escompte, T.CompteTaxeRegionale, T.TaxeRegionale, P.Intitule, T.Libelle, NULL AS ModeleInexistant1, (SELECT MAX(M.Client) FROM ImpMvtFacClient M WHERE M.IdImport = T.IdImport) AS Client FROM ImpFacClient T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 
