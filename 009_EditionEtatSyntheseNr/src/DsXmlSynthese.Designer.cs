@@ -3329,7 +3329,7 @@ namespace EditionEtatSyntheseNr.DsXmlSyntheseTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.IdOrigine, a.Reference, r.Libelle, r.CompteImmobilisation, a.DateAcquisition, a.DateVirement AS DateCession, a.VOAcquisition AS ValeurOrigine, a.CumAmrtAcquisition AS CumulAmortissement, CAST(NULL AS decimal(18, 2)) AS ProduitCession FROM dbo.Acquisition a INNER JOIN dbo.Reference r ON r.Reference = a.Reference WHERE (a.DateVirement BETWEEN @DateDebut AND @DateFin)";
+            this._commandCollection[0].CommandText = "SELECT c.IdOrigine, c.Reference, r.Libelle, r.CompteImmobilisation, a.DateAcquisition, c.DateCession, c.ValeurOrigine, c.CumulAmortissement, c.ProduitCession FROM dbo.Cession c INNER JOIN dbo.Reference r ON r.Reference = c.Reference LEFT OUTER JOIN dbo.Acquisition a ON a.IdOrigine = c.IdOrigineAcquisition WHERE (c.DateCession BETWEEN @DateDebut AND @DateFin)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateDebut", SqlDbType.DateTime));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));
