@@ -3977,7 +3977,7 @@ namespace Special.DsFctQuanelinTableAdapters
             this._adapter.DeleteCommand.Parameters.Add(new SqlParameter("@Original_IdMvtFacClient", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdMvtFacClient", DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [MvtFacClient] ([Rubrique], [TauxTva], [CompteHt], [CompteTva], [IdOrigine], [Origine], [NatureMarchandise], [MontantHt], [MontantTva], [Libelle]) VALUES (@Rubrique, @TauxTva, @CompteHt, @CompteTva, @IdOrigine, @Origine, @NatureMarchandise, @MontantHt, @MontantTva, @Libelle);\r\nSELECT T.Rubrique, T.TauxTva, T.CompteHt, T.CompteTva, T.IdOrigine, T.Origine, T.NatureMarchandise, T.IdMvtFacClient, T.MontantHt, T.MontantTva, T.Libelle, NULL AS MontantTTC FROM MvtFacClient T WHERE (T.IdMvtFacClient = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [MvtFacClient] ([Rubrique], [TauxTva], [CompteHt], [CompteTva], [IdOrigine], [Origine], [NatureMarchandise], [MontantHt], [MontantTva], [Libelle]) VALUES (@Rubrique, @TauxTva, @CompteHt, @CompteTva, @IdOrigine, @Origine, @NatureMarchandise, @MontantHt, @MontantTva, @Libelle);\r\nSELECT T.Rubrique, T.TauxTva, T.CompteHt, T.CompteTva, T.IdOrigine, T.Origine, T.NatureMarchandise, T.IdMvtFacClient, T.MontantHt, T.MontantTva, T.Libelle, ISNULL(T.MontantHt, 0) + ISNULL(T.MontantTva, 0) AS MontantTTC FROM MvtFacClient T WHERE (T.IdMvtFacClient = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Rubrique", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Rubrique", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@TauxTva", SqlDbType.Decimal, 0, ParameterDirection.Input, 0, 0, "TauxTva", DataRowVersion.Current, false, null, "", "", ""));
@@ -4017,7 +4017,7 @@ namespace Special.DsFctQuanelinTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Rubrique, T.TauxTva, T.CompteHt, T.CompteTva, T.IdOrigine, T.Origine, T.NatureMarchandise, T.IdMvtFacClient, T.MontantHt, T.MontantTva, T.Libelle, NULL AS MontantTTC FROM MvtFacClient T";
+            this._commandCollection[0].CommandText = "SELECT T.Rubrique, T.TauxTva, T.CompteHt, T.CompteTva, T.IdOrigine, T.Origine, T.NatureMarchandise, T.IdMvtFacClient, T.MontantHt, T.MontantTva, T.Libelle, ISNULL(T.MontantHt, 0) + ISNULL(T.MontantTva, 0) AS MontantTTC FROM MvtFacClient T";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 

@@ -56,6 +56,7 @@ namespace Cg.Tests.Special
                 Assert.Empty(boites.Textes);
                 f = ds.EFacClient.First(r => r.NumFacture.Trim() == "S-V1");
                 Assert.Equal(new[] { 1000m, 200m, 1200m }, new[] { f.MontantHt, f.MontantTva, f.MontantTt });
+                Assert.Equal(1200m, ds.MvtFacClient.Single(l => l.IdOrigine == f.IdOrigine).MontantTTC);
             }
         }
 
