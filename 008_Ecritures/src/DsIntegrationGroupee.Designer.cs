@@ -933,7 +933,7 @@ namespace Ecritures.DsIntegrationGroupeeTableAdapters
             this._adapter.DeleteCommand.Parameters.Add(new SqlParameter("@Original_Caisse", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "Caisse", DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Caisse] ([Libelle], [CompteCaisse], [JournalCaisse]) VALUES (@Libelle, @CompteCaisse, @JournalCaisse);\r\nSELECT T.Caisse, T.Libelle, T.CompteCaisse, T.JournalCaisse, NULL AS Modele FROM Caisse T WHERE (T.Caisse = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Caisse] ([Libelle], [CompteCaisse], [JournalCaisse]) VALUES (@Libelle, @CompteCaisse, @JournalCaisse);\r\nSELECT T.Caisse, T.Libelle, T.CompteCaisse, T.JournalCaisse, CONVERT(nvarchar(20), T.Caisse) AS Modele FROM Caisse T WHERE (T.Caisse = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Libelle", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Libelle", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@CompteCaisse", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "CompteCaisse", DataRowVersion.Current, false, null, "", "", ""));
@@ -958,7 +958,7 @@ namespace Ecritures.DsIntegrationGroupeeTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Caisse, T.Libelle, T.CompteCaisse, T.JournalCaisse, NULL AS Modele FROM Caisse T";
+            this._commandCollection[0].CommandText = "SELECT T.Caisse, T.Libelle, T.CompteCaisse, T.JournalCaisse, CONVERT(nvarchar(20), T.Caisse) AS Modele FROM Caisse T";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 
@@ -1093,7 +1093,7 @@ namespace Ecritures.DsIntegrationGroupeeTableAdapters
             this._adapter.DeleteCommand.Parameters.Add(new SqlParameter("@Original_IdCompteBancaire", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "IdCompteBancaire", DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompteBancaire] ([IdCompteBancaire], [Libelle], [RIB], [CompteBanque], [NumCompteBancaire], [JournalBanque]) VALUES (@IdCompteBancaire, @Libelle, @RIB, @CompteBanque, @NumCompteBancaire, @JournalBanque);\r\nSELECT T.IdCompteBancaire, T.Libelle, T.RIB, T.CompteBanque, T.NumCompteBancaire, T.JournalBanque, NULL AS Modele FROM CompteBancaire T WHERE (T.IdCompteBancaire = @IdCompteBancaire)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompteBancaire] ([IdCompteBancaire], [Libelle], [RIB], [CompteBanque], [NumCompteBancaire], [JournalBanque]) VALUES (@IdCompteBancaire, @Libelle, @RIB, @CompteBanque, @NumCompteBancaire, @JournalBanque);\r\nSELECT T.IdCompteBancaire, T.Libelle, T.RIB, T.CompteBanque, T.NumCompteBancaire, T.JournalBanque, CONVERT(nvarchar(20), T.IdCompteBancaire) AS Modele FROM CompteBancaire T WHERE (T.IdCompteBancaire = @IdCompteBancaire)";
             this._adapter.InsertCommand.CommandType = CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@IdCompteBancaire", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "IdCompteBancaire", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Libelle", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Libelle", DataRowVersion.Current, false, null, "", "", ""));
@@ -1124,7 +1124,7 @@ namespace Ecritures.DsIntegrationGroupeeTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdCompteBancaire, T.Libelle, T.RIB, T.CompteBanque, T.NumCompteBancaire, T.JournalBanque, NULL AS Modele FROM CompteBancaire T";
+            this._commandCollection[0].CommandText = "SELECT T.IdCompteBancaire, T.Libelle, T.RIB, T.CompteBanque, T.NumCompteBancaire, T.JournalBanque, CONVERT(nvarchar(20), T.IdCompteBancaire) AS Modele FROM CompteBancaire T";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 
