@@ -42,7 +42,7 @@ namespace Cg.Tests.Ecritures
                 Session.Champ<global::SaisiedeBase.DsChq>(modeles, "DsChq").EModeleCheque.AddEModeleChequeRow("ZLIQ", 100, "Modèle test", "5111000000", "  BQ", "5111000000", "  BQ", "  OD", 1);
                 Session.Champ<Button>(modeles, "btnValider").PerformClick();
             }
-            Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant) values (50, 30, 20, 'TSTLIQ1', @p0, '3421000001', 700)", new DateTime(2026, 5, 4));
+            Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, LibOpr, DateEncaisRegl, CompteClient, Montant) values (50, 30, 20, 'TSTLIQ1', 'Chèque TSTLIQ1', @p0, '3421000001', 700)", new DateTime(2026, 5, 4));
             int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTLIQ1'"));
             Integrer(30, "ZLIQ");
             // Liquidation, as Chèques en portefeuille > Liquidation records it
@@ -79,7 +79,7 @@ namespace Cg.Tests.Ecritures
                 Session.Champ<global::Gestion.DsEap>(modeles, "dsEap").EModeleEAP.AddEModeleEAPRow("ZLIQ", 10, "Modèle test", "4415000000", "  BQ", "  OD", null, 1);
                 modeles.Enregistrer();
             }
-            Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteFournisseur, Montant) values (50, 50, 30, 'TSTLIQ2', @p0, '4411000001', 450)", new DateTime(2026, 5, 6));
+            Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, LibOpr, DateEncaisRegl, CompteFournisseur, Montant) values (50, 50, 30, 'TSTLIQ2', 'Effet TSTLIQ2', @p0, '4411000001', 450)", new DateTime(2026, 5, 6));
             int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTLIQ2'"));
             Regler(50, "ZLIQ");
             // Liquidation, as Effets à payer > Liquidation records it
