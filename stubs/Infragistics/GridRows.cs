@@ -104,8 +104,13 @@ namespace Infragistics.Win.UltraWinGrid
         public void Refresh(RefreshRow how) { Grid.Version++; Grid.OnDataChanged(); }
         public void Refresh(RefreshRow how, bool recursive) { Refresh(how); }
 
-        /// <summary>Adds an item to the list behind this collection (the add row), raising BeforeRowInsert and AfterRowInsert.</summary>
-        internal UltraGridRow AddNewRow()
+        UltraGridRow template;
+        /// <summary>The add row at the bottom as long as nothing is typed in it: an add row with no item in the list.</summary>
+        internal UltraGridRow Template { get { return template ?? (template = new UltraGridRow(this, null) { IsAddRow = true, IsTemplate = true }); } }
+
+        /// <summary>Adds an item to the list behind this collection (the add row), raising BeforeRowInsert and AfterRowInsert;
+        /// the template given becomes the row of that item.</summary>
+        internal UltraGridRow AddNewRow(UltraGridRow from = null)
         {
             var before = new BeforeRowInsertEventArgs(Band, parent);
             Grid.RaiseBeforeRowInsert(before);
@@ -115,9 +120,11 @@ namespace Infragistics.Win.UltraWinGrid
             Grid.SummariesChanged(this, true);
             var item = bl.AddNew();
             if (parent != null) Adding = bl;
+            if (from != null) { from.ListObject = item; from.IsTemplate = false; cache[KeyOf(item)] = from; template = null; }
             Grid.Version++;
             var row = Items.FirstOrDefault(r => r.ListObject == item || KeyOf(r.ListObject) == KeyOf(item));
             if (row == null) return null;
+            if (row == from) Grid.RaiseInitializeRow(row);
             row.IsAddRow = true;
             foreach (var c in Band.Columns)
                 if (c.DefaultCellValue != null && c.IsBound) row.Cells[c].Store(c.DefaultCellValue);
@@ -207,6 +214,7 @@ namespace Infragistics.Win.UltraWinGrid
         public CellsCollection Cells { get; }
         public ChildBandsCollection ChildBands { get; }
         public bool IsAddRow { get; internal set; }
+        internal bool IsTemplate;   // the add row at the bottom, entered and untouched: no item in the list yet
         public bool IsFilterRow { get { return false; } }
         public bool IsActiveRow { get { return Grid.ActiveRow == this; } }
         public bool IsFilteredOut { get { return !Band.ColumnFilters.Passes(this); } }
@@ -254,7 +262,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// (a row whose item is gone from its list is not committed).</summary>
         public bool Update()
         {
-            if (!DataChanged && !IsAddRow || IsDeleted) return true;
+            if (!DataChanged && !IsAddRow || IsDeleted || IsTemplate) return true;
             var e = new CancelableRowEventArgs(this);
             Grid.RaiseBeforeRowUpdate(e);
             if (e.Cancel) return false;
@@ -272,7 +280,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Drops the pending changes of this row (the add row goes away).</summary>
         internal void CancelUpdate()
         {
-            if (!DataChanged && !IsAddRow) return;
+            if (!DataChanged && !IsAddRow || IsTemplate) return;
             var ed = ListObject as IEditableObject;
             if (ed != null) ed.CancelEdit();
             foreach (var c in Cells.Created)
@@ -417,6 +425,8 @@ namespace Infragistics.Win.UltraWinGrid
             object newValue;
             try { newValue = Convert2(value); }
             catch (Exception ex) { if (events && grid.RaiseCellDataError(this, ex)) return false; throw; }
+            // a value written in the template makes its row (BeforeRowInsert, AfterRowInsert)
+            if (Row.IsTemplate && Column.IsBound && Row.ParentCollection.AddNewRow(Row) == null) return false;
             if (events)
             {
                 var e = new BeforeCellUpdateEventArgs(this, newValue);

@@ -90,6 +90,19 @@ namespace Infragistics.Win.UltraWinGrid
             v.KeyDown += (s, e) => { if (IsDropKey(e) && !v.IsCurrentCellInEditMode && ShowList(v)) e.Handled = true; };
         }
 
+        /// <summary>Escape in edit cancels the cell's edit (the view keeps the keys: Mono's drops the focus with its editor);
+        /// out of edit, it cancels the new row: the row added from the template goes away.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            var r = ActiveRow;
+            if (keyData == Keys.Escape && EditingView.IsCurrentCellInEditMode) { var v = EditingView; ExitEdit(false); v.Focus(); return true; }
+            if (keyData != Keys.Escape || r == null || !r.IsAddRow || r.IsTemplate) return base.ProcessCmdKey(ref msg, keyData);
+            if (ActiveCell != null && ActiveCell.Row == r) Deactivated = ActiveCell;
+            r.CancelUpdate();
+            ActiveRow = null;
+            return true;
+        }
+
         public override ContextMenuStrip ContextMenuStrip { get { return base.ContextMenuStrip; } set { base.ContextMenuStrip = value; view.ContextMenuStrip = value; childView.ContextMenuStrip = value; } }
 
         // ---- events the project handles ----
@@ -357,7 +370,7 @@ namespace Infragistics.Win.UltraWinGrid
                 view.Rows[k].Tag = r;
                 if (r.Activation != Activation.AllowEdit) view.Rows[k].ReadOnly = true;
             }
-            if (addRow) view.Rows[view.Rows.Add()].Tag = AddRowMark;
+            if (addRow) view.Rows[view.Rows.Add()].Tag = ActiveRow != null && ActiveRow.IsTemplate && ActiveRow.ParentCollection == rows ? ActiveRow : AddRowMark;
             if (ActiveRow == null) view.CurrentCell = null;
             else SyncCurrentCell(view);
             if (addRow && addCol >= 0 && addCol < view.Columns.Count && ActiveRow == shownParent) view.CurrentCell = view.Rows[view.Rows.Count - 1].Cells[addCol];
@@ -436,34 +449,27 @@ namespace Infragistics.Win.UltraWinGrid
             if (view.CurrentCell != null) view.CurrentCell.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band);
         }
 
-        UltraGridRow entered;   // the add row that the user entered and has typed nothing in yet
-
-        /// <summary>Entering the add row at the bottom commits the row left, then adds the row (BeforeRowInsert, AfterRowInsert),
-        /// whose cells are then active as any other's; left with nothing typed in it, it goes away again.</summary>
+        /// <summary>Entering the add row at the bottom commits the row left; the add row stays a template (an add row with no
+        /// item in the list) whose cells are active as any other's, until a value is typed in it: the row is added then
+        /// (BeforeRowInsert, AfterRowInsert). Left with nothing typed in it, nothing was added.</summary>
         void EnterAddRow(DataGridView view)
         {
             var vrow = view.CurrentRow;
-            if (ActiveRow != null && ActiveRow != entered && ActiveRow.DataChanged && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update())
+            if (ActiveRow != null && !ActiveRow.IsTemplate && ActiveRow.DataChanged && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update())
             {
                 BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); }));
                 return;
             }
-            UltraGridRow added;
-            filling = true;
-            try { added = ((RowsCollection)view.Tag).AddNewRow(); } finally { filling = false; }
-            if (added == null) return;
-            vrow.Tag = added;
-            entered = added;
-            filling = true;
-            try { view.Rows[view.Rows.Add()].Tag = AddRowMark; } finally { filling = false; }
+            vrow.Tag = ((RowsCollection)view.Tag).Template;
         }
 
+        /// <summary>The template left untouched for another row: its line is the add row again, its cell is left unchecked.</summary>
         void DropEntered(UltraGridRow next)
         {
-            var r = entered;
-            if (r == null || r == next) return;
-            entered = null;
-            if (r.IsAddRow) r.CancelUpdate();
+            var r = base.ActiveRow;
+            if (r == null || r == next || !r.IsTemplate) return;
+            if (ActiveCell != null && ActiveCell.Row == r) Deactivated = ActiveCell;
+            foreach (var v in new[] { view, childView }) foreach (DataGridViewRow vr in v.Rows) if (vr.Tag == r) vr.Tag = AddRowMark;
         }
 
         public override UltraGridRow ActiveRow { get { return base.ActiveRow; } set { DropEntered(value); base.ActiveRow = value; } }
@@ -473,12 +479,13 @@ namespace Infragistics.Win.UltraWinGrid
             var view = (DataGridView)sender;
             if (filling || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var vrow = view.Rows[e.RowIndex];
-            if (vrow.Tag == AddRowMark)
+            if (vrow.Tag == AddRowMark || vrow.Tag is UltraGridRow && ((UltraGridRow)vrow.Tag).IsTemplate)
             {
+                if (Convert.ToString(vrow.Cells[e.ColumnIndex].Value).Length == 0) return;   // nothing typed: it stays the template
                 // the first value typed in the add row at the bottom: the row joins the list now (BeforeRowInsert, AfterRowInsert)
                 UltraGridRow added;
                 filling = true;
-                try { added = ((RowsCollection)view.Tag).AddNewRow(); } finally { filling = false; }
+                try { added = ((RowsCollection)view.Tag).AddNewRow(vrow.Tag as UltraGridRow); } finally { filling = false; }
                 if (added == null) { BeginInvoke((MethodInvoker)Fill); return; }
                 vrow.Tag = added;
                 filling = true;
@@ -486,7 +493,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
             var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
-            if (cell.Row == entered) entered = null;
             var dc = view.Columns[e.ColumnIndex];
             object raw = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             object v = raw;
@@ -545,8 +551,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (filling || e.RowIndex < 0 || e.RowIndex >= view.Rows.Count) return;
             var r = view.Rows[e.RowIndex].Tag as UltraGridRow;
             // the cell left is asked first (BeforeCellDeactivate): a row whose cell is kept is not committed
+            if (r != null && r.IsTemplate) { DropEntered(null); return; }
             if (r != null && ActiveCell != null && ActiveCell.Row == r && !LeaveCell()) { e.Cancel = true; return; }
-            if (r == entered) return;
             if (r != null && (r.DataChanged || r.IsAddRow) && UpdateMode != UpdateMode.OnUpdate && !r.Update()) e.Cancel = true;
         }
 

@@ -79,7 +79,8 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 if (activeCell == value) return;
-                if (activeCell != null && activeCell != Deactivated)
+                // the template left for another row is left unchecked (nothing was typed in it)
+                if (activeCell != null && activeCell != Deactivated && !(activeCell.Row.IsTemplate && (value == null || value.Row != activeCell.Row)))
                 {
                     var d = new CancelEventArgs();
                     RaiseBeforeCellDeactivate(d);
