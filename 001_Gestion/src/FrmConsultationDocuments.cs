@@ -81,7 +81,7 @@ namespace Gestion
             btnValider1.Visible = Table != null;
             // A screen whose table numbers its new rows enters documents: its grid has the add row
             // (the differences screens only edit the documents listed).
-            if (Identite != null) grid.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.Yes;
+            if (Identite != null) grid.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom;
             // The accounts of the type, as the adapters' account lists read them: a Plage is a prefix
             // ("4411") or a range of first digits ("1-3"); a type with no row, or 0, takes them all.
             string sql = "SELECT T.Compte, T.Intitule FROM PlanComptable T WHERE (@TypeCompte = 0) OR (NOT EXISTS (SELECT 1 FROM TypeCompte WHERE IdTypeCompte = @TypeCompte)) "

@@ -60,7 +60,7 @@ namespace Canevas_SE
         {
             CmbEtat.Visible = lblEtat.Visible = ColonneEtat != null;
             BtnValider.Visible = !Consultation;
-            if (!Consultation) Grille.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.Yes;
+            if (!Consultation) Grille.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom;
             if (ColonneEtat != null)
             {
                 SqlDataAdapter etats = new SqlDataAdapter("SELECT IdEtat, Etat, Libelle FROM dbo.EEtatSynth WHERE (ModeleNormalSimplifie = @Modele) ORDER BY OrdreAffichage", ConnectionCommune);

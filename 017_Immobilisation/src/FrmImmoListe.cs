@@ -71,7 +71,7 @@ namespace Immobilisation
             }
             btnTout.Visible = btnRien.Visible = Selection != null;
             btnValider1.Visible = Selection != null || Table != null;
-            if (Table != null) grid.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;
+            if (Table != null) grid.DisplayLayout.Override.AllowAddNew = AllowAddNew.TemplateOnBottom;
             txtDateDebut.Value = ClasseStatic.DateDebutExercice > DateTimePicker.MinimumDateTime ? ClasseStatic.DateDebutExercice : DateTime.Today;
             txtDateFin.Value = ClasseStatic.DateFinExercice > DateTimePicker.MinimumDateTime ? ClasseStatic.DateFinExercice : DateTime.Today;
         }

@@ -61,7 +61,7 @@ namespace Infragistics.Win.UltraWinGrid
                         if (!cache.TryGetValue(key, out r)) { r = new UltraGridRow(this, item); cache[key] = r; created.Add(r); }
                         r.ListObject = item; r.ListIndex = i;
                         seen.Add(key);
-                        fresh.Add(r);
+                        if (!r.IsTemplate) fresh.Add(r);   // the template is not among the rows until it is inserted
                     }
                 foreach (var k in cache.Keys.Where(k => !seen.Contains(k)).ToList()) cache.Remove(k);
                 var sort = Band.SortedColumns.Where(c => c.Band == Band).ToList();
@@ -104,35 +104,49 @@ namespace Infragistics.Win.UltraWinGrid
         public void Refresh(RefreshRow how) { Grid.Version++; Grid.OnDataChanged(); }
         public void Refresh(RefreshRow how, bool recursive) { Refresh(how); }
 
-        UltraGridRow template;
-        /// <summary>The add row at the bottom as long as nothing is typed in it: an add row with no item in the list.</summary>
-        internal UltraGridRow Template { get { return template ?? (template = new UltraGridRow(this, null) { IsAddRow = true, IsTemplate = true }); } }
+        /// <summary>Adds an item to the list behind this collection (the add row), raising BeforeRowInsert and AfterRowInsert.</summary>
+        internal UltraGridRow AddNewRow() { return AddNewRow(false); }
 
-        /// <summary>Adds an item to the list behind this collection (the add row), raising BeforeRowInsert and AfterRowInsert;
-        /// the template given becomes the row of that item.</summary>
-        internal UltraGridRow AddNewRow(UltraGridRow from = null)
+        /// <summary>Adds an item to the list behind this collection; as a template (the add row entered, untouched) the row
+        /// raises BeforeRowInsert and AfterRowInsert with its first value (Insert).</summary>
+        internal UltraGridRow AddNewRow(bool template)
         {
             var before = new BeforeRowInsertEventArgs(Band, parent);
-            Grid.RaiseBeforeRowInsert(before);
+            if (!template) Grid.RaiseBeforeRowInsert(before);
             if (before.Cancel) return null;
             var bl = List as IBindingList;
             if (bl == null) return null;
-            Grid.SummariesChanged(this, true);
+            if (!template) Grid.SummariesChanged(this, true);
             var item = bl.AddNew();
             if (parent != null) Adding = bl;
-            if (from != null) { from.ListObject = item; from.IsTemplate = false; cache[KeyOf(item)] = from; template = null; }
             Grid.Version++;
             var row = Items.FirstOrDefault(r => r.ListObject == item || KeyOf(r.ListObject) == KeyOf(item));
             if (row == null) return null;
-            if (row == from) Grid.RaiseInitializeRow(row);
-            row.IsAddRow = true;
+            row.IsAddRow = true; row.IsTemplate = template;
+            if (template) Grid.Version++;
             foreach (var c in Band.Columns)
                 if (c.DefaultCellValue != null && c.IsBound) row.Cells[c].Store(c.DefaultCellValue);
             Grid.ActiveRow = row;
+            if (Grid.ActiveRow != row) { row.CancelUpdate(); return null; }   // the cell left was kept
+            if (!template) Grid.RaiseAfterRowInsert(new RowEventArgs(row));
+            if (!template) Grid.SummariesChanged(this, false);
+            Grid.OnDataChanged();
+            return row;
+        }
+
+        /// <summary>The template's first value inserts its row (BeforeRowInsert, AfterRowInsert); false when the screen refuses it.</summary>
+        internal bool Insert(UltraGridRow row)
+        {
+            var before = new BeforeRowInsertEventArgs(Band, parent);
+            Grid.RaiseBeforeRowInsert(before);
+            if (before.Cancel) return false;
+            Grid.SummariesChanged(this, true);
+            row.IsTemplate = false;
+            Grid.Version++;
             Grid.RaiseAfterRowInsert(new RowEventArgs(row));
             Grid.SummariesChanged(this, false);
             Grid.OnDataChanged();
-            return row;
+            return true;
         }
 
         Dictionary<SummarySettings, object> lastSummaries;
@@ -214,7 +228,7 @@ namespace Infragistics.Win.UltraWinGrid
         public CellsCollection Cells { get; }
         public ChildBandsCollection ChildBands { get; }
         public bool IsAddRow { get; internal set; }
-        internal bool IsTemplate;   // the add row at the bottom, entered and untouched: no item in the list yet
+        internal bool IsTemplate;   // the add row at the bottom, entered and untouched: not inserted, not committed
         public bool IsFilterRow { get { return false; } }
         public bool IsActiveRow { get { return Grid.ActiveRow == this; } }
         public bool IsFilteredOut { get { return !Band.ColumnFilters.Passes(this); } }
@@ -280,7 +294,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Drops the pending changes of this row (the add row goes away).</summary>
         internal void CancelUpdate()
         {
-            if (!DataChanged && !IsAddRow || IsTemplate) return;
+            if (!DataChanged && !IsAddRow) return;
             var ed = ListObject as IEditableObject;
             if (ed != null) ed.CancelEdit();
             foreach (var c in Cells.Created)
@@ -425,8 +439,8 @@ namespace Infragistics.Win.UltraWinGrid
             object newValue;
             try { newValue = Convert2(value); }
             catch (Exception ex) { if (events && grid.RaiseCellDataError(this, ex)) return false; throw; }
-            // a value written in the template makes its row (BeforeRowInsert, AfterRowInsert)
-            if (Row.IsTemplate && Column.IsBound && Row.ParentCollection.AddNewRow(Row) == null) return false;
+            // a value written in the template inserts its row (BeforeRowInsert, AfterRowInsert)
+            if (Row.IsTemplate && !Row.ParentCollection.Insert(Row)) return false;
             if (events)
             {
                 var e = new BeforeCellUpdateEventArgs(this, newValue);

@@ -33,6 +33,14 @@ namespace Infragistics.Win.UltraWinGrid
             Hook(view);
             Hook(childView);
             view.Enter += (s, e) => OnEnter(e);
+            // the active cell is left (BeforeCellDeactivate) as the focus leaves the grid's rows: a cell that the screen keeps
+            // keeps the focus, and is asked again when the focus comes back
+            foreach (var v in new[] { view, childView })
+            {
+                v.Validating += (s, e) => { if (!filling && !LeaveCell()) e.Cancel = true; };
+                var w = v;
+                w.Enter += (s, e) => { if (ActiveCell != null && Deactivated == ActiveCell && ViewOf(ActiveCell.Row) == w) Deactivated = null; };
+            }
             // a row is committed when the user leaves it: the first band's row on entering the child rows (its new child rows
             // need it in its list) or when the focus leaves the first band's rows, a child row when the focus leaves the child rows
             // (a row that its commit refuses on leaving the grid drops its changes, as RowUpdateCancelAction's default says)
@@ -96,7 +104,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var r = ActiveRow;
             if (keyData == Keys.Escape && EditingView.IsCurrentCellInEditMode) { var v = EditingView; ExitEdit(false); v.Focus(); return true; }
-            if (keyData != Keys.Escape || r == null || !r.IsAddRow || r.IsTemplate) return base.ProcessCmdKey(ref msg, keyData);
+            if (keyData != Keys.Escape || r == null || !r.IsAddRow) return base.ProcessCmdKey(ref msg, keyData);
             if (ActiveCell != null && ActiveCell.Row == r) Deactivated = ActiveCell;
             r.CancelUpdate();
             ActiveRow = null;
@@ -353,7 +361,8 @@ namespace Infragistics.Win.UltraWinGrid
                     if (band.SortedColumns.Contains(c)) dc.HeaderCell.SortGlyphDirection = c.SortIndicator == SortIndicator.Descending ? SortOrder.Descending : SortOrder.Ascending;
             }
             var add = DisplayLayout.Override.AllowAddNew != AllowAddNew.Default ? DisplayLayout.Override.AllowAddNew : band.Override.AllowAddNew;
-            bool addRow = add != AllowAddNew.No && add != AllowAddNew.Default && rows != null && rows.List is IBindingList && ((IBindingList)rows.List).AllowNew;
+            // AllowAddNew.Yes adds rows through the AddNewBox: the add row at the bottom stands for its button
+            bool addRow = add != AllowAddNew.No && add != AllowAddNew.Default && (add != AllowAddNew.Yes || !DisplayLayout.AddNewBox.Hidden) && rows != null && rows.List is IBindingList && ((IBindingList)rows.List).AllowNew;
             view.AllowUserToAddRows = false;
             var del = band.Override.AllowDelete != DefaultableBoolean.Default ? band.Override.AllowDelete : DisplayLayout.Override.AllowDelete;
             view.AllowUserToDeleteRows = del != DefaultableBoolean.False;
@@ -449,26 +458,29 @@ namespace Infragistics.Win.UltraWinGrid
             if (view.CurrentCell != null) view.CurrentCell.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band);
         }
 
-        /// <summary>Entering the add row at the bottom commits the row left; the add row stays a template (an add row with no
-        /// item in the list) whose cells are active as any other's, until a value is typed in it: the row is added then
-        /// (BeforeRowInsert, AfterRowInsert). Left with nothing typed in it, nothing was added.</summary>
+        /// <summary>Entering the add row at the bottom commits the row left, then adds the row as a template: its cells are
+        /// active as any other's, and it is inserted (BeforeRowInsert, AfterRowInsert) with the first value typed in it.
+        /// Left with nothing typed in it, it goes away again unchecked.</summary>
         void EnterAddRow(DataGridView view)
         {
             var vrow = view.CurrentRow;
-            if (ActiveRow != null && !ActiveRow.IsTemplate && ActiveRow.DataChanged && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update())
+            if (!LeaveCell() || ActiveRow != null && ActiveRow.DataChanged && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update())
             {
                 BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); }));
                 return;
             }
-            vrow.Tag = ((RowsCollection)view.Tag).Template;
+            UltraGridRow added;
+            filling = true;
+            try { added = ((RowsCollection)view.Tag).AddNewRow(true); } finally { filling = false; }
+            if (added != null) vrow.Tag = added;
         }
 
-        /// <summary>The template left untouched for another row: its line is the add row again, its cell is left unchecked.</summary>
         void DropEntered(UltraGridRow next)
         {
             var r = base.ActiveRow;
             if (r == null || r == next || !r.IsTemplate) return;
             if (ActiveCell != null && ActiveCell.Row == r) Deactivated = ActiveCell;
+            r.CancelUpdate();
             foreach (var v in new[] { view, childView }) foreach (DataGridViewRow vr in v.Rows) if (vr.Tag == r) vr.Tag = AddRowMark;
         }
 
@@ -479,13 +491,12 @@ namespace Infragistics.Win.UltraWinGrid
             var view = (DataGridView)sender;
             if (filling || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var vrow = view.Rows[e.RowIndex];
-            if (vrow.Tag == AddRowMark || vrow.Tag is UltraGridRow && ((UltraGridRow)vrow.Tag).IsTemplate)
+            if (vrow.Tag == AddRowMark)
             {
-                if (Convert.ToString(vrow.Cells[e.ColumnIndex].Value).Length == 0) return;   // nothing typed: it stays the template
                 // the first value typed in the add row at the bottom: the row joins the list now (BeforeRowInsert, AfterRowInsert)
                 UltraGridRow added;
                 filling = true;
-                try { added = ((RowsCollection)view.Tag).AddNewRow(vrow.Tag as UltraGridRow); } finally { filling = false; }
+                try { added = ((RowsCollection)view.Tag).AddNewRow(); } finally { filling = false; }
                 if (added == null) { BeginInvoke((MethodInvoker)Fill); return; }
                 vrow.Tag = added;
                 filling = true;
@@ -495,6 +506,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (cell == null) return;
             var dc = view.Columns[e.ColumnIndex];
             object raw = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            if (cell.Row.IsTemplate && Convert.ToString(raw).Length == 0) return;   // nothing typed: it stays a template
             object v = raw;
             UltraGridRow pick = null;   // the row of the cell's combo that the text names: it becomes the combo's row
             if (!(dc is DataGridViewCheckBoxColumn))
@@ -506,12 +518,16 @@ namespace Infragistics.Win.UltraWinGrid
                 else if (ComboOf(cell) != null && (pick = ComboOf(cell).RowFor(text)) != null) { v = ComboOf(cell).ValueOfRow(pick); found = true; }
                 if (!found) v = text.Length == 0 ? (object)DBNull.Value : text;
             }
-            bool ok;
+            bool ok, template = cell.Row.IsTemplate;
             try { filling = true; ok = cell.SetValue(v, true); }
             catch (Exception ex) { ok = false; if (!RaiseCellDataError(cell, ex)) MessageBox.Show(ex.Message, cell.Column.Header.Caption); }
             finally { filling = false; }
             filling = true;
-            try { view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DisplayValue(cell, dc); }
+            try
+            {
+                view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DisplayValue(cell, dc);
+                if (template && !cell.Row.IsTemplate) view.Rows[view.Rows.Add()].Tag = AddRowMark;   // the template inserted: a new add row below
+            }
             finally { filling = false; }
             // the combo's row events are the screen's: what they throw goes where an event handler's exception goes, the edit stays
             if (ok && pick != null) try { ComboOf(cell).Pick(pick); } catch (Exception ex) { Application.OnThreadException(ex); }
@@ -551,7 +567,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (filling || e.RowIndex < 0 || e.RowIndex >= view.Rows.Count) return;
             var r = view.Rows[e.RowIndex].Tag as UltraGridRow;
             // the cell left is asked first (BeforeCellDeactivate): a row whose cell is kept is not committed
-            if (r != null && r.IsTemplate) { DropEntered(null); return; }
+            if (r != null && r.IsTemplate) { if (ActiveCell != null && ActiveCell.Row == r) Deactivated = ActiveCell; return; }
             if (r != null && ActiveCell != null && ActiveCell.Row == r && !LeaveCell()) { e.Cancel = true; return; }
             if (r != null && (r.DataChanged || r.IsAddRow) && UpdateMode != UpdateMode.OnUpdate && !r.Update()) e.Cancel = true;
         }

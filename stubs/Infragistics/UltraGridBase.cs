@@ -56,6 +56,8 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 if (activeRow == value) return;
+                // the active cell is left first (BeforeCellDeactivate): a cell that the screen keeps keeps its row
+                if (activeCell != null && activeCell.Row == activeRow && !LeaveCell()) return;
                 if (activeRow != null)
                 {
                     var d = new CancelEventArgs();
@@ -85,6 +87,7 @@ namespace Infragistics.Win.UltraWinGrid
                     var d = new CancelEventArgs();
                     RaiseBeforeCellDeactivate(d);
                     if (d.Cancel) return;
+                    Deactivated = activeCell;
                 }
                 if (value != null && value.Row != activeRow) { ActiveRow = value.Row; if (activeRow != value.Row) return; }
                 var e = new CancelableCellEventArgs(value);
@@ -98,10 +101,11 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal UltraGridCell Deactivated;   // the active cell whose BeforeCellDeactivate has let it go already
 
-        /// <summary>Raises BeforeCellDeactivate for the active cell once; false when the screen keeps the cell.</summary>
+        /// <summary>Raises BeforeCellDeactivate for the active cell once as its row is left (not for an untouched template,
+        /// which goes away); false when the screen keeps the cell.</summary>
         internal bool LeaveCell()
         {
-            if (activeCell == null || activeCell == Deactivated) return true;
+            if (activeCell == null || activeCell == Deactivated || activeCell.Row.IsTemplate) return true;
             var d = new CancelEventArgs();
             RaiseBeforeCellDeactivate(d);
             if (d.Cancel) return false;
