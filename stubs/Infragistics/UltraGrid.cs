@@ -37,9 +37,14 @@ namespace Infragistics.Win.UltraWinGrid
             // keeps the focus, and is asked again when the focus comes back
             foreach (var v in new[] { view, childView })
             {
-                v.Validating += (s, e) => { if (!filling && !LeaveCell()) e.Cancel = true; };
-                var w = v;
-                w.Enter += (s, e) => { if (ActiveCell != null && Deactivated == ActiveCell && ViewOf(ActiveCell.Row) == w) Deactivated = null; };
+                var u = v;
+                u.Validating += (s, e) =>
+                {
+                    if (filling) return;
+                    if (u.IsCurrentCellInEditMode) ExitEdit(true);   // the value typed goes to the cell first
+                    if (u.IsCurrentCellInEditMode || !LeaveCell()) e.Cancel = true;
+                };
+                u.Enter += (s, e) => { if (ActiveCell != null && Deactivated == ActiveCell && ViewOf(ActiveCell.Row) == u) Deactivated = null; };
             }
             // a row is committed when the user leaves it: the first band's row on entering the child rows (its new child rows
             // need it in its list) or when the focus leaves the first band's rows, a child row when the focus leaves the child rows
@@ -282,6 +287,8 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Fill(); }
+        /// <summary>The focus that comes to the grid (Tab from the control before it) goes to the rows of its active row.</summary>
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); ViewOf(ActiveRow).Focus(); }
 
         static UltraGridCell CellAt(DataGridView v, int row, int col)
         {
