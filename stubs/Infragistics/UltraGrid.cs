@@ -15,9 +15,9 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGrid : UltraGridBase
     {
-        readonly DataGridView view = new DataGridView(), childView = new DataGridView();
+        readonly DataGridView view = new View(), childView = new View();
         UltraGridRow shownParent;   // the first band's row whose child rows childView shows
-        bool filling, refillPending, fillAfterEdit, hasChildView;
+        bool filling, refillPending, fillAfterEdit, hasChildView, fillWhenFree;
         static readonly object AddRowMark = new object();
         readonly HashSet<Control> editors = new HashSet<Control>();
         readonly FlowLayoutPanel addBox = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30, Visible = false };   // the AddNewBox
@@ -32,6 +32,7 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(addBox);
             Hook(view);
             Hook(childView);
+            ((View)view).Free = ((View)childView).Free = () => { if (fillWhenFree && !Busy) { fillWhenFree = false; Schedule(); } };
             view.Enter += (s, e) => OnEnter(e);
             // the active cell is left (BeforeCellDeactivate) as the focus leaves the grid's rows: a cell that the screen keeps
             // keeps the focus, and is asked again when the focus comes back
@@ -277,6 +278,20 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void OnLayoutChanged() { Schedule(); }
         internal override void OnDataChanged() { Schedule(); }
 
+        /// <summary>The grid's DataGridView: it says while it handles a key or a click itself, for the rows are not rebuilt under
+        /// its move from cell to cell (a screen's box shown in the middle of it runs the messages waiting).</summary>
+        class View : DataGridView
+        {
+            internal int Busy;
+            internal Action Free;
+            void Run(Action a) { Busy++; try { a(); } finally { if (--Busy == 0) Free?.Invoke(); } }
+            protected override bool ProcessDialogKey(Keys keyData) { bool r = false; Run(() => r = base.ProcessDialogKey(keyData)); return r; }
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e) { bool r = false; Run(() => r = base.ProcessDataGridViewKey(e)); return r; }
+            protected override void OnMouseDown(MouseEventArgs e) { Run(() => base.OnMouseDown(e)); }
+        }
+
+        bool Busy { get { return ((View)view).Busy > 0 || ((View)childView).Busy > 0; } }
+
         void Schedule()
         {
             if (filling || refillPending) return;
@@ -308,6 +323,7 @@ namespace Infragistics.Win.UltraWinGrid
         void Fill()
         {
             if (filling) return;
+            if (Busy) { fillWhenFree = true; return; }
             filling = true;
             try
             {
@@ -339,6 +355,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (IsHandleCreated) BeginInvoke((MethodInvoker)(() =>
             {
                 if (IsDisposed || filling || Root(ActiveRow) == shownParent || childView.IsCurrentCellInEditMode) return;
+                if (Busy) { fillWhenFree = true; return; }
                 filling = true;
                 try { FillChild(); } finally { filling = false; }
             }));
