@@ -15,9 +15,9 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGrid : UltraGridBase
     {
-        readonly DataGridView view = new DataGridView(), childView = new DataGridView();
+        readonly DataGridView view = new View(), childView = new View();
         UltraGridRow shownParent;   // the first band's row whose child rows childView shows
-        bool filling, refillPending, fillAfterEdit, hasChildView;
+        bool filling, refillPending, fillAfterEdit, hasChildView, fillWhenFree;
         static readonly object AddRowMark = new object();
         readonly HashSet<Control> editors = new HashSet<Control>();
         readonly FlowLayoutPanel addBox = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30, Visible = false };   // the AddNewBox
@@ -32,7 +32,21 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(addBox);
             Hook(view);
             Hook(childView);
+            ((View)view).Free = ((View)childView).Free = () => { if (fillWhenFree && !Busy) { fillWhenFree = false; Schedule(); } };
             view.Enter += (s, e) => OnEnter(e);
+            // the active cell is left (BeforeCellDeactivate) as the focus leaves the grid's rows: a cell that the screen keeps
+            // keeps the focus, and is asked again when the focus comes back
+            foreach (var v in new[] { view, childView })
+            {
+                var u = v;
+                u.Validating += (s, e) =>
+                {
+                    if (filling) return;
+                    if (u.IsCurrentCellInEditMode) ExitEdit(true);   // the value typed goes to the cell first
+                    if (u.IsCurrentCellInEditMode || !LeaveCell()) e.Cancel = true;
+                };
+                u.Enter += (s, e) => { if (ActiveCell != null && Deactivated == ActiveCell && ViewOf(ActiveCell.Row) == u) Deactivated = null; };
+            }
             // a row is committed when the user leaves it: the first band's row on entering the child rows (its new child rows
             // need it in its list) or when the focus leaves the first band's rows, a child row when the focus leaves the child rows
             // (a row that its commit refuses on leaving the grid drops its changes, as RowUpdateCancelAction's default says)
@@ -89,6 +103,19 @@ namespace Infragistics.Win.UltraWinGrid
             v.CellPainting += View_CellPainting;
             v.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Left && ComboAt(v, e.RowIndex, e.ColumnIndex) != null && e.X >= v.Columns[e.ColumnIndex].Width - ButtonWidth) ShowList(v); };
             v.KeyDown += (s, e) => { if (IsDropKey(e) && !v.IsCurrentCellInEditMode && ShowList(v)) e.Handled = true; };
+        }
+
+        /// <summary>Escape in edit cancels the cell's edit (the view keeps the keys: Mono's drops the focus with its editor);
+        /// out of edit, it cancels the new row: the row added from the template goes away.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            var r = ActiveRow;
+            if (keyData == Keys.Escape && EditingView.IsCurrentCellInEditMode) { var v = EditingView; ExitEdit(false); v.Focus(); return true; }
+            if (keyData != Keys.Escape || r == null || !r.IsAddRow) return base.ProcessCmdKey(ref msg, keyData);
+            if (ActiveCell != null && ActiveCell.Row == r) Deactivated = ActiveCell;
+            r.CancelUpdate();
+            ActiveRow = null;
+            return true;
         }
 
         public override ContextMenuStrip ContextMenuStrip { get { return base.ContextMenuStrip; } set { base.ContextMenuStrip = value; view.ContextMenuStrip = value; childView.ContextMenuStrip = value; } }
@@ -252,6 +279,20 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void OnLayoutChanged() { Schedule(); }
         internal override void OnDataChanged() { Schedule(); }
 
+        /// <summary>The grid's DataGridView: it says while it handles a key or a click itself, for the rows are not rebuilt under
+        /// its move from cell to cell (a screen's box shown in the middle of it runs the messages waiting).</summary>
+        class View : DataGridView
+        {
+            internal int Busy;
+            internal Action Free;
+            void Run(Action a) { Busy++; try { a(); } finally { if (--Busy == 0) Free?.Invoke(); } }
+            protected override bool ProcessDialogKey(Keys keyData) { bool r = false; Run(() => r = base.ProcessDialogKey(keyData)); return r; }
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e) { bool r = false; Run(() => r = base.ProcessDataGridViewKey(e)); return r; }
+            protected override void OnMouseDown(MouseEventArgs e) { Run(() => base.OnMouseDown(e)); }
+        }
+
+        bool Busy { get { return ((View)view).Busy > 0 || ((View)childView).Busy > 0; } }
+
         void Schedule()
         {
             if (filling || refillPending) return;
@@ -262,6 +303,8 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Fill(); }
+        /// <summary>The focus that comes to the grid (Tab from the control before it) goes to the rows of its active row.</summary>
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); ViewOf(ActiveRow).Focus(); }
 
         static UltraGridCell CellAt(DataGridView v, int row, int col)
         {
@@ -281,6 +324,7 @@ namespace Infragistics.Win.UltraWinGrid
         void Fill()
         {
             if (filling) return;
+            if (Busy) { fillWhenFree = true; return; }
             filling = true;
             try
             {
@@ -314,6 +358,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (IsHandleCreated) BeginInvoke((MethodInvoker)(() =>
             {
                 if (IsDisposed || filling || Root(ActiveRow) == shownParent || childView.IsCurrentCellInEditMode) return;
+                if (Busy) { fillWhenFree = true; return; }
                 filling = true;
                 try { FillChild(); } finally { filling = false; }
             }));
@@ -343,7 +388,8 @@ namespace Infragistics.Win.UltraWinGrid
                     if (band.SortedColumns.Contains(c)) dc.HeaderCell.SortGlyphDirection = c.SortIndicator == SortIndicator.Descending ? SortOrder.Descending : SortOrder.Ascending;
             }
             var add = DisplayLayout.Override.AllowAddNew != AllowAddNew.Default ? DisplayLayout.Override.AllowAddNew : band.Override.AllowAddNew;
-            bool addRow = add != AllowAddNew.No && add != AllowAddNew.Default && rows != null && rows.List is IBindingList && ((IBindingList)rows.List).AllowNew;
+            // AllowAddNew.Yes adds rows through the AddNewBox: the add row at the bottom stands for its button
+            bool addRow = add != AllowAddNew.No && add != AllowAddNew.Default && (add != AllowAddNew.Yes || !DisplayLayout.AddNewBox.Hidden) && rows != null && rows.List is IBindingList && ((IBindingList)rows.List).AllowNew;
             view.AllowUserToAddRows = false;
             var del = band.Override.AllowDelete != DefaultableBoolean.Default ? band.Override.AllowDelete : DisplayLayout.Override.AllowDelete;
             view.AllowUserToDeleteRows = del != DefaultableBoolean.False;
@@ -360,7 +406,7 @@ namespace Infragistics.Win.UltraWinGrid
                 view.Rows[k].Tag = r;
                 if (r.Activation != Activation.AllowEdit) view.Rows[k].ReadOnly = true;
             }
-            if (addRow) view.Rows[view.Rows.Add()].Tag = AddRowMark;
+            if (addRow) view.Rows[view.Rows.Add()].Tag = ActiveRow != null && ActiveRow.IsTemplate && ActiveRow.ParentCollection == rows ? ActiveRow : AddRowMark;
             if (ActiveRow == null) view.CurrentCell = null;
             else SyncCurrentCell(view);
             if (addRow && addCol >= 0 && addCol < view.Columns.Count && ActiveRow == shownParent) view.CurrentCell = view.Rows[view.Rows.Count - 1].Cells[addCol];
@@ -439,34 +485,30 @@ namespace Infragistics.Win.UltraWinGrid
             if (view.CurrentCell != null) view.CurrentCell.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band);
         }
 
-        UltraGridRow entered;   // the add row that the user entered and has typed nothing in yet
-
-        /// <summary>Entering the add row at the bottom commits the row left, then adds the row (BeforeRowInsert, AfterRowInsert),
-        /// whose cells are then active as any other's; left with nothing typed in it, it goes away again.</summary>
+        /// <summary>Entering the add row at the bottom commits the row left, then adds the row as a template: its cells are
+        /// active as any other's, and it is inserted (BeforeRowInsert, AfterRowInsert) with the first value typed in it.
+        /// Left with nothing typed in it, it goes away again unchecked.</summary>
         void EnterAddRow(DataGridView view)
         {
             var vrow = view.CurrentRow;
-            if (ActiveRow != null && ActiveRow != entered && ActiveRow.DataChanged && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update())
+            if (!LeaveCell() || ActiveRow != null && ActiveRow.DataChanged && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update())
             {
                 BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); }));
                 return;
             }
             UltraGridRow added;
             filling = true;
-            try { added = ((RowsCollection)view.Tag).AddNewRow(); } finally { filling = false; }
-            if (added == null) return;
-            vrow.Tag = added;
-            entered = added;
-            filling = true;
-            try { view.Rows[view.Rows.Add()].Tag = AddRowMark; } finally { filling = false; }
+            try { added = ((RowsCollection)view.Tag).AddNewRow(true); } finally { filling = false; }
+            if (added != null) vrow.Tag = added;
         }
 
         void DropEntered(UltraGridRow next)
         {
-            var r = entered;
-            if (r == null || r == next) return;
-            entered = null;
-            if (r.IsAddRow) r.CancelUpdate();
+            var r = base.ActiveRow;
+            if (r == null || r == next || !r.IsTemplate) return;
+            if (ActiveCell != null && ActiveCell.Row == r) Deactivated = ActiveCell;
+            r.CancelUpdate();
+            foreach (var v in new[] { view, childView }) foreach (DataGridViewRow vr in v.Rows) if (vr.Tag == r) vr.Tag = AddRowMark;
         }
 
         public override UltraGridRow ActiveRow { get { return base.ActiveRow; } set { DropEntered(value); base.ActiveRow = value; } }
@@ -489,9 +531,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
             var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
-            if (cell.Row == entered) entered = null;
             var dc = view.Columns[e.ColumnIndex];
             object raw = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            if (cell.Row.IsTemplate && Convert.ToString(raw).Length == 0) return;   // nothing typed: it stays a template
             object v = raw;
             UltraGridRow pick = null;   // the row of the cell's combo that the text names: it becomes the combo's row
             if (!(dc is DataGridViewCheckBoxColumn))
@@ -503,12 +545,16 @@ namespace Infragistics.Win.UltraWinGrid
                 else if (ComboOf(cell) != null && (pick = ComboOf(cell).RowFor(text)) != null) { v = ComboOf(cell).ValueOfRow(pick); found = true; }
                 if (!found) v = text.Length == 0 ? (object)DBNull.Value : text;
             }
-            bool ok;
+            bool ok, template = cell.Row.IsTemplate;
             try { filling = true; ok = cell.SetValue(v, true); }
             catch (Exception ex) { ok = false; if (!RaiseCellDataError(cell, ex)) MessageBox.Show(ex.Message, cell.Column.Header.Caption); }
             finally { filling = false; }
             filling = true;
-            try { view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DisplayValue(cell, dc); }
+            try
+            {
+                view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DisplayValue(cell, dc);
+                if (template && !cell.Row.IsTemplate) view.Rows[view.Rows.Add()].Tag = AddRowMark;   // the template inserted: a new add row below
+            }
             finally { filling = false; }
             // the combo's row events are the screen's: what they throw goes where an event handler's exception goes, the edit stays
             if (ok && pick != null) try { ComboOf(cell).Pick(pick); } catch (Exception ex) { Application.OnThreadException(ex); }
@@ -565,8 +611,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (filling || e.RowIndex < 0 || e.RowIndex >= view.Rows.Count) return;
             var r = view.Rows[e.RowIndex].Tag as UltraGridRow;
             // the cell left is asked first (BeforeCellDeactivate): a row whose cell is kept is not committed
+            if (r != null && r.IsTemplate) { if (ActiveCell != null && ActiveCell.Row == r) Deactivated = ActiveCell; return; }
             if (r != null && ActiveCell != null && ActiveCell.Row == r && !LeaveCell()) { e.Cancel = true; return; }
-            if (r == entered) return;
             if (r != null && (r.DataChanged || r.IsAddRow) && UpdateMode != UpdateMode.OnUpdate && !r.Update()) e.Cancel = true;
         }
 
