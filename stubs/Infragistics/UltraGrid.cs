@@ -289,6 +289,16 @@ namespace Infragistics.Win.UltraWinGrid
             protected override bool ProcessDialogKey(Keys keyData) { bool r = false; Run(() => r = base.ProcessDialogKey(keyData)); return r; }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e) { bool r = false; Run(() => r = base.ProcessDataGridViewKey(e)); return r; }
             protected override void OnMouseDown(MouseEventArgs e) { Run(() => base.OnMouseDown(e)); }
+
+            // Mono's EndEdit takes the cell's editor out of the view while the form still holds it as its active control, so the form
+            // gives the focus to its first control (its Leave, then its Validating as EndEdit focuses the view: a screen's journal
+            // combo checked again on every cell left). As in WinForms, the view takes the focus back from its editor first.
+            protected override void OnCellValidated(DataGridViewCellEventArgs e)
+            {
+                base.OnCellValidated(e);
+                var form = GetContainerControl();
+                if (EditingControl != null && form != null && form.ActiveControl == EditingControl) Focus();
+            }
         }
 
         bool Busy { get { return ((View)view).Busy > 0 || ((View)childView).Busy > 0; } }

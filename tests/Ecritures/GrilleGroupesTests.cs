@@ -7,7 +7,8 @@ using Xunit;
 
 namespace Cg.Tests.Ecritures
 {
-    /// <summary>A grouped entry typed in Mouvements-Groupés: its lines entered with Return from the last cell.</summary>
+    /// <summary>A grouped entry typed in Mouvements-Groupés: its lines entered with Return from the last cell, with no box in
+    /// the middle (the journal's check runs once, as the grid is entered, not again as its cells are left).</summary>
     public class GrilleGroupesTests
     {
         [Fact]
