@@ -969,7 +969,7 @@ CREATE TABLE [dbo].[GroupeMvt](
 	[Journal] [nvarchar](10) NULL,
 	[NumPiece] [nvarchar](20) NULL,
 	[LibOpr] [nvarchar](100) NULL,
-	[Etat] [smallint] NULL,
+	[Etat] [nvarchar](10) NULL,
  CONSTRAINT [PK_GroupeMvt] PRIMARY KEY CLUSTERED 
 (
 	[IdOrigine] ASC

@@ -597,7 +597,7 @@ namespace Ecritures
                 this.Rows.Add(row);
             }
 
-            public GroupeMvtRow AddGroupeMvtRow(DateTime DateOpr, string LibOpr, string NumPiece, short Origine, string Journal, short Etat)
+            public GroupeMvtRow AddGroupeMvtRow(DateTime DateOpr, string LibOpr, string NumPiece, short Origine, string Journal, string Etat)
             {
                 GroupeMvtRow rowGroupeMvtRow = (GroupeMvtRow)this.NewRow();
                 rowGroupeMvtRow.ItemArray = new object[] { null, DateOpr, LibOpr, NumPiece, Origine, Journal, Etat };
@@ -642,7 +642,7 @@ namespace Ecritures
                 base.Columns.Add(this.columnOrigine);
                 this.columnJournal = new DataColumn("Journal", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnJournal);
-                this.columnEtat = new DataColumn("Etat", typeof(short), null, MappingType.Element);
+                this.columnEtat = new DataColumn("Etat", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnEtat);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdOrigine }, true));
                 this.columnIdOrigine.AutoIncrement = true;
@@ -1068,11 +1068,11 @@ namespace Ecritures
 
             public void SetJournalNull() { this[this.tableGroupeMvt.JournalColumn] = Convert.DBNull; }
 
-            public short Etat
+            public string Etat
             {
                 get
                 {
-                    try { return (short)this[this.tableGroupeMvt.EtatColumn]; }
+                    try { return (string)this[this.tableGroupeMvt.EtatColumn]; }
                     catch (InvalidCastException e) { throw new StrongTypingException("The value for column 'Etat' in table 'GroupeMvt' is DBNull.", e); }
                 }
                 set { this[this.tableGroupeMvt.EtatColumn] = value; }
@@ -1696,7 +1696,7 @@ namespace Ecritures.dsMvtGroupesTableAdapters
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@NumPiece", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "NumPiece", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Origine", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "Origine", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Journal", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Journal", DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Etat", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "Etat", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Etat", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Etat", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE [GroupeMvt] SET [DateOpr] = @DateOpr, [LibOpr] = @LibOpr, [NumPiece] = @NumPiece, [Origine] = @Origine, [Journal] = @Journal, [Etat] = @Etat WHERE (IdOrigine = @Original_IdOrigine)";
@@ -1706,7 +1706,7 @@ namespace Ecritures.dsMvtGroupesTableAdapters
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@NumPiece", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "NumPiece", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Origine", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "Origine", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Journal", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Journal", DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Etat", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "Etat", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Etat", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Etat", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Original_IdOrigine", SqlDbType.BigInt, 0, ParameterDirection.Input, 0, 0, "IdOrigine", DataRowVersion.Original, false, null, "", "", ""));
         }
 

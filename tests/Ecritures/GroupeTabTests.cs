@@ -8,7 +8,7 @@ using Xunit;
 namespace Cg.Tests.Ecritures
 {
     /// <summary>A grouped entry typed in Mouvements-Groupés with Tab: the journal's checks that come in the middle of the
-    /// grid's move (a save and its box) do not rebuild the rows under it.</summary>
+    /// grid's move (a save and its box) do not rebuild the rows under it; the group is saved with its state.</summary>
     public class GroupeTabTests
     {
         [Fact]
@@ -47,6 +47,7 @@ namespace Cg.Tests.Ecritures
                     Session.Champ<Button>(ecran, "btnValider").PerformClick();
                 }
                 Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'G4' and Compte in ('6125000000', '5141000000')")));
+                Assert.Equal("Ok", Session.Sql("select Etat from GroupeMvt where NumPiece = 'G4'"));   // the balanced group's state is stored
             }
             finally { Nettoyer(); }
         }
