@@ -97,6 +97,12 @@ namespace Ecritures
             base.Tables.Add(this.tableJournal);
             this.tableGroupeMvt = new GroupeMvtDataTable();
             base.Tables.Add(this.tableGroupeMvt);
+            // the group's key given by the server on insert goes to its lines, which are saved after it
+            ForeignKeyConstraint fkc = new ForeignKeyConstraint("FK_GroupeMvt_Mouvement", new DataColumn[] { this.tableGroupeMvt.IdOrigineColumn }, new DataColumn[] { this.tableMouvement.IdOrigineColumn });
+            this.tableMouvement.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = AcceptRejectRule.None;
+            fkc.DeleteRule = Rule.Cascade;
+            fkc.UpdateRule = Rule.Cascade;
             this.relationFK_GroupeMvt_Mouvement = new DataRelation("FK_GroupeMvt_Mouvement", new DataColumn[] { this.tableGroupeMvt.IdOrigineColumn }, new DataColumn[] { this.tableMouvement.IdOrigineColumn }, false);
             this.Relations.Add(this.relationFK_GroupeMvt_Mouvement);
         }
@@ -1238,7 +1244,7 @@ namespace Ecritures.dsMvtGroupesTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.Exercice, T.Compte, T.ContrePartie, T.DateOpr, T.Journal, T.IdOrigine, T.LibOpr, T.NumPiece, T.Origine, T.Credit, T.Debit, T.NumOpr, P.Intitule FROM Mouvement T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.Journal = @Journal) AND (MONTH(T.DateOpr) = @Mois)";
+            this._commandCollection[0].CommandText = "SELECT T.Exercice, T.Compte, T.ContrePartie, T.DateOpr, T.Journal, T.IdOrigine, T.LibOpr, T.NumPiece, T.Origine, T.Credit, T.Debit, T.NumOpr, P.Intitule FROM Mouvement T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.Journal = @Journal) AND (MONTH(T.DateOpr) = @Mois) AND T.IdOrigine IN (SELECT G.IdOrigine FROM GroupeMvt G WHERE (G.Journal = @Journal) AND (MONTH(G.DateOpr) = @Mois))";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Journal", SqlDbType.NVarChar));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Mois", SqlDbType.SmallInt));

@@ -8,7 +8,8 @@ using Xunit;
 namespace Cg.Tests.Ecritures
 {
     /// <summary>A grouped entry typed in Mouvements-Groupés: its lines entered with Return from the last cell, with no box in
-    /// the middle (the journal's check runs once, as the grid is entered, not again as its cells are left).</summary>
+    /// the middle (the journal's check runs once, as the grid is entered, not again as its cells are left); the lines are saved
+    /// under their group.</summary>
     public class GrilleGroupesTests
     {
         [Fact]
@@ -41,7 +42,7 @@ namespace Cg.Tests.Ecritures
                     Session.Champ<Button>(ecran, "btnValider").PerformClick();
                     Assert.Empty(dialogues.Textes);
                 }
-                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'G1' and LibOpr = 'Test groupe' and Compte in ('6125000000', '5141000000')")));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement m inner join GroupeMvt g on g.IdOrigine = m.IdOrigine where g.NumPiece = 'G1' and m.LibOpr = 'Test groupe' and m.Compte in ('6125000000', '5141000000')")));
             }
             finally { Nettoyer(); }
         }
