@@ -48,6 +48,7 @@ namespace Ecritures
             tout.Click += btnTout_Click;
             valider.Click += btnValider1_Click;
             Load += FrmIntegrationDiffFacture_Load;
+            cmbJournal.Validating += (s, e) => ClasseStatic.MadJournal(cmbJournal);   // journals are stored right-aligned on four characters
         }
 
         private void FrmIntegrationDiffFacture_Load(object sender, EventArgs e)

@@ -676,6 +676,7 @@ namespace Ecritures
             this.cmbJournal.Text = " ";
             this.cmbJournal.ValueMember = "Journal";
             this.cmbJournal.RowSelected += new Infragistics.Win.UltraWinGrid.RowSelectedEventHandler(this.cmbJournal_RowSelected);
+            this.cmbJournal.Validating += new System.ComponentModel.CancelEventHandler(this.cmbJournal_Validating);
             // 
             // label3
             // 

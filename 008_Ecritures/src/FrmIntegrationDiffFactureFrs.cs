@@ -229,6 +229,14 @@ namespace Ecritures
             else  dsIntegrationDiffFacture.EFacFournisseur.Clear();
         }
 
+        /// <summary>
+        /// Journal codes are stored right-aligned on four characters: the typed code is padded to match.
+        /// </summary>
+        private void cmbJournal_Validating(object sender, CancelEventArgs e)
+        {
+            DllBase.ClasseStatic.MadJournal(cmbJournal);
+        }
+
         private void CmbCompteHt_RowSelected(object sender, RowSelectedEventArgs e)
         {
             if (e.Row != null)

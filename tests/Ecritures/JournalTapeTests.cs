@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using Ecritures;
+using Xunit;
+
+namespace Cg.Tests.Ecritures
+{
+    /// <summary>The journal typed in the difference integrations (not picked from the list): "OD" is the stored "  OD".</summary>
+    public class JournalTapeTests
+    {
+        /// <summary>Types "OD" in the journal box and leaves it, as the user does before choosing the counter account.</summary>
+        static void TaperJournal(DllBase.ComboBase journal, DllBase.ComboBase compte)
+        {
+            journal.Focus();
+            journal.Controls.OfType<ComboBox>().First().Text = "OD";
+            compte.Focus();
+            Application.DoEvents();
+            compte.Value = "7381000000";
+        }
+
+        [Fact]
+        public void DifferenceFactureFournisseur_LeJournalTapeEstTrouve()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTDJ1'; delete from EFacFournisseur where NumFacture = 'TSTDJ1'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDJ1', @p0, '4411000001', 1200, 50, 20, 1)", new DateTime(2026, 5, 4));
+                using (var ecran = new FrmIntegrationDiffFactureFrs())
+                {
+                    ecran.Show();
+                    TaperJournal(ecran.cmbJournal, Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt"));
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal(2L, Convert.ToInt64(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTDJ1' and Journal = '  OD'")));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        [Fact]
+        public void DifferenceFactureClient_LeJournalTapeEstTrouve()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTDJ2'; delete from EFacClient where NumFacture = 'TSTDJ2'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDJ2', @p0, '3421000001', 1200, 50, 10, 1)", new DateTime(2026, 5, 4));
+                using (var ecran = new FrmIntegrationDiffFacture())
+                {
+                    ecran.Show();
+                    TaperJournal(ecran.cmbJournal, ecran.CmbCompteHt);
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.Equal(2L, Convert.ToInt64(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTDJ2' and Journal = '  OD'")));
+            }
+            finally { Session.Sql(vider); }
+        }
+    }
+}
