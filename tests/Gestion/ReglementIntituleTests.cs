@@ -1,0 +1,49 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using DllBase;
+using Gestion;
+using Xunit;
+
+namespace Cg.Tests.Gestion
+{
+    /// <summary>Gestion > Fournisseurs > Réglements: a supplier payment shows its supplier's name (the demo session, exercise 2026).</summary>
+    public class ReglementIntituleTests
+    {
+        /// <summary>The payment typed in the add row keeps its Intitulé and its label once saved, and shows it when the screen is opened again.</summary>
+        [Fact]
+        public void Reglements_LePaiementTapeGardeLIntituleDuFournisseur()
+        {
+            Session.Demo();
+            const string vider = "delete from EncaisRegl where CompteFournisseur = '4411000002' and Montant = 317";
+            Session.Sql(vider);
+            try
+            {
+                using (new Dialogues())
+                {
+                    using (var ecran = new FrmReglFrs())
+                    {
+                        ecran.Show();
+                        var vue = Session.Champ<GridBase>(ecran, "GridEncaissement").Controls.OfType<DataGridView>().First();
+                        vue.Focus();
+                        Application.DoEvents();
+                        int n = vue.Rows.Count - 1;
+                        Saisie.Taper(vue, n, "CompteFournisseur", "4411000002");
+                        Saisie.Taper(vue, n, "Montant", "317");
+                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["CompteFournisseur"].Index, vue.Rows.Count - 1, false));
+                        Assert.Equal("Fournisseur Delta", Convert.ToString(vue.Rows[n].Cells["Intitule"].Value).Trim());
+                    }
+                    Assert.EndsWith("Fournisseur Delta", Convert.ToString(Session.Sql("select LibOpr from EncaisRegl where CompteFournisseur = '4411000002' and Montant = 317")));
+                    using (var ecran = new FrmReglFrs())
+                    {
+                        ecran.Show();
+                        var ligne = Session.Champ<GridBase>(ecran, "GridEncaissement").Rows.First(r => r.Cells["CompteFournisseur"].Text == "4411000002" && Convert.ToDecimal(r.Cells["Montant"].Value) == 317m);
+                        Assert.Equal("Fournisseur Delta", ligne.Cells["Intitule"].Text.Trim());
+                    }
+                }
+            }
+            finally { Session.Sql(vider); }
+        }
+    }
+}
