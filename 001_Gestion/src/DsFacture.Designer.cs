@@ -204,6 +204,16 @@ namespace Gestion
             this.Relations.Add(this.relationEFacFournisseur_MvtFacFournisseur = new DataRelation("EFacFournisseur_MvtFacFournisseur", new DataColumn[] { this.tableEFacFournisseur.IdOrigineColumn }, new DataColumn[] { this.tableMvtFacFournisseur.IdOrigineColumn }, false));
             this.tableEFacClient.ColumnChanging += new DataColumnChangeEventHandler(this.CascadeEFacClient_MvtFacClient);
             this.tableEFacFournisseur.ColumnChanging += new DataColumnChangeEventHandler(this.CascadeEFacFournisseur_MvtFacFournisseur);
+            this.tableEFacClient.RowDeleting += new DataRowChangeEventHandler(this.SupprimeLignes);
+            this.tableEFacFournisseur.RowDeleting += new DataRowChangeEventHandler(this.SupprimeLignes);
+        }
+
+        // A deleted invoice takes its lines with it, as the relation's cascading delete rule does.
+        private void SupprimeLignes(object sender, DataRowChangeEventArgs e)
+        {
+            foreach (DataRelation relation in e.Row.Table.ChildRelations)
+                foreach (DataRow child in e.Row.GetChildRows(relation))
+                    child.Delete();
         }
 
         // The database gives a new EFacClient row its key when the row is saved: its child rows take

@@ -188,6 +188,9 @@ namespace Gestion
         private void ultraGrid2_AfterCellUpdate(object sender, CellEventArgs e)
         {
            
+            // A line edited marks its invoice as modified, as the supplier grid does, so it is posted again.
+            if (e.Cell.Band.Index == 1)
+                e.Cell.Row.ParentRow.Cells["Champs"].Value = e.Cell.Row.ParentRow.Cells["Champs"].Value + " ";
 
             if (e.Cell.Column.Key == "DateFacture")
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using Ecritures;
@@ -84,14 +85,12 @@ namespace Cg.Tests.Gestion
                 using (var ecran = new FrmFacture())
                 {
                     ecran.Show();
-                    var ds = Session.Champ<DsFacture>(ecran, "dsFacture");
-                    foreach (DsFacture.MvtFacClientRow l in ds.MvtFacClient.Select("IdOrigine = " + id))
-                    {
-                        l.MontantHt = 500;
-                        l.MontantTva = 100;
-                    }
-                    foreach (DsFacture.EFacClientRow f in ds.EFacClient.Select("IdOrigine = " + id))
-                        f["Champs"] = f["Champs"] + " ";
+                    foreach (var facture in Session.Champ<DllBase.GridBase>(ecran, "ultraGrid2").Rows)
+                        if (Convert.ToInt32(facture.Cells["IdOrigine"].Value) == id)
+                        {
+                            facture.ChildBands[0].Rows[0].Cells["MontantHt"].Value = 500m;
+                            facture.ChildBands[0].Rows[0].Cells["MontantTva"].Value = 100m;
+                        }
                     Session.Champ<Button>(ecran, "btnValider").PerformClick();
                 }
                 Assert.Equal("3421000001 600.00/0.00 VT; 4455100000 0.00/100.00 VT; 7111000000 0.00/500.00 VT", Ecritures(id, 10));
@@ -126,6 +125,17 @@ namespace Cg.Tests.Gestion
                     ecran.btnValider1_Click(ecran, EventArgs.Empty);
                 }
                 Assert.Equal("3421000001 600.00/0.00 VT; 4455100000 0.00/100.00 VT; 7111000000 0.00/500.00 VT", Ecritures(id, 10));
+
+                // Deleted on the screen: its lines and its rows go with it.
+                using (new Dialogues())
+                using (var ecran = new FrmFacture())
+                {
+                    ecran.Show();
+                    Session.Champ<DllBase.GridBase>(ecran, "ultraGrid2").Rows.First(f => Convert.ToInt32(f.Cells["IdOrigine"].Value) == id).Delete();
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from MvtFacClient where IdOrigine = @p0", id)));
+                Assert.Equal("", Ecritures(id, 10));
             }
             finally { Vider("TSTEX1"); }
         }
