@@ -248,5 +248,28 @@ namespace Cg.Tests.Gestion
                 Assert.Equal(20m, ds.PlanComptableTva.Select("Compte = '3455200000'").Single()["TauxTva"]);
             }
         }
+
+        [Fact]
+        public void EditionsFacturesClients_LeSoldeDeduitLAvoirLie()
+        {
+            Session.Demo();
+            const string menage = "delete from EFacClient where NumFacture = 'T-EDC'";
+            Sql(menage);
+            try
+            {
+                Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, ValAvoir, Integration) values ('T-EDC', @p0, '3421000001', 10, 2026, 1800, 1800, 0, 150, 0)", new DateTime(2026, 3, 1));
+                using (var ecran = new FrmEditionFacQuanelin())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    var donnees = (System.Data.DataSet)Session.Champ<GridBase>(ecran, "grid").DataSource;
+                    Assert.Equal(1650m, donnees.Tables["Lignes"].Select("NumFacture = 'T-EDC'").Single()["Solde"]);
+                }
+            }
+            finally
+            {
+                Sql(menage);
+            }
+        }
     }
 }
