@@ -190,7 +190,7 @@ namespace Gestion
            
             // A line edited marks its invoice as modified, as the supplier grid does, so it is posted again.
             if (e.Cell.Band.Index == 1)
-                e.Cell.Row.ParentRow.Cells["Champs"].Value = e.Cell.Row.ParentRow.Cells["Champs"].Value + " ";
+                ((DataRowView)e.Cell.Row.ParentRow.ListObject).Row["Champs"] += " ";
 
             if (e.Cell.Column.Key == "DateFacture")
             {
