@@ -443,7 +443,8 @@ namespace Infragistics.Win.UltraWinGrid
         void EnterAddRow(DataGridView view)
         {
             var vrow = view.CurrentRow;
-            if (ActiveRow != null && ActiveRow != entered && ActiveRow.DataChanged && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update())
+            // the cell left is asked first (BeforeCellDeactivate), as on any row change
+            if (ActiveRow != null && ActiveRow != entered && (!LeaveCell() || ActiveRow.DataChanged && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update()))
             {
                 BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); }));
                 return;

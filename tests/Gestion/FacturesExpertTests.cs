@@ -189,5 +189,40 @@ namespace Cg.Tests.Gestion
             }
             finally { Vider("TSTEX2"); }
         }
+
+        [Fact]
+        public void FactureFournisseur_MontantTapePuisNouvelleLigne_LeMontantEstReparti()
+        {
+            Session.Demo();
+            Vider("TSTEX3");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmFacture())
+                {
+                    ecran.Show();
+                    Session.Champ<TabControl>(ecran, "tabControl1").SelectedIndex = 1;
+                    Session.Champ<DllBase.ComboBase>(ecran, "cmbMd").Value = "ACH";
+                    Application.DoEvents();
+                    var vues = Session.Champ<DllBase.GridBase>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
+                    int nouvelle = vues[0].Rows.Count - 1;
+                    foreach (var saisie in new[] { new[] { "Compte", "4411000001" }, new[] { "DateFacture", "18/03/2026" }, new[] { "NumFacture", "TSTEX3" } })
+                    {
+                        vues[0].CurrentCell = vues[0].Rows[nouvelle].Cells[saisie[0]];
+                        vues[0].CurrentCell.Value = saisie[1];
+                        Application.DoEvents();
+                    }
+                    Saisie.Cliquer(vues[1], vues[1].GetCellDisplayRectangle(vues[1].Columns["MontantTTC"].Index, vues[1].Rows.Count - 1, false));
+                    boites.Textes.Clear();
+                    // The model's line gets its gross amount, then the user goes on to a new line: the amount is split first.
+                    Saisie.Taper(vues[1], vues[1].Rows.Cast<DataGridViewRow>().First(l => "ACH20".Equals(l.Cells["Rubrique"].Value)).Index, "MontantTTC", "600");
+                    Saisie.Cliquer(vues[1], vues[1].GetCellDisplayRectangle(vues[1].Columns["MontantTTC"].Index, vues[1].Rows.Count - 1, false));
+                    Assert.Empty(boites.Textes);
+                    var ligne = Session.Champ<DsFacture>(ecran, "dsFacture").MvtFacFournisseur.Select("Rubrique = 'ACH20' AND MontantTTC = 600").Single();
+                    Assert.Equal("500.00/100.00", Convert.ToDecimal(ligne["MontantHt"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "/" + Convert.ToDecimal(ligne["MontantTva"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                }
+            }
+            finally { Vider("TSTEX3"); }
+        }
     }
 }
