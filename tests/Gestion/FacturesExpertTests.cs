@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using Ecritures;
@@ -84,14 +85,12 @@ namespace Cg.Tests.Gestion
                 using (var ecran = new FrmFacture())
                 {
                     ecran.Show();
-                    var ds = Session.Champ<DsFacture>(ecran, "dsFacture");
-                    foreach (DsFacture.MvtFacClientRow l in ds.MvtFacClient.Select("IdOrigine = " + id))
-                    {
-                        l.MontantHt = 500;
-                        l.MontantTva = 100;
-                    }
-                    foreach (DsFacture.EFacClientRow f in ds.EFacClient.Select("IdOrigine = " + id))
-                        f["Champs"] = f["Champs"] + " ";
+                    foreach (var facture in Session.Champ<DllBase.GridBase>(ecran, "ultraGrid2").Rows)
+                        if (Convert.ToInt32(facture.Cells["IdOrigine"].Value) == id)
+                        {
+                            facture.ChildBands[0].Rows[0].Cells["MontantHt"].Value = 500m;
+                            facture.ChildBands[0].Rows[0].Cells["MontantTva"].Value = 100m;
+                        }
                     Session.Champ<Button>(ecran, "btnValider").PerformClick();
                 }
                 Assert.Equal("3421000001 600.00/0.00 VT; 4455100000 0.00/100.00 VT; 7111000000 0.00/500.00 VT", Ecritures(id, 10));
@@ -126,6 +125,17 @@ namespace Cg.Tests.Gestion
                     ecran.btnValider1_Click(ecran, EventArgs.Empty);
                 }
                 Assert.Equal("3421000001 600.00/0.00 VT; 4455100000 0.00/100.00 VT; 7111000000 0.00/500.00 VT", Ecritures(id, 10));
+
+                // Deleted on the screen: its lines and its rows go with it.
+                using (new Dialogues())
+                using (var ecran = new FrmFacture())
+                {
+                    ecran.Show();
+                    Session.Champ<DllBase.GridBase>(ecran, "ultraGrid2").Rows.First(f => Convert.ToInt32(f.Cells["IdOrigine"].Value) == id).Delete();
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from MvtFacClient where IdOrigine = @p0", id)));
+                Assert.Equal("", Ecritures(id, 10));
             }
             finally { Vider("TSTEX1"); }
         }
@@ -178,6 +188,41 @@ namespace Cg.Tests.Gestion
                 Assert.Equal(ecritures, Ecritures(id, 20));
             }
             finally { Vider("TSTEX2"); }
+        }
+
+        [Fact]
+        public void FactureFournisseur_MontantTapePuisNouvelleLigne_LeMontantEstReparti()
+        {
+            Session.Demo();
+            Vider("TSTEX3");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmFacture())
+                {
+                    ecran.Show();
+                    Session.Champ<TabControl>(ecran, "tabControl1").SelectedIndex = 1;
+                    Session.Champ<DllBase.ComboBase>(ecran, "cmbMd").Value = "ACH";
+                    Application.DoEvents();
+                    var vues = Session.Champ<DllBase.GridBase>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
+                    int nouvelle = vues[0].Rows.Count - 1;
+                    foreach (var saisie in new[] { new[] { "Compte", "4411000001" }, new[] { "DateFacture", "18/03/2026" }, new[] { "NumFacture", "TSTEX3" } })
+                    {
+                        vues[0].CurrentCell = vues[0].Rows[nouvelle].Cells[saisie[0]];
+                        vues[0].CurrentCell.Value = saisie[1];
+                        Application.DoEvents();
+                    }
+                    Saisie.Cliquer(vues[1], vues[1].GetCellDisplayRectangle(vues[1].Columns["MontantTTC"].Index, vues[1].Rows.Count - 1, false));
+                    boites.Textes.Clear();
+                    // The model's line gets its gross amount, then the user goes on to a new line: the amount is split first.
+                    Saisie.Taper(vues[1], vues[1].Rows.Cast<DataGridViewRow>().First(l => "ACH20".Equals(l.Cells["Rubrique"].Value)).Index, "MontantTTC", "600");
+                    Saisie.Cliquer(vues[1], vues[1].GetCellDisplayRectangle(vues[1].Columns["MontantTTC"].Index, vues[1].Rows.Count - 1, false));
+                    Assert.Empty(boites.Textes);
+                    var ligne = Session.Champ<DsFacture>(ecran, "dsFacture").MvtFacFournisseur.Select("Rubrique = 'ACH20' AND MontantTTC = 600").Single();
+                    Assert.Equal("500.00/100.00", Convert.ToDecimal(ligne["MontantHt"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "/" + Convert.ToDecimal(ligne["MontantTva"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                }
+            }
+            finally { Vider("TSTEX3"); }
         }
     }
 }
