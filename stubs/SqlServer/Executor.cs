@@ -303,6 +303,8 @@ namespace SqlServerStandIn
                         break;
                     }
             }
+            if (w == "create" || w == "alter" || w == "drop" || w == "restore") lock (keyCols) keyCols.Clear();
+            if (w == "select" && KeyOrder(t) is List<Tok> ob) t = t.Concat(ob).ToList();
             if (w == "update") BitStrings(t);
             if (w == "update" || w == "delete") t = Joins.Rewrite(t);
             else if (w == "with")
@@ -410,6 +412,7 @@ namespace SqlServerStandIn
         void AssignSelect(List<Tok> t, List<Tok> limit, List<Tok> with = null)
         {
             var (vn, exprs, rest) = Ddl.AssignSelect(t);
+            if (rest != null && KeyOrder(t) is List<Tok> ob) rest.AddRange(ob);
             var c = Ctx();
             var sql = (with != null ? Translator.Rewrite(with, c) + " " : "") + "select " + string.Join(", ", exprs.Select(x => Translator.Rewrite(x, c))) + (rest != null ? " " + Translator.Rewrite(rest, c) : "")
                 + (limit != null ? " limit " + Translator.Rewrite(limit, c) : "");
@@ -432,6 +435,67 @@ namespace SqlServerStandIn
                 Release();
             }
             catch { RollbackTo(); throw; }
+        }
+
+        // ---- SQL Server's scan order ----
+
+        static readonly Dictionary<string, string[]> keyCols = new Dictionary<string, string[]>();
+        static readonly HashSet<string> OwnOrder = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+            "order", "group", "having", "distinct", "union", "except", "intersect", "join", "apply", "for", "option", "offset", "pivot", "unpivot", "compute" };
+        static readonly HashSet<string> Aggregates = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+            "count", "count_big", "sum", "avg", "min", "max", "stdev", "stdevp", "var", "varp", "string_agg", "checksum_agg", "grouping" };
+
+        /// <summary>SQL Server reads a table along its clustered primary key: a SELECT (TOP n or not) over one table that
+        /// sets no order of its own gives the rows in key order, where PostgreSQL gives them in storage order, which updates
+        /// change. For such a SELECT t, the ORDER BY of the key's columns to append; null for any other.</summary>
+        List<Tok> KeyOrder(List<Tok> t)
+        {
+            int from = -1; var sub = new Stack<bool>();   // for each open parenthesis: does it hold a subquery
+            for (int j = 1; j < t.Count; j++)
+            {
+                var k = t[j];
+                if (k.IsOp("(")) { sub.Push(j + 1 < t.Count && t[j + 1].Is("select")); continue; }
+                if (k.IsOp(")")) { if (sub.Count > 0) sub.Pop(); continue; }
+                if (k.K == TK.Word && Aggregates.Contains(k.T) && j + 1 < t.Count && t[j + 1].IsOp("(") && !sub.Contains(true)) return null;
+                if (sub.Count > 0) continue;
+                if (k.K == TK.Word && OwnOrder.Contains(k.T) || from >= 0 && k.IsOp(",")) return null;
+                if (from < 0 && k.Is("from")) from = j;
+            }
+            int i = from + 1;
+            if (from < 0 || i >= t.Count || !(t[i].K == TK.QIdent || t[i].K == TK.Word && !Translator.Kw.Contains(t[i].T))) return null;
+            var nm = Ddl.Name(t, ref i); string alias = nm[nm.Count - 1];
+            if (i < t.Count && t[i].Is("as")) i++;
+            if (i < t.Count && (t[i].K == TK.QIdent || t[i].K == TK.Word && !Translator.Kw.Contains(t[i].T))) alias = t[i++].T;
+            if (i + 1 < t.Count && t[i].Is("with") && t[i + 1].IsOp("(")) { while (i < t.Count && !t[i].IsOp(")")) i++; i++; }
+            if (i < t.Count && !t[i].Is("where")) return null;
+            var cols = KeyColumns(new Translator(new TCtx { Db = Db, DbName = DbName, Var = VarTok }).Chain(nm));
+            if (cols.Length == 0) return null;
+            var r = new List<Tok> { new Tok(TK.Word, "order", true), new Tok(TK.Word, "by", true) };
+            foreach (var col in cols)
+            {
+                if (r.Count > 2) r.Add(new Tok(TK.Op, ",", false));
+                r.Add(new Tok(TK.QIdent, alias, true)); r.Add(new Tok(TK.Op, ".", false)); r.Add(new Tok(TK.QIdent, col, false));
+            }
+            return r;
+        }
+
+        /// <summary>The primary key's columns of a table (PostgreSQL name), read from the catalog once per table;
+        /// DDL empties the cache. Temporary tables are each session's own, so they are read each time.</summary>
+        string[] KeyColumns(string table)
+        {
+            string key = Db + "|" + table;
+            lock (keyCols) if (keyCols.TryGetValue(key, out var known)) return known;
+            var cols = new List<string>();
+            using (var cmd = new NpgsqlCommand(@"select a.attname from pg_index i cross join lateral unnest(i.indkey::int2[]) with ordinality as k(n, o)
+                join pg_attribute a on a.attrelid = i.indrelid and a.attnum = k.n where i.indrelid = to_regclass($1) and i.indisprimary order by k.o", Conn))
+            {
+                cmd.Parameters.Add(new NpgsqlParameter { Value = table });
+                Savepoint();
+                try { using (var r = cmd.ExecuteReader()) while (r.Read()) cols.Add(r.GetString(0)); Release(); }
+                catch (PostgresException) { RollbackTo(); }   // a name that PostgreSQL can't resolve: the query itself says why
+            }
+            if (!table.StartsWith("\"#")) lock (keyCols) keyCols[key] = cols.ToArray();
+            return cols.ToArray();
         }
 
         // ---- transactions ----
@@ -764,6 +828,7 @@ namespace SqlServerStandIn
                     var from = vals[0].Item2.ToString().Split('.'); var to = vals[1].Item2.ToString();
                     if (from.Length == 2) Query("alter table " + Translator.Q(from[0].Trim('[', ']')) + " rename column " + Translator.Q(from[1].Trim('[', ']')) + " to " + Translator.Q(to), 0);
                     else Query("alter table " + Translator.Q(from[0].Trim('[', ']')) + " rename to " + Translator.Q(to), 0);
+                    lock (keyCols) keyCols.Clear();
                 }
                 // Logins, users and roles: the sign-in is a plain stand-in that accepts every login.
                 return;

@@ -121,6 +121,25 @@ END");
         }
 
         [Fact]
+        public void Select_SansOrderBy_RendLesLignesDansLOrdreDeLaCle()
+        {
+            using (var cn = new SqlConnection(Commune))
+            {
+                cn.Open();
+                Sql(cn, "if object_id('TestOrdreCle') is not null drop table TestOrdreCle");
+                Sql(cn, "create table TestOrdreCle (Compte nvarchar(10) primary key, Intitule nvarchar(50))");
+                Sql(cn, "insert into TestOrdreCle (Compte, Intitule) values ('1111', 'a'), ('4411', 'b'), ('5141', 'c')");
+                // The updated row moves to the end of PostgreSQL's storage; SQL Server still reads the table in key order.
+                Sql(cn, "update TestOrdreCle set Intitule = 'z' where Compte = '1111'");
+                var table = new DataTable();
+                new SqlDataAdapter("SELECT T.Compte, T.Intitule FROM TestOrdreCle T", cn).Fill(table);
+                Assert.Equal(new[] { "1111", "4411", "5141" }, table.Rows.Cast<DataRow>().Select(r => (string)r["Compte"]));
+                Assert.Equal("1111", Sql(cn, "select top 1 Compte from TestOrdreCle where Intitule <> 'x'"));
+                Assert.Equal(3, Sql(cn, "select count(*) from TestOrdreCle"));
+            }
+        }
+
+        [Fact]
         public void Update_EnregistreLesLignesEtMarqueCellesQueLeServeurRefuse()
         {
             Session("TestEdition");
