@@ -90,13 +90,15 @@ namespace Infragistics.Win.CalcEngine
             return Compute(expr);
         }
 
-        /// <summary>A summary formula: [Key()] is the summary Key over the rows, [Col] the column's sum.</summary>
+        /// <summary>A summary formula: [Key()] is the summary Key over the rows, [Col] the column's sum, [../../Col] the parent row's cell.</summary>
         internal static object ForRows(string formula, RowsCollection rows)
         {
             var band = rows.Band;
             var expr = Regex.Replace(formula, @"\[([^\]\(]+)(\(\))?\]", m =>
             {
                 var key = m.Groups[1].Value.Trim();
+                // [../../Col]: the cell of the row that the rows are under
+                if (key.StartsWith("..")) { var up = rows.ParentRow; key = key.Substring(key.LastIndexOf('/') + 1).Trim(); return Lit(up != null && up.Band.Columns.Exists(key) ? Num(up.Cells[key].Value) : 0m); }
                 if (band.Summaries.Exists(key)) return Lit(Num(SummaryValue.Compute(band.Summaries[key], rows)));
                 return Lit(rows.Where(r => band.Columns.Exists(key)).Sum(r => Num(r.Cells[key].Value)));
             });

@@ -446,7 +446,7 @@ namespace Infragistics.Win.UltraWinGrid
             set { positionColumn = value; }
         }
         public SummaryPosition SummaryPosition { get; set; }
-        public SummaryDisplayAreas SummaryDisplayArea { get; set; }
+        public SummaryDisplayAreas SummaryDisplayArea { get; set; } = SummaryDisplayAreas.Default;
         public string DisplayFormat { get; set; } = "{0}";
         public Appearance Appearance { get; set; } = new Appearance();
         public bool Hidden { get; set; }

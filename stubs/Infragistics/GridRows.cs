@@ -376,12 +376,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                if (!Column.IsBound)
-                {
-                    if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null)
-                        try { return Infragistics.Win.CalcEngine.GridFormula.ForRow(Column.Formula, Row); } catch (Exception) { return DBNull.Value; }
-                    return unbound;
-                }
+                // a formula column shows the formula's value, bound to a data column or not
+                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null)
+                    try { return Infragistics.Win.CalcEngine.GridFormula.ForRow(Column.Formula, Row); } catch (Exception) { return DBNull.Value; }
+                if (!Column.IsBound) return unbound;
                 try
                 {
                     var v = Column.Property.GetValue(Row.ListObject);

@@ -21,6 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
         static readonly object AddRowMark = new object();
         readonly HashSet<Control> editors = new HashSet<Control>();
         readonly FlowLayoutPanel addBox = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30, Visible = false };   // the AddNewBox
+        readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Visible = false }, childFooter = new Panel { Dock = DockStyle.Bottom, Visible = false };   // each view's summaries
 
         public UltraGrid()
         {
@@ -30,6 +31,8 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(view);
             Controls.Add(childView);
             Controls.Add(addBox);
+            Controls.Add(footer); Controls.SetChildIndex(footer, 1);   // under the first band's rows, above the child rows
+            Controls.Add(childFooter);
             Hook(view);
             Hook(childView);
             ((View)view).Free = ((View)childView).Free = () => { if (fillWhenFree && !Busy) { fillWhenFree = false; Schedule(); } };
@@ -101,6 +104,8 @@ namespace Infragistics.Win.UltraWinGrid
             v.MouseDown += (s, e) => OnMouseDown(e);
             v.MouseUp += (s, e) => OnMouseUp(e);
             v.CellPainting += View_CellPainting;
+            v.Scroll += (s, e) => FillFooter(v);
+            v.ColumnWidthChanged += (s, e) => { if (!filling) FillFooter(v); };
             v.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Left && ComboAt(v, e.RowIndex, e.ColumnIndex) != null && e.X >= v.Columns[e.ColumnIndex].Width - ButtonWidth) ShowList(v); };
             v.KeyDown += (s, e) => { if (IsDropKey(e) && !v.IsCurrentCellInEditMode && ShowList(v)) e.Handled = true; };
         }
@@ -332,6 +337,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var band = DataSource == null || DisplayLayout.Bands.Count == 0 ? null : DisplayLayout.Bands[0];
                 view.Tag = band == null ? null : Rows;
                 FillView(view, band, (RowsCollection)view.Tag);
+                FillFooter(view);
                 FillAddBox(band != null);
             }
             finally { filling = false; }
@@ -351,6 +357,35 @@ namespace Infragistics.Win.UltraWinGrid
             var rows = band == null || shownParent == null ? null : shownParent.ChildBands[band].Rows;
             childView.Tag = rows;
             FillView(childView, band, rows);
+            FillFooter(childView);
+        }
+
+        /// <summary>The summaries of the rows that a view shows (those displayed at the bottom or by default), each under its
+        /// position column, as the band's footer below the view.</summary>
+        void FillFooter(DataGridView v)
+        {
+            var panel = v == view ? footer : childFooter;
+            var rows = v.Tag as RowsCollection;
+            var shown = rows == null || v.Columns.Count == 0 ? new List<SummarySettings>() : rows.Band.Summaries.Where(x => !x.Hidden && (x.SummaryDisplayArea &
+                (SummaryDisplayAreas.Default | SummaryDisplayAreas.Bottom | SummaryDisplayAreas.BottomFixed | SummaryDisplayAreas.Top | SummaryDisplayAreas.TopFixed)) != 0).ToList();
+            foreach (Control c in panel.Controls.Cast<Control>().ToList()) c.Dispose();
+            panel.Visible = shown.Count > 0 && (v == view || hasChildView);
+            var lines = new Dictionary<UltraGridColumn, int>();
+            int h = v.RowTemplate.Height, left = (v.RowHeadersVisible ? v.RowHeadersWidth : 0) - v.HorizontalScrollingOffset;
+            foreach (var x in shown)
+            {
+                object value;
+                try { value = new SummaryValue(x, rows).Value; } catch (Exception) { value = null; }
+                string text;
+                try { text = string.Format(System.Globalization.CultureInfo.CurrentCulture, x.DisplayFormat ?? "{0}", value).Trim(); } catch (FormatException) { text = Convert.ToString(value); }
+                var col = x.SummaryPositionColumn;
+                var dc = v.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == col) ?? v.Columns[0];
+                int n; lines.TryGetValue(dc.Tag as UltraGridColumn ?? col, out n); lines[dc.Tag as UltraGridColumn ?? col] = n + 1;
+                int x0 = left + v.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.DisplayIndex < dc.DisplayIndex).Sum(c => c.Width);
+                panel.Controls.Add(new Label { Text = text, AutoSize = false, AutoEllipsis = true, Left = x0, Top = n * h, Width = dc.Width, Height = h,
+                    TextAlign = ContentAlignment.MiddleRight, Tag = x });
+            }
+            panel.Height = Math.Max(1, lines.Count == 0 ? 1 : lines.Values.Max()) * h + 2;
         }
 
         void FillChildLater()
