@@ -390,7 +390,8 @@ namespace Infragistics.Win.UltraWinGrid
             set { SetValue(value, true); }
         }
 
-        /// <summary>The text the cell shows: the value list's text for the value, else the value formatted with the column's Format.</summary>
+        /// <summary>The text the cell shows: the value list's text for the value (the DisplayMember's text of the row of its combo
+        /// whose ValueMember is the value), else the value formatted with the column's Format.</summary>
         public string Text
         {
             get
@@ -403,6 +404,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal string Display(object v)
         {
             var vl = ValueListResolved;
+            var combo = (EditorComponent ?? Column.EditorComponent) as UltraCombo;
+            if (vl == null && combo != null && combo.ShowsOtherMember) vl = combo;
             if (vl != null && v != null && !(v is DBNull)) return vl.GetText(v);
             if (v == null || v is DBNull) return Column.NullText ?? "";
             var f = v as IFormattable;

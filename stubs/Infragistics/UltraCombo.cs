@@ -248,6 +248,8 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The row that a cell's text names: the row of that text, else the row of that value.</summary>
         internal UltraGridRow RowFor(string text) { return string.IsNullOrEmpty(text) ? null : RowByText(text) ?? RowByValue(text); }
         internal object ValueOfRow(UltraGridRow r) { return ValueOf(r); }
+        /// <summary>Whether a cell's value and its text are different columns of the rows (ValueMember, DisplayMember).</summary>
+        internal bool ShowsOtherMember { get { return DisplayKey != null && !string.Equals(DisplayKey, ValueKey, StringComparison.OrdinalIgnoreCase); } }
         internal string TextOfRow(UltraGridRow r) { return TextOf(r); }
         internal List<UltraGridRow> ListRows() { return DataSource == null ? new List<UltraGridRow>() : Rows.Where(r => !r.Hidden && !r.IsFilteredOut).ToList(); }
         /// <summary>A line of the cell's list: the row's visible columns.</summary>
