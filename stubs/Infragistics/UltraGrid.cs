@@ -598,8 +598,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         bool editAsked;   // PerformAction(EnterEditMode) has raised BeforeEnterEditMode already
 
-        /// <summary>The user's edit of the active cell starts: BeforeEnterEditMode (Cancel keeps the cell out of edit); the value
-        /// that the screen gives the cell there is the one edited.</summary>
+        /// <summary>The user's edit of the active cell starts: BeforeEnterEditMode (Cancel keeps the cell out of edit), then
+        /// AfterEnterEditMode; the value that the screen gives the cell in either is the one edited.</summary>
         void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             var view = (DataGridView)sender;
@@ -608,6 +608,7 @@ namespace Infragistics.Win.UltraWinGrid
             var ce = new CancelEventArgs();
             BeforeEnterEditMode?.Invoke(this, ce);
             e.Cancel = ce.Cancel;
+            if (!e.Cancel) AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
             filling = true;
             try { view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DisplayValue(cell, view.Columns[e.ColumnIndex]); } finally { filling = false; }
         }
