@@ -125,7 +125,7 @@ namespace Infragistics.Win.UltraWinGrid
             row.IsAddRow = true; row.IsTemplate = template;
             if (template) Grid.Version++;
             foreach (var c in Band.Columns)
-                if (c.DefaultCellValue != null && c.IsBound) row.Cells[c].Store(c.DefaultCellValue);
+                if (c.DefaultCellValue != null && c.IsBound && string.IsNullOrEmpty(c.Formula)) row.Cells[c].Store(c.DefaultCellValue);   // a formula column takes the formula's value
             Grid.ActiveRow = row;
             if (Grid.ActiveRow != row) { row.CancelUpdate(); return null; }   // the cell left was kept
             if (!template) Grid.RaiseAfterRowInsert(new RowEventArgs(row));
@@ -376,16 +376,15 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                // a formula column shows the formula's value, bound to a data column or not
-                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null)
+                object v;
+                if (!Column.IsBound) v = unbound;
+                else
+                    try { v = Column.Property.GetValue(Row.ListObject) ?? (Row.ListObject is DataRowView ? DBNull.Value : null); }
+                    catch (Exception) { v = DBNull.Value; }
+                // a formula column shows the formula's value: unbound, or bound to a column that its source leaves empty
+                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null && (!Column.IsBound || v is DBNull))
                     try { return Infragistics.Win.CalcEngine.GridFormula.ForRow(Column.Formula, Row); } catch (Exception) { return DBNull.Value; }
-                if (!Column.IsBound) return unbound;
-                try
-                {
-                    var v = Column.Property.GetValue(Row.ListObject);
-                    return v ?? (Row.ListObject is DataRowView ? DBNull.Value : null);
-                }
-                catch (Exception) { return DBNull.Value; }
+                return v;
             }
             set { SetValue(value, true); }
         }
