@@ -125,7 +125,7 @@ namespace Infragistics.Win.UltraWinGrid
             row.IsAddRow = true; row.IsTemplate = template;
             if (template) Grid.Version++;
             foreach (var c in Band.Columns)
-                if (c.DefaultCellValue != null && c.IsBound) row.Cells[c].Store(c.DefaultCellValue);
+                if (c.DefaultCellValue != null && c.IsBound && string.IsNullOrEmpty(c.Formula)) row.Cells[c].Store(c.DefaultCellValue);   // a formula column takes the formula's value
             Grid.ActiveRow = row;
             if (Grid.ActiveRow != row) { row.CancelUpdate(); return null; }   // the cell left was kept
             if (!template) Grid.RaiseAfterRowInsert(new RowEventArgs(row));
@@ -376,23 +376,21 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                if (!Column.IsBound)
-                {
-                    if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null)
-                        try { return Infragistics.Win.CalcEngine.GridFormula.ForRow(Column.Formula, Row); } catch (Exception) { return DBNull.Value; }
-                    return unbound;
-                }
-                try
-                {
-                    var v = Column.Property.GetValue(Row.ListObject);
-                    return v ?? (Row.ListObject is DataRowView ? DBNull.Value : null);
-                }
-                catch (Exception) { return DBNull.Value; }
+                object v;
+                if (!Column.IsBound) v = unbound;
+                else
+                    try { v = Column.Property.GetValue(Row.ListObject) ?? (Row.ListObject is DataRowView ? DBNull.Value : null); }
+                    catch (Exception) { v = DBNull.Value; }
+                // a formula column shows the formula's value: unbound, or bound to a column that its source leaves empty
+                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null && (!Column.IsBound || v is DBNull))
+                    try { return Infragistics.Win.CalcEngine.GridFormula.ForRow(Column.Formula, Row); } catch (Exception) { return DBNull.Value; }
+                return v;
             }
             set { SetValue(value, true); }
         }
 
-        /// <summary>The text the cell shows: the value list's text for the value, else the value formatted with the column's Format.</summary>
+        /// <summary>The text the cell shows: the value list's text for the value (the DisplayMember's text of the row of its combo
+        /// whose ValueMember is the value), else the value formatted with the column's Format.</summary>
         public string Text
         {
             get
@@ -405,6 +403,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal string Display(object v)
         {
             var vl = ValueListResolved;
+            var combo = (EditorComponent ?? Column.EditorComponent) as UltraCombo;
+            if (vl == null && combo != null && combo.ShowsOtherMember) vl = combo;
             if (vl != null && v != null && !(v is DBNull)) return vl.GetText(v);
             if (v == null || v is DBNull) return Column.NullText ?? "";
             var f = v as IFormattable;
