@@ -17,7 +17,8 @@ namespace Cg.Tests.GestionCabinet
             Session.Sql("delete from UniteFacturation where Libelle = @p0", "Heure T8");
         }
 
-        /// <summary>The unit of a base task, a number column edited through the units' combo, takes the unit's label typed in its cell.</summary>
+        /// <summary>The unit of a base task, a number column edited through the units' combo, takes the unit's label typed in its
+        /// cell, and shows that label, once typed and when the screen opens again.</summary>
         [Fact]
         public void TacheBase_LUniteTapeeParSonLibelleEstPrise()
         {
@@ -36,8 +37,16 @@ namespace Cg.Tests.GestionCabinet
                     Saisie.Taper(vue, n, "LibelleTacheBase", "Revue T8");
                     Saisie.Taper(vue, n, "IdUniteFacturation", "Heure T8");
                     Saisie.Taper(vue, n, "Rubrique", "SRV10");
+                    Assert.Equal("Heure T8", vue.Rows[n].Cells["IdUniteFacturation"].Value);
                     Session.Champ<Button>(ecran, "btnValider").PerformClick();
                     Assert.Empty(boites.Textes);
+                }
+                using (var ecran = new FrmSsTachesBase())
+                {
+                    ecran.Show();
+                    Application.DoEvents();
+                    var ligne = Session.Champ<UltraGrid>(ecran, "ultraGrid1").Rows.Single(r => r.Cells["LibelleTacheBase"].Text == "Revue T8");
+                    Assert.Equal("Heure T8", ligne.Cells["IdUniteFacturation"].Text);
                 }
                 Assert.Equal(Session.Sql("select IdUniteFacturation from UniteFacturation where Libelle = @p0", "Heure T8"),
                     Session.Sql("select IdUniteFacturation from TacheBase where LibelleTacheBase = @p0", "Revue T8"));
