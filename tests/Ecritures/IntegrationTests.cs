@@ -277,7 +277,7 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(Vider); }
         }
 
-        private const string ViderModeles = "delete from EModeleCheque where Modele = 'ZMOD'; delete from EModeleEAR where Modele = 'ZMOD'; delete from EModeleEAP where Modele = 'ZMOD'; delete from PlanComptable where Compte in ('5111000000', '3425000000', '4415000000')";
+        private const string ViderModeles = "delete from EModeleCheque where Modele = 'ZMOD'; delete from EModeleEAR where Modele = 'ZMOD'; delete from EModeleEAP where Modele = 'ZMOD'; delete from PlanComptable where Compte = '4415000000'";
 
         /// <summary>A cheque in portfolio (30) or a bill receivable (40), stored as FrmSaisieCEP stores it, is posted
         /// to the account and journal of its model, entered through the model's screen (ModeleChqe, ModeleEAR).</summary>
@@ -290,7 +290,6 @@ namespace Cg.Tests.Ecritures
             Session.Sql(Vider + "; " + ViderModeles);
             try
             {
-                Session.Sql("insert into PlanComptable (Compte, Intitule, SensNormal, SaisieAutorisee, Editable, CtrlPosition, Lettrabilite) values (@p0, 'Valeurs test', 0, 1, 1, 0, 0)", compte);
                 Form modeles = type == 30 ? (Form)new global::SaisiedeBase.ModeleChqe() : new global::Gestion.ModeleEAR();
                 using (modeles)
                 {

@@ -13,7 +13,7 @@ namespace Cg.Tests.Ecritures
     public class LiquidationsIntegreesTests : IDisposable
     {
         private const string Vider = "delete from Mouvement where NumPiece like 'TSTLIQ%'; delete from EncaisRegl where NumDocument like 'TSTLIQ%'; "
-            + "delete from EModeleCheque where Modele = 'ZLIQ'; delete from EModeleEAP where Modele = 'ZLIQ'; delete from PlanComptable where Compte in ('5111000000', '4415000000')";
+            + "delete from EModeleCheque where Modele = 'ZLIQ'; delete from EModeleEAP where Modele = 'ZLIQ'; delete from PlanComptable where Compte = '4415000000'";
 
         public LiquidationsIntegreesTests()
         {
@@ -35,7 +35,6 @@ namespace Cg.Tests.Ecritures
         [Fact]
         public void ChequeLiquide_CrediteLeCompteDuPortefeuilleEtDebiteLaBanque()
         {
-            Session.Sql("insert into PlanComptable (Compte, Intitule, SensNormal, SaisieAutorisee, Editable, CtrlPosition, Lettrabilite) values ('5111000000', 'Chèques en portefeuille', 0, 1, 1, 0, 0)");
             using (var modeles = new global::SaisiedeBase.ModeleChqe())
             {
                 modeles.Show();
