@@ -30,6 +30,84 @@ namespace Cg.Tests.Ecritures
             Session.Sql(Vider);
         }
 
+        /// <summary>A cheque model and a bills-receivable model, entered on their screens.</summary>
+        private static void Modeles()
+        {
+            using (var modeles = new global::SaisiedeBase.ModeleChqe())
+            {
+                modeles.Show();
+                Session.Champ<global::SaisiedeBase.DsChq>(modeles, "DsChq").EModeleCheque.AddEModeleChequeRow("ZCHQ", 100, "Modèle test", "5111000000", "  CH", "5141000000", "  BQ", "  OD", 1);
+                Session.Champ<Button>(modeles, "btnValider").PerformClick();
+            }
+            using (var modeles = new ModeleEAR())
+            {
+                modeles.Show();
+                var t = Session.Champ<DsModeleEAR>(modeles, "DsModeleEAR").EModeleEAR;
+                var m = t.NewEModeleEARRow();
+                m.Modele = "ZEAR"; m.TypeModele = 10; m.Libelle = "Modèle test"; m.CompteEAR = "3425000000"; m.JournalEAR = "  EF";
+                m.CompteEAE = "5113000000"; m.JournalEAE = "  EF"; m.CompteESC = "5520000000"; m.JournalESC = "  OD"; m.JournalOD = "  OD";
+                t.AddEModeleEARRow(m);
+                Session.Champ<Button>(modeles, "btnValider").PerformClick();
+            }
+        }
+
+        /// <summary>A cheque (mode 20, stage 30) or a bill (mode 30, stage 40) as Saisie stores it; its id.</summary>
+        private static int Document(string numero, short mode, decimal montant)
+        {
+            Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, LibOpr, DateEncaisRegl, CompteClient, Montant) values (50, @p0, @p1, @p2, @p2, @p3, '3421000001', @p4)",
+                mode == 20 ? 30 : 40, mode, numero, new DateTime(2026, 5, 4), montant);
+            return Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", numero));
+        }
+
+        /// <summary>Moves a document to a stage, as the stage screens (Chèques à l'Encaissement, Effets à l'Escompte, Liquidation...) record it.</summary>
+        private static void Etape(int id, int type, string colonnes)
+        {
+            Session.Sql("update EncaisRegl set TypeComptabilisation = @p0, " + colonnes + " where IdEncaisReglNC = @p2", type, new DateTime(2026, 5, 20), id);
+        }
+
+        /// <summary>Integrates the documents of type <paramref name="type"/>, with model <paramref name="modele"/> where the type takes one, as Intégration Clients > Encaissements does.</summary>
+        private static void Integrer(short type, string modele)
+        {
+            using (var boites = new Dialogues())
+            using (var ecran = new FrmIntegrationEncaissement())
+            {
+                ecran.Show();
+                ecran.cmbTypeCompta.Value = type;
+                if (modele != null) ecran.CmbModele.Value = modele;
+                ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                ecran.BtnTout_Click(ecran, EventArgs.Empty);
+                ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                Assert.Empty(boites.Textes);
+            }
+        }
+
+        /// <summary>The debit posted for document <paramref name="id"/> at integration type <paramref name="type"/> on an account in a journal.</summary>
+        private static decimal Debit(int id, int type, string compte, string journal)
+        {
+            return Convert.ToDecimal(Session.Sql("select isnull(sum(Debit), 0) from Mouvement where Origine = 50 and IdOrigine = @p0 and TypeIntegration = @p1 and Compte = @p2 and Journal = @p3", id, type, compte, journal));
+        }
+
+        [Fact]
+        public void ChequeALEncaissement_EffetsALEncaissementALEscompteEtLiquide_IntegresSurLeurModele()
+        {
+            Modeles();
+            int cheque = Document("TSTCE1", 20, 600), effet = Document("TSTCE2", 30, 1800), escompte = Document("TSTCE3", 30, 2400);
+            Integrer(30, "ZCHQ");
+            Integrer(40, "ZEAR");
+            Etape(cheque, 31, "Encaissement = 1, DateEncaissement = @p1");
+            Etape(effet, 41, "Encaissement = 1, DateEncaissement = @p1");
+            Etape(escompte, 42, "Escompte = 1, DateEscompte = @p1");
+            Integrer(31, null);
+            Integrer(41, null);
+            Integrer(42, "1");
+            Etape(escompte, 44, "Liquidation = 1, DateLiquidation = @p1");
+            Integrer(44, "1");
+            Assert.Equal(600m, Debit(cheque, 30, "5141000000", "  BQ"));       // the model's CompteCAE and JournalCAE
+            Assert.Equal(1800m, Debit(effet, 30, "5113000000", "  EF"));       // CompteEAE and JournalEAE
+            Assert.Equal(2400m, Debit(escompte, 40, "5141000000", "  OD"));    // the bank, in JournalESC
+            Assert.Equal(2400m, Debit(escompte, 60, "5520000000", "  BQ"));    // CompteESC, in the bank's journal
+        }
+
         [Fact]
         public void ModeleEffetsARecevoir_SeRemplitAvecLesDonneesDeDemo()
         {
