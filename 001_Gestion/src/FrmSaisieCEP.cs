@@ -52,6 +52,13 @@ namespace Gestion
             if (ligne.IsNull("Origine")) ligne["Origine"] = (short)50;
             if (ligne.IsNull("ValAffectee")) ligne["ValAffectee"] = 0m;
             if (ligne.IsNull("DateEncaisRegl")) ligne["DateEncaisRegl"] = DateTime.Today;
+            // An empty label is built as the receipt screen builds it: the mode's prefix, the
+            // document number and the account's title ("CQ 12345  Client").
+            if (ligne["LibOpr"].ToString().Trim() == "")
+            {
+                DataRow[] compte = PlanComptable.Select("Compte = '" + ligne["CompteClient"].ToString().Replace("'", "''") + "'");
+                ligne["LibOpr"] = (Cheque ? "CQ " : "EF ") + ligne["NumDocument"].ToString().Trim() + "  " + (compte.Length > 0 ? compte[0]["Intitule"].ToString().Trim() : "");
+            }
         }
     }
 }

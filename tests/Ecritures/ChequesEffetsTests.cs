@@ -133,5 +133,21 @@ namespace Cg.Tests.Ecritures
             Assert.Equal(1, Convert.ToInt32(Session.Sql("select count(*) from EModeleEAR where Modele = 'ZDEMO' and CompteEAR is not null and CompteEAE is not null and CompteESC is not null and JournalEAR is not null and JournalEAE is not null and JournalOD is not null")));
         }
 
+        [Fact]
+        public void EffetSaisi_SesEcrituresPortentLibelleEtPiece()
+        {
+            Modeles();
+            using (var boites = new Dialogues())
+            using (var ecran = new FrmSaisieCEP { Mode = "Effet" })
+            {
+                ecran.Show();
+                global::Cg.Tests.Gestion.DocumentsSaisisTests.Taper(Session.Champ<GridBase>(ecran, "grid"), "DateEncaisRegl", "04/05/2026", "CompteClient", "3421000001", "NumDocument", "TSTCE4", "DateEcheance", "04/06/2026", "Montant", "900");
+                ecran.Enregistrer();
+                Assert.Empty(boites.Textes);
+            }
+            Integrer(40, "ZEAR");
+            Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where Origine = 50 and NumPiece = 'TSTCE4' and LibOpr = 'EF TSTCE4  Client Alpha'")));
+        }
+
     }
 }
