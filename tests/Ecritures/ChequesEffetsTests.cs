@@ -149,5 +149,24 @@ namespace Cg.Tests.Ecritures
             Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where Origine = 50 and NumPiece = 'TSTCE4' and LibOpr = 'EF TSTCE4  Client Alpha'")));
         }
 
+        [Fact]
+        public void AnnulationLiquidationCheque_NeListePasUneLiquidationIntegree()
+        {
+            Modeles();
+            int integre = Document("TSTCE5", 20, 700);
+            Integrer(30, "ZCHQ");
+            Etape(integre, 34, "Liquidation = 1, DateLiquidation = @p1");
+            Integrer(34, "1");
+            int libre = Document("TSTCE6", 20, 300);
+            Etape(libre, 34, "Liquidation = 1, DateLiquidation = @p1");
+            using (var ecran = new FrmAnnCAE { TypeAnnulation = "CEL" })
+            {
+                ecran.Show();
+                Session.Appeler(ecran, "btnRecherche1_Click");
+                var ids = Session.Champ<DsAnnCAE>(ecran, "dsAnnCAE").EncaisRegl.Select(r => r.IdEncaisReglNC).ToList();
+                Assert.Contains(libre, ids);
+                Assert.DoesNotContain(integre, ids);
+            }
+        }
     }
 }
