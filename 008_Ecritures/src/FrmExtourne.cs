@@ -5,8 +5,8 @@ using DllBase;
 namespace Ecritures
 {
     /// <summary>
-    /// Reversal: the movements of one journal between two dates are written again on the reversal
-    /// date with debit and credit swapped. Each reversing movement keeps the number of the one it
+    /// Reversal: the movements of one journal between two dates, not reversed yet, are written again
+    /// on the reversal date with debit and credit swapped. Each reversing movement keeps the number of the one it
     /// reverses in IdOrigine, under Origine <see cref="OrigineExtourne"/>, so FrmExtournSupp can
     /// delete it.
     /// </summary>
@@ -38,7 +38,8 @@ namespace Ecritures
             cmd.Parameters.AddWithValue("@Journal", Convert.ToString(CbJournal.Value));
             cmd.Parameters.AddWithValue("@DateDebut", txtDateDebut.Value.Date);
             cmd.Parameters.AddWithValue("@DateFin", txtDateFin.Value.Date);
-            return " WHERE " + Exercice(cmd) + " AND M.Journal = @Journal AND M.DateOpr BETWEEN @DateDebut AND @DateFin AND ISNULL(M.Origine, 0) <> " + OrigineExtourne;
+            return " WHERE " + Exercice(cmd) + " AND M.Journal = @Journal AND M.DateOpr BETWEEN @DateDebut AND @DateFin AND ISNULL(M.Origine, 0) <> " + OrigineExtourne +
+                   " AND NOT EXISTS (SELECT 1 FROM Mouvement X WHERE X.Origine = " + OrigineExtourne + " AND X.IdOrigine = M.NumOpr)";
         }
 
         protected override string Requete(SqlCommand cmd)

@@ -158,7 +158,7 @@ namespace Cg.Tests.Ecritures
         }
 
         [Fact]
-        public void Extourne_InverseLesMouvementsEtSonAnnulationLesRetire()
+        public void Extourne_InverseLesMouvementsUneFoisEtSonAnnulationLesRetire()
         {
             Session.Demo();
             Nettoyer();
@@ -173,6 +173,8 @@ namespace Cg.Tests.Ecritures
                     ecran.txtDateDebut.Value = ecran.txtDateFin.Value = new DateTime(2026, 6, 30);
                     ecran.txtDateExtourne.Value = new DateTime(2026, 7, 1);
                     Assert.Equal(2, ecran.Extourner());
+                    // A second press finds the movements already reversed.
+                    Assert.Equal(0, ecran.Extourner());
                 }
                 Assert.Equal(300m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where LibOpr = @p0 and Compte = '6131000000'", "Extourne " + Libelle)));
                 using (var ecran = new FrmExtournSupp())
