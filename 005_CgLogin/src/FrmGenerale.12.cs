@@ -152,14 +152,14 @@ namespace CgLogin
             this.toolStripMenuItem322.Name = "toolStripMenuItem322";
             this.toolStripMenuItem322.Size = new System.Drawing.Size(200, 22);
             this.toolStripMenuItem322.Text = "Referenciel TVA";
-            this.toolStripMenuItem322.Click += new System.EventHandler(this.referencielSyntheseToolStripMenuItem_Click);
+            this.toolStripMenuItem322.Click += new System.EventHandler(this.referencielTVAToolStripMenuItem_Click);
             // 
             // toolStripMenuItem323
             // 
             this.toolStripMenuItem323.Name = "toolStripMenuItem323";
             this.toolStripMenuItem323.Size = new System.Drawing.Size(200, 22);
             this.toolStripMenuItem323.Text = "Referenciel Synthese";
-            this.toolStripMenuItem323.Click += new System.EventHandler(this.referencielTVAToolStripMenuItem_Click);
+            this.toolStripMenuItem323.Click += new System.EventHandler(this.referencielSyntheseToolStripMenuItem_Click);
             // 
             // referencielCabinetToolStripMenuItem
             // 

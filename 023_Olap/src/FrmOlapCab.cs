@@ -56,7 +56,7 @@ namespace Olap {
                 } else {
                     // File name is startup folder + title + Type + ".olapx"; "Budget" with Type
                     // "Cab" gives "Budget" + "Cab" + ".olapx".
-                    StreamWriter flux = new StreamWriter(Application.StartupPath + "\\" + TxtNom.Text + Convert.ToString(Type) + ".olapx");
+                    StreamWriter flux = new StreamWriter(Path.Combine(Application.StartupPath, TxtNom.Text + Convert.ToString(Type) + ".olapx"));
                     flux.Write(c1OlapPage1.ViewDefinition);
                     flux.Close();
                 }

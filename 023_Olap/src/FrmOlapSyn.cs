@@ -54,7 +54,7 @@ namespace Olap {
                 } else {
                     // File name is startup folder + title + Type + ".olapx"; an existing file of
                     // that name is replaced.
-                    StreamWriter flux = new StreamWriter(System.Windows.Forms.Application.StartupPath + "\\" + TxtNom.Text + Convert.ToString(Type) + ".olapx");
+                    StreamWriter flux = new StreamWriter(Path.Combine(System.Windows.Forms.Application.StartupPath, TxtNom.Text + Convert.ToString(Type) + ".olapx"));
                     flux.Write(c1OlapPage1.ViewDefinition);
                     flux.Close();
                 }

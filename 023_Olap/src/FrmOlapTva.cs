@@ -76,7 +76,7 @@ namespace Olap
                 }                
                 // The file name is the typed title plus Type, so saving under an existing name and
                 // type overwrites that file.
-                System.IO.StreamWriter file = new System.IO.StreamWriter(Application.StartupPath + "\\" + TxtNom.Text + Type + ".olapx");
+                System.IO.StreamWriter file = new System.IO.StreamWriter(System.IO.Path.Combine(Application.StartupPath, TxtNom.Text + Type + ".olapx"));
                 file.Write(c1OlapPage1.ViewDefinition);
                 file.Close();
             }

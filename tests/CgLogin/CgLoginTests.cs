@@ -199,6 +199,63 @@ namespace Cg.Tests.CgLogin
         }
 
         /// <summary>
+        /// Business Intelligence: Referenciel TVA opens the VAT rows' pivot and Referenciel Synthese the statements';
+        /// an analysis of Referenciel Mouvement saved under a title is offered on reopening and reopens with its view.
+        /// </summary>
+        [Fact]
+        public void BusinessIntelligence_ChaqueReferencielOuvreSonPivotEtLAnalyseEnregistreeSeRouvre()
+        {
+            string fichier = System.IO.Path.Combine(Application.StartupPath, "Mars MouvementsMvt.olapx");
+            try
+            {
+                Demarrer("Admin",
+                    () =>
+                    {
+                        Ouvert<ChSociete>().AutTVA = 1;
+                        var grille = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                        grille.ActiveRow = grille.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["Societe"].Text == "Test");
+                        Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                    },
+                    () =>
+                    {
+                        var menu = Ouvert<FrmGenerale>();
+                        // The entry's choice of analysis is modal: the analysis is picked and opened once it is up.
+                        Func<string, string, Form> ouvrir = (entree, analyse) =>
+                        {
+                            var choix = new Timer { Interval = 100 };
+                            choix.Tick += delegate
+                            {
+                                var selection = Application.OpenForms.OfType<global::Olap.FrmSelectionBI>().FirstOrDefault(f => f.Visible);
+                                if (selection == null) return;
+                                choix.Stop();
+                                Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<ListBox>(selection, "LstAnalyses").SelectedItem = analyse;
+                                Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<Button>(selection, "BtnOuvrir").PerformClick();
+                            };
+                            choix.Start();
+                            Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<ToolStripMenuItem>(menu, entree).PerformClick();
+                            choix.Dispose();
+                            return menu.MdiChildren.Last();
+                        };
+                        Func<Form, DataGridView> pivot = f => Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<Control>(f, "c1OlapPage1").Controls.OfType<DataGridView>().Single();
+                        Assert.IsType<global::Olap.FrmOlapTva>(ouvrir("toolStripMenuItem322", global::Olap.FrmSelectionBI.Vierge));
+                        Assert.IsType<global::Olap.FrmOlapSyn>(ouvrir("toolStripMenuItem323", global::Olap.FrmSelectionBI.Vierge));
+                        Form analyse = ouvrir("toolStripMenuItem320", global::Olap.FrmSelectionBI.Vierge);
+                        pivot(analyse).Sort(pivot(analyse).Columns["Compte"], System.ComponentModel.ListSortDirection.Descending);
+                        pivot(analyse).Columns["Compte"].Width = 250;
+                        Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<Button>(analyse, "BtnEnregistrer").PerformClick();
+                        Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<TextBox>(analyse, "TxtNom").Text = "Mars Mouvements";
+                        Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<Button>(analyse, "BtnEnregistrer").PerformClick();
+                        analyse = ouvrir("toolStripMenuItem320", "Mars Mouvements");
+                        Assert.Equal("Mars Mouvements", analyse.Text);
+                        Assert.Equal(new object[] { "Compte", System.Windows.Forms.SortOrder.Descending, 250 }, new object[] { pivot(analyse).SortedColumn?.Name, pivot(analyse).SortOrder, pivot(analyse).Columns["Compte"].Width });
+                        menu.Close();
+                    },
+                    () => Ouvert<ChSociete>().Close());
+            }
+            finally { System.IO.File.Delete(fichier); }
+        }
+
+        /// <summary>
         /// Every entry of both menus opens its window without an error: the VAT menu with the module
         /// rights that the launcher sets on ChSociete, then the menu without VAT with the same rights
         /// but VAT. A screen's Load error reaches Application.ThreadException, which is watched too.
