@@ -598,6 +598,7 @@ INSERT [dbo].[AutMenu] ([NomUtilisateur], [NomMenu], [Autorise]) VALUES (N'Admin
 INSERT [dbo].[AutMenu] ([NomUtilisateur], [NomMenu], [Autorise]) VALUES (N'Admin', N'AvecTva&Ecritures,Lettrage,Lettrage Manuel N° Automatique', 1)
 INSERT [dbo].[AutMenu] ([NomUtilisateur], [NomMenu], [Autorise]) VALUES (N'Admin', N'AvecTva&Ecritures,M&ouvements sur Modéles Libres', 1)
 INSERT [dbo].[AutMenu] ([NomUtilisateur], [NomMenu], [Autorise]) VALUES (N'Admin', N'AvecTva&Ecritures,Mo&uvements-Groupés', 1)
+INSERT [dbo].[AutMenu] ([NomUtilisateur], [NomMenu], [Autorise]) VALUES (N'Admin', N'AvecTva&Ecritures,Génération Tva', 1)
 INSERT [dbo].[AutMenu] ([NomUtilisateur], [NomMenu], [Autorise]) VALUES (N'Admin', N'AvecTva&Ecritures,TVA', 1)
 INSERT [dbo].[AutMenu] ([NomUtilisateur], [NomMenu], [Autorise]) VALUES (N'Admin', N'AvecTva&Editions,&Centralisateur', 1)
 INSERT [dbo].[AutMenu] ([NomUtilisateur], [NomMenu], [Autorise]) VALUES (N'Admin', N'AvecTva&Editions,&Etat d''Avancement', 1)

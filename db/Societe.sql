@@ -2955,6 +2955,7 @@ INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutoris
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'3421000002', N'Client Beta', 0, 1, NULL, 1, 0, 1)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'3455100000', N'Etat - TVA récupérable sur immobilisations', 0, 1, 30, 1, 0, 0)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'3455200000', N'Etat - TVA récupérable sur charges', 0, 1, 20, 1, 0, 0)
+INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'3456000000', N'Etat - crédit de TVA', 0, 1, NULL, 1, 0, 0)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'4411000000', N'Fournisseurs', 1, 1, NULL, 1, 0, 1)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'4411000001', N'Fournisseur Gamma', 1, 1, NULL, 1, 0, 1)
 INSERT [dbo].[PlanComptable] ([Compte], [Intitule], [SensNormal], [SaisieAutorisee], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'4411000002', N'Fournisseur Delta', 1, 1, NULL, 1, 0, 1)

@@ -177,6 +177,7 @@ this.toolStripMenuItem16.Click += new System.EventHandler(this.toolStripMenuItem
             this.toolStripMenuItem3,
             this.consultationMvtsGroupésToolStripMenuItem,
             this.toolStripMenuItem195,
+            this.mnGenerationTva,
             this.toolStripMenuItem118,
             this.toolStripMenuItem113,
             this.toolStripMenuItem196,
@@ -355,6 +356,10 @@ this.toolStripMenuItem16.Click += new System.EventHandler(this.toolStripMenuItem
 			this.consultationMvtsGroupésToolStripMenuItem.Click += new System.EventHandler(this.consultationMvtsGroupésToolStripMenuItem_Click);
 			this.toolStripMenuItem195.Name = "toolStripMenuItem195";
 			this.toolStripMenuItem195.Size = new System.Drawing.Size(273, 6);
+			this.mnGenerationTva.Name = "mnGenerationTva";
+			this.mnGenerationTva.Size = new System.Drawing.Size(276, 22);
+			this.mnGenerationTva.Text = "Génération Tva";
+			this.mnGenerationTva.Click += new System.EventHandler(this.mnGenerationTva_Click);
 			this.toolStripMenuItem118.Name = "toolStripMenuItem118";
 			this.toolStripMenuItem118.Size = new System.Drawing.Size(276, 22);
 			this.toolStripMenuItem118.Text = "TVA";

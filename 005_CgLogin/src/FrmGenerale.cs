@@ -459,6 +459,7 @@ namespace CgLogin
 		private ToolStripMenuItem toolStripMenuItem49;
 		private ToolStripMenuItem toolStripMenuItem50;
 		private ToolStripSeparator toolStripMenuItem33;
+		private ToolStripMenuItem mnGenerationTva;
 		private ToolStripMenuItem toolStripMenuItem118;
 		private ToolStripMenuItem toolStripMenuItem113;
 		private ToolStripMenuItem effetsEtChèquesNonToolStripMenuItem;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using Ecritures;
@@ -516,28 +517,42 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(vider); }
         }
 
+        /// <summary>Ecritures > TVA posts the VAT of a period that its declaration reads (charged less deductible, to the VAT due);
+        /// Annulation TVA lists that period and removes what was posted.</summary>
         [Fact]
-        public void AnnulationTva_RetireLesEcrituresDeLaPeriode()
+        public void IntegrationTva_PosteLaTvaDeLaPeriodeEtSonAnnulationLaRetire()
         {
             Session.Demo();
-            short declaration = DllBase.ClasseStatic.Declaration;
-            DllBase.ClasseStatic.Declaration = 1;
-            const string vider = "delete from Mouvement where NumPiece = 'TSTTVA'; update PeriodeTvaMensuelle set IntegrationTva = 0 where PeriodeTva = 202607";
+            const string vider = "delete from Mouvement where IdOrigine = 202611 and Origine = 70; delete from MouvementTva where NumFacture = 'TSTTVA'; update PeriodeTvaMensuelle set IntegrationTva = 0 where PeriodeTva = 202611";
+            Session.Sql(vider);
             try
             {
-                Session.Sql("update PeriodeTvaMensuelle set IntegrationTva = 1 where PeriodeTva = 202607");
-                Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, Debit, Credit, IdOrigine, Origine, NumPiece) values (2026, '  OD', @p0, '4455100000', 50, 0, 202607, 70, 'TSTTVA'), (2026, '  OD', @p0, '4456000000', 0, 50, 202607, 70, 'TSTTVA')", new DateTime(2026, 7, 31));
+                Session.Sql("insert into MouvementTva (MoisDeclaration, TypeReleve, CompteTva, MontantTva, NumFacture) values (202611, 1, '4455100000', 500, 'TSTTVA'), (202611, 2, '3455200000', 120, 'TSTTVA'), (202611, 0, '4455100000', 900, 'TSTTVA')");
+                using (var ecran = new FrmIntegrationMvtTva())
+                {
+                    ecran.Show();
+                    Assert.Equal("  OD", ecran.CbJournal.Value);
+                    DataRow periode = Session.Champ<DataSet>(ecran, "Donnees").Tables["Periode"].Rows.Find(202611);
+                    Assert.Equal(500m, periode["MontantTva"]);
+                    periode["Integrer"] = true;
+                    ecran.Valider();
+                    Assert.Null(Session.Champ<DataSet>(ecran, "Donnees").Tables["Periode"].Rows.Find(202611));
+                }
+                Func<string, string, decimal> poste = (compte, colonne) => Convert.ToDecimal(Session.Sql("select sum(" + colonne + ") from Mouvement where IdOrigine = 202611 and Origine = 70 and Journal = '  OD' and DateOpr = '20261130' and Compte = @p0", compte));
+                Assert.Equal(new[] { 500m, 120m, 380m }, new[] { poste("4455100000", "Debit"), poste("3455200000", "Credit"), poste("4456000000", "Credit") });
+                Assert.True(Convert.ToBoolean(Session.Sql("select IntegrationTva from PeriodeTvaMensuelle where PeriodeTva = 202611")));
                 using (var ecran = new FrmAnnIntegrationTVA())
                 {
                     ecran.Show();
-                    foreach (DsAnnIntegrationTVA.PeriodeTvaMensuelleRow r in Session.Champ<DsAnnIntegrationTVA>(ecran, "dsAnnIntegrationTVA").PeriodeTvaMensuelle.Rows)
-                        r.Annuler = r.PeriodeTva == 202607;
+                    var periode = Session.Champ<DsAnnIntegrationTVA>(ecran, "dsAnnIntegrationTVA").PeriodeTvaMensuelle.Single(r => r.PeriodeTva == 202611);
+                    Assert.Equal(500m, periode.MontantTva);
+                    periode.Annuler = true;
                     Session.Appeler(ecran, "btnValider1_Click");
                 }
-                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = 202607 and Origine = 70")));
-                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationTva from PeriodeTvaMensuelle where PeriodeTva = 202607")));
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = 202611 and Origine = 70")));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationTva from PeriodeTvaMensuelle where PeriodeTva = 202611")));
             }
-            finally { Session.Sql(vider); DllBase.ClasseStatic.Declaration = declaration; }
+            finally { Session.Sql(vider); }
         }
 
         [Fact]
