@@ -196,6 +196,7 @@ namespace CgAdmin
             this.toolStripMenuItem3,
             this.consultationMvtsGroupésToolStripMenuItem,
             this.toolStripMenuItem195,
+            this.mnGenerationTva,
             this.toolStripMenuItem118,
             this.toolStripMenuItem113,
             this.toolStripMenuItem196,
@@ -472,6 +473,12 @@ namespace CgAdmin
             // 
             this.toolStripMenuItem195.Name = "toolStripMenuItem195";
             this.toolStripMenuItem195.Size = new System.Drawing.Size(273, 6);
+            // 
+            // mnGenerationTva
+            // 
+            this.mnGenerationTva.Name = "mnGenerationTva";
+            this.mnGenerationTva.Size = new System.Drawing.Size(276, 22);
+            this.mnGenerationTva.Text = "Génération Tva";
             // 
             // toolStripMenuItem118
             // 

@@ -316,6 +316,7 @@ namespace CgAdmin
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
             this.consultationMvtsGroupésToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem195 = new System.Windows.Forms.ToolStripSeparator();
+            this.mnGenerationTva = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem118 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem113 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem196 = new System.Windows.Forms.ToolStripMenuItem();

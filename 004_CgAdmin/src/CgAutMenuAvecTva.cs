@@ -365,6 +365,7 @@ namespace CgAdmin
         private ToolStripSeparator toolStripMenuItem3;
         private ToolStripMenuItem consultationMvtsGroupésToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem195;
+        private ToolStripMenuItem mnGenerationTva;
         private ToolStripMenuItem toolStripMenuItem118;
         private ToolStripMenuItem toolStripMenuItem113;
         private ToolStripMenuItem toolStripMenuItem196;
