@@ -163,6 +163,7 @@ namespace Gestion
                     {
                         MessageBox.Show("Total Affecté factures Dépasse Montant Encaissé", "Erreur",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MontantTotalAffecte = MontantTotalAffecte - Nve + ant;
                         e.Cancel = true;
                         GridFacture.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
                         return;

@@ -291,6 +291,7 @@ namespace Gestion
                     if (MontantTotalAffecte > MontantEncaisse)
                     {
                         MessageBox.Show("Total Affecté factures Dépasse Montant Encaissé", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MontantTotalAffecte = MontantTotalAffecte - newval + oldval;
                         e.Cancel = true;
                         GridFacture.PerformAction(UltraGridAction.ExitEditMode);
                     }
