@@ -131,9 +131,9 @@ namespace Gestion
                 {
                     MessageBox.Show(ex.Message );
                 }
-                // A newly loaded receipt starts with nothing allocated, so the running total that
-                // GridFacture_BeforeCellUpdate checks against restarts at zero.
-                MontantTotalAffecte = 0;
+                // The running total that GridFacture_BeforeCellUpdate checks starts from the
+                // amounts already linked to this receipt, as the freshly loaded rows show them.
+                MontantTotalAffecte = Convert.ToDecimal(GridFacture.Rows.SummaryValues["afectation"].Value);
 
             }
 
@@ -470,25 +470,14 @@ namespace Gestion
                     DialogResult result = MessageBox.Show("Ceci va supprimer Completement les liaisons avec leurs dependances!", "Dorlavo", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                     if (result == DialogResult.OK)
                     {
-                        decimal val=0;
                         SqlCommand command = new SqlCommand("", GcConnection);
                         GcConnection.Open();
                         command.Parameters.AddWithValue("@Origine", Convert.ToInt16(GridEncais.ActiveRow.Cells["Origine"].Value));
                         command.Parameters.AddWithValue("@IdEncaisReglNC", Convert.ToInt32(GridEncais.ActiveRow.Cells["IdEncaisReglNC"].Value));
-                        // The sum is read before the delete, because the rows it adds up are gone
-                        // afterwards.
-                        command.CommandText = "select sum(ValAffecteeacompte) from MvtFactAvrReglEnc  where OrigineAvrReglEnc= @Origine and   IdOrigineAvrReglEnc= @IdEncaisReglNC";
-                        val = Convert.ToDecimal( command.ExecuteScalar());
-                        command.Parameters.AddWithValue("@Val", val);
+                        // The receipt's ValAffectee and ValAffecteeAcompte follow its remaining
+                        // links (trigger TR_MvtFactAvrReglEnc), so only the links are deleted here.
                         command.CommandText = "delete MvtFactAvrReglEnc  where OrigineAvrReglEnc= @Origine and   IdOrigineAvrReglEnc= @IdEncaisReglNC and Valaffectee = 0";
                         command.ExecuteNonQuery();
-                        // The same summed value is taken off both ValAffecteeAcompte and
-                        // ValAffectee of the receipt.
-                        command.CommandText = "update encaisregl  set valaffecteeacompte = valaffecteeacompte - @Val where Origine= @Origine and   IdEncaisReglNC= @IdEncaisReglNC";
-                        command.ExecuteNonQuery();
-                        command.CommandText = "update encaisregl  set valaffectee = valaffectee - @Val where Origine= @Origine and   IdEncaisReglNC= @IdEncaisReglNC";
-                        command.ExecuteNonQuery();
-
                     }
                     GcConnection.Close();
                     // The receipts and advance movements are reloaded so the grid shows the

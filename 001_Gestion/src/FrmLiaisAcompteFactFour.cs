@@ -72,9 +72,9 @@ GridEncais.ActiveRow.Cells["CompteFournisseur"].Text);
             {
                 MessageBox.Show(ex.Message);
             }
-            // The running total restarts at zero for each newly activated payment, to match the
-            // freshly loaded invoice amounts.
-            MontantTotalAffecte = 0;
+            // The running total starts from the amounts already linked to this payment, as the
+            // freshly loaded invoice rows show them.
+            MontantTotalAffecte = Convert.ToDecimal(GridFacture.Rows.SummaryValues["afectation"].Value);
         }
         decimal montantCourant;
         decimal montantCompare;
@@ -377,33 +377,16 @@ GridEncais.ActiveRow.Cells["CompteFournisseur"].Text);
                 DialogResult res = System.Windows.Forms.MessageBox.Show("Ceci va supprimer Completement les liaisons avec leurs dependances!", "Dorlavo", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                 if (res == DialogResult.OK)
                 {
-                    decimal som = 0;
                     System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("", GcConnection);
                     GcConnection.Open();
-                    // The linked sum is read before the delete, because it is what gets subtracted
-                    // from ValAffecteeAcompte and from ValAffectee afterwards.
-                    cmd.CommandText = "select sum(ValAffecteeacompte) from MvtFactAvrReglEnc "
-                     + " where OrigineAvrReglEnc=" + Convert.ToInt16(GridEncais.ActiveRow.Cells["Origine"].Value)
-                     + "and   IdOrigineAvrReglEnc= " + Convert.ToInt32(GridEncais.ActiveRow.Cells["IdEncaisReglNC"].Value);
-                    som = Convert.ToDecimal(cmd.ExecuteScalar());
+                    // The payment's ValAffectee and ValAffecteeAcompte follow its remaining links
+                    // (trigger TR_MvtFactAvrReglEnc), so only the links are deleted here.
                     cmd.CommandText =
                   "delete MvtFactAvrReglEnc "
                  + " where OrigineAvrReglEnc=" + Convert.ToInt16(GridEncais.ActiveRow.Cells["Origine"].Value)
                  + "and   IdOrigineAvrReglEnc= " + Convert.ToInt32(GridEncais.ActiveRow.Cells["IdEncaisReglNC"].Value)
                      + " and Valaffectee = 0";
                     cmd.ExecuteNonQuery();
-                    cmd.CommandText =
-                  "update encaisregl  set valaffecteeacompte = valaffecteeacompte - " + som.ToString().Replace(',', '.')
-                 + "where Origine=" + Convert.ToInt16(GridEncais.ActiveRow.Cells["Origine"].Value)
-                 + "and   IdEncaisReglNC= " + Convert.ToInt32(GridEncais.ActiveRow.Cells["IdEncaisReglNC"].Value);
-                    cmd.ExecuteNonQuery();
-                    cmd.CommandText =
-
-                  "update encaisregl  set valaffectee = valaffectee - " + som.ToString().Replace(',', '.')
-                 + "where Origine=" + Convert.ToInt16(GridEncais.ActiveRow.Cells["Origine"].Value)
-                 + "and   IdEncaisReglNC= " + Convert.ToInt32(GridEncais.ActiveRow.Cells["IdEncaisReglNC"].Value);
-                    cmd.ExecuteNonQuery();
-
                 }
                 GcConnection.Close();
                 // The lists are reloaded so that the Solde values reflect the changes made on the

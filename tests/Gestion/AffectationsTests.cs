@@ -65,5 +65,50 @@ namespace Cg.Tests.Gestion
             }
             finally { Vider("T-AR1"); }
         }
+
+        [Fact]
+        public void LiaisonsAcompteFactures_LesLiensEnregistresComptentEtSeSuppriment()
+        {
+            Session.Demo();
+            // the supplier screen and its client twin: invoice table, payment's account column, account, origin
+            foreach (var c in new[] { new { Ecran = (System.Windows.Forms.Form)new FrmLiaisAcompteFactFour(), Table = "EFacFournisseur", Colonne = "CompteFournisseur", Compte = "4411000001", Origine = 20 },
+                                      new { Ecran = (System.Windows.Forms.Form)new FrmLiaisAcompteFact(), Table = "EFacClient", Colonne = "CompteClient", Compte = "3421000001", Origine = 10 } })
+            {
+                Vider("T-AL2");
+                try
+                {
+                    foreach (string n in new[] { "T-AL2", "T-AL2B" })
+                        Session.Sql("insert into " + c.Table + " (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values (@p0, @p1, @p2, @p3, 2026, 1800, 1800, 0, 0, 0)", n, new DateTime(2026, 3, 1), c.Compte, c.Origine);
+                    Session.Sql("insert into EncaisRegl (DateEncaisRegl, " + c.Colonne + ", ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, @p1, 20, 'T-AL2', 1000, 50, 1000)", new DateTime(2026, 3, 15), c.Compte);
+                    Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select e.IdEncaisReglNC, 50, f.IdOrigine, f.Origine, 0, case when f.NumFacture = 'T-AL2' then 600 else 400 end from EncaisRegl e, " + c.Table + " f where e.NumDocument = 'T-AL2' and f.NumFacture like 'T-AL2%'");
+                    // a credit note of 150 linked to T-AL2
+                    Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAvoir) select 0, 40, IdOrigine, Origine, 0, 150 from " + c.Table + " where NumFacture = 'T-AL2'");
+                    using (var boites = new Dialogues())
+                    using (var ecran = c.Ecran)
+                    {
+                        ecran.Show();
+                        Session.Appeler(ecran, "btnRecherche1_Click");
+                        var reglements = Session.Champ<UltraGrid>(ecran, "GridEncais");
+                        reglements.ActiveRow = Ligne(reglements, "NumDocument", "T-AL2");
+                        var facture = Ligne(Session.Champ<UltraGrid>(ecran, "GridFacture"), "NumFacture", "T-AL2");
+                        if (c.Origine == 20) Assert.Equal(1650m, Convert.ToDecimal(facture.Cells["Solde"].Value));
+                        facture.Cells["affectation"].Value = 1500m;
+                        Assert.Equal(new[] { "Total Affecté factures Dépasse Montant Encaissé" }, boites.Textes);
+                        Assert.Equal(600m, Convert.ToDecimal(facture.Cells["affectation"].Value));
+                        var reglement = Ligne(reglements, "NumDocument", "T-AL2");
+                        reglements.ActiveRow = reglement;
+                        ecran.GetType().GetMethod("GridEncais_ClickCellButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(ecran, new object[] { reglements, new CellEventArgs(reglement.Cells["SupprimerLiaison"]) });
+                    }
+                    Assert.Equal(0m, Convert.ToDecimal(Session.Sql("select ValAffectee from EncaisRegl where NumDocument = 'T-AL2'")));
+                    Assert.Equal(0m, Convert.ToDecimal(Session.Sql("select ValAffecteeAcompte from EncaisRegl where NumDocument = 'T-AL2'")));
+                }
+                finally
+                {
+                    Session.Sql("delete from MvtFactAvrReglEnc where OrigineAvrReglEnc = 40 and IdOrigineAvrReglEnc = 0");
+                    Vider("T-AL2");
+                }
+            }
+        }
     }
 }
