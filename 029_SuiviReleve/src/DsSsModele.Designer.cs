@@ -1734,6 +1734,8 @@ namespace SuiviReleve
                 base.Columns.Add(this.columnSolde);
                 this.columnTauxTva = new DataColumn("TauxTva", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnTauxTva);
+                base.Columns.Add(new DataColumn("IdOrigine", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Origine", typeof(short), null, MappingType.Element));
             }
 
             public MvtAffectableRow NewMvtAffectableRow()
@@ -4945,13 +4947,13 @@ namespace SuiviReleve.DsSsModeleTableAdapters
             this._commandCollection = new SqlCommand[2];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdMvtFacClient AS IdMvtFacClient, ISNULL(T.MontantHt, 0) AS MontantHt, ISNULL(T.MontantTva, 0) AS MontantTva, CAST(1 AS smallint) AS Source, ISNULL(T.MontantHt, 0) + ISNULL(T.MontantTva, 0) - ISNULL((SELECT SUM(ISNULL(D.ValAffecteeHt, 0) + ISNULL(D.ValAffecteeTva, 0)) FROM DetAffectFact D WHERE D.IdMvtFacClient = T.IdMvtFacClient AND D.OrigineFacture = T.Origine), 0) AS Solde, ISNULL(T.TauxTva, 0) AS TauxTva FROM MvtFacClient T WHERE (T.Origine = @Origine) AND (T.IdOrigine = @IdOrigine)";
+            this._commandCollection[0].CommandText = "SELECT T.IdMvtFacClient AS IdMvtFacClient, ISNULL(T.MontantHt, 0) AS MontantHt, ISNULL(T.MontantTva, 0) AS MontantTva, CAST(1 AS smallint) AS Source, ISNULL(T.MontantHt, 0) + ISNULL(T.MontantTva, 0) - ISNULL((SELECT SUM(ISNULL(D.ValAffecteeHt, 0) + ISNULL(D.ValAffecteeTva, 0)) FROM DetAffectFact D WHERE D.IdMvtFacClient = T.IdMvtFacClient AND D.OrigineFacture = T.Origine), 0) AS Solde, ISNULL(T.TauxTva, 0) AS TauxTva, T.IdOrigine, T.Origine FROM MvtFacClient T WHERE (T.Origine = @Origine) AND (T.IdOrigine = @IdOrigine)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Origine", SqlDbType.SmallInt));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@IdOrigine", SqlDbType.Int));
             this._commandCollection[1] = new SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT T.IdMvtFacFournisseur AS IdMvtFacClient, ISNULL(T.MontantHt, 0) AS MontantHt, ISNULL(T.MontantTva, 0) AS MontantTva, CAST(1 AS smallint) AS Source, ISNULL(T.MontantHt, 0) + ISNULL(T.MontantTva, 0) - ISNULL((SELECT SUM(ISNULL(D.ValAffecteeHt, 0) + ISNULL(D.ValAffecteeTva, 0)) FROM DetAffectFact D WHERE D.IdMvtFacClient = T.IdMvtFacFournisseur AND D.OrigineFacture = T.Origine), 0) AS Solde, ISNULL(T.TauxTva, 0) AS TauxTva FROM MvtFacFournisseur T WHERE (T.Origine = @Origine) AND (T.IdOrigine = @IdOrigine)";
+            this._commandCollection[1].CommandText = "SELECT T.IdMvtFacFournisseur AS IdMvtFacClient, ISNULL(T.MontantHt, 0) AS MontantHt, ISNULL(T.MontantTva, 0) AS MontantTva, CAST(1 AS smallint) AS Source, ISNULL(T.MontantHt, 0) + ISNULL(T.MontantTva, 0) - ISNULL((SELECT SUM(ISNULL(D.ValAffecteeHt, 0) + ISNULL(D.ValAffecteeTva, 0)) FROM DetAffectFact D WHERE D.IdMvtFacClient = T.IdMvtFacFournisseur AND D.OrigineFacture = T.Origine), 0) AS Solde, ISNULL(T.TauxTva, 0) AS TauxTva, T.IdOrigine, T.Origine FROM MvtFacFournisseur T WHERE (T.Origine = @Origine) AND (T.IdOrigine = @IdOrigine)";
             this._commandCollection[1].CommandType = CommandType.Text;
             this._commandCollection[1].Parameters.Add(new SqlParameter("@Origine", SqlDbType.SmallInt));
             this._commandCollection[1].Parameters.Add(new SqlParameter("@IdOrigine", SqlDbType.Int));

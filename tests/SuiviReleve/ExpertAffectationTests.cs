@@ -1,0 +1,69 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using DllBase;
+using Infragistics.Win.UltraWinGrid;
+using SuiviReleve;
+using Xunit;
+
+namespace Cg.Tests.SuiviReleve
+{
+    /// <summary>Expert > Banque and Expert > Caisse: a receipt allocated to an invoice the user picks, with its VAT detail and entries.</summary>
+    public class ExpertAffectationTests
+    {
+        private static void Facture(string numero, DateTime date)
+        {
+            Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTva, ValTt, ValAffectee, DifFacture, Integration) values (@p0, @p1, '3421000001', 10, 2026, 1000, 200, 1200, 0, 0, 1)", numero, date);
+            Session.Sql("insert into MvtFacClient (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva) select IdOrigine, 10, '7111000000', '4455100000', 20, 1000, 200 from EFacClient where NumFacture = @p0", numero);
+        }
+
+        private static void Nettoyer()
+        {
+            Session.Sql("delete from Mouvement where NumPiece = 'T-EX3'");
+            Session.Sql("delete from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3')");
+            Session.Sql("delete from DetAffectFact where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3')");
+            Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture like 'T-EXF%')");
+            Session.Sql("delete from EncaisRegl where NumDocument = 'T-EX3'");
+            Session.Sql("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture like 'T-EXF%')");
+            Session.Sql("delete from EFacClient where NumFacture like 'T-EXF%'");
+        }
+
+        /// <summary>The cash desk or bank account chosen, Encaissement pressed, the customer and amount typed, its invoices listed.</summary>
+        private static UltraGrid Encaisser(Form ecran)
+        {
+            ecran.Show();
+            Session.Champ<UltraCombo>(ecran, "CmbCompteBancaire").PerformAction(UltraComboAction.FirstRow);
+            Session.Appeler(ecran, "BtnEncais_Click");
+            Session.Champ<UltraCombo>(ecran, "CmbCompte").Value = "3421000001";
+            Session.Champ<Control>(ecran, "txtNumDocument").Text = "T-EX3";
+            Session.Champ<Control>(ecran, "txtMontant").Text = "600";
+            Session.Appeler(ecran, "txtMontant_Validated");
+            return Session.Champ<UltraGrid>(ecran, "GridFacture");
+        }
+
+        [Fact]
+        public void Caisse_UnEncaissementAffecteAUneFactureEcritSesLignesDeCaisse()
+        {
+            Session.Demo();
+            Nettoyer();
+            try
+            {
+                Facture("T-EXF2", new DateTime(2026, 2, 1));
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmSaisieCaisse())
+                {
+                    Encaisser(ecran);
+                    var facture = Session.Champ<DsSsModele>(ecran, "dsSsModele").FactureAffectable.Single(r => r.NumFacture.Trim() == "T-EXF2");
+                    facture.Affectation = 600m;
+                    facture.EndEdit();
+                    Session.Appeler(ecran, "btnValider1_Click");
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal(600m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where NumPiece = 'T-EX3' and Compte = '5161000000'")));
+                Assert.Equal(100m, Convert.ToDecimal(Session.Sql("select sum(MontantTva) from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3')")));
+            }
+            finally { Nettoyer(); }
+        }
+    }
+}
