@@ -43,6 +43,27 @@ namespace Cg.Tests.SuiviReleve
         }
 
         [Fact]
+        public void BanqueEtCaisse_LaFactureChoisieParLUtilisateurSOuvreALAffectation()
+        {
+            Session.Demo();
+            Nettoyer();
+            try
+            {
+                Facture("T-EXF1", new DateTime(2026, 2, 1));
+                Facture("T-EXF3", new DateTime(2026, 2, 10));
+                foreach (Form ecran in new Form[] { new FrmSsBanque(), new FrmSaisieCaisse() })
+                    using (new Dialogues())
+                    using (ecran)
+                    {
+                        UltraGrid factures = Encaisser(ecran);
+                        factures.ActiveCell = factures.Rows.First(r => r.Cells["NumFacture"].Text.Trim() == "T-EXF3").Cells["Affectation"];
+                        Assert.Equal(Activation.AllowEdit, factures.DisplayLayout.Bands[0].Columns["Affectation"].CellActivation);
+                    }
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
         public void Caisse_UnEncaissementAffecteAUneFactureEcritSesLignesDeCaisse()
         {
             Session.Demo();
