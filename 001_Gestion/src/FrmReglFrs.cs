@@ -38,8 +38,9 @@ namespace Gestion
 
         private void CmbCompte_RowSelected(object sender, Infragistics.Win.UltraWinGrid.RowSelectedEventArgs e)
         {
-            if (e.Row != null)
-                GridEncaissement.ActiveRow.Cells["Intitule"].Value = e.Row.Cells["Intitule"].Text;
+            if (e.Row == null) return;
+            GridEncaissement.ActiveRow.Cells["Intitule"].Value = e.Row.Cells["Intitule"].Text;
+            GridEncaissement.ActiveRow.Cells["NumId"].Value = e.Row.Cells["NumId"].Text;
         }
 
         /// <summary>

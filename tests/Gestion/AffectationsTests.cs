@@ -110,5 +110,57 @@ namespace Cg.Tests.Gestion
                 }
             }
         }
+
+        [Fact]
+        public void ReleveAchats_LaFactureLIdentifiantEtLeModeDuReglementTape()
+        {
+            Session.Demo();
+            ClasseStatic.Declaration = 1;
+            const string vider = "delete from MouvementTva where IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture = 'T-RA8'); delete from DetAffectFact where IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture = 'T-RA8'); "
+                + "delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture = 'T-RA8'); delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where NumFacture = 'T-RA8'); "
+                + "delete from EFacFournisseur where NumFacture = 'T-RA8'; delete from EncaisRegl where CompteFournisseur = '4411000002' and Montant = 318";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTva, ValTt, ValAffectee, Integration, TypeFacture, Prorata) values ('T-RA8', @p0, '4411000002', 20, 2026, 265, 53, 318, 0, 0, 1, 100)", new DateTime(2026, 1, 10));
+                Session.Sql("insert into MvtFacFournisseur (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva) select IdOrigine, 20, '6111000000', '3455200000', 20, 265, 53 from EFacFournisseur where NumFacture = 'T-RA8'");
+                using (var boites = new Dialogues())
+                {
+                    using (var ecran = new FrmReglFrs())
+                    {
+                        ecran.Show();
+                        var vue = Session.Champ<GridBase>(ecran, "GridEncaissement").Controls.OfType<System.Windows.Forms.DataGridView>().First();
+                        vue.Focus();
+                        System.Windows.Forms.Application.DoEvents();
+                        int n = vue.Rows.Count - 1;
+                        Saisie.Taper(vue, n, "CompteFournisseur", "4411000002");
+                        Saisie.Taper(vue, n, "DateEncaisRegl", "20/01/2026");
+                        Saisie.Taper(vue, n, "Montant", "318");
+                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["CompteFournisseur"].Index, vue.Rows.Count - 1, false));
+                    }
+                    Assert.Equal("40123454", Session.Sql("select NumId from EncaisRegl where CompteFournisseur = '4411000002' and Montant = 318"));
+                    Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) select e.IdEncaisReglNC, e.Origine, f.IdOrigine, 20, 318 from EncaisRegl e, EFacFournisseur f where e.CompteFournisseur = '4411000002' and e.Montant = 318 and f.NumFacture = 'T-RA8'");
+                    using (var ecran = new global::TVA.FrmGenTvaEncaissement { Client = false })
+                    {
+                        ecran.Show();
+                        Session.Champ<System.Windows.Forms.Button>(ecran, "btnRecherche1").PerformClick();
+                        var ligne = Session.Champ<GridBase>(ecran, "GridEncaiss").Rows.First(r => r.Cells["Compte"].Text == "4411000002" && Convert.ToDecimal(r.Cells["Montant"].Value) == 318m);
+                        ligne.Cells["GenerationTva"].Value = true;
+                        ligne.Update();
+                        Session.Champ<System.Windows.Forms.Button>(ecran, "btnValider1").PerformClick();
+                    }
+                    using (var ecran = new global::TVA.FrmRelverAchat())
+                    {
+                        ecran.Show();
+                        ecran.Rechercher();
+                        var l = ((System.Data.DataSet)Session.Champ<GridBase>(ecran, "grid").DataSource).Tables["Lignes"].Select("NumFacture = 'T-RA8'").Single();
+                        Assert.Equal("40123454", l["NumId"]);
+                        Assert.Equal(10, Convert.ToInt32(l["ModeEncaisRegl"]));
+                    }
+                    Assert.Empty(boites.Textes);
+                }
+            }
+            finally { Session.Sql(vider); }
+        }
     }
 }
