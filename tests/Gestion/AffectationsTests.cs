@@ -162,5 +162,34 @@ namespace Cg.Tests.Gestion
             }
             finally { Session.Sql(vider); }
         }
+
+        [Fact]
+        public void SuppressionEncaissementsReglements_UnReglementIntegreEmporteSesEcritures()
+        {
+            Session.Demo();
+            Vider("T-SU6");
+            try
+            {
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, Integration) values (@p0, '4411000001', 20, 'T-SU6', 500, 50, 1)", new DateTime(2026, 3, 15));
+                Session.Sql("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, IdOrigine, Origine) select c.Compte, '  BQ', 'T-SU6', 'Virement', c.Debit, c.Credit, '2026-03-15', 2026, e.IdEncaisReglNC, 50 from EncaisRegl e, (select '4411000001' as Compte, 500 as Debit, 0 as Credit union all select '5141000000', 0, 500) c where e.NumDocument = 'T-SU6'");
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmRapprEncaissementFactSuppresion())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    var grille = Session.Champ<GridBase>(ecran, "grid");
+                    grille.ActiveRow = Ligne(grille, "NumDocument", "T-SU6");
+                    Session.Appeler(ecran, "btnSupprimer_Click");
+                    Assert.Equal(new[] { "Supprimer ce document et ses affectations ?" }, boites.Textes);
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from EncaisRegl where NumDocument = 'T-SU6'")));
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'T-SU6'")));
+            }
+            finally
+            {
+                Session.Sql("delete from Mouvement where NumPiece = 'T-SU6'");
+                Vider("T-SU6");
+            }
+        }
     }
 }
