@@ -15,7 +15,7 @@ namespace Gestion
             Text = "Rapprochement Avoirs/Factures";
             TypeCompte = 10;
             Requete = "SELECT D.IdOrigine, D.Origine, D.NumAvoir, D.DateAvoir, D.Compte, P.Intitule, D.ValHt, D.ValTva, D.ValTt, D.ValAffectee, ISNULL(D.ValTt, 0) - ISNULL(D.ValAffectee, 0) AS Solde FROM EAvrClient D LEFT OUTER JOIN PlanComptable P ON P.Compte = D.Compte WHERE (D.Compte BETWEEN @CompteDebut AND @CompteFin) AND (D.DateAvoir BETWEEN @DateDebut AND @DateFin) ORDER BY D.DateAvoir, D.NumAvoir";
-            RequeteDetail = "SELECT M.IdMvtEncREgFacture, M.IdOrigineAvrReglEnc, M.OrigineAvrReglEnc, M.IdOrigineFacture, M.OrigineFacture, M.ValAffectee FROM MvtFactAvrReglEnc M INNER JOIN EAvrClient D ON D.IdOrigine = M.IdOrigineAvrReglEnc AND D.Origine = M.OrigineAvrReglEnc WHERE (D.Compte BETWEEN @CompteDebut AND @CompteFin) AND (D.DateAvoir BETWEEN @DateDebut AND @DateFin)";
+            RequeteDetail = "SELECT M.IdMvtEncREgFacture, M.IdOrigineAvrReglEnc, M.OrigineAvrReglEnc, M.IdOrigineFacture, M.OrigineFacture, M.ValAffecteeAvoir FROM MvtFactAvrReglEnc M INNER JOIN EAvrClient D ON D.IdOrigine = M.IdOrigineAvrReglEnc AND D.Origine = M.OrigineAvrReglEnc WHERE (D.Compte BETWEEN @CompteDebut AND @CompteFin) AND (D.DateAvoir BETWEEN @DateDebut AND @DateFin)";
             ColonnesParent = new string[] { "IdOrigine", "Origine" };
             ColonnesDetail = new string[] { "IdOrigineAvrReglEnc", "OrigineAvrReglEnc" };
         }

@@ -191,5 +191,46 @@ namespace Cg.Tests.Gestion
                 Vider("T-SU6");
             }
         }
+
+        [Fact]
+        public void RapprochementsEtEncaissements_LAvoirLieEstCompteDansLeSolde()
+        {
+            Session.Demo();
+            Vider("T-RV7");
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-RV7', @p0, '3421000001', 10, 2026, 2400, 2400, 0, 0, 0)", new DateTime(2026, 3, 1));
+                Session.Sql("insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values ('T-RV7', @p0, '3421000001', 30, 2026, 600, 600, 0)", new DateTime(2026, 3, 5));
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, '3421000001', 10, 'T-RV7', 500, 50)", new DateTime(2026, 3, 15));
+                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAvoir) select a.IdOrigine, 30, f.IdOrigine, 10, 0, 600 from EAvrClient a, EFacClient f where a.NumAvoir = 'T-RV7' and f.NumFacture = 'T-RV7'");
+                using (new Dialogues())
+                {
+                    using (var ecran = new FrmRappAvrFactClient())
+                    {
+                        ecran.Show();
+                        ecran.Rechercher();
+                        var lien = Ligne(Session.Champ<GridBase>(ecran, "grid"), "NumAvoir", "T-RV7").ChildBands[0].Rows.Single();
+                        Assert.Equal(600m, Convert.ToDecimal(lien.Cells["ValAffecteeAvoir"].Value));
+                    }
+                    using (var ecran = new FrmRappFactMouvement())
+                    {
+                        ecran.Show();
+                        ecran.Rechercher();
+                        Assert.Equal(1800m, Convert.ToDecimal(Ligne(Session.Champ<GridBase>(ecran, "grid"), "NumFacture", "T-RV7").Cells["Solde"].Value));
+                    }
+                    using (var ecran = new EncaissementClient())
+                    {
+                        ecran.Show();
+                        Session.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 10;
+                        var encaissements = Session.Champ<GridBase>(ecran, "GridEncaissement");
+                        encaissements.ActiveRow = Ligne(encaissements, "NumDocument", "T-RV7");
+                        var facture = Ligne(Session.Champ<GridBase>(ecran, "GridFacture"), "NumFacture", "T-RV7");
+                        Assert.Equal(600m, Convert.ToDecimal(facture.Cells["CumAffectationsAutres"].Value));
+                        Assert.Equal(1800m, Convert.ToDecimal(facture.Cells["Solde"].Value));
+                    }
+                }
+            }
+            finally { Vider("T-RV7"); }
+        }
     }
 }
