@@ -27,6 +27,8 @@ namespace Gestion
 
         private void ModeleEap_Load(object sender, EventArgs e)
         {
+            // The models are entered in the grid, as on ModeleEAR: it has the add row.
+            grid.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom;
             Rechercher();
         }
 
