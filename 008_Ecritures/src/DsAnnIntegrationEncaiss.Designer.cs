@@ -1206,13 +1206,30 @@ namespace Ecritures.DsAnnIntegrationEncaissTableAdapters
 
         private void InitCommandCollection()
         {
-            this._commandCollection = new SqlCommand[1];
+            this._commandCollection = new SqlCommand[2];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT CONVERT(bit, 0) AS Annuler, NULL AS IsFilteredOut, T.Integration, T.IntegrationDifEncaisRegl, T.IdEncaisReglNC AS IdOrigine, T.Origine, T.Caisse, T.IdCompteBancaire, T.CompteFournisseur AS Compte, T.DateEncaisRegl, T.DateIntegration, T.IdEncaisReglNC, T.ModeEncaisRegl, T.NumDocument, T.Montant, T.Banque, T.Agence, P.Intitule, T.DateIntegrationEscompte, T.DateIntegrationEncaissement, T.DateIntegrationLiquidation, T.DateIntegrationImpaye, T.Escompte, T.Encaissement, T.Impaye, T.Liquidation, T.DateIntegrationDifEncaisRegl FROM EncaisRegl T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteFournisseur WHERE (T.CompteFournisseur IS NOT NULL) AND (ISNULL(T.Integration, 0) = 1) AND (T.DateIntegration BETWEEN @DateDebut AND @DateFin)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateDebut", SqlDbType.DateTime));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));
+            this._commandCollection[1] = new SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT CONVERT(bit, 0) AS Annuler, NULL AS IsFilteredOut, T.Integration, T.IntegrationDifEncaisRegl, T.IdEncaisReglNC AS IdOrigine, T.Origine, T.Caisse, T.IdCompteBancaire, T.CompteClient AS Compte, T.DateEncaisRegl, T.DateIntegration, T.IdEncaisReglNC, T.ModeEncaisRegl, T.NumDocument, T.Montant, T.Banque, T.Agence, P.Intitule, T.DateIntegrationEscompte, T.DateIntegrationEncaissement, T.DateIntegrationLiquidation, T.DateIntegrationImpaye, T.Escompte, T.Encaissement, T.Impaye, T.Liquidation, T.DateIntegrationDifEncaisRegl FROM EncaisRegl T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteClient WHERE (T.CompteClient IS NOT NULL) AND (ISNULL(T.Integration, 0) = 1) AND (T.DateIntegration BETWEEN @DateDebut AND @DateFin)";
+            this._commandCollection[1].CommandType = CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new SqlParameter("@DateDebut", SqlDbType.DateTime));
+            this._commandCollection[1].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));
+        }
+
+        [DataObjectMethod(DataObjectMethodType.Fill, false)]
+        public virtual int FillByClient(DsAnnIntegrationEncaiss.EncaisReglDataTable dataTable, DateTime? DateDebut, DateTime? DateFin)
+        {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.CommandCollection[1].Parameters[0].Value = ((object)DateDebut) ?? DBNull.Value;
+            this.CommandCollection[1].Parameters[1].Value = ((object)DateFin) ?? DBNull.Value;
+            if (this.ClearBeforeFill)
+                dataTable.Clear();
+            return this.Adapter.Fill(dataTable);
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

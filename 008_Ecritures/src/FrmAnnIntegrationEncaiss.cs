@@ -1,11 +1,14 @@
 namespace Ecritures
 {
-    /// <summary>The cancellation of integrated receipts and payments (FrmMnGeneration's name for FrmAnnIntegrationReglement).</summary>
+    /// <summary>The cancellation of integrated customer receipts: FrmAnnIntegrationReglement on the receipts.</summary>
     public class FrmAnnIntegrationEncaiss : FrmAnnIntegrationReglement
     {
         public FrmAnnIntegrationEncaiss()
             : base()
         {
+            Name = "FrmAnnIntegrationEncaiss";
+            Text = "Annulation Intégration Encaissements";
+            Client = true;
         }
     }
 }

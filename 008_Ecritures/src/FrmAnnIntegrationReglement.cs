@@ -35,6 +35,8 @@ namespace Ecritures
         private btnRecherche btnRecherche1;
         private Label label4;
         private IContainer components = null;
+        // The customer receipts (FrmAnnIntegrationEncaiss) rather than the supplier payments.
+        protected bool Client;
 
         public FrmAnnIntegrationReglement()
         {
@@ -67,7 +69,10 @@ namespace Ecritures
 
         private void btnRecherche1_Click(object sender, EventArgs e)
         {
-            this.encaisReglTableAdapter.FillByFournisseur(this.dsAnnIntegrationEncaiss.EncaisRegl, new DateTime?(this.DateDebut.Value), new DateTime?(this.DateFin.Value));
+            if (this.Client)
+                this.encaisReglTableAdapter.FillByClient(this.dsAnnIntegrationEncaiss.EncaisRegl, new DateTime?(this.DateDebut.Value), new DateTime?(this.DateFin.Value));
+            else
+                this.encaisReglTableAdapter.FillByFournisseur(this.dsAnnIntegrationEncaiss.EncaisRegl, new DateTime?(this.DateDebut.Value), new DateTime?(this.DateFin.Value));
         }
 
         private void btnRien_Click(object sender, EventArgs e)
@@ -124,6 +129,8 @@ namespace Ecritures
             row.IntegrationDifEncaisRegl = false;
             row["DateIntegration"] = DBNull.Value;
             row["DateIntegrationLiquidation"] = DBNull.Value;
+            row["DateIntegrationEncaissement"] = DBNull.Value;
+            row["DateIntegrationEscompte"] = DBNull.Value;
             row["DateIntegrationDifEncaisRegl"] = DBNull.Value;
             row["IdCompteBancaire"] = DBNull.Value;
             // Ends the edit so the row shows as modified and the adapter update includes it.
