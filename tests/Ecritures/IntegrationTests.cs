@@ -218,26 +218,35 @@ namespace Cg.Tests.Ecritures
             Assert.True(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
         }
 
-        [Fact]
-        public void EncaissementEspece_IntegrePuisAnnule()
+        /// <summary>A customer's cash receipt integrated (the list leaves out the supplier's cash payment), then cancelled
+        /// through Annulation Annexe or Annulation Globale Intégration Encaissements.</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void EncaissementEspece_IntegrePuisAnnule(bool globale)
         {
             Session.Demo();
             Session.Sql(Vider);
             try
             {
                 Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant) values (50, 10, 10, 'TSTENC1', @p0, '3421000001', 300)", new DateTime(2026, 5, 4));
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteFournisseur, Montant) values (50, 10, 10, 'TSTENC2', @p0, '4411000001', 960)", new DateTime(2026, 5, 4));
                 int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC1'"));
                 using (var ecran = new FrmIntegrationEncaissement())
                 {
                     ecran.Show();
                     ecran.cmbTypeCompta.Value = (short)10;
                     ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    Assert.Empty(Session.Champ<DsIntegrationEncaissement>(ecran, "dsIntegrationEncaissement").EncaisRegl.Select("CompteFournisseur IS NOT NULL"));
                     ecran.BtnTout_Click(ecran, EventArgs.Empty);
                     ecran.btnValider1_Click(ecran, EventArgs.Empty);
                 }
                 Poste(id, 300m, "3421000001", "5161000000");
                 Assert.Equal("  CA", Session.Sql("select max(Journal) from Mouvement where IdOrigine = @p0 and Origine = 50", id));
-                Annuler(new FrmAnnIntegrationAnexEncaiss(), "IdEncaisReglNC", id);
+                if (globale)
+                    AnnulerGlobale(new FrmAnnIntegrationEncaiss(), id);
+                else
+                    Annuler(new FrmAnnIntegrationAnexEncaiss(), "IdEncaisReglNC", id);
                 Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
                 Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
             }
@@ -252,6 +261,7 @@ namespace Cg.Tests.Ecritures
             try
             {
                 Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteFournisseur, Montant) values (50, 10, 10, 'TSTENC3', @p0, '4411000001', 250)", new DateTime(2026, 5, 6));
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant) values (50, 10, 10, 'TSTENC4', @p0, '3421000001', 300)", new DateTime(2026, 5, 6));
                 int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC3'"));
                 using (var ecran = new FrmIntegrationReglement())
                 {
@@ -259,22 +269,31 @@ namespace Cg.Tests.Ecritures
                     ecran.cmbTypeCompta.Value = (short)10;
                     ecran.CmbModele.Value = "1";
                     ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    Assert.Empty(Session.Champ<DsIntegrationReglement>(ecran, "dsIntegrationReglement").EncaisRegl.Select("CompteFournisseur IS NULL"));
                     ecran.BtnTout_Click(ecran, EventArgs.Empty);
                     ecran.btnValider1_Click(ecran, EventArgs.Empty);
                 }
                 Poste(id, 250m, "5161000000", "4411000001");
-                using (var ecran = new FrmAnnIntegrationReglement())
-                {
-                    ecran.Show();
-                    Session.Appeler(ecran, "btnRecherche1_Click");
-                    foreach (DsAnnIntegrationEncaiss.EncaisReglRow r in Session.Champ<DsAnnIntegrationEncaiss>(ecran, "dsAnnIntegrationEncaiss").EncaisRegl.Rows)
-                        r.Annuler = r.IdEncaisReglNC == id;
-                    Session.Appeler(ecran, "btnValider1_Click");
-                }
-                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
-                Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
+                AnnulerGlobale(new FrmAnnIntegrationReglement(), id);
             }
             finally { Session.Sql(Vider); }
+        }
+
+        /// <summary>Cancels receipt or payment <paramref name="id"/> alone on an Annulation Globale screen, which lists it.</summary>
+        private static void AnnulerGlobale(FrmAnnIntegrationReglement ecran, int id)
+        {
+            using (ecran)
+            {
+                ecran.Show();
+                Session.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                var lignes = Session.Champ<DsAnnIntegrationEncaiss>(ecran, "dsAnnIntegrationEncaiss").EncaisRegl;
+                Assert.Single(lignes.Select("IdEncaisReglNC = " + id));
+                foreach (DsAnnIntegrationEncaiss.EncaisReglRow r in lignes.Rows)
+                    r.Annuler = r.IdEncaisReglNC == id;
+                Session.Champ<Button>(ecran, "btnValider1").PerformClick();
+            }
+            Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
+            Assert.False(Convert.ToBoolean(Session.Sql("select Integration from EncaisRegl where IdEncaisReglNC = @p0", id)));
         }
 
         private const string ViderModeles = "delete from EModeleCheque where Modele = 'ZMOD'; delete from EModeleEAR where Modele = 'ZMOD'; delete from EModeleEAP where Modele = 'ZMOD'; delete from PlanComptable where Compte in ('5111000000', '3425000000', '4415000000')";

@@ -48,6 +48,7 @@ namespace Cg.Tests.Ecritures
             // Liquidation, as Chèques en portefeuille > Liquidation records it
             Session.Sql("update EncaisRegl set Liquidation = 1, TypeComptabilisation = 34, DateLiquidation = @p0 where IdEncaisReglNC = @p1", new DateTime(2026, 5, 20), id);
             Integrer(34, "1");
+            Integrer(34, "1"); // searched again: the liquidation already integrated is no longer listed
             Assert.Equal(700m, Montant(id, "Credit", "5111000000"));
             Assert.Equal(700m, Montant(id, "Debit", "5141000000"));
             Assert.NotNull(Session.Sql("select DateIntegrationLiquidation from EncaisRegl where IdEncaisReglNC = @p0", id) as DateTime?);
@@ -76,7 +77,9 @@ namespace Cg.Tests.Ecritures
             using (var modeles = new global::Gestion.ModeleEap())
             {
                 modeles.Show();
-                Session.Champ<global::Gestion.DsEap>(modeles, "dsEap").EModeleEAP.AddEModeleEAPRow("ZLIQ", 10, "Modèle test", "4415000000", "  BQ", "  OD", null, 1);
+                // typed in the grid's add row, as a user makes a model
+                global::Cg.Tests.Gestion.DocumentsSaisisTests.Taper(Session.Champ<DllBase.GridBase>(modeles, "grid"), "Modele", "ZLIQ", "TypeModele", "10", "Libelle", "Modèle test",
+                    "CompteEAP", "4415000000", "JournalEAP", "  BQ", "JournalOD", "  OD", "IdCompteBancaire", "1");
                 modeles.Enregistrer();
             }
             Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, LibOpr, DateEncaisRegl, CompteFournisseur, Montant) values (50, 50, 30, 'TSTLIQ2', 'Effet TSTLIQ2', @p0, '4411000001', 450)", new DateTime(2026, 5, 6));
@@ -84,6 +87,7 @@ namespace Cg.Tests.Ecritures
             Regler(50, "ZLIQ");
             // Liquidation, as Effets à payer > Liquidation records it
             Session.Sql("update EncaisRegl set Liquidation = 1, TypeComptabilisation = 54, DateLiquidation = @p0 where IdEncaisReglNC = @p1", new DateTime(2026, 5, 25), id);
+            Regler(54, "1");
             Regler(54, "1");
             Assert.Equal(450m, Montant(id, "Debit", "4415000000"));
             Assert.Equal(450m, Montant(id, "Credit", "5141000000"));
