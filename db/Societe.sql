@@ -2988,7 +2988,7 @@ INSERT [dbo].[Journal] ([Journal], [Libelle], [TypeJournal], [ContrePartieAuto],
 INSERT [dbo].[Journal] ([Journal], [Libelle], [TypeJournal], [ContrePartieAuto], [ContrePartie], [Centralisation]) VALUES (N'  AC', N'Journal des achats', 20, 0, NULL, 0)
 INSERT [dbo].[Journal] ([Journal], [Libelle], [TypeJournal], [ContrePartieAuto], [ContrePartie], [Centralisation]) VALUES (N'  CA', N'Journal de caisse', 30, 1, N'5161000000', 0)
 INSERT [dbo].[Journal] ([Journal], [Libelle], [TypeJournal], [ContrePartieAuto], [ContrePartie], [Centralisation]) VALUES (N'  BQ', N'Journal de banque', 40, 1, N'5141000000', 0)
-INSERT [dbo].[Journal] ([Journal], [Libelle], [TypeJournal], [ContrePartieAuto], [ContrePartie], [Centralisation]) VALUES (N'  OD', N'Opérations diverses', 50, 0, NULL, 0)
+INSERT [dbo].[Journal] ([Journal], [Libelle], [TypeJournal], [ContrePartieAuto], [ContrePartie], [Centralisation]) VALUES (N'  OD', N'Opérations diverses', 1000, 0, NULL, 0)
 INSERT [dbo].[Journal] ([Journal], [Libelle], [TypeJournal], [ContrePartieAuto], [ContrePartie], [Centralisation]) VALUES (N'  JO', N'Journal d''ouverture', 1000, 0, NULL, 0)
 INSERT [dbo].[Journal] ([Journal], [Libelle], [TypeJournal], [ContrePartieAuto], [ContrePartie], [Centralisation]) VALUES (N'  JC', N'Journal de clôture', 1000, 0, NULL, 0)
 INSERT [dbo].[Banque] ([Banque], [Libelle]) VALUES (N'BP', N'Banque Populaire')

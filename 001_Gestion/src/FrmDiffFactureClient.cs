@@ -9,6 +9,7 @@ namespace Gestion
         public FrmDiffFacture()
         {
             InitializeComponent();
+            cmbJournal.Validating += (s, e) => DllBase.ClasseStatic.MadJournal(cmbJournal);   // journals are stored right-aligned on four characters
         }
 
         private void FrmDiffFactureClient_Load(object sender, EventArgs e)

@@ -23,6 +23,7 @@ namespace Gestion
             Cles = new string[] { "Modele" };
             Colonnes = new string[] { "Modele", "TypeModele", "Libelle", "CompteEAP", "JournalEAP", "JournalOD", "IdCompteBancaire" };
             Load += new EventHandler(ModeleEap_Load);
+            grid.BeforeCellDeactivate += (s, e) => { if (grid.ActiveCell.Column.Key.StartsWith("Journal")) grid.ActiveCell.Value = DllBase.ClasseStatic.Mad(grid.ActiveCell.Text, 4); };
         }
 
         private void ModeleEap_Load(object sender, EventArgs e)

@@ -38,7 +38,7 @@ namespace AutreEdition
         {
             DataTable t = Lire(GcConnection, "Mouvement", "SELECT NumOpr, DateOpr, Journal, NumPiece, Compte, LibOpr, Debit, Credit FROM Mouvement WHERE Exercice = @Exercice AND Compte BETWEEN @CompteDebut AND @CompteFin" +
                 " AND Journal BETWEEN @JournalDebut AND @JournalFin AND DateOpr BETWEEN @DateDebut AND @DateFin ORDER BY DateOpr, NumOpr",
-                "@Exercice", ClasseStatic.Exercice, "@CompteDebut", txtCompteDebut.Text, "@CompteFin", txtCompteFin.Text, "@JournalDebut", txtJournalDebut.Text, "@JournalFin", txtJournalFin.Text,
+                "@Exercice", ClasseStatic.Exercice, "@CompteDebut", txtCompteDebut.Text, "@CompteFin", txtCompteFin.Text, "@JournalDebut", ClasseStatic.Mad(txtJournalDebut.Text, 4), "@JournalFin", ClasseStatic.Mad(txtJournalFin.Text, 4),
                 "@DateDebut", txtDateDebut.Value.Date, "@DateFin", txtDateFin.Value.Date);
             RptMov rpt = new RptMov();
             rpt.SetDataSource(t);

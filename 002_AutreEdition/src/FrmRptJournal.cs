@@ -34,7 +34,7 @@ namespace AutreEdition
         {
             DataTable t = Lire(GcConnection, "Journal", "SELECT m.Journal, j.Libelle, m.DateOpr, m.NumPiece, m.Compte, m.LibOpr, m.Debit, m.Credit FROM Mouvement m LEFT OUTER JOIN Journal j ON j.Journal = m.Journal" +
                 " WHERE m.Exercice = @Exercice AND m.DateOpr BETWEEN @DateDebut AND @DateFin AND m.Journal BETWEEN @JournalDebut AND @JournalFin ORDER BY m.Journal, m.DateOpr, m.NumOpr",
-                "@Exercice", ClasseStatic.Exercice, "@DateDebut", txtDateDebut.Value.Date, "@DateFin", txtDateFin.Value.Date, "@JournalDebut", txtJournalDebut.Text, "@JournalFin", txtJournalFin.Text);
+                "@Exercice", ClasseStatic.Exercice, "@DateDebut", txtDateDebut.Value.Date, "@DateFin", txtDateFin.Value.Date, "@JournalDebut", ClasseStatic.Mad(txtJournalDebut.Text, 4), "@JournalFin", ClasseStatic.Mad(txtJournalFin.Text, 4));
             RptJorno rpt = new RptJorno();
             rpt.SetDataSource(t);
             rpt.SetParameterValue("DateDebit", txtDateDebut.Value.Date);

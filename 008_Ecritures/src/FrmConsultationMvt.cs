@@ -74,6 +74,7 @@ namespace Ecritures
             c.DataSource = t;
             c.ValueMember = valeur;
             c.DisplayMember = valeur;
+            if (valeur == "Journal") c.Validating += (s, e) => ClasseStatic.MadJournal(c);   // journals are stored right-aligned on four characters
             Ajouter(libelle, c);
             return c;
         }

@@ -16,6 +16,8 @@ namespace Ecritures
         public FrmEdIntegrationGroupee()
         {
             InitializeComponent();
+            foreach (ComboBase c in new[] { CmbJournalDiffFacture, CmbJournalDiffEncaiss, CmbJournalDiffFactureFrs, CmbJournalDiffRegl })
+                c.Validating += (s, e) => ClasseStatic.MadJournal((ComboBase)s);   // journals are stored right-aligned on four characters
         }
 
         private void FrmEdIntegrationGroupee_Load(object sender, EventArgs e)

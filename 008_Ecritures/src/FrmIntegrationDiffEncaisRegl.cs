@@ -55,6 +55,7 @@ namespace Ecritures
         public FrmIntegrationDiffEncaisRegl()
         {
             this.InitializeComponent();
+            cmbJournal.Validating += (s, e) => DllBase.ClasseStatic.MadJournal(cmbJournal);   // journals are stored right-aligned on four characters
         }
 
         public void FrmIntegrationDiffEncaisRegl_Load(object sender, EventArgs e)

@@ -14,6 +14,7 @@ namespace Ecritures
         public GenerationProfit()
         {
             InitializeComponent();
+            cmbJournalDebut.Validating += (s, e) => DllBase.ClasseStatic.MadJournal(cmbJournalDebut);   // journals are stored right-aligned on four characters
         }
 
         private void GenerationProfit_Load(object sender, EventArgs e)

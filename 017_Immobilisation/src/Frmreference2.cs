@@ -278,6 +278,8 @@ namespace Immobilisation
                     return;
                 }
             }
+            if (ultraGrid3.ActiveCell.Column.Key.StartsWith("Journal"))   // journals are stored right-aligned on four characters
+                ultraGrid3.ActiveCell.Value = ClasseStatic.Mad(ultraGrid3.ActiveCell.Text, 4);
             #endregion Verif_Grid3_Ult_Niveau
         }
 
@@ -417,6 +419,7 @@ namespace Immobilisation
         /// </summary>
         private void BtnGenerJnl_Click(object sender, EventArgs e)
         {
+            foreach (UltraCombo cb in new[] { CbJnlAmort, CbJnlAcquisit, CbJnlTresor, CbJnlCession }) ClasseStatic.MadJournal(cb);
             foreach (UltraGridRow Ligne in ultraGrid3.Rows)
             {
                 if (!Ligne.IsFilteredOut)

@@ -21,6 +21,7 @@ namespace SaisiedeBase
         public FrmCaisse()
         {
             InitializeComponent();
+            ultraGrid1.BeforeCellDeactivate += (s, e) => { if (ultraGrid1.ActiveCell.Column.Key == "JournalCaisse") ultraGrid1.ActiveCell.Value = ClasseStatic.Mad(ultraGrid1.ActiveCell.Text, 4); };
         }
 
         private void FrmCaisse_Load(object sender, EventArgs e)

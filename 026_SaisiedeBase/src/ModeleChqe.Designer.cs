@@ -74,6 +74,9 @@ namespace SaisiedeBase
             {
                 DllBase.ClasseStatic.MadModele(ultraGrid1, e, DsChq.EModeleCheque);
             }
+            // Journal codes are stored right-aligned on four characters: "BQ" typed is "  BQ".
+            if (ultraGrid1.ActiveCell.Column.Key.StartsWith("Journal"))
+                ultraGrid1.ActiveCell.Value = DllBase.ClasseStatic.Mad(ultraGrid1.ActiveCell.Text, 4);
             if (ultraGrid1.ActiveCell.Column.Key == "Libelle")
             {
                 this.ultraGrid1.ActiveCell.Value = this.ultraGrid1.ActiveCell.Text.Trim();

@@ -134,6 +134,8 @@ namespace SaisiedeBase
                     return;
                 }
             }
+            if (ultraGrid1.ActiveCell.Column.Key == "JournalBanque")   // journals are stored right-aligned on four characters
+                ultraGrid1.ActiveCell.Value = DllBase.ClasseStatic.Mad(ultraGrid1.ActiveCell.Text, 4);
             if (ultraGrid1.ActiveCell.Column.Key == "Agence")
             {
                 if (ultraGrid1.ActiveCell.Text == "")

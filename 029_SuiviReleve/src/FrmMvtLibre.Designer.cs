@@ -87,7 +87,7 @@ namespace SuiviReleve
 
         private void ultraGrid1_BeforeCellDeactivate(object sender, System.ComponentModel.CancelEventArgs e)
         {
-          
+            DllBase.ClasseStatic.MadJournal(ultraGrid1, e);
             if (ultraGrid1.ActiveCell.Column.Key == "LibOpr") 
             {
               ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.Trim();

@@ -120,6 +120,20 @@ namespace Cg.Tests.AutreEdition
         }
 
         [Fact]
+        public void JournalEtMouvements_LeJournalTapeSansCadrageDonneSesLignes()
+        {
+            using (var journal = new FrmRptJournal())
+            using (var mouvements = new FrmEditionMouvement())
+            {
+                journal.Show();
+                mouvements.Show();
+                journal.txtJournalDebut.Text = journal.txtJournalFin.Text = mouvements.txtJournalDebut.Text = mouvements.txtJournalFin.Text = "OD";
+                Assert.Contains("[Journal] 4 ligne(s)", Editer(journal));
+                Assert.Contains("[Mouvement] 4 ligne(s)", Editer(mouvements));
+            }
+        }
+
+        [Fact]
         public void Centralisation_TotaliseChaqueJournalParMois()
         {
             using (var ecran = new FrmRptCentraJournaux())

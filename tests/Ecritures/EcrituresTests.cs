@@ -84,7 +84,9 @@ namespace Cg.Tests.Ecritures
                 using (var ecran = new FrmJournal())
                 {
                     ecran.Show();
-                    ecran.CbJournal.Value = "  VT";
+                    ecran.CbJournal.Focus();   // "VT" typed, as the user does, for the stored "  VT"
+                    ecran.CbJournal.Controls.OfType<System.Windows.Forms.ComboBox>().First().Text = "VT";
+                    ecran.txtMois.Focus();
                     ecran.txtMois.Value = new DateTime(2026, 4, 1);
                     ecran.Rechercher();
                     var lignes = Session.Champ<DataTable>(ecran, "Lignes").Rows.Cast<DataRow>().Where(r => (string)r["LibOpr"] == Libelle).ToList();

@@ -63,5 +63,49 @@ namespace Cg.Tests.Ecritures
             }
             finally { Session.Sql(vider); }
         }
+
+        /// <summary>Journals typed in a model's grid (Modèles Chèques en Portefeuille) and in the references' Journaux tab are stored as the Journal table holds them.</summary>
+        [Fact]
+        public void ModeleChequeEtReferences_LeJournalTapeEstEnregistreCadre()
+        {
+            Session.Demo();
+            string reference = "TJN1".PadLeft(20);
+            const string vider = "delete from EModeleCheque where ltrim(Modele) = 'TCQ1'; delete from Reference where Reference = @p0";
+            Session.Sql(vider, reference);
+            Session.Sql("insert into Reference (Reference, Libelle, TauxAmortissement) values (@p0, 'Baie TJN1', 20)", reference);
+            try
+            {
+                using (new Dialogues())
+                {
+                    using (var ecran = new global::SaisiedeBase.ModeleChqe())
+                    {
+                        ecran.Show();
+                        Cg.Tests.Gestion.DocumentsSaisisTests.Taper(Session.Champ<global::DllBase.GridBase>(ecran, "ultraGrid1"), "Modele", "TCQ1", "JournalCEP", "BQ", "JournalCAE", "BQ", "JournalOD", "OD", "Libelle", "Cheques");
+                        // the demo OD journal (type Autre) is offered as Journal OD
+                        Assert.Contains("  OD", Session.Champ<BindingSource>(ecran, "journalBindingSource").Cast<System.Data.DataRowView>().Select(r => r["Journal"]));
+                        Session.Appeler(ecran, "btnValider_Click");
+                    }
+                    using (var ecran = new global::Immobilisation.Frmreference2())
+                    {
+                        ecran.Show();
+                        Session.Champ<TabControl>(ecran, "tabControl1").SelectedIndex = 2;
+                        Application.DoEvents();
+                        var vue = Session.Champ<global::DllBase.GridBase>(ecran, "ultraGrid3").Controls.OfType<DataGridView>().First();
+                        ecran.ActiveControl = vue;
+                        var ligne = vue.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Libelle"].Value) == "Baie TJN1");
+                        vue.CurrentCell = ligne.Cells["JournalAcquisition"];
+                        vue.BeginEdit(true);
+                        vue.EditingControl.Text = "OD";
+                        vue.EndEdit();
+                        vue.CurrentCell = ligne.Cells["JournalAmortissement"];
+                        Session.Appeler(ecran, "btnValider_Click");
+                    }
+                }
+                Assert.Equal("  BQ", Session.Sql("select JournalCEP from EModeleCheque where ltrim(Modele) = 'TCQ1'"));
+                Assert.Equal("  OD", Session.Sql("select JournalOD from EModeleCheque where ltrim(Modele) = 'TCQ1'"));
+                Assert.Equal("  OD", Session.Sql("select JournalAcquisition from Reference where Reference = @p0", reference));
+            }
+            finally { Session.Sql(vider, reference); }
+        }
     }
 }
