@@ -115,8 +115,8 @@ namespace Ecritures
                     row["DateIntegrationDifFacture"] = cbDateFacture.Checked ? row["DateFacture"] : txtDateIntegration.Value.Date;
                 decimal dif = Convert.ToDecimal(row["DifFacture"]);
                 string compte = Convert.ToString(row["Compte"]);
-                Ecrire(row, journal, compte, contrePartie, dif, 0);
-                Ecrire(row, journal, contrePartie, compte, 0, dif);
+                Ecrire(row, journal, compte, contrePartie, 0, dif);
+                Ecrire(row, journal, contrePartie, compte, dif, 0);
                 SqlCommand maj = GcConnection.CreateCommand();
                 maj.CommandText = "UPDATE EFacClient SET IntegrationDifFacture = 1, DateIntegrationDifFacture = @Date WHERE IdOrigine = @IdOrigine";
                 maj.Parameters.AddWithValue("@Date", row["DateIntegrationDifFacture"]);
