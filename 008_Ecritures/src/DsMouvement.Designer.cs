@@ -1660,7 +1660,7 @@ namespace Ecritures.DsMouvementTableAdapters
             this._adapter.DeleteCommand.Parameters.Add(new SqlParameter("@Original_IdMvtModeleLibre", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdMvtModeleLibre", DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [MvtModeleLibre] ([Modele], [Compte], [LibOpr], [Sens], [Journal]) VALUES (@Modele, @Compte, @LibOpr, @Sens, @Journal);\r\nSELECT T.IdMvtModeleLibre, T.Modele, T.Compte, T.LibOpr, P.Intitule, T.Sens, NULL AS Montant, NULL AS NumPiece, T.Journal, NULL AS Debit, NULL AS Credit, NULL AS solde, NULL AS Date FROM MvtModeleLibre T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.IdMvtModeleLibre = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [MvtModeleLibre] ([Modele], [Compte], [LibOpr], [Sens], [Journal]) VALUES (@Modele, @Compte, @LibOpr, @Sens, @Journal);\r\nSELECT T.IdMvtModeleLibre, T.Modele, T.Compte, T.LibOpr, P.Intitule, T.Sens, NULL AS Montant, T.NumPiece, T.Journal, NULL AS Debit, NULL AS Credit, NULL AS solde, NULL AS Date FROM MvtModeleLibre T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.IdMvtModeleLibre = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Modele", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Modele", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Compte", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Compte", DataRowVersion.Current, false, null, "", "", ""));
@@ -1689,7 +1689,7 @@ namespace Ecritures.DsMouvementTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdMvtModeleLibre, T.Modele, T.Compte, T.LibOpr, P.Intitule, T.Sens, NULL AS Montant, NULL AS NumPiece, T.Journal, NULL AS Debit, NULL AS Credit, NULL AS solde, NULL AS Date FROM MvtModeleLibre T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.Modele = @Modele)";
+            this._commandCollection[0].CommandText = "SELECT T.IdMvtModeleLibre, T.Modele, T.Compte, T.LibOpr, P.Intitule, T.Sens, NULL AS Montant, T.NumPiece, T.Journal, NULL AS Debit, NULL AS Credit, NULL AS solde, NULL AS Date FROM MvtModeleLibre T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.Compte WHERE (T.Modele = @Modele)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Modele", SqlDbType.NVarChar));
         }

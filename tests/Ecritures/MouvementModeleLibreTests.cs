@@ -39,7 +39,7 @@ namespace Cg.Tests.Ecritures
                     foreach (string compte in new[] { "6131000000", "4411000001" })
                     {
                         CgModeleLibre.MvtModeleLibreRow l = ds.MvtModeleLibre.NewMvtModeleLibreRow();
-                        l.Modele = "TLOY".PadLeft(12); l.Compte = compte; l.LibOpr = "Loyer test"; l.Journal = "  OD";
+                        l.Modele = "TLOY".PadLeft(12); l.Compte = compte; l.LibOpr = "Loyer test"; l.Journal = "  OD"; l.NumPiece = "M1";
                         if (compte == "4411000001") l.Sens = true;
                         ds.MvtModeleLibre.AddMvtModeleLibreRow(l);
                     }
@@ -57,6 +57,7 @@ namespace Cg.Tests.Ecritures
             }
             Assert.Equal(800m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where LibOpr = 'Loyer test' and Compte = '6131000000'")));
             Assert.Equal(800m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where LibOpr = 'Loyer test' and Compte = '4411000001'")));
+            Assert.Equal("M1", Session.Sql("select NumPiece from Mouvement where LibOpr = 'Loyer test' and Compte = '6131000000'"));   // the model's piece number
         }
     }
 }
