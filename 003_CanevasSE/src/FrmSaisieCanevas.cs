@@ -159,6 +159,12 @@ namespace Canevas_SE
         public void Valider()
         {
             Grille.UpdateData();
+            foreach (string c in CleSaisie ? Cles : new string[0])
+                if (Donnees.Select(c + " IS NULL").Length > 0)
+                {
+                    MessageBox.Show(c + " ne doit pas être vide", "Infos", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
             adapter.Update(Donnees);
             Charger();
         }

@@ -50,5 +50,19 @@ namespace Cg.Tests.CanevasSE
             Assert.Equal("Etat saisi", SaisiedeBaseSansTva.Demo.Sql("CgCommune", "select Libelle from EEtatSynth where IdEtat = 9911"));
             Assert.Equal("Immobilisations", SaisiedeBaseSansTva.Demo.Sql("CgCommune", "select Libelle from LCanevas where IdEtatRecepteur = 9911 and PageReceptrice = 1 and LigneReceptrice = 10"));
         }
+
+        [Fact]
+        public void CodeEtat_SansIdEtatEstRefuseAvecUnMessage()
+        {
+            using (var boites = new Dialogues())
+            using (var ecran = new CdEtatSynthese())
+            {
+                ecran.Show();
+                Cg.Tests.Gestion.DocumentsSaisisTests.Taper(ecran.Grille, "Etat", "ZTS3", "Libelle", "Etat sans code", "OrdreAffichage", "97");
+                ecran.Valider();
+                Assert.Contains("IdEtat ne doit pas être vide", boites.Textes);
+            }
+            Assert.Equal(0L, Convert.ToInt64(SaisiedeBaseSansTva.Demo.Sql("CgCommune", "select count(*) from EEtatSynth where Etat = 'ZTS3'")));
+        }
     }
 }
