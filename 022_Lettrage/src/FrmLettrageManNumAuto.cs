@@ -107,7 +107,20 @@ namespace Lettrage
             // exists in ELettrage.
             this.eLettrageTableAdapter.Update(DsLtrgeMnl1.ELettrage);
             this.mouvementTableAdapter.Update(DsLtrgeMnl1.Mouvement);
+            Totaux();
 		}
+
+        /// <summary>Each set's Debit and Credit, from its entries once they are saved (as the automatic lettering does).</summary>
+        private void Totaux()
+        {
+            cmd.CommandText = "UPDATE ELettrage SET Debit = (SELECT SUM(Debit + DebitInitial) FROM Mouvement WHERE NumLettrage = ELettrage.NumLettrage AND Exercice = @Exercice)," +
+                              " Credit = (SELECT SUM(Credit + CreditInitial) FROM Mouvement WHERE NumLettrage = ELettrage.NumLettrage AND Exercice = @Exercice) WHERE Exercice = @Exercice";
+            cmd.Parameters.Clear();
+            cmd.Parameters.AddWithValue("@Exercice", ClasseStatic.Exercice);
+            if (GcConnection.State != ConnectionState.Open) GcConnection.Open();
+            cmd.ExecuteNonQuery();
+            GcConnection.Close();
+        }
 
 
         private void cmbcptmvt_RowSelected(object sender, Infragistics.Win.UltraWinGrid.RowSelectedEventArgs e)
@@ -124,7 +137,7 @@ namespace Lettrage
                     mouvementBindingSource.EndEdit();
                     this.eLettrageTableAdapter.Update(DsLtrgeMnl1.ELettrage);
                     this.mouvementTableAdapter.Update(DsLtrgeMnl1.Mouvement);
-
+                    Totaux();
                 }
                 else DsLtrgeMnl1.RejectChanges();
             }

@@ -97,6 +97,16 @@ namespace Cg.Tests.Lettrage
                 Assert.Equal(max + 1, Convert.ToInt32(Lettre(ops[0])));
                 Assert.Equal(max + 1, Convert.ToInt32(Lettre(ops[1])));
                 Assert.Equal(Client, Demo.Sql("CgTest", "select Compte from ELettrage where NumLettrage = @p0", max + 1));
+                Assert.Equal(500m, Demo.Sql("CgTest", "select Credit from ELettrage where NumLettrage = @p0", max + 1));
+                // Supprimer takes the credit out of the set: the set keeps the debit alone
+                using (var ecran = new FrmLettrageManNumAuto())
+                {
+                    ecran.Show();
+                    Demo.Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1").Mouvement.FindByNumOpr(ops[1]).NumLettrage = 0;
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(500m, Demo.Sql("CgTest", "select Debit from ELettrage where NumLettrage = @p0", max + 1));
+                Assert.Equal(0m, Demo.Sql("CgTest", "select Credit from ELettrage where NumLettrage = @p0", max + 1));
             }
             finally { Nettoyer(); }
         }
