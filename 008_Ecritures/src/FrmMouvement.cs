@@ -12,6 +12,7 @@ namespace Ecritures
         public FrmMouvement()
         {
             InitializeComponent();
+            CmbJnl.Validating += (s, e) => ClasseStatic.MadJournal(CmbJnl);   // journals are stored right-aligned on four characters
         }
 
       

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Cg.Tests.Helpers;
 using DllBase;
 using Ecritures;
@@ -49,7 +50,10 @@ namespace Cg.Tests.Ecritures
                 {
                     ecran.Show();
                     Session.Champ<UltraCombo>(ecran, "CmbModele").Value = "TLOY".PadLeft(12);
-                    Session.Champ<UltraCombo>(ecran, "CmbJnl").Value = "  OD";
+                    var journal = Session.Champ<UltraCombo>(ecran, "CmbJnl");   // "OD" typed, as the user does
+                    journal.Focus();
+                    journal.Controls.OfType<System.Windows.Forms.ComboBox>().First().Text = "OD";
+                    Session.Champ<TxtBox>(ecran, "TbMontant").Focus();
                     Session.Champ<TxtBox>(ecran, "TbMontant").Text = "800";
                     Session.Appeler(ecran, "BtnGener_Click");
                     Session.Appeler(ecran, "btnValider_Click");
@@ -57,7 +61,7 @@ namespace Cg.Tests.Ecritures
             }
             Assert.Equal(800m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where LibOpr = 'Loyer test' and Compte = '6131000000'")));
             Assert.Equal(800m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where LibOpr = 'Loyer test' and Compte = '4411000001'")));
-            Assert.Equal("M1", Session.Sql("select NumPiece from Mouvement where LibOpr = 'Loyer test' and Compte = '6131000000'"));   // the model's piece number
+            Assert.Equal("M1", Session.Sql("select NumPiece from Mouvement where LibOpr = 'Loyer test' and Compte = '6131000000' and Journal = '  OD'"));   // the model's piece number
         }
     }
 }
