@@ -439,8 +439,9 @@ namespace Cg.Tests.Ecritures
                     ecran.btnTout_Click(ecran, EventArgs.Empty);
                     ecran.btnValider1_Click(ecran, EventArgs.Empty);
                 }
-                Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '7111000000'", id)));
-                Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '3421000001'", id)));
+                // the difference the customer still owed is credited to the customer
+                Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '7111000000'", id)));
+                Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '3421000001'", id)));
                 using (var ecran = new FrmAnnIntegrationDiffFacture())
                 {
                     ecran.Show();

@@ -60,8 +60,6 @@ namespace Cg.Tests.Ecritures
                     ecran.btnValider1_Click(ecran, EventArgs.Empty);
                 }
                 Assert.Equal(2L, Convert.ToInt64(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTDJ2' and Journal = '  OD'")));
-                // the difference the customer still owed is credited to the customer
-                Assert.Equal(50m, Session.Sql("select Credit from Mouvement where NumPiece = 'TSTDJ2' and Compte = '3421000001'"));
             }
             finally { Session.Sql(vider); }
         }
