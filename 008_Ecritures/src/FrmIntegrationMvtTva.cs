@@ -46,9 +46,10 @@ namespace Ecritures
             rien.Click += (s, e) => Cocher(false);
             Load += (s, e) =>
             {
-                // The journals, the miscellaneous operations' (type 50) first.
+                // The journals, the miscellaneous operations' (type 1000, offered as Journal OD by the models) first, OD
+                // before the opening and closing journals of the same type.
                 DataTable journaux = new DataTable();
-                using (SqlDataAdapter a = new SqlDataAdapter("SELECT Journal, Libelle FROM Journal ORDER BY CASE WHEN TypeJournal = 50 THEN 0 ELSE 1 END, Journal", GcConnection))
+                using (SqlDataAdapter a = new SqlDataAdapter("SELECT Journal, Libelle FROM Journal ORDER BY CASE WHEN TypeJournal = 1000 THEN 0 ELSE 1 END, CASE WHEN LTRIM(Journal) = 'OD' THEN 0 ELSE 1 END, Journal", GcConnection))
                     a.Fill(journaux);
                 CbJournal.DataSource = journaux;
                 CbJournal.ValueMember = CbJournal.DisplayMember = "Journal";
