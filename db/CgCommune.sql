@@ -514,7 +514,7 @@ GO
 -- Demo rows: user Admin, company Test ("Société de Test") with its exercise 2026, shared VAT lines and base plan.
 INSERT [dbo].[MotPasse] ([NomUtilisateur], [MotPasse], [AutBtnDroit], [AutTotal], [AutSelect], [AutInsert], [AutUpdate], [AutDelete]) VALUES (N'Admin', N'admin', 1, 1, 1, 1, 1, 1)
 INSERT [dbo].[Global] ([NomClient], [ICE], [TaxeProfessionel]) VALUES (N'TEST', N'001234567000089', N'12345678')
-INSERT [dbo].[Societe] ([Societe], [Libelle], [Adresse], [Ville], [AvecTva], [PhysiqueMorale], [ModeleNormalSimplifie], [Declaration], [FaitGenerateur], [SocieteGc], [Exercice], [MoisDebut], [IdentifiantCommun], [NumIdent], [FormeJuridique], [Capital], [EDI], [EDITva], [NonEditable]) VALUES (N'Test', N'Société de Test', N'1, rue de la Comptabilité', N'Casablanca', 1, 1, 0, 1, 1, N'Test', 2026, 1, N'001234567000089', N'12345678', N'SARL', 100000.00, 0, 0, 0)
+INSERT [dbo].[Societe] ([Societe], [Libelle], [Adresse], [Ville], [AvecTva], [PhysiqueMorale], [ModeleNormalSimplifie], [Declaration], [FaitGenerateur], [SocieteGc], [Exercice], [MoisDebut], [IdentifiantCommun], [NumIdent], [FormeJuridique], [Capital], [EDI], [EDITva], [NonEditable], [TauxCM]) VALUES (N'Test', N'Société de Test', N'1, rue de la Comptabilité', N'Casablanca', 1, 1, 0, 1, 1, N'Test', 2026, 1, N'001234567000089', N'12345678', N'SARL', 100000.00, 0, 0, 0, 0.50)
 INSERT [dbo].[AutSoc] ([NomUtilisateur], [Societe], [ExerciceCourant], [Autorisation], [DateAcces]) VALUES (N'Admin', N'Test', 2026, 1, '20260101')
 GO
 INSERT [dbo].[ImprimeTva] ([LigneTva], [Libelle], [TauxTva], [TypeRelve], [Declaration]) VALUES (10, N'Ventes taxables au taux de 20 %', 20.00, 1, 1)

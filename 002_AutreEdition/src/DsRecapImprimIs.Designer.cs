@@ -1510,7 +1510,7 @@ namespace AutreEdition.DsRecapImprimIsTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT isnull(sum(Credit - Debit), 0) / 4 AS montantPropose FROM dbo.Mouvement WHERE (Exercice = @Exercice - 1) AND (Compte LIKE '4443%')";
+            this._commandCollection[0].CommandText = "SELECT CAST(isnull(sum(Credit - Debit), 0) / 4 AS int) AS montantPropose FROM dbo.Mouvement WHERE (Exercice = @Exercice - 1) AND (Compte LIKE '4443%')";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));
         }

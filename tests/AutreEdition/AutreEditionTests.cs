@@ -171,6 +171,52 @@ namespace Cg.Tests.AutreEdition
             }
         }
 
+        /// <summary>Type 10 proposes a quarter of the last exercise's 4443 balance, type 30 and the income tax's minimum
+        /// contribution read the company's TauxCM: each typed in its add row, then Tab (the demo session).</summary>
+        [Fact]
+        public void RecapAvisEtImpotRevenu_ProposentLAcompteEtLaCotisationMinimale()
+        {
+            Cg.Tests.Helpers.Session.Demo();
+            Demo.Sql("CgTest", "delete from ImpIs where Exercice = 2026");
+            Demo.Sql("CgTest", "insert into Mouvement (Exercice, DateOpr, Journal, NumPiece, Compte, LibOpr, Debit, Credit, Origine) values (2025, @p0, '  OD', 'P1', '4443000000', @p1, 0, 1000, 0)", new DateTime(2025, 12, 31), Marque);
+            try
+            {
+                using (var boites = new Cg.Tests.Helpers.Dialogues())
+                {
+                    using (var ecran = new FrmRecapImpriIs())
+                    {
+                        ecran.Show();
+                        Application.DoEvents();
+                        var grille = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1");
+                        var vue = grille.Controls.OfType<DataGridView>().First();
+                        vue.Focus();
+                        foreach (string type in new[] { "30", "10" })
+                        {
+                            Cg.Tests.Helpers.Saisie.Taper(vue, vue.Rows.Count - 1, "TypeImprime", type);
+                            Cg.Tests.Helpers.Saisie.Touche(vue, Keys.Tab);
+                        }
+                        Assert.Equal(new[] { "3000", "250" }, grille.Rows.Select(r => Convert.ToDecimal(r.Cells["Propose"].Value).ToString("0")).ToArray());
+                    }
+                    using (var ecran = new FrmImprevenu())
+                    {
+                        ecran.Show();
+                        Application.DoEvents();
+                        var grille = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1");
+                        var vue = grille.Controls.OfType<DataGridView>().First();
+                        vue.Focus();
+                        Cg.Tests.Helpers.Saisie.Taper(vue, vue.Rows.Count - 1, "ChiffreAffaire", "100000");
+                        Cg.Tests.Helpers.Saisie.Touche(vue, Keys.Tab);
+                        Assert.Equal(500m, Convert.ToDecimal(grille.Rows[grille.Rows.Count - 1].Cells["CotisCorrespondante"].Value));
+                    }
+                    Assert.Empty(boites.Textes);
+                }
+            }
+            finally
+            {
+                Nettoyer();
+            }
+        }
+
         [Fact]
         public void TaxeProfessionnelle_ValiderEnregistreLaLigneDansSonTableau()
         {
