@@ -1212,7 +1212,7 @@ namespace AutreEdition.DsTaxeProfessionnelleTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT r.Reference, r.Libelle, min(a.DateAcquisition) AS DateAcquisition, sum(a.VOAcquisition) AS VOAcquisition FROM dbo.Reference r INNER JOIN dbo.Acquisition a ON a.Reference = r.Reference WHERE (year(a.DateAcquisition) <= @Exercice) AND (r.CompteImmobilisation LIKE '23%') GROUP BY r.Reference, r.Libelle";
+            this._commandCollection[0].CommandText = "SELECT r.Reference, r.Libelle, min(a.DateAcquisition) AS DateAcquisition, sum(a.VOAcquisition) AS VOAcquisition FROM dbo.Reference r INNER JOIN dbo.Acquisition a ON a.Reference = r.Reference WHERE (year(a.DateAcquisition) <= @Exercice) AND (r.CompteImmobilisation LIKE '231%' OR r.CompteImmobilisation LIKE '232%') GROUP BY r.Reference, r.Libelle";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));
         }
@@ -1485,7 +1485,7 @@ namespace AutreEdition.DsTaxeProfessionnelleTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT r.Reference, r.Libelle, min(a.DateAcquisition) AS DateAcquisition, sum(a.VOAcquisition) AS ValeurOrigine, sum(a.VOAcquisition - a.CumAmrtAcquisition) AS ProduitCession FROM dbo.Reference r INNER JOIN dbo.Acquisition a ON a.Reference = r.Reference WHERE (year(a.DateAcquisition) <= @Exercice) GROUP BY r.Reference, r.Libelle";
+            this._commandCollection[0].CommandText = "SELECT r.Reference, r.Libelle, min(a.DateAcquisition) AS DateAcquisition, sum(a.VOAcquisition) AS ValeurOrigine, sum(a.VOAcquisition - isnull(a.CumAmrtAcquisition, 0)) AS ProduitCession FROM dbo.Reference r INNER JOIN dbo.Acquisition a ON a.Reference = r.Reference WHERE (year(a.DateAcquisition) <= @Exercice) GROUP BY r.Reference, r.Libelle";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));
         }

@@ -246,6 +246,37 @@ namespace Cg.Tests.AutreEdition
             }
         }
 
+        /// <summary>Terrains Constructions lists the land and buildings references (231, 232) alone; Retrait et Cession
+        /// proposes a reference's cost less its allowances, its cost while it has none.</summary>
+        [Fact]
+        public void TaxeProfessionnelle_ListesDesReferencesDesTableaux()
+        {
+            Cg.Tests.Helpers.Session.Demo();
+            Func<string, string> nettoyer = table => "delete from " + table + " where Reference in ('TSTIM1', 'TSTIM2')";
+            Demo.Sql("CgTest", nettoyer("Acquisition"));
+            Demo.Sql("CgTest", nettoyer("Reference"));
+            Demo.Sql("CgTest", "insert into Reference (Reference, Libelle, CompteImmobilisation) values ('TSTIM1', 'Batiment A', '2321000000'), ('TSTIM2', 'Machine B', '2332000000')");
+            Demo.Sql("CgTest", "insert into Acquisition (Reference, DateAcquisition, VOAcquisition, CumAmrtAcquisition) values ('TSTIM1', @p0, 500000, 25000), ('TSTIM2', @p0, 80000, null)", new DateTime(2026, 2, 1));
+            try
+            {
+                var ds = new DsTaxeProfessionnelle();
+                foreach (int tableau in new[] { 1, 3 })
+                    using (var ecran = new FrmTaxeProf { Naturetableau = tableau })
+                    {
+                        ecran.Show();
+                        ds.Merge(Demo.Champ<DsTaxeProfessionnelle>(ecran, "dsTaxeProfessionnelle"));
+                    }
+                Assert.Equal(new[] { "TSTIM1" }, ds.ReferenceTerrainConstru.Select(r => r.Reference.Trim()).Where(r => r.StartsWith("TSTIM")).ToArray());
+                Assert.Equal(new[] { "TSTIM1 475000", "TSTIM2 80000" }, ds.ReferenceCession.Where(r => r.Reference.StartsWith("TSTIM"))
+                    .OrderBy(r => r.Reference).Select(r => r.Reference + " " + r["ProduitCession"].ToString().Replace(",00", "").Replace(".00", "")).ToArray());
+            }
+            finally
+            {
+                Demo.Sql("CgTest", nettoyer("Acquisition"));
+                Demo.Sql("CgTest", nettoyer("Reference"));
+            }
+        }
+
         [Fact]
         public void EtatHonoraire_ReprendreCopieLExerciceChoisiDansLExerciceCourant()
         {
