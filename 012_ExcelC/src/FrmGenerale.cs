@@ -75,11 +75,17 @@ namespace ExcelC
         /// With the launcher, the exercise is the session's: the one the launcher passes
         /// (Exercice), else the user's current one on the company (AutSoc, as CgLogin's company
         /// choice lists it); its dates are the company's (table Exercice), as CgLogin's menu reads
-        /// them.
+        /// them. The company's VAT declaration (monthly or quarterly) is its row's, as CgLogin's
+        /// company choice sets it.
         /// </summary>
         private void ExerciceDeLaSession()
         {
             ChangeConnection();
+            SqlCommand declaration = new SqlCommand("select Declaration from Societe where Societe = @Societe", ConnectionCommune);
+            declaration.Parameters.AddWithValue("@Societe", DllBase.ClasseStatic.Societe ?? "");
+            ConnectionCommune.Open();
+            DllBase.ClasseStatic.Declaration = Convert.ToInt16(declaration.ExecuteScalar() ?? 0);
+            ConnectionCommune.Close();
             object exercice = Environment.GetEnvironmentVariable("Exercice");
             if (exercice == null)
             {

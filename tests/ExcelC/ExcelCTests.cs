@@ -450,18 +450,21 @@ namespace Cg.Tests.ExcelC
         }
 
         /// <summary>ExcelC's own start with the launcher's environment: its Excel menu opens the six
-        /// screens that CgLogin's InterCom entries open, in the session's exercise.</summary>
+        /// screens that CgLogin's InterCom entries open, in the session's exercise and with the company's
+        /// VAT declaration (the imported lines' rates are read by it).</summary>
         [Fact]
         public void ProgrammePropre_MenuOuvreSesEcransDansLExerciceDeLaSession()
         {
             Session.Demo();
             foreach (var v in new Dictionary<string, string> { { "NomMachine", "localhost" }, { "NomServeur", Session.Serveur }, { "NomUtilisateur", "Admin" }, { "MotPasse", "admin" }, { "MotPasseAdmin", "admin" }, { "Societe", "Test" }, { "NomSociete", "Société de Test" } })
                 Environment.SetEnvironmentVariable(v.Key, v.Value);
+            DllBase.ClasseStatic.Declaration = 0;
             using (new Dialogues())
             using (var menu = new FrmGenerale())
             {
                 menu.Show();
                 Assert.Equal(2026, DllBase.ClasseStatic.Exercice);
+                Assert.Equal(1, DllBase.ClasseStatic.Declaration);
                 Assert.Equal(new DateTime(2026, 12, 31), DllBase.ClasseStatic.DateFinExercice);
                 foreach (var entree in new[] { "clientToolStripMenuItem1", "fournisseurToolStripMenuItem1", "clientToolStripMenuItem2", "fournisseurToolStripMenuItem", "encaissementToolStripMenuItem", "reglementToolStripMenuItem" })
                     Session.Champ<System.Windows.Forms.ToolStripMenuItem>(menu, entree).PerformClick();
