@@ -586,7 +586,8 @@ namespace Infragistics.Win.UltraWinGrid
                 var text = raw == null ? "" : raw.ToString();
                 bool found = false;
                 var vl = cell.ValueListResolved;
-                if (vl != null) { v = vl.GetValue(text, out found); if (found && vl is UltraCombo) pick = ((UltraCombo)vl).RowFor(text); }
+                if (listed != null) { pick = listed; v = ComboOf(cell).ValueOfRow(pick); found = true; }
+                else if (vl != null) { v = vl.GetValue(text, out found); if (found && vl is UltraCombo) pick = ((UltraCombo)vl).RowFor(text); }
                 else if (ComboOf(cell) != null && (pick = ComboOf(cell).RowFor(text)) != null) { v = ComboOf(cell).ValueOfRow(pick); found = true; }
                 if (!found) v = text.Length == 0 ? (object)DBNull.Value : text;
             }
@@ -607,6 +608,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         bool editAsked;   // PerformAction(EnterEditMode) has raised BeforeEnterEditMode already
+        UltraGridRow listed;   // the row picked in a cell's list (ShowList), while its text is written to the cell
 
         /// <summary>The user's edit of the active cell starts: BeforeEnterEditMode (Cancel keeps the cell out of edit), then
         /// AfterEnterEditMode; the value that the screen gives the cell in either is the one edited.</summary>
@@ -839,12 +841,13 @@ namespace Infragistics.Win.UltraWinGrid
             Action take = () =>
             {
                 if (list.SelectedIndex < 0) return;
-                var text = combo.TextOfRow(rows[list.SelectedIndex]);
+                var row = rows[list.SelectedIndex]; var text = combo.TextOfRow(row);
                 close();
                 if (v.IsCurrentCellInEditMode) v.CancelEdit();
                 v.EndEdit();
                 if (ri >= v.Rows.Count || ci >= v.Columns.Count) return;
-                v.Rows[ri].Cells[ci].Value = text;   // CellValueChanged: the value is written and the combo's row chosen
+                listed = row;   // the line picked gives its value, not the first line of the same text
+                try { v.Rows[ri].Cells[ci].Value = text; } finally { listed = null; }   // CellValueChanged: the value is written and the combo's row chosen
             };
             list.MouseClick += (s, e) => take();
             list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Return) { take(); e.Handled = true; } else if (e.KeyCode == Keys.Escape) close(); };

@@ -53,5 +53,38 @@ namespace Cg.Tests.GestionCabinet
             }
             finally { Nettoyer(); }
         }
+
+        /// <summary>A forfait picked in the list of a mission's forfait cell is the forfait stored, though another line
+        /// of the list shows the same client.</summary>
+        [Fact]
+        public void ForfaitMission_LaLigneChoisieDansLaListeEstCelleEnregistree()
+        {
+            Session.Demo();
+            Func<object> nettoyer = () => Session.Sql("delete from ForfaitMission where Commentaire = 'T8'; delete from ForfaitFrais where Forfait in (801, 802)");
+            nettoyer();
+            try
+            {
+                Session.Sql("insert into ForfaitFrais (idNatureFrais, SocieteClient, Matricule, Forfait) values (0, 'Test', 'T8A', 801), (0, 'Test', 'T8B', 802)");
+                string seconde = Session.Sql("select idForfaitFrais from ForfaitFrais where Forfait = 802").ToString();
+                using (var ecran = new FrmForfaitMission())
+                {
+                    ecran.Show();
+                    Application.DoEvents();
+                    var vue = Session.Champ<UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().First();
+                    vue.Focus();
+                    int n = vue.Rows.Count - 1;
+                    foreach (var c in new[] { "IdMission:0", "idNatureFrais:0", "SocieteClient:Test", "Matricule:T8", "Forfait:10", "Commentaire:T8" })
+                        Saisie.Taper(vue, n, c.Split(':')[0], c.Split(':')[1]);
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["idForfaitFrais"].Index, n, false));
+                    Saisie.Touche(vue, Keys.F4);
+                    var liste = Application.OpenForms.Cast<Form>().Last().Controls.OfType<ListBox>().Single();
+                    liste.SelectedIndex = liste.Items.Cast<string>().ToList().FindIndex(l => l.StartsWith(seconde + " "));
+                    Saisie.Touche(liste, Keys.Return);
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(seconde, Session.Sql("select idForfaitFrais from ForfaitMission where Commentaire = 'T8'").ToString());
+            }
+            finally { nettoyer(); }
+        }
     }
 }
