@@ -40,6 +40,9 @@ namespace Infragistics.Win.Misc
             Controls.Add(ClientArea);
         }
         public Panel ClientArea { get; }
+        /// <summary>The inner area takes the panel's size at once, as the designer sets it after adding the controls:
+        /// those anchored to its bottom keep their place.</summary>
+        protected override void OnSizeChanged(EventArgs e) { ClientArea.Size = ClientSize; base.OnSizeChanged(e); }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }

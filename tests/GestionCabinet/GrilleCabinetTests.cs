@@ -86,5 +86,47 @@ namespace Cg.Tests.GestionCabinet
             }
             finally { nettoyer(); }
         }
+
+        /// <summary>Mission Realisé: the client, collaborator and mission filters are drawn in their panel and lead, one after
+        /// the other, to the grid, where a realised mission is typed and saved.</summary>
+        [Fact]
+        public void MissionRealise_LesFiltresMenentALaSaisieDeLaMission()
+        {
+            Session.Demo();
+            Func<object> nettoyer = () => Session.Sql("delete from MissionRealise where Matricule = 'T80008'; delete from ForfaitMission where Matricule = 'T80008'; "
+                + "delete from ForfaitFrais where Matricule = 'T80008'; delete from Mission where LibelleMission = 'Audit T8'; delete from Personnel where Matricule = 'T80008'");
+            nettoyer();
+            try
+            {
+                Session.Sql("insert into Personnel (Matricule, Nom, Prenom) values ('T80008', 'Alaoui', 'Sara'); insert into Mission (LibelleMission) values ('Audit T8'); "
+                    + "insert into ForfaitFrais (idNatureFrais, SocieteClient, Matricule, Forfait) values (0, 'Test', 'T80008', 100)");
+                object mission = Session.Sql("select IdMission from Mission where LibelleMission = 'Audit T8'");
+                Session.Sql("insert into ForfaitMission (idForfaitFrais, IdMission, idNatureFrais, SocieteClient, Matricule, Forfait) values (0, @p0, 0, 'Test', 'T80008', 100)", mission);
+                using (var ecran = new FrmMissionRealiséV())
+                {
+                    ecran.Show();
+                    Application.DoEvents();
+                    var filtres = new[] { "ComboClientFiltre", "ComboCollFiltre", "ComboMission" };
+                    var valeurs = new object[] { "Test", "T80008", mission };
+                    for (int i = 0; i < 3; i++)
+                    {
+                        var combo = Session.Champ<UltraCombo>(ecran, filtres[i]);
+                        Assert.True(combo.Enabled && combo.Top >= 0 && combo.Height > 20 && combo.Bottom <= combo.Parent.ClientSize.Height, combo.Name + " " + combo.Bounds);
+                        combo.Value = valeurs[i];
+                    }
+                    var grille = Session.Champ<UltraGrid>(ecran, "ultraGrid1");
+                    Assert.True(grille.Enabled);
+                    var vue = grille.Controls.OfType<DataGridView>().First();
+                    vue.Focus();
+                    int n = vue.Rows.Count - 1;
+                    foreach (var c in new[] { "IdMission:" + mission, "SocieteClient:Test", "Matricule:T80008", "idNatureFrais:0", "DateDebut:02/03/2026", "DateFin:06/03/2026", "Commentaire:T8" })
+                        Saisie.Taper(vue, n, c.Split(':')[0], c.Split(':')[1]);
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["FacturerForfait"].Index, n, false));
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(mission, Session.Sql("select IdMission from MissionRealise where Matricule = 'T80008' and DateFin = @p0", new DateTime(2026, 3, 6)));
+            }
+            finally { nettoyer(); }
+        }
     }
 }
