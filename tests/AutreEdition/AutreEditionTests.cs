@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using AutreEdition;
+using Cg.Tests.Helpers;
 using Cg.Tests.SaisiedeBaseSansTva;
 using CrystalDecisions.CrystalReports.Engine;
 using DllBase;
@@ -176,12 +177,12 @@ namespace Cg.Tests.AutreEdition
         [Fact]
         public void RecapAvisEtImpotRevenu_ProposentLAcompteEtLaCotisationMinimale()
         {
-            Cg.Tests.Helpers.Session.Demo();
+            Session.Demo();
             Demo.Sql("CgTest", "delete from ImpIs where Exercice = 2026");
             Demo.Sql("CgTest", "insert into Mouvement (Exercice, DateOpr, Journal, NumPiece, Compte, LibOpr, Debit, Credit, Origine) values (2025, @p0, '  OD', 'P1', '4443000000', @p1, 0, 1000, 0)", new DateTime(2025, 12, 31), Marque);
             try
             {
-                using (var boites = new Cg.Tests.Helpers.Dialogues())
+                using (var boites = new Dialogues())
                 {
                     using (var ecran = new FrmRecapImpriIs())
                     {
@@ -192,8 +193,8 @@ namespace Cg.Tests.AutreEdition
                         vue.Focus();
                         foreach (string type in new[] { "30", "10" })
                         {
-                            Cg.Tests.Helpers.Saisie.Taper(vue, vue.Rows.Count - 1, "TypeImprime", type);
-                            Cg.Tests.Helpers.Saisie.Touche(vue, Keys.Tab);
+                            Saisie.Taper(vue, vue.Rows.Count - 1, "TypeImprime", type);
+                            Saisie.Touche(vue, Keys.Tab);
                         }
                         Assert.Equal(new[] { "3000", "250" }, grille.Rows.Select(r => Convert.ToDecimal(r.Cells["Propose"].Value).ToString("0")).ToArray());
                     }
@@ -204,8 +205,8 @@ namespace Cg.Tests.AutreEdition
                         var grille = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1");
                         var vue = grille.Controls.OfType<DataGridView>().First();
                         vue.Focus();
-                        Cg.Tests.Helpers.Saisie.Taper(vue, vue.Rows.Count - 1, "ChiffreAffaire", "100000");
-                        Cg.Tests.Helpers.Saisie.Touche(vue, Keys.Tab);
+                        Saisie.Taper(vue, vue.Rows.Count - 1, "ChiffreAffaire", "100000");
+                        Saisie.Touche(vue, Keys.Tab);
                         Assert.Equal(500m, Convert.ToDecimal(grille.Rows[grille.Rows.Count - 1].Cells["CotisCorrespondante"].Value));
                     }
                     Assert.Empty(boites.Textes);
@@ -251,7 +252,7 @@ namespace Cg.Tests.AutreEdition
         [Fact]
         public void TaxeProfessionnelle_ListesDesReferencesDesTableaux()
         {
-            Cg.Tests.Helpers.Session.Demo();
+            Session.Demo();
             Func<string, string> nettoyer = table => "delete from " + table + " where Reference in ('TSTIM1', 'TSTIM2')";
             Demo.Sql("CgTest", nettoyer("Acquisition"));
             Demo.Sql("CgTest", nettoyer("Reference"));
