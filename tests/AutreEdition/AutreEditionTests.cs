@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using AutreEdition;
+using Cg.Tests.Helpers;
 using Cg.Tests.SaisiedeBaseSansTva;
 using CrystalDecisions.CrystalReports.Engine;
 using DllBase;
@@ -185,6 +186,52 @@ namespace Cg.Tests.AutreEdition
             }
         }
 
+        /// <summary>Type 10 proposes a quarter of the last exercise's 4443 balance, type 30 and the income tax's minimum
+        /// contribution read the company's TauxCM: each typed in its add row, then Tab (the demo session).</summary>
+        [Fact]
+        public void RecapAvisEtImpotRevenu_ProposentLAcompteEtLaCotisationMinimale()
+        {
+            Session.Demo();
+            Demo.Sql("CgTest", "delete from ImpIs where Exercice = 2026");
+            Demo.Sql("CgTest", "insert into Mouvement (Exercice, DateOpr, Journal, NumPiece, Compte, LibOpr, Debit, Credit, Origine) values (2025, @p0, '  OD', 'P1', '4443000000', @p1, 0, 1000, 0)", new DateTime(2025, 12, 31), Marque);
+            try
+            {
+                using (var boites = new Dialogues())
+                {
+                    using (var ecran = new FrmRecapImpriIs())
+                    {
+                        ecran.Show();
+                        Application.DoEvents();
+                        var grille = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1");
+                        var vue = grille.Controls.OfType<DataGridView>().First();
+                        vue.Focus();
+                        foreach (string type in new[] { "30", "10" })
+                        {
+                            Saisie.Taper(vue, vue.Rows.Count - 1, "TypeImprime", type);
+                            Saisie.Touche(vue, Keys.Tab);
+                        }
+                        Assert.Equal(new[] { "3000", "250" }, grille.Rows.Select(r => Convert.ToDecimal(r.Cells["Propose"].Value).ToString("0")).ToArray());
+                    }
+                    using (var ecran = new FrmImprevenu())
+                    {
+                        ecran.Show();
+                        Application.DoEvents();
+                        var grille = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1");
+                        var vue = grille.Controls.OfType<DataGridView>().First();
+                        vue.Focus();
+                        Saisie.Taper(vue, vue.Rows.Count - 1, "ChiffreAffaire", "100000");
+                        Saisie.Touche(vue, Keys.Tab);
+                        Assert.Equal(500m, Convert.ToDecimal(grille.Rows[grille.Rows.Count - 1].Cells["CotisCorrespondante"].Value));
+                    }
+                    Assert.Empty(boites.Textes);
+                }
+            }
+            finally
+            {
+                Nettoyer();
+            }
+        }
+
         [Fact]
         public void TaxeProfessionnelle_ValiderEnregistreLaLigneDansSonTableau()
         {
@@ -211,6 +258,37 @@ namespace Cg.Tests.AutreEdition
             finally
             {
                 Demo.Sql("CgTest", "delete from TaxeProfessionnelle where Exercice = 2031");
+            }
+        }
+
+        /// <summary>Terrains Constructions lists the land and buildings references (231, 232) alone; Retrait et Cession
+        /// proposes a reference's cost less its allowances, its cost while it has none.</summary>
+        [Fact]
+        public void TaxeProfessionnelle_ListesDesReferencesDesTableaux()
+        {
+            Session.Demo();
+            Func<string, string> nettoyer = table => "delete from " + table + " where Reference in ('TSTIM1', 'TSTIM2')";
+            Demo.Sql("CgTest", nettoyer("Acquisition"));
+            Demo.Sql("CgTest", nettoyer("Reference"));
+            Demo.Sql("CgTest", "insert into Reference (Reference, Libelle, CompteImmobilisation) values ('TSTIM1', 'Batiment A', '2321000000'), ('TSTIM2', 'Machine B', '2332000000')");
+            Demo.Sql("CgTest", "insert into Acquisition (Reference, DateAcquisition, VOAcquisition, CumAmrtAcquisition) values ('TSTIM1', @p0, 500000, 25000), ('TSTIM2', @p0, 80000, null)", new DateTime(2026, 2, 1));
+            try
+            {
+                var ds = new DsTaxeProfessionnelle();
+                foreach (int tableau in new[] { 1, 3 })
+                    using (var ecran = new FrmTaxeProf { Naturetableau = tableau })
+                    {
+                        ecran.Show();
+                        ds.Merge(Demo.Champ<DsTaxeProfessionnelle>(ecran, "dsTaxeProfessionnelle"));
+                    }
+                Assert.Equal(new[] { "TSTIM1" }, ds.ReferenceTerrainConstru.Select(r => r.Reference.Trim()).Where(r => r.StartsWith("TSTIM")).ToArray());
+                Assert.Equal(new[] { "TSTIM1 475000", "TSTIM2 80000" }, ds.ReferenceCession.Where(r => r.Reference.StartsWith("TSTIM"))
+                    .OrderBy(r => r.Reference).Select(r => r.Reference + " " + r["ProduitCession"].ToString().Replace(",00", "").Replace(".00", "")).ToArray());
+            }
+            finally
+            {
+                Demo.Sql("CgTest", nettoyer("Acquisition"));
+                Demo.Sql("CgTest", nettoyer("Reference"));
             }
         }
 
