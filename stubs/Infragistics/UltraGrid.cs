@@ -1,8 +1,8 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid: the grid's events and actions over the
 // shared binding of UltraGridBase, drawn through a DataGridView hosted inside it that shows the
-// first band's rows and, below it when the first band has child bands, a second one that shows the
-// rows of its first child band under the active row of the first band (views only: edits go
-// through the cells, so the events are raised once).
+// first band's rows and, below it when the first band has child bands, one more for each of them that
+// shows its rows under the active row of the first band (views only: edits go through the cells, so
+// the events are raised once).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +16,9 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : UltraGridBase
     {
         readonly DataGridView view = new View(), childView = new View();
-        UltraGridRow shownParent;   // the first band's row whose child rows childView shows
+        readonly List<DataGridView> childViews = new List<DataGridView>();   // childView, then one a further child band of the first band
+        readonly List<UltraGridBand> childBands = new List<UltraGridBand>();   // the band that each child view shows
+        UltraGridRow shownParent;   // the first band's row whose child rows the child views show
         bool filling, refillPending, fillAfterEdit, hasChildView, fillWhenFree;
         static readonly object AddRowMark = new object();
         readonly HashSet<Control> editors = new HashSet<Control>();
@@ -26,42 +28,58 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGrid()
         {
             view.Dock = DockStyle.Fill;
-            childView.Dock = DockStyle.Bottom;
-            childView.Visible = false;
             Controls.Add(view);
             Controls.Add(childView);
             Controls.Add(addBox);
             Controls.Add(footer); Controls.SetChildIndex(footer, 1);   // under the first band's rows, above the child rows
             Controls.Add(childFooter);
             Hook(view);
-            Hook(childView);
-            ((View)view).Free = ((View)childView).Free = () => { if (fillWhenFree && !Busy) { fillWhenFree = false; Schedule(); } };
+            ((View)view).Free = () => { if (fillWhenFree && !Busy) { fillWhenFree = false; Schedule(); } };
             view.Enter += (s, e) => OnEnter(e);
-            // the active cell is left (BeforeCellDeactivate) as the focus leaves the grid's rows: a cell that the screen keeps
-            // keeps the focus, and is asked again when the focus comes back
-            foreach (var v in new[] { view, childView })
-            {
-                var u = v;
-                u.Validating += (s, e) =>
-                {
-                    if (filling) return;
-                    if (u.IsCurrentCellInEditMode) ExitEdit(true);   // the value typed goes to the cell first
-                    if (u.IsCurrentCellInEditMode || !LeaveCell()) e.Cancel = true;
-                };
-                u.Enter += (s, e) => { if (ActiveCell != null && Deactivated == ActiveCell && ViewOf(ActiveCell.Row) == u) Deactivated = null; };
-            }
+            Leaving(view);
             // a row is committed when the user leaves it: the first band's row on entering the child rows (its new child rows
             // need it in its list) or when the focus leaves the first band's rows, a child row when the focus leaves the child rows
             // (a row that its commit refuses on leaving the grid drops its changes, as RowUpdateCancelAction's default says)
             view.Leave += (s, e) =>
             {
-                if (!childView.IsCurrentCellInEditMode) ExitEdit(true);
+                if (!ChildEditing) ExitEdit(true);
                 DropEntered(null);
                 if (ActiveRow != null && ActiveRow.ParentRow == null && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update() && RowUpdateCancelAction == RowUpdateCancelAction.CancelUpdate) ActiveRow.CancelUpdate();
             };
-            childView.Enter += (s, e) => { if (shownParent != null && shownParent.DataChanged) { ExitEdit(true); shownParent.Update(); } };
-            childView.Leave += (s, e) => { ExitEdit(true); DropEntered(null); if (ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
+            AddChildView(childView);
         }
+
+        /// <summary>A view of one child band of the first band, below the views before it.</summary>
+        DataGridView AddChildView(DataGridView v)
+        {
+            v.Dock = DockStyle.Bottom;
+            v.Visible = false;
+            v.ContextMenuStrip = ContextMenuStrip;
+            if (v != childView) Controls.Add(v);
+            childViews.Add(v);
+            Hook(v);
+            ((View)v).Free = ((View)view).Free;
+            Leaving(v);
+            v.Enter += (s, e) => { if (shownParent != null && shownParent.DataChanged) { ExitEdit(true); shownParent.Update(); } };
+            v.Leave += (s, e) => { ExitEdit(true); DropEntered(null); if (ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
+            return v;
+        }
+
+        /// <summary>The active cell is left (BeforeCellDeactivate) as the focus leaves the grid's rows: a cell that the screen
+        /// keeps keeps the focus, and is asked again when the focus comes back.</summary>
+        void Leaving(DataGridView u)
+        {
+            u.Validating += (s, e) =>
+            {
+                if (filling) return;
+                if (u.IsCurrentCellInEditMode) ExitEdit(true);   // the value typed goes to the cell first
+                if (u.IsCurrentCellInEditMode || !LeaveCell()) e.Cancel = true;
+            };
+            u.Enter += (s, e) => { if (ActiveCell != null && Deactivated == ActiveCell && ViewOf(ActiveCell.Row) == u) Deactivated = null; };
+        }
+
+        bool ChildEditing { get { return childViews.Any(v => v.IsCurrentCellInEditMode); } }
+        IEnumerable<DataGridView> Views { get { return new[] { view }.Concat(childViews); } }
 
         void Hook(DataGridView v)
         {
@@ -123,7 +141,7 @@ namespace Infragistics.Win.UltraWinGrid
             return true;
         }
 
-        public override ContextMenuStrip ContextMenuStrip { get { return base.ContextMenuStrip; } set { base.ContextMenuStrip = value; view.ContextMenuStrip = value; childView.ContextMenuStrip = value; } }
+        public override ContextMenuStrip ContextMenuStrip { get { return base.ContextMenuStrip; } set { base.ContextMenuStrip = value; foreach (var v in Views) v.ContextMenuStrip = value; } }
 
         // ---- events the project handles ----
         public event BeforeCellUpdateEventHandler BeforeCellUpdate;
@@ -306,7 +324,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        bool Busy { get { return ((View)view).Busy > 0 || ((View)childView).Busy > 0; } }
+        bool Busy { get { return Views.Any(v => ((View)v).Busy > 0); } }
 
         void Schedule()
         {
@@ -314,7 +332,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (!IsHandleCreated) return;
             refillPending = true;
             // while a cell is in edit the rebuild waits for the edit's end (CellEndEdit)
-            BeginInvoke((MethodInvoker)(() => { refillPending = false; if (IsDisposed) return; if (view.IsCurrentCellInEditMode || childView.IsCurrentCellInEditMode) { fillAfterEdit = true; return; } Fill(); }));
+            BeginInvoke((MethodInvoker)(() => { refillPending = false; if (IsDisposed) return; if (view.IsCurrentCellInEditMode || ChildEditing) { fillAfterEdit = true; return; } Fill(); }));
         }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Fill(); }
@@ -357,24 +375,33 @@ namespace Infragistics.Win.UltraWinGrid
 
         static UltraGridRow Root(UltraGridRow r) { while (r != null && r.ParentRow != null) r = r.ParentRow; return r; }
 
-        /// <summary>Shows in the child view the rows of the first band's first child band under the active row of the first band.</summary>
+        /// <summary>Shows in the child views the rows of each of the first band's child bands under the active row of the first band.</summary>
         void FillChild()
         {
-            var band = DataSource == null ? null : DisplayLayout.Bands.FirstOrDefault(b => b.ParentIndex == 0 && b.Index != 0 && b.ChildProperty != null && !b.Hidden);
-            hasChildView = childView.Visible = band != null;
+            var bands = DataSource == null ? new List<UltraGridBand>() : DisplayLayout.Bands.Where(b => b.ParentIndex == 0 && b.Index != 0 && b.ChildProperty != null && !b.Hidden).ToList();
+            hasChildView = bands.Count > 0;
             shownParent = Root(ActiveRow);
-            if (band != null) childView.Height = Math.Max(80, Height * 2 / 5);
-            var rows = band == null || shownParent == null ? null : shownParent.ChildBands[band].Rows;
-            childView.Tag = rows;
-            FillView(childView, band, rows);
-            FillFooter(childView);
+            while (childViews.Count < bands.Count) AddChildView(new View());
+            childBands.Clear(); childBands.AddRange(bands);
+            for (int i = 0; i < childViews.Count; i++)
+            {
+                var v = childViews[i];
+                var band = i < bands.Count ? bands[i] : null;
+                v.Visible = band != null;
+                if (band != null) v.Height = Math.Max(80, Height * 2 / 5 / bands.Count);
+                var rows = band == null || shownParent == null ? null : shownParent.ChildBands[band].Rows;
+                v.Tag = rows;
+                FillView(v, band, rows);
+                FillFooter(v);
+            }
         }
 
         /// <summary>The summaries of the rows that a view shows (those displayed at the bottom or by default), each under its
         /// position column, as the band's footer below the view.</summary>
         void FillFooter(DataGridView v)
         {
-            var panel = v == view ? footer : childFooter;
+            var panel = v == view ? footer : v == childView ? childFooter : null;
+            if (panel == null) return;
             var rows = v.Tag as RowsCollection;
             var shown = rows == null || v.Columns.Count == 0 ? new List<SummarySettings>() : rows.Band.Summaries.Where(x => !x.Hidden && (x.SummaryDisplayArea &
                 (SummaryDisplayAreas.Default | SummaryDisplayAreas.Bottom | SummaryDisplayAreas.BottomFixed | SummaryDisplayAreas.Top | SummaryDisplayAreas.TopFixed)) != 0).ToList();
@@ -402,7 +429,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (IsHandleCreated) BeginInvoke((MethodInvoker)(() =>
             {
-                if (IsDisposed || filling || Root(ActiveRow) == shownParent || childView.IsCurrentCellInEditMode) return;
+                if (IsDisposed || filling || Root(ActiveRow) == shownParent || ChildEditing) return;
                 if (Busy) { fillWhenFree = true; return; }
                 filling = true;
                 try { FillChild(); } finally { filling = false; }
@@ -412,7 +439,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Rebuilds a DataGridView from a band: its visible columns, the rows of the collection, its add row.</summary>
         void FillView(DataGridView view, UltraGridBand band, RowsCollection rows)
         {
-            int addCol = view == childView && view.CurrentRow != null && view.CurrentRow.Tag == AddRowMark ? view.CurrentCell.ColumnIndex : -1;
+            int addCol = childViews.Contains(view) && view.CurrentRow != null && view.CurrentRow.Tag == AddRowMark ? view.CurrentCell.ColumnIndex : -1;
             view.Rows.Clear();
             view.Columns.Clear();
             if (band == null) return;
@@ -459,11 +486,20 @@ namespace Infragistics.Win.UltraWinGrid
 
         bool ReadOnlyOf(UltraGridColumn c, UltraGridBand band)
         {
-            return c.CellActivation != Activation.AllowEdit || band.Override.AllowUpdate == DefaultableBoolean.False || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
+            // the band's AllowUpdate, where it sets one, wins over the layout's
+            var update = band.Override.AllowUpdate != DefaultableBoolean.Default ? band.Override.AllowUpdate : DisplayLayout.Override.AllowUpdate;
+            return c.CellActivation != Activation.AllowEdit || update == DefaultableBoolean.False;
         }
 
-        DataGridView ViewOf(UltraGridRow row) { return hasChildView && row != null && row.ParentRow != null ? childView : view; }
-        DataGridView EditingView { get { return childView.IsCurrentCellInEditMode ? childView : view; } }
+        /// <summary>The view of the row's band (a row below the first band's child bands: the view of its ancestor's).</summary>
+        DataGridView ViewOf(UltraGridRow row)
+        {
+            if (!hasChildView || row == null || row.ParentRow == null) return view;
+            while (row.ParentRow.ParentRow != null) row = row.ParentRow;
+            int i = childBands.IndexOf(row.Band);
+            return i >= 0 ? childViews[i] : childView;
+        }
+        DataGridView EditingView { get { return childViews.FirstOrDefault(v => v.IsCurrentCellInEditMode) ?? view; } }
 
         void SyncCurrentCell() { SyncCurrentCell(ViewOf(ActiveRow)); }
 
@@ -497,7 +533,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (filling) return;
             filling = true;
-            try { foreach (var v in new[] { view, childView }) foreach (DataGridViewRow vr in v.Rows) vr.Selected = vr.Tag is UltraGridRow && ((UltraGridRow)vr.Tag).Selected; }
+            try { foreach (var v in Views) foreach (DataGridViewRow vr in v.Rows) vr.Selected = vr.Tag is UltraGridRow && ((UltraGridRow)vr.Tag).Selected; }
             finally { filling = false; }
         }
 
@@ -553,7 +589,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (r == null || r == next || !r.IsTemplate) return;
             if (ActiveCell != null && ActiveCell.Row == r) Deactivated = ActiveCell;
             r.CancelUpdate();
-            foreach (var v in new[] { view, childView }) foreach (DataGridViewRow vr in v.Rows) if (vr.Tag == r) vr.Tag = AddRowMark;
+            foreach (var v in Views) foreach (DataGridViewRow vr in v.Rows) if (vr.Tag == r) vr.Tag = AddRowMark;
         }
 
         public override UltraGridRow ActiveRow { get { return base.ActiveRow; } set { DropEntered(value); base.ActiveRow = value; } }

@@ -307,7 +307,7 @@ namespace Infragistics.Win.UltraWinGrid
             List<UltraGridBand> old, PropertyDescriptor[] path, int depth)
         {
             var band = old.FirstOrDefault(b => string.Equals(b.Key, key, StringComparison.OrdinalIgnoreCase))
-                ?? (parentIndex < 0 && old.Count > 0 && !old.Skip(1).Any(b => b.ParentIndex < 0 && b != old[0]) ? old[0] : null)
+                ?? (parentIndex < 0 && old.Count > 0 && old[0].ParentIndex < 0 && !old.Skip(1).Any(b => b.ParentIndex < 0 && b != old[0]) ? old[0] : null)
                 ?? new UltraGridBand(key, parentIndex);
             old.Remove(band);
             band.Key = key;
