@@ -123,7 +123,7 @@ namespace Ecritures
             base.Tables.Add(this.tableMvtAcompte);
             // A receipt's allocations to invoices, the VAT lines of each invoice, and the VAT rows the receipt generated.
             this.Relations.Add(new DataRelation("Encaissement_MvtFactAvrReglEnc", this.tableEncaissement.IdEncaisReglNCColumn, this.tableMvtFactAvrReglEnc.Columns["IdOrigineAvrReglEnc"], false));
-            this.Relations.Add(new DataRelation("MvtFactAvrReglEnc_MvtFacClient", this.tableMvtFactAvrReglEnc.Columns["IdOrigineFacture"], this.tableMvtFacClient.Columns["IdOrigine"], false));
+            this.Relations.Add(new DataRelation("MvtFactAvrReglEnc_MvtFacClient", new DataColumn[] { this.tableMvtFactAvrReglEnc.Columns["IdOrigineFacture"], this.tableMvtFactAvrReglEnc.Columns["OrigineFacture"] }, new DataColumn[] { this.tableMvtFacClient.Columns["IdOrigine"], this.tableMvtFacClient.Columns["Origine"] }, false));
             this.Relations.Add(new DataRelation("Encaissement_MouvementTva", this.tableEncaissement.IdEncaisReglNCColumn, this.tableMouvementTva.IdOrigineEncaisReglColumn, false));
         }
 
@@ -269,6 +269,7 @@ namespace Ecritures
             private DataColumn columnPeriodeTvaReport;
             private DataColumn columnExerciceTvaReport;
             private DataColumn columnSolde;
+            private DataColumn columnMoisDeclaration;
 
             public MouvementTvaDataTable()
             {
@@ -364,6 +365,11 @@ namespace Ecritures
                 get { return this.columnIDMouvementTva; }
             }
 
+            public DataColumn MoisDeclarationColumn
+            {
+                get { return this.columnMoisDeclaration; }
+            }
+
             public DataColumn PeriodeTvaReportColumn
             {
                 get { return this.columnPeriodeTvaReport; }
@@ -436,6 +442,7 @@ namespace Ecritures
                 this.columnPeriodeTvaReport = base.Columns["PeriodeTvaReport"];
                 this.columnExerciceTvaReport = base.Columns["ExerciceTvaReport"];
                 this.columnSolde = base.Columns["Solde"];
+                this.columnMoisDeclaration = base.Columns["MoisDeclaration"];
             }
 
             private void InitClass()
@@ -478,6 +485,8 @@ namespace Ecritures
                 base.Columns.Add(this.columnExerciceTvaReport);
                 this.columnSolde = new DataColumn("Solde", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnSolde);
+                this.columnMoisDeclaration = new DataColumn("MoisDeclaration", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnMoisDeclaration);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIDMouvementTva }, true));
                 this.columnIDMouvementTva.AutoIncrement = true;
                 this.columnIDMouvementTva.AutoIncrementSeed = -1;
@@ -564,6 +573,7 @@ namespace Ecritures
                 base.Columns.Add(new DataColumn("IdOrigineAvrReglEnc", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("OrigineAvrReglEnc", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("IdOrigineFacture", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("OrigineFacture", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("NumFacture", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Encaisse", typeof(decimal), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtEncREgFacture }, true));
@@ -1283,6 +1293,7 @@ namespace Ecritures
                 base.Columns.Add(new DataColumn("CompteTva", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("MontantHt", typeof(decimal), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("MontantTva", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("TauxTva", typeof(decimal), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtFacClient }, true));
                 this.columnIdMvtFacClient.AutoIncrement = true;
                 this.columnIdMvtFacClient.AutoIncrementSeed = -1;
@@ -1715,6 +1726,16 @@ namespace Ecritures
             public bool IsIDMouvementTvaNull() { return this.IsNull(this.tableMouvementTva.IDMouvementTvaColumn); }
 
             public void SetIDMouvementTvaNull() { this[this.tableMouvementTva.IDMouvementTvaColumn] = Convert.DBNull; }
+
+            public int MoisDeclaration
+            {
+                get
+                {
+                    try { return (int)this[this.tableMouvementTva.MoisDeclarationColumn]; }
+                    catch (InvalidCastException e) { throw new StrongTypingException("The value for column 'MoisDeclaration' in table 'MouvementTva' is DBNull.", e); }
+                }
+                set { this[this.tableMouvementTva.MoisDeclarationColumn] = value; }
+            }
 
             public int PeriodeTvaReport
             {
@@ -2861,7 +2882,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdEncaisReglNC, T.Origine, T.ValAffectee, T.Encaissement, T.TypeComptabilisation, T.DateEncaissement, T.Escompte, T.DateEscompte, T.Liquidation, T.DateLiquidation, T.Impaye, T.DateImpaye, T.ValAcompte, T.ValImpaye, T.Montant, T.ValAffecteeAcompte, T.DateEncaisRegl, T.CompteFournisseur, T.CompteClient, T.NumDocument, T.DateEcheance, T.ModeEncaisRegl, T.DateIntegrationEncaissement, T.DateIntegrationEscompte, T.DateIntegrationImpaye, T.DateIntegrationLiquidation, T.Modele, T.IdMvtReleve, T.Integration, T.DateIntegration, T.GenerationTva, T.MoisTvaCalculee, T.MoisTvaDeclaration, T.IdCompteBancaire, T.DifEncaisRegl, T.Caisse, T.JournalIntegration, T.CompteIntegration, T.LibOpr, T.Banque, T.Agence, T.IntegrationDifEncaisRegl, T.DateIntegrationDifEncaisRegl, T.NumId, T.IntegrationTva, T.MoisTvaCalculeeImpaye, T.MoisTvaDeclarationImpaye, T.GenerationTvaImpaye, T.IntegrationImpaye, T.IdCaisse, T.PeriodeReleveImpaye, T.Devise, T.TauxChange, T.Commentaire, T.IdOrigineGc, T.OrigineGc, T.NumOprEspece, T.IdMvtReleveImpaye, T.IdOrigineAvoir, T.Montant - (SELECT ISNULL(SUM(A.ValAffectee), 0) FROM MvtFactAvrReglEnc A WHERE A.IdOrigineAvrReglEnc = T.IdEncaisReglNC AND A.OrigineAvrReglEnc = T.Origine) - (SELECT ISNULL(SUM(C.MontantTtc), 0) FROM MvtAcompte C WHERE C.IdOrigineReglEnc = T.IdEncaisReglNC AND C.OrigineReglEnc = T.Origine) AS Solde FROM EncaisRegl T WHERE (T.DateEncaisRegl <= @DateFin) AND (ISNULL(T.MoisTvaDeclaration, @Periode) = @Periode) AND (@Exercice = @Exercice)";
+            this._commandCollection[0].CommandText = "SELECT T.IdEncaisReglNC, T.Origine, T.ValAffectee, T.Encaissement, T.TypeComptabilisation, T.DateEncaissement, T.Escompte, T.DateEscompte, T.Liquidation, T.DateLiquidation, T.Impaye, T.DateImpaye, T.ValAcompte, T.ValImpaye, T.Montant, T.ValAffecteeAcompte, T.DateEncaisRegl, T.CompteFournisseur, T.CompteClient, T.NumDocument, T.DateEcheance, T.ModeEncaisRegl, T.DateIntegrationEncaissement, T.DateIntegrationEscompte, T.DateIntegrationImpaye, T.DateIntegrationLiquidation, T.Modele, T.IdMvtReleve, T.Integration, T.DateIntegration, T.GenerationTva, T.MoisTvaCalculee, T.MoisTvaDeclaration, T.IdCompteBancaire, T.DifEncaisRegl, T.Caisse, T.JournalIntegration, T.CompteIntegration, T.LibOpr, T.Banque, T.Agence, T.IntegrationDifEncaisRegl, T.DateIntegrationDifEncaisRegl, T.NumId, T.IntegrationTva, T.MoisTvaCalculeeImpaye, T.MoisTvaDeclarationImpaye, T.GenerationTvaImpaye, T.IntegrationImpaye, T.IdCaisse, T.PeriodeReleveImpaye, T.Devise, T.TauxChange, T.Commentaire, T.IdOrigineGc, T.OrigineGc, T.NumOprEspece, T.IdMvtReleveImpaye, T.IdOrigineAvoir, T.Montant - (SELECT ISNULL(SUM(A.ValAffectee), 0) FROM MvtFactAvrReglEnc A WHERE A.IdOrigineAvrReglEnc = T.IdEncaisReglNC AND A.OrigineAvrReglEnc = T.Origine) - (SELECT ISNULL(SUM(C.MontantTtc), 0) FROM MvtAcompte C WHERE C.IdOrigineReglEnc = T.IdEncaisReglNC AND C.OrigineReglEnc = T.Origine) AS Solde FROM EncaisRegl T WHERE (ISNULL(T.DateEcheance, T.DateEncaisRegl) <= @DateFin) AND (T.CompteClient IS NOT NULL) AND (ISNULL(T.MoisTvaDeclaration, @Periode) = @Periode) AND (NOT EXISTS (SELECT 1 FROM MouvementTva M WHERE M.IdOrigineEncaisRegl = T.IdEncaisReglNC AND M.OrigineEncaisRegl = T.Origine AND M.MoisDeclaration <> dbo.periode(@DateFin))) AND (@Exercice = @Exercice)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Periode", SqlDbType.SmallInt));
@@ -2987,6 +3008,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             tableMapping.ColumnMappings.Add("PeriodeTvaReport", "PeriodeTvaReport");
             tableMapping.ColumnMappings.Add("ExerciceTvaReport", "ExerciceTvaReport");
             tableMapping.ColumnMappings.Add("Solde", "Solde");
+            tableMapping.ColumnMappings.Add("MoisDeclaration", "MoisDeclaration");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2995,7 +3017,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._adapter.DeleteCommand.Parameters.Add(new SqlParameter("@Original_IDMouvementTva", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IDMouvementTva", DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [MouvementTva] ([IdOrigineFactureAvoir], [OrigineFactureAvoir], [IdMvtFacture], [NatureMarchandise], [MontantHt], [MontantTva], [TypeReleve], [IdOrigineLiaison], [TauxTva], [ExerciceTva], [PeriodeTva], [IdOrigineEncaisRegl], [OrigineEncaisRegl], [Compte], [LigneTva], [PeriodeTvaReport], [ExerciceTvaReport]) VALUES (@IdOrigineFactureAvoir, @OrigineFactureAvoir, @IdMvtFacture, @NatureMarchandise, @MontantHt, @MontantTva, @TypeReleve, @IdOrigineLiaison, @TauxTva, @ExerciceTva, @PeriodeTva, @IdOrigineEncaisRegl, @OrigineEncaisRegl, @Compte, @LigneTva, @PeriodeTvaReport, @ExerciceTvaReport);\r\nSELECT T.IdOrigineFactureAvoir, T.OrigineFactureAvoir, T.IdMvtFacture, T.NatureMarchandise, T.MontantHt, T.MontantTva, T.TypeReleve, T.IdOrigineLiaison, T.TauxTva, T.ExerciceTva, T.PeriodeTva, T.IdOrigineEncaisRegl, T.OrigineEncaisRegl, T.Compte, T.LigneTva, T.IDMouvementTva, T.PeriodeTvaReport, T.ExerciceTvaReport, NULL AS Solde FROM MouvementTva T WHERE (T.IDMouvementTva = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [MouvementTva] ([IdOrigineFactureAvoir], [OrigineFactureAvoir], [IdMvtFacture], [NatureMarchandise], [MontantHt], [MontantTva], [TypeReleve], [IdOrigineLiaison], [TauxTva], [ExerciceTva], [PeriodeTva], [IdOrigineEncaisRegl], [OrigineEncaisRegl], [Compte], [LigneTva], [PeriodeTvaReport], [ExerciceTvaReport], [MoisDeclaration]) VALUES (@IdOrigineFactureAvoir, @OrigineFactureAvoir, @IdMvtFacture, @NatureMarchandise, @MontantHt, @MontantTva, @TypeReleve, @IdOrigineLiaison, @TauxTva, @ExerciceTva, @PeriodeTva, @IdOrigineEncaisRegl, @OrigineEncaisRegl, @Compte, @LigneTva, @PeriodeTvaReport, @ExerciceTvaReport, @MoisDeclaration);\r\nSELECT T.IdOrigineFactureAvoir, T.OrigineFactureAvoir, T.IdMvtFacture, T.NatureMarchandise, T.MontantHt, T.MontantTva, T.TypeReleve, T.IdOrigineLiaison, T.TauxTva, T.ExerciceTva, T.PeriodeTva, T.IdOrigineEncaisRegl, T.OrigineEncaisRegl, T.Compte, T.LigneTva, T.IDMouvementTva, T.PeriodeTvaReport, T.ExerciceTvaReport, NULL AS Solde, T.MoisDeclaration FROM MouvementTva T WHERE (T.IDMouvementTva = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@IdOrigineFactureAvoir", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdOrigineFactureAvoir", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@OrigineFactureAvoir", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "OrigineFactureAvoir", DataRowVersion.Current, false, null, "", "", ""));
@@ -3014,6 +3036,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@LigneTva", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "LigneTva", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@PeriodeTvaReport", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "PeriodeTvaReport", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@ExerciceTvaReport", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "ExerciceTvaReport", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@MoisDeclaration", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "MoisDeclaration", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE [MouvementTva] SET [IdOrigineFactureAvoir] = @IdOrigineFactureAvoir, [OrigineFactureAvoir] = @OrigineFactureAvoir, [IdMvtFacture] = @IdMvtFacture, [NatureMarchandise] = @NatureMarchandise, [MontantHt] = @MontantHt, [MontantTva] = @MontantTva, [TypeReleve] = @TypeReleve, [IdOrigineLiaison] = @IdOrigineLiaison, [TauxTva] = @TauxTva, [ExerciceTva] = @ExerciceTva, [PeriodeTva] = @PeriodeTva, [IdOrigineEncaisRegl] = @IdOrigineEncaisRegl, [OrigineEncaisRegl] = @OrigineEncaisRegl, [Compte] = @Compte, [LigneTva] = @LigneTva, [PeriodeTvaReport] = @PeriodeTvaReport, [ExerciceTvaReport] = @ExerciceTvaReport WHERE (IDMouvementTva = @Original_IDMouvementTva)";
@@ -3048,7 +3071,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdOrigineFactureAvoir, T.OrigineFactureAvoir, T.IdMvtFacture, T.NatureMarchandise, T.MontantHt, T.MontantTva, T.TypeReleve, T.IdOrigineLiaison, T.TauxTva, T.ExerciceTva, T.PeriodeTva, T.IdOrigineEncaisRegl, T.OrigineEncaisRegl, T.Compte, T.LigneTva, T.IDMouvementTva, T.PeriodeTvaReport, T.ExerciceTvaReport, NULL AS Solde FROM MouvementTva T WHERE (T.PeriodeTva = @Periode) AND (T.ExerciceTva = @Exercice)";
+            this._commandCollection[0].CommandText = "SELECT T.IdOrigineFactureAvoir, T.OrigineFactureAvoir, T.IdMvtFacture, T.NatureMarchandise, T.MontantHt, T.MontantTva, T.TypeReleve, T.IdOrigineLiaison, T.TauxTva, T.ExerciceTva, T.PeriodeTva, T.IdOrigineEncaisRegl, T.OrigineEncaisRegl, T.Compte, T.LigneTva, T.IDMouvementTva, T.PeriodeTvaReport, T.ExerciceTvaReport, NULL AS Solde, T.MoisDeclaration FROM MouvementTva T WHERE (T.PeriodeTva = @Periode) AND (T.ExerciceTva = @Exercice)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Periode", SqlDbType.TinyInt));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));
@@ -3186,7 +3209,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdMvtFacClient, T.IdOrigine, T.Origine, T.IdMvtFacClient AS IdMvtFacture, T.NatureMarchandise, T.CompteTva, T.MontantHt, T.MontantTva FROM MvtFacClient T";
+            this._commandCollection[0].CommandText = "SELECT T.IdMvtFacClient, T.IdOrigine, T.Origine, T.IdMvtFacClient AS IdMvtFacture, T.NatureMarchandise, T.CompteTva, T.MontantHt, T.MontantTva, ISNULL(T.TauxTva, 0) AS TauxTva FROM MvtFacClient T";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 
@@ -3300,7 +3323,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, F.NumFacture, T.ValAffectee AS Encaisse FROM MvtFactAvrReglEnc T LEFT OUTER JOIN EFacClient F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture WHERE (T.OrigineAvrReglEnc = 50)";
+            this._commandCollection[0].CommandText = "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, F.NumFacture, T.ValAffectee AS Encaisse FROM MvtFactAvrReglEnc T LEFT OUTER JOIN EFacClient F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture WHERE (T.OrigineAvrReglEnc = 50)";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 

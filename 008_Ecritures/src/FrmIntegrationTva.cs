@@ -57,11 +57,19 @@ namespace Ecritures
 
             foreach (UltraGridRow row in ultraGrid1.Rows)
             {
+                // The tick is compared with the VAT rows that the receipt has: they are generated when it is ticked and
+                // has none, removed when it is unticked and has some.
+                int nb = row.ChildBands["Encaissement_MouvementTva"].Rows.Count;
                 if (row.Cells["Integration"].Text == "True")
-                    GenererTva(row);
-                else if (row.ChildBands["Encaissement_MouvementTva"].Rows.Count > 0)
+                {
+                    if (nb == 0) GenererTva(row);
+                }
+                else if (nb > 0)
                     DegenererTva(row);
             }
+            // The report periods typed on the VAT rows are saved with them.
+            ultraGrid1.UpdateData();
+            mouvementTvaTableAdapter.Update(dsIntegrationTva.MouvementTva);
             // Reloading after the writes resets the grid to what is now stored for the period.
             btnRecherche1_Click(this, new EventArgs());
         }
@@ -78,8 +86,20 @@ namespace Ecritures
                 // from the amount received.
                 if (FacRow.Cells["NumFacture"].Text != "Acompte")
                 {
+                    // As Tva > Génération does, the amount allocated to the invoice is spread over its lines in turn: a line
+                    // paid in full gives its own amounts, a line paid in part the VAT that its rate takes out of what is left.
+                    decimal val = Convert.ToDecimal(FacRow.Cells["Encaisse"].Value);
                     foreach (UltraGridRow tvaRow in FacRow.ChildBands[0].Rows)
                     {
+                        if (val == 0) break;
+                        decimal ht = Convert.ToDecimal(tvaRow.Cells["MontantHt"].Value), tva = Convert.ToDecimal(tvaRow.Cells["MontantTva"].Value);
+                        decimal taux = Convert.ToDecimal(tvaRow.Cells["TauxTva"].Value);
+                        if (val < ht + tva)
+                        {
+                            tva = decimal.Round((val * taux) / (100 + taux), 2);
+                            ht = decimal.Round(val - tva, 2);
+                        }
+                        val = val - tva - ht;
                         // NvlLigne reads CompteRow, so CompteRow must be set before each call.
                         CompteRow = dsIntegrationTva.PlanComptable.FindByCompte(tvaRow.Cells["CompteTva"].Text);
                         DsIntegrationTva.MouvementTvaRow MtvRow = NvlLigne(row, FacRow);
@@ -87,8 +107,8 @@ namespace Ecritures
                         MtvRow.OrigineFactureAvoir = Convert.ToInt16(tvaRow.Cells["Origine"].Value);
                         MtvRow.IdMvtFacture = Convert.ToInt32(tvaRow.Cells["IdMvtFacture"].Value);
                         MtvRow.NatureMarchandise = tvaRow.Cells["NatureMarchandise"].Text;
-                        MtvRow.MontantHt = Convert.ToDecimal(tvaRow.Cells["MontantHt"].Value);
-                        MtvRow.MontantTva = Convert.ToDecimal(tvaRow.Cells["MontantTva"].Value);
+                        MtvRow.MontantHt = ht;
+                        MtvRow.MontantTva = tva;
                         MtvRow.TypeReleve = 1;
                         MtvRow.IdOrigineLiaison = Convert.ToInt32(FacRow.Cells["IdMvtEncREgFacture"].Value);
 
@@ -132,6 +152,9 @@ namespace Ecritures
             DsIntegrationTva.MouvementTvaRow MtvRow = dsIntegrationTva.MouvementTva.NewMouvementTvaRow();
             MtvRow.ExerciceTva = ClasseStatic.Exercice;
             MtvRow.PeriodeTva = Convert.ToByte(cmbPeriode.Text);
+            // The month that declares the row, numbered as PeriodeTvaMensuelle and the declarations number it (yyyymm):
+            // the period's last month.
+            MtvRow.MoisDeclaration = DateFin.Year * 100 + DateFin.Month;
             MtvRow.IdOrigineEncaisRegl = Convert.ToInt32(facRow.Cells["IdOrigineAvrReglEnc"].Text);
             MtvRow.OrigineEncaisRegl = Convert.ToInt16(facRow.Cells["OrigineAvrReglEnc"].Text);
             MtvRow.Compte = CompteRow.Compte;
@@ -254,7 +277,8 @@ namespace Ecritures
 
         private void ultraGrid1_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)
         {
-            if (e.Cell.Column.Key == "CompteTva")
+            // The VAT rows hold their VAT account in Compte (NvlLigne).
+            if (e.Cell.Column.Key == "Compte")
             {
                 // An account is accepted only if it is among the accounts loaded at startup.
                 if (dsIntegrationTva.PlanComptable.FindByCompte(e.Cell.Text) == null)
