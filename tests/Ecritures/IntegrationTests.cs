@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using Ecritures;
@@ -540,37 +541,123 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(vider); DllBase.ClasseStatic.Declaration = declaration; }
         }
 
+        private const string ViderTva = "delete from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument like 'TSTENC5%'); "
+            + "delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument like 'TSTENC5%'); "
+            + "delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture like 'TSTFA5%'); delete from EFacClient where NumFacture like 'TSTFA5%'; "
+            + "delete from EncaisRegl where NumDocument like 'TSTENC5%'";
+
+        /// <summary>A customer invoice of January with its lines (HT, rate), in this order.</summary>
+        private static int Facture(string numero, params decimal[] lignes)
+        {
+            Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Modele, Origine) values (@p0, @p1, '3421000001', 'VTE', 10)", numero, new DateTime(2026, 1, 5));
+            int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = @p0", numero));
+            for (int i = 0; i < lignes.Length; i += 2)
+                Session.Sql("insert into MvtFacClient (IdOrigine, Origine, CompteHt, CompteTva, MontantHt, MontantTva, TauxTva) values (@p0, 10, '7111000000', @p1, @p2, @p3, @p4)",
+                    id, lignes[i + 1] == 20 ? "4455100000" : "4455200000", lignes[i], lignes[i] * lignes[i + 1] / 100, lignes[i + 1]);
+            return id;
+        }
+
+        /// <summary>A receipt (or a payment, on a supplier's account) wholly allocated to invoices (id, origin, amount).</summary>
+        private static int Encaissement(string numero, string compte, DateTime date, DateTime? echeance, params int[] affectations)
+        {
+            decimal montant = 0;
+            for (int i = 2; i < affectations.Length; i += 3) montant += affectations[i];
+            Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, DateEcheance, " + (compte.StartsWith("3") ? "CompteClient" : "CompteFournisseur") + ", Montant, ValAffectee) values (50, 20, 20, @p0, @p1, @p2, @p3, @p4, @p4)",
+                numero, date, (object)echeance ?? DBNull.Value, compte, montant);
+            int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", numero));
+            for (int i = 0; i < affectations.Length; i += 3)
+                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, @p2, @p3)", id, affectations[i], affectations[i + 1], affectations[i + 2]);
+            return id;
+        }
+
+        /// <summary>Ecritures > TVA, period 1, the test's receipts ticked, Valider.</summary>
+        private static void Generer(FrmIntegrationTva ecran)
+        {
+            foreach (DataRow r in Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("NumDocument like 'TSTENC5%'")) r["Integration"] = true;
+            Session.Appeler(ecran, "btnValider1_Click");
+        }
+
         [Fact]
-        public void TvaDesEncaissements_GenereeSelonLaFacturePuisRetiree()
+        public void TvaDesEncaissements_PartPayeeGenereeUneFoisPuisRetiree()
         {
             Session.Demo();
-            const string vider = "delete from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'); delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'); "
-                + "delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture = 'TSTFA5'); delete from EFacClient where NumFacture = 'TSTFA5'; delete from EncaisRegl where NumDocument = 'TSTENC5'";
-            Session.Sql(vider);
+            Session.Sql(ViderTva);
             try
             {
-                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Modele, ValHt, ValTva, ValTt, Origine) values ('TSTFA5', @p0, '3421000001', 'VTE', 1000, 200, 1200, 10)", new DateTime(2026, 1, 5));
-                int facture = Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = 'TSTFA5'"));
-                Session.Sql("insert into MvtFacClient (IdOrigine, Origine, CompteHt, CompteTva, MontantHt, MontantTva, TauxTva) values (@p0, 10, '7111000000', '4455100000', 1000, 200, 20)", facture);
-                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant) values (50, 20, 20, 'TSTENC5', @p0, '3421000001', 1200)", new DateTime(2026, 1, 15));
-                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'"));
-                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 10, 1200)", id, facture);
+                int fa1 = Facture("TSTFA51", 2000, 20, 300, 10), fa2 = Facture("TSTFA52", 100, 10, 1500, 20), fa3 = Facture("TSTFA53", 500, 20);
+                int enc = Encaissement("TSTENC51", "3421000001", new DateTime(2026, 1, 15), null, fa1, 10, 2730, fa2, 10, 1270);
+                // a cheque due in February, and a supplier's payment allocated to a supplier invoice of the same number as fa1
+                int chq = Encaissement("TSTENC52", "3421000001", new DateTime(2026, 1, 20), new DateTime(2026, 2, 15), fa3, 10, 600);
+                int frs = Encaissement("TSTENC53", "4411000001", new DateTime(2026, 1, 20), null, fa1, 20, 480);
                 using (var ecran = new FrmIntegrationTva())
                 {
                     ecran.Show();
-                    var encaissement = Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + id)[0];
-                    encaissement["Integration"] = true;
-                    Session.Appeler(ecran, "btnValider1_Click");
-                    Assert.Equal(200m, Convert.ToDecimal(Session.Sql("select MontantTva from MouvementTva where IdOrigineEncaisRegl = @p0 and Compte = '4455100000' and TauxTva = 20 and PeriodeTva = 1 and ExerciceTva = 2026", id)));
-                    Assert.Equal(1000m, Convert.ToDecimal(Session.Sql("select MontantHt from MouvementTva where IdOrigineEncaisRegl = @p0 and IdOrigineFactureAvoir = @p1", id, facture)));
-                    encaissement = Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + id)[0];
-                    Assert.True((bool)encaissement["Integration"]);
-                    encaissement["Integration"] = false;
+                    Generer(ecran);
+                    Generer(ecran);
+                    // the invoice paid in full gives its VAT, the one paid in part the VAT of what was paid on its lines in turn
+                    Assert.Equal(633.33m, Convert.ToDecimal(Session.Sql("select sum(MontantTva) from MouvementTva where IdOrigineEncaisRegl = @p0", enc)));
+                    Assert.Equal(4, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0 and MoisDeclaration = 202601 and PeriodeTva = 1", enc)));
+                    Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl in (@p0, @p1)", chq, frs)));
+                    // in February the cheque has come due; the receipt declared in January is not offered again
+                    Session.Champ<ComboBox>(ecran, "cmbPeriode").Text = "2";
+                    var ds = Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva");
+                    Assert.Equal(new[] { chq }, ds.Encaissement.Select("NumDocument like 'TSTENC5%'").Select(r => Convert.ToInt32(r["IdEncaisReglNC"])).ToArray());
+                    Session.Champ<ComboBox>(ecran, "cmbPeriode").Text = "1";
+                    Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + enc)[0]["Integration"] = false;
                     Session.Appeler(ecran, "btnValider1_Click");
                 }
-                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0", id)));
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0", enc)));
             }
-            finally { Session.Sql(vider); }
+            finally { Session.Sql(ViderTva); }
+        }
+
+        [Fact]
+        public void TvaDesEncaissements_LignesSousLEncaissementReportSaisiEtEdite()
+        {
+            Session.Demo();
+            Session.Sql(ViderTva);
+            try
+            {
+                int enc = Encaissement("TSTENC54", "3421000001", new DateTime(2026, 1, 15), null, Facture("TSTFA54", 1000, 20, 500, 10), 10, 1750);
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    Generer(ecran);
+                    var grille = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1");
+                    grille.ActiveRow = grille.Rows.First(r => Convert.ToInt32(r.Cells["IdEncaisReglNC"].Value) == enc);
+                    Application.DoEvents();
+                    var tva = grille.Controls.OfType<DataGridView>().Single(v => v.Visible && v.Columns.Contains("PeriodeTvaReport"));
+                    Assert.Equal(2, tva.Rows.Count);
+                    tva.Focus();
+                    Saisie.Taper(tva, 0, "Compte", "4455999999");
+                    Assert.Contains("Compte Inexistant", boites.Textes);
+                    for (int i = 0; i < 2; i++)
+                    {
+                        Saisie.Taper(tva, i, "PeriodeTvaReport", "5");
+                        Saisie.Taper(tva, i, "ExerciceTvaReport", "2026");
+                    }
+                    Session.Champ<Control>(ecran, "btnValider1").Select();
+                    Application.DoEvents();
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0 and PeriodeTvaReport = 5 and ExerciceTvaReport = 2026 and Compte <> '4455999999'", enc)));
+                string lignes = "IDMouvementTva in (" + Session.Sql("select min(IDMouvementTva) from MouvementTva where IdOrigineEncaisRegl = @p0", enc) + ", "
+                    + Session.Sql("select max(IDMouvementTva) from MouvementTva where IdOrigineEncaisRegl = @p0", enc) + ") and PeriodeTvaReport = 5";
+                // the rows carried over are printed by EditionReportTva and listed by Tva > Contrôles > Reports for the year
+                using (var edition = new global::EditionReportTva.EditionReportTva())
+                {
+                    edition.Show();
+                    Assert.Equal(2, Session.Champ<DataSet>(edition, "DsRptva1").Tables["MouvementTva"].Select(lignes).Length);
+                }
+                using (var reports = new global::TVA.FrmEditMvtTva())
+                {
+                    reports.Show();
+                    reports.Rechercher();
+                    Assert.Equal(2, Session.Champ<DataSet>(reports, "Donnees").Tables["Lignes"].Select(lignes).Length);
+                }
+            }
+            finally { Session.Sql(ViderTva); }
         }
 
         /// <summary>Cancels one document's integration through a cancellation screen, as the user ticks it.</summary>
