@@ -3071,7 +3071,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdOrigineFactureAvoir, T.OrigineFactureAvoir, T.IdMvtFacture, T.NatureMarchandise, T.MontantHt, T.MontantTva, T.TypeReleve, T.IdOrigineLiaison, T.TauxTva, T.ExerciceTva, T.PeriodeTva, T.IdOrigineEncaisRegl, T.OrigineEncaisRegl, T.Compte, T.LigneTva, T.IDMouvementTva, T.PeriodeTvaReport, T.ExerciceTvaReport, NULL AS Solde, T.MoisDeclaration FROM MouvementTva T WHERE (T.PeriodeTva = @Periode) AND (T.ExerciceTva = @Exercice)";
+            this._commandCollection[0].CommandText = "SELECT T.IdOrigineFactureAvoir, T.OrigineFactureAvoir, T.IdMvtFacture, T.NatureMarchandise, T.MontantHt, T.MontantTva, T.TypeReleve, T.IdOrigineLiaison, T.TauxTva, T.ExerciceTva, T.PeriodeTva, T.IdOrigineEncaisRegl, T.OrigineEncaisRegl, T.Compte, T.LigneTva, T.IDMouvementTva, T.PeriodeTvaReport, T.ExerciceTvaReport, NULL AS Solde, T.MoisDeclaration FROM MouvementTva T WHERE (T.PeriodeTva = @Periode) AND (T.ExerciceTva = @Exercice) OR (T.PeriodeTva IS NULL) AND (T.MoisDeclaration IN (SELECT P.PeriodeTva FROM PeriodeTvaMensuelle P WHERE P.ExerciceTva = @Exercice AND P.Periode = @Periode))";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Periode", SqlDbType.TinyInt));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));

@@ -589,6 +589,9 @@ namespace Cg.Tests.Ecritures
                 // a cheque due in February, and a supplier's payment allocated to a supplier invoice of the same number as fa1
                 int chq = Encaissement("TSTENC52", "3421000001", new DateTime(2026, 1, 20), new DateTime(2026, 2, 15), fa3, 10, 600);
                 int frs = Encaissement("TSTENC53", "4411000001", new DateTime(2026, 1, 20), null, fa1, 20, 480);
+                // a receipt whose VAT Tva > Génération wrote for January (MoisDeclaration only)
+                int gen = Encaissement("TSTENC55", "3421000001", new DateTime(2026, 1, 22), null, Facture("TSTFA55", 50, 20), 10, 60);
+                Session.Sql("insert into MouvementTva (IdOrigineEncaisRegl, OrigineEncaisRegl, MoisDeclaration, TypeReleve, MontantTva) values (@p0, 50, 202601, 1, 10)", gen);
                 using (var ecran = new FrmIntegrationTva())
                 {
                     ecran.Show();
@@ -598,6 +601,7 @@ namespace Cg.Tests.Ecritures
                     Assert.Equal(633.33m, Convert.ToDecimal(Session.Sql("select sum(MontantTva) from MouvementTva where IdOrigineEncaisRegl = @p0", enc)));
                     Assert.Equal(4, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0 and MoisDeclaration = 202601 and PeriodeTva = 1", enc)));
                     Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl in (@p0, @p1)", chq, frs)));
+                    Assert.Equal(1, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0", gen)));
                     // in February the cheque has come due; the receipt declared in January is not offered again
                     Session.Champ<ComboBox>(ecran, "cmbPeriode").Text = "2";
                     var ds = Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva");
