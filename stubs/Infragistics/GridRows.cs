@@ -21,6 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
         int version = -1;
         readonly Dictionary<object, UltraGridRow> cache = new Dictionary<object, UltraGridRow>();
         internal IList Adding;   // the child list that holds a pending add row (a child list read again would not hold it)
+        UltraGridRow inserting;   // the template whose item is being added to the list
 
         internal RowsCollection(UltraGridBase grid, UltraGridBand band, UltraGridRow parent, IList rootList)
         {
@@ -58,7 +59,8 @@ namespace Infragistics.Win.UltraWinGrid
                         var item = list[i];
                         var key = KeyOf(item);
                         UltraGridRow r;
-                        if (!cache.TryGetValue(key, out r)) { r = new UltraGridRow(this, item); cache[key] = r; created.Add(r); }
+                        if (!cache.TryGetValue(key, out r) && inserting != null) { r = inserting; inserting = null; cache[key] = r; }
+                        if (r == null) { r = new UltraGridRow(this, item); cache[key] = r; created.Add(r); }
                         r.ListObject = item; r.ListIndex = i;
                         seen.Add(key);
                         if (!r.IsTemplate) fresh.Add(r);   // the template is not among the rows until it is inserted
@@ -108,7 +110,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridRow AddNewRow() { return AddNewRow(false); }
 
         /// <summary>Adds an item to the list behind this collection; as a template (the add row entered, untouched) the row
-        /// raises BeforeRowInsert and AfterRowInsert with its first value (Insert).</summary>
+        /// is not in the list: what the screen's code writes in it is proposed, and the first value the user types adds its
+        /// item with them (Insert: BeforeRowInsert, AfterRowInsert).</summary>
         internal UltraGridRow AddNewRow(bool template)
         {
             var before = new BeforeRowInsertEventArgs(Band, parent);
@@ -116,14 +119,19 @@ namespace Infragistics.Win.UltraWinGrid
             if (before.Cancel) return null;
             var bl = List as IBindingList;
             if (bl == null) return null;
-            if (!template) Grid.SummariesChanged(this, true);
-            var item = bl.AddNew();
-            if (parent != null) Adding = bl;
-            Grid.Version++;
-            var row = Items.FirstOrDefault(r => r.ListObject == item || KeyOf(r.ListObject) == KeyOf(item));
+            UltraGridRow row = null;
+            if (template) row = new UltraGridRow(this, null);
+            else
+            {
+                Grid.SummariesChanged(this, true);
+                var item = bl.AddNew();
+                if (parent != null) Adding = bl;
+                Grid.Version++;
+                row = Items.FirstOrDefault(r => r.ListObject == item || KeyOf(r.ListObject) == KeyOf(item));
+            }
             if (row == null) return null;
             row.IsAddRow = true; row.IsTemplate = template;
-            if (template) Grid.Version++;
+            if (template) Grid.RaiseInitializeRow(row);
             foreach (var c in Band.Columns)
                 if (c.DefaultCellValue != null && c.IsBound && string.IsNullOrEmpty(c.Formula)) row.Cells[c].Store(c.DefaultCellValue);   // a formula column takes the formula's value
             Grid.ActiveRow = row;
@@ -140,8 +148,15 @@ namespace Infragistics.Win.UltraWinGrid
             var before = new BeforeRowInsertEventArgs(Band, parent);
             Grid.RaiseBeforeRowInsert(before);
             if (before.Cancel) return false;
+            var bl = List as IBindingList;
+            if (bl == null) return false;
             Grid.SummariesChanged(this, true);
+            inserting = row;
+            try { row.ListObject = bl.AddNew(); } finally { inserting = null; }
+            cache[KeyOf(row.ListObject)] = row;
+            if (parent != null) Adding = bl;
             row.IsTemplate = false;
+            foreach (var c in row.Cells.Created) if (c.Column.IsBound && !(c.Proposed is DBNull)) c.Store(c.Proposed);   // the values proposed go with it
             Grid.Version++;
             Grid.RaiseAfterRowInsert(new RowEventArgs(row));
             Grid.SummariesChanged(this, false);
@@ -370,6 +385,8 @@ namespace Infragistics.Win.UltraWinGrid
             set { if (value) Row.Grid.DropDownCell(this); }
         }
         internal object OriginalValue { get { return OriginalValueSet ? original : Value; } }
+        /// <summary>A bound cell of the template (no list item yet): the value written in it, else its data column's default.</summary>
+        internal object Proposed { get { return !(unbound is DBNull) || Column.DataColumn == null ? unbound : Column.DataColumn.DefaultValue; } }
         internal IValueList ValueListResolved { get { return ValueList ?? Column.ValueList; } }
 
         public object Value
@@ -378,6 +395,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 object v;
                 if (!Column.IsBound) v = unbound;
+                else if (Row.ListObject == null) v = Proposed;
                 else
                     try { v = Column.Property.GetValue(Row.ListObject) ?? (Row.ListObject is DataRowView ? DBNull.Value : null); }
                     catch (Exception) { v = DBNull.Value; }
@@ -414,7 +432,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal object Convert2(object value)
         {
-            if (value == null || value is DBNull) return Row.ListObject is DataRowView || !Column.IsBound ? DBNull.Value : null;
+            if (value == null || value is DBNull) return Row.ListObject is DataRowView || Row.ListObject == null || !Column.IsBound ? DBNull.Value : null;
             var t = Column.DataType;
             if (t == null || t.IsInstanceOfType(value)) return value;
             if (value is string && ((string)value).Length == 0 && t != typeof(string)) return DBNull.Value;
@@ -435,7 +453,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Writes the list item (or the unbound value) without events.</summary>
         internal void Store(object value)
         {
-            if (!Column.IsBound) { unbound = value; return; }
+            if (!Column.IsBound || Row.ListObject == null) { unbound = Column.IsBound ? Convert2(value) : value; return; }
             var v = Convert2(value);
             var drv = Row.ListObject as DataRowView;
             if (drv != null) drv[Column.Property.Name] = v;
@@ -449,8 +467,8 @@ namespace Infragistics.Win.UltraWinGrid
             object newValue;
             try { newValue = Convert2(value); }
             catch (Exception ex) { if (events && grid.RaiseCellDataError(this, ex)) return false; throw; }
-            // a value written in the template inserts its row (BeforeRowInsert, AfterRowInsert)
-            if (Row.IsTemplate && !Row.ParentCollection.Insert(Row)) return false;
+            // a value the user types in the template inserts its row (BeforeRowInsert, AfterRowInsert); the screen's code only proposes
+            if (Row.IsTemplate && grid.Typing) { grid.Typing = false; if (!Row.ParentCollection.Insert(Row)) return false; }
             if (events)
             {
                 var e = new BeforeCellUpdateEventArgs(this, newValue);

@@ -290,8 +290,24 @@ namespace Infragistics.Win.UltraWinGrid
         {
             internal int Busy;
             internal Action Free;
-            void Run(Action a) { Busy++; try { a(); } finally { if (--Busy == 0) Free?.Invoke(); } }
+            void Run(Action a)
+            {
+                bool had = ContainsFocus;
+                Busy++;
+                try { a(); } finally { if (--Busy == 0) Free?.Invoke(); }
+                // a screen's box shown in the middle of it: once closed, Mono leaves the focus with no control of the form, so the
+                // keys typed next would be lost; the view takes it back
+                if (had && !ContainsFocus && IsHandleCreated) BeginInvoke((MethodInvoker)(() => { var f = FindForm(); if (f != null && !f.ContainsFocus && Visible && (f.ActiveControl == this || f.ActiveControl == EditingControl)) Focus(); }));
+            }
             protected override bool ProcessDialogKey(Keys keyData) { bool r = false; Run(() => r = base.ProcessDialogKey(keyData)); return r; }
+            // Return moves as Tab, as the screens' forms make it (their key preview's Return-as-Tab, which Mono's view keeps from its
+            // cell's editor and whose sent Tab does not reach the view), not as the view's own "commit and go down"
+            protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+            {
+                if (keyData != Keys.Return) return base.ProcessCmdKey(ref msg, keyData);
+                Run(() => { if (IsCurrentCellInEditMode) base.ProcessDialogKey(Keys.Tab); else base.ProcessDataGridViewKey(new KeyEventArgs(Keys.Tab)); });
+                return true;
+            }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e) { bool r = false; Run(() => r = base.ProcessDataGridViewKey(e)); return r; }
             protected override void OnMouseDown(MouseEventArgs e) { Run(() => base.OnMouseDown(e)); }
 
@@ -442,16 +458,17 @@ namespace Infragistics.Win.UltraWinGrid
             view.MultiSelect = sel != SelectType.Single && sel != SelectType.SingleAutoDrag && sel != SelectType.None;
             view.ReadOnly = false;
             if (view.Columns.Count == 0 || rows == null) return;
+            Func<UltraGridRow, object[]> values = r => view.Columns.Cast<DataGridViewColumn>().Select(dc => DisplayValue(r.Cells[(UltraGridColumn)dc.Tag], dc)).ToArray();
             foreach (var r in rows)
             {
                 if (r.Hidden || r.IsFilteredOut) continue;
-                var vals = new object[view.Columns.Count];
-                for (int i = 0; i < vals.Length; i++) vals[i] = DisplayValue(r.Cells[(UltraGridColumn)view.Columns[i].Tag], view.Columns[i]);
-                int k = view.Rows.Add(vals);
+                int k = view.Rows.Add(values(r));
                 view.Rows[k].Tag = r;
                 if (r.Activation != Activation.AllowEdit) view.Rows[k].ReadOnly = true;
             }
-            if (addRow) view.Rows[view.Rows.Add()].Tag = ActiveRow != null && ActiveRow.IsTemplate && ActiveRow.ParentCollection == rows ? ActiveRow : AddRowMark;
+            // the add row: the template entered shows what the screen proposes in it
+            var t = ActiveRow != null && ActiveRow.IsTemplate && ActiveRow.ParentCollection == rows ? ActiveRow : null;
+            if (addRow) view.Rows[t == null ? view.Rows.Add() : view.Rows.Add(values(t))].Tag = t ?? AddRowMark;
             if (ActiveRow == null) view.CurrentCell = null;
             else SyncCurrentCell(view);
             if (addRow && addCol >= 0 && addCol < view.Columns.Count && ActiveRow == shownParent) view.CurrentCell = view.Rows[view.Rows.Count - 1].Cells[addCol];
@@ -591,9 +608,9 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!found) v = text.Length == 0 ? (object)DBNull.Value : text;
             }
             bool ok, template = cell.Row.IsTemplate;
-            try { filling = true; ok = cell.SetValue(v, true); }
+            try { filling = Typing = true; ok = cell.SetValue(v, true); }
             catch (Exception ex) { ok = false; if (!RaiseCellDataError(cell, ex)) MessageBox.Show(ex.Message, cell.Column.Header.Caption); }
-            finally { filling = false; }
+            finally { filling = Typing = false; }
             filling = true;
             try
             {

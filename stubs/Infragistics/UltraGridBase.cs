@@ -99,6 +99,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        internal bool Typing;   // the user's value goes to a cell: in the template, it inserts the row
         internal UltraGridCell Deactivated;   // the active cell whose BeforeCellDeactivate has let it go already
 
         /// <summary>Raises BeforeCellDeactivate for the active cell once as its row is left (not for an untouched template,
