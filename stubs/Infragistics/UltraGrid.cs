@@ -79,11 +79,15 @@ namespace Infragistics.Win.UltraWinGrid
             v.UserDeletingRow += View_UserDeletingRow;
             v.SelectionChanged += (s, e) => { if (!filling) SyncSelection(v); };
             v.CellDoubleClick += View_CellDoubleClick;
-            // a click on the add row's cell that is already the current one
+            // a click on the cell that is already the view's current one without being the active cell (the add row's, or the
+            // first cell that the view makes current itself): it is entered as any other (BeforeCellActivate)
             v.CellMouseDown += (s, e) =>
             {
-                if (e.RowIndex >= 0 && e.RowIndex < v.Rows.Count && v.Rows[e.RowIndex].Tag == AddRowMark)
-                    BeginInvoke((MethodInvoker)(() => { if (!IsDisposed && !filling && v.CurrentRow != null && v.CurrentRow.Tag == AddRowMark) TakeCurrent(v, true); }));
+                if (e.RowIndex >= 0 && e.RowIndex < v.Rows.Count)
+                    BeginInvoke((MethodInvoker)(() =>
+                    {
+                        if (!IsDisposed && !filling && v.CurrentCell != null && (v.CurrentRow.Tag == AddRowMark || ActiveCell == null || ActiveCell != CellAt(v, v.CurrentCell.RowIndex, v.CurrentCell.ColumnIndex))) TakeCurrent(v, true);
+                    }));
             };
             v.CellClick += (s, e) => { var c = CellAt(v, e.RowIndex, e.ColumnIndex); if (c != null) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
             v.CellContentClick += View_CellContentClick;
@@ -541,8 +545,8 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
             if (cell == null) return;
             filling = true; try { ActiveCell = cell; } finally { filling = false; }
-            // a cell that BeforeCellDeactivate keeps: it stays the current one
-            if (ActiveCell != cell) { BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
+            // a cell that BeforeCellDeactivate keeps: it stays the current one, and shows what the screen left in it (a value undone)
+            if (ActiveCell != cell) { Schedule(); BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
             // the activation that the screen gives the cell as it is entered (BeforeCellActivate) holds at once
             if (view.CurrentCell != null) view.CurrentCell.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band);
         }
@@ -561,7 +565,7 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridRow added;
             filling = true;
             try { added = ((RowsCollection)view.Tag).AddNewRow(true); } finally { filling = false; }
-            if (added != null) vrow.Tag = added;
+            if (added != null) { vrow.Tag = added; Schedule(); }   // what the screen proposes in it shows
         }
 
         void DropEntered(UltraGridRow next)

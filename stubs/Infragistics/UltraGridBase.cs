@@ -286,7 +286,13 @@ namespace Infragistics.Win.UltraWinGrid
             var now = ListBindingHelper.GetListItemProperties(list).Cast<PropertyDescriptor>().Select(p => p.Name);
             return !now.SequenceEqual(DisplayLayout.Bands[0].ItemProperties.Cast<PropertyDescriptor>().Select(p => p.Name));
         }
-        void OnTableChanged(object sender, DataRowChangeEventArgs e) { if (e.Action != DataRowAction.Change && e.Action != DataRowAction.Commit) Version++; OnDataChanged(); }
+        // a changed value of another table's row that hangs under a relation may move it to another parent's child rows
+        void OnTableChanged(object sender, DataRowChangeEventArgs e)
+        {
+            var own = list is DataView ? ((DataView)list).Table : null;
+            if (e.Action != DataRowAction.Change && e.Action != DataRowAction.Commit || e.Row.Table != own && e.Row.Table.ParentRelations.Count > 0) Version++;
+            OnDataChanged();
+        }
         void OnTableCleared(object sender, DataTableClearEventArgs e) { Version++; OnDataChanged(); }
 
         List<UltraGridBand> spareBands = new List<UltraGridBand>();   // the layout's bands that the list does not hold yet
