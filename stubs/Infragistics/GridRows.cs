@@ -120,7 +120,12 @@ namespace Infragistics.Win.UltraWinGrid
             var bl = List as IBindingList;
             if (bl == null) return null;
             UltraGridRow row = null;
-            if (template) row = new UltraGridRow(this, null);
+            if (template)
+            {
+                row = new UltraGridRow(this, null);
+                var table = Band.Columns.Select(c => c.DataColumn == null ? null : c.DataColumn.Table).FirstOrDefault(t => t != null);
+                if (table != null) row.Shadow = table.NewRow();   // its defaults and its key to come, as a new row of the table has them
+            }
             else
             {
                 Grid.SummariesChanged(this, true);
@@ -156,7 +161,7 @@ namespace Infragistics.Win.UltraWinGrid
             cache[KeyOf(row.ListObject)] = row;
             if (parent != null) Adding = bl;
             row.IsTemplate = false;
-            foreach (var c in row.Cells.Created) if (c.Column.IsBound && !(c.Proposed is DBNull)) c.Store(c.Proposed);   // the values proposed go with it
+            foreach (var c in row.Cells.Created) if (c.Column.IsBound && c.Written) c.Store(c.Proposed);   // the values proposed go with it
             Grid.Version++;
             Grid.RaiseAfterRowInsert(new RowEventArgs(row));
             Grid.SummariesChanged(this, false);
@@ -244,6 +249,7 @@ namespace Infragistics.Win.UltraWinGrid
         public ChildBandsCollection ChildBands { get; }
         public bool IsAddRow { get; internal set; }
         internal bool IsTemplate;   // the add row at the bottom, entered and untouched: not inserted, not committed
+        internal DataRow Shadow;    // the template's values that nothing wrote: those of a new row of its table
         public bool IsFilterRow { get { return false; } }
         public bool IsActiveRow { get { return Grid.ActiveRow == this; } }
         public bool IsFilteredOut { get { return !Band.ColumnFilters.Passes(this); } }
@@ -385,8 +391,9 @@ namespace Infragistics.Win.UltraWinGrid
             set { if (value) Row.Grid.DropDownCell(this); }
         }
         internal object OriginalValue { get { return OriginalValueSet ? original : Value; } }
-        /// <summary>A bound cell of the template (no list item yet): the value written in it, else its data column's default.</summary>
-        internal object Proposed { get { return !(unbound is DBNull) || Column.DataColumn == null ? unbound : Column.DataColumn.DefaultValue; } }
+        /// <summary>A bound cell of the template (no list item yet): the value written in it, else a new row's of its table.</summary>
+        internal bool Written { get { return !(unbound is DBNull); } }
+        internal object Proposed { get { return !(unbound is DBNull) || Column.DataColumn == null || Row.Shadow == null ? unbound : Row.Shadow[Column.DataColumn]; } }
         internal IValueList ValueListResolved { get { return ValueList ?? Column.ValueList; } }
 
         public object Value

@@ -635,7 +635,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var view = (DataGridView)sender;
             var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
-            if (filling || editAsked || cell == null || cell != ActiveCell) return;
+            if (filling) return;
+            // the user's edit of the cell that the view made current itself: it is entered first (BeforeCellActivate)
+            if (cell != null && cell != ActiveCell && !editAsked && view.CurrentCell != null && view.CurrentCell.RowIndex == e.RowIndex && view.CurrentCell.ColumnIndex == e.ColumnIndex) TakeCurrent(view, true);
+            if (view.Columns[e.ColumnIndex].ReadOnly) { e.Cancel = true; return; }   // the activation the screen gave the cell (Mono's view edits it anyway)
+            if (editAsked || cell == null || cell != ActiveCell) return;
             var ce = new CancelEventArgs();
             BeforeEnterEditMode?.Invoke(this, ce);
             e.Cancel = ce.Cancel;

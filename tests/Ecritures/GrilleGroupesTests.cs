@@ -47,6 +47,45 @@ namespace Cg.Tests.Ecritures
             finally { Nettoyer(); }
         }
 
+        /// <summary>Return after every cell, the last line's included: Return moves as Tab, and the new line that the screen
+        /// stamps with the group's label, date and piece is not a line until typed in (no "Débit et Crédit" box, no empty line).</summary>
+        [Fact]
+        public void MouvementsGroupes_EntreeApresChaqueLigneNeLaissePasDeLigneVide()
+        {
+            Session.Demo();
+            Nettoyer();
+            try
+            {
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmMvtGroupés())
+                {
+                    ecran.Show();
+                    Application.DoEvents();
+                    var vues = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
+                    vues[0].Focus();
+                    Application.DoEvents();
+                    Saisie.Taper(vues[0], 0, "LibOpr", "Test groupe");
+                    Saisie.Taper(vues[0], 0, "NumPiece", "G1");
+                    var lignes = vues[1];
+                    foreach (var l in new[] { new[] { "6125000000", "Debit" }, new[] { "5141000000", "Credit" } })
+                    {
+                        int n = lignes.Rows.Count - 1;
+                        Saisie.Taper(lignes, n, "Compte", l[0]);
+                        Saisie.Cliquer(lignes, lignes.GetCellDisplayRectangle(lignes.Columns[l[1]].Index, n, false));
+                        lignes.BeginEdit(true);
+                        lignes.EditingControl.Text = "100";
+                        Saisie.Presser(lignes.EditingControl, Keys.Return);
+                        if (l[1] == "Debit") Saisie.Presser(lignes, Keys.Return);
+                        Assert.Equal(n + 1, lignes.CurrentCell.RowIndex);
+                    }
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                    Assert.Empty(dialogues.Textes);
+                }
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'G1'")));
+            }
+            finally { Nettoyer(); }
+        }
+
         private static void Nettoyer()
         {
             Session.Sql("delete from Mouvement where NumPiece = 'G1'; delete from GroupeMvt where NumPiece = 'G1'");

@@ -45,5 +45,46 @@ namespace Cg.Tests.Gestion
             }
             finally { Session.Sql(vider); }
         }
+
+        /// <summary>Reopened, the first row's cell that the grid makes current is activated by the first click on it
+        /// (BeforeCellActivate): a saved payment's account cannot be typed again.</summary>
+        [Fact]
+        public void Reglements_UnPremierClicNOuvrePasLeCompteDUnPaiementEnregistre()
+        {
+            Session.Demo();
+            const string vider = "delete from EncaisRegl where CompteFournisseur = '4411000002' and Montant = 318";
+            Session.Sql(vider);
+            try
+            {
+                using (new Dialogues())
+                {
+                    using (var ecran = new FrmReglFrs())
+                    {
+                        ecran.Show();
+                        var vue = Session.Champ<GridBase>(ecran, "GridEncaissement").Controls.OfType<DataGridView>().First();
+                        vue.Focus();
+                        Application.DoEvents();
+                        int n = vue.Rows.Count - 1;
+                        Saisie.Taper(vue, n, "CompteFournisseur", "4411000002");
+                        Saisie.Taper(vue, n, "Montant", "318");
+                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["CompteFournisseur"].Index, vue.Rows.Count - 1, false));
+                    }
+                    using (var ecran = new FrmReglFrs())
+                    {
+                        ecran.Show();
+                        var grille = Session.Champ<GridBase>(ecran, "GridEncaissement");
+                        var vue = grille.Controls.OfType<DataGridView>().First();
+                        grille.ActiveRow = grille.Rows[0];   // the first row, as the source's position gives it by use
+                        vue.Focus();
+                        Application.DoEvents();
+                        Assert.Equal("CompteFournisseur", vue.CurrentCell.OwningColumn.Name);
+                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.CurrentCell.ColumnIndex, vue.CurrentCell.RowIndex, false));
+                        vue.BeginEdit(true);
+                        Assert.False(vue.IsCurrentCellInEditMode);
+                    }
+                }
+            }
+            finally { Session.Sql(vider); }
+        }
     }
 }

@@ -53,6 +53,8 @@ namespace Cg.Tests.Immobilisation
                 vue.EditingControl.Text = "";
                 vue.EndEdit();
                 vue.CurrentCell = ligne.Cells["TauxAmortissement"];
+                Application.DoEvents();
+                Assert.Contains(vue.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["Libelle"].Value) == "Baie TIM1");   // the label undone shows again
                 Session.Appeler(ecran, "btnValider_Click");
                 Assert.Contains("Libellé ne doit pas être nul", boites.Textes);
             }

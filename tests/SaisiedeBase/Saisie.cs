@@ -33,6 +33,14 @@ namespace Cg.Tests.Helpers
             Application.DoEvents();
         }
 
+        /// <summary>A key pressed as Windows hands it on: the control's and its parents' command keys first (ProcessCmdKey).</summary>
+        public static void Presser(Control c, Keys k)
+        {
+            var m = Message.Create(c.Handle, 0x100, (System.IntPtr)(int)k, System.IntPtr.Zero);
+            c.PreProcessMessage(ref m);
+            Application.DoEvents();
+        }
+
         /// <summary>A key pressed on the control that has the focus.</summary>
         public static void Touche(Control c, Keys k)
         {
