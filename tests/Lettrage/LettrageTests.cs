@@ -123,6 +123,37 @@ namespace Cg.Tests.Lettrage
             finally { Nettoyer(); }
         }
 
+        /// <summary>Lettrage Manuel: the two entries given to a set by Attribuer, one after the other, both show under it.</summary>
+        [Fact]
+        public void LettrageManuel_LEnsembleMontreLesDeuxLignesAttribuees()
+        {
+            Demo.Session();
+            var ops = Ecritures();
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmLettrageMan())
+                {
+                    ecran.Show();
+                    Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "cmbcptmvt").Value = Client;
+                    Demo.Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1").ELettrage.AddELettrageRow(9902, 2026, DateTime.Today, Client, 1, 0, 0, "manuel");
+                    var lettrage = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "GridLettrage");
+                    lettrage.ActiveRow = lettrage.Rows.Single(r => Convert.ToInt32(r.Cells["NumLettrage"].Value) == 9902);
+                    var vue = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "GridMvt").Controls.OfType<DataGridView>().First();
+                    foreach (int op in ops)
+                    {
+                        Application.DoEvents();
+                        var ligne = vue.Rows.Cast<DataGridViewRow>().First(r => ((Infragistics.Win.UltraWinGrid.UltraGridRow)r.Tag).Cells["NumOpr"].Value.Equals(op));
+                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Attribuer"].Index, ligne.Index, false));
+                    }
+                    Application.DoEvents();
+                    Assert.Equal(2, lettrage.Controls.OfType<DataGridView>().ElementAt(1).Rows.Cast<DataGridViewRow>()
+                        .Count(r => r.Tag is Infragistics.Win.UltraWinGrid.UltraGridRow && ops.Contains(Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridRow)r.Tag).Cells["NumOpr"].Value))));
+                }
+            }
+            finally { Nettoyer(); }
+        }
+
         [Fact]
         public void SaisieLettrabilite_ValiderEnregistreLeDrapeau()
         {
