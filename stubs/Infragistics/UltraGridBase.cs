@@ -158,7 +158,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         void OnPositionChanged(object sender, EventArgs e)
         {
-            if (syncing || currency == null || currency.Position < 0 || list == null) return;
+            // (the template entered is not in the source, whose position says nothing of it)
+            if (syncing || currency == null || currency.Position < 0 || list == null || activeRow != null && activeRow.IsTemplate) return;
             // A position moved by rows coming or going (an adapter still filling the table) is taken once the load is over
             if (positionPosted) return;
             bool loading = currency.Count != knownCount; knownCount = currency.Count;

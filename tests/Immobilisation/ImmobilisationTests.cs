@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
 using Cg.Tests.SaisiedeBaseSansTva;
 using DllBase;
 using Immobilisation;
@@ -60,6 +62,28 @@ namespace Cg.Tests.Immobilisation
                 ecran.GetType().GetMethod("btnValider_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ecran, new object[] { null, EventArgs.Empty });
             }
             Assert.Equal("Serveur", Cg("select Libelle from Reference where Reference = @p0", Ref));
+            Nettoyer();
+        }
+
+        /// <summary>Acquisitions: the first click on the new line right after a line typed puts the cursor in the new line.</summary>
+        [Fact]
+        public void Acquisitions_LePremierClicSurLaNouvelleLigneYEntre()
+        {
+            Cg("insert into Reference (Reference, Libelle, TauxAmortissement) values (@p0, 'Serveur', 20)", Ref);
+            using (new Dialogues())
+            using (var ecran = new FrmAcquisition())
+            {
+                ecran.Show();
+                ecran.Rechercher();
+                var vue = Demo.Champ<Control>(ecran, "grid").Controls.OfType<DataGridView>().First();
+                vue.Focus();
+                Application.DoEvents();
+                int n = vue.Rows.Count - 1;
+                foreach (var c in new[] { new[] { "Reference", Ref }, new[] { "DateAcquisition", "01/04/2026" }, new[] { "QteAcquisition", "1" }, new[] { "VOAcquisition", "12000" } })
+                    Saisie.Taper(vue, n, c[0], c[1]);
+                Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Reference"].Index, n + 1, false));
+                Assert.Equal(new[] { n + 1, vue.Columns["Reference"].Index }, new[] { vue.CurrentCell.RowIndex, vue.CurrentCell.ColumnIndex });
+            }
             Nettoyer();
         }
 
