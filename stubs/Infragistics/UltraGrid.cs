@@ -58,6 +58,10 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!childView.IsCurrentCellInEditMode) ExitEdit(true);
                 DropEntered(null);
                 if (ActiveRow != null && ActiveRow.ParentRow == null && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update() && RowUpdateCancelAction == RowUpdateCancelAction.CancelUpdate) ActiveRow.CancelUpdate();
+                // the child rows that its commit adds (a model's lines) show before the click in the child rows goes on
+                var shown = childView.Tag as RowsCollection;
+                if (hasChildView && !filling && shown != null && shown.Count != childView.Rows.Cast<DataGridViewRow>().Count(r => r.Tag is UltraGridRow && !((UltraGridRow)r.Tag).IsTemplate))
+                { filling = true; try { FillChild(); } finally { filling = false; } }
             };
             childView.Enter += (s, e) => { if (shownParent != null && shownParent.DataChanged) { ExitEdit(true); shownParent.Update(); } };
             childView.Leave += (s, e) => { ExitEdit(true); DropEntered(null); if (ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
