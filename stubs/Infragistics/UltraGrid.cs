@@ -456,7 +456,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (c.SortIndicator == SortIndicator.Ascending || c.SortIndicator == SortIndicator.Descending)
                     if (band.SortedColumns.Contains(c)) dc.HeaderCell.SortGlyphDirection = c.SortIndicator == SortIndicator.Descending ? SortOrder.Descending : SortOrder.Ascending;
             }
-            var add = DisplayLayout.Override.AllowAddNew != AllowAddNew.Default ? DisplayLayout.Override.AllowAddNew : band.Override.AllowAddNew;
+            var add = band.Override.AllowAddNew != AllowAddNew.Default ? band.Override.AllowAddNew : DisplayLayout.Override.AllowAddNew;   // the band's own setting first
             // AllowAddNew.Yes adds rows through the AddNewBox: the add row at the bottom stands for its button
             bool addRow = add != AllowAddNew.No && add != AllowAddNew.Default && (add != AllowAddNew.Yes || !DisplayLayout.AddNewBox.Hidden) && rows != null && rows.List is IBindingList && ((IBindingList)rows.List).AllowNew;
             view.AllowUserToAddRows = false;
