@@ -309,8 +309,8 @@ namespace AutreEdition
 
                     ultraGrid1.ActiveRow.Cells["ReferenceReliquat"].Value = dsCalculIS.Tables["CalculMontant"].Rows[0]["RefReliquat"];
 
-                    // ToString is used here before the conversion, so a DBNull instalment turns
-                    // into an empty string, and Convert.ToDecimal throws on it.
+                    // ToString is used here before the conversion, so a DBNull instalment would turn
+                    // into an empty string, on which Convert.ToDecimal throws: the query gives 0 for one not paid.
                     ultraGrid1.ActiveRow.Cells["MontantAcompte"].Value = Convert.ToDecimal(dsCalculIS.Tables["CalculMontant"].Rows[0]["Acompte1"].ToString())
                         + Convert.ToDecimal(dsCalculIS.Tables["CalculMontant"].Rows[0]["Acompte2"].ToString()) + Convert.ToDecimal(dsCalculIS.Tables["CalculMontant"].Rows[0]["Acompte3"].ToString())
                         + Convert.ToDecimal(dsCalculIS.Tables["CalculMontant"].Rows[0]["Acompte4"].ToString());
