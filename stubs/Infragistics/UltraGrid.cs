@@ -45,6 +45,10 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!ChildEditing) ExitEdit(true);
                 DropEntered(null);
                 if (ActiveRow != null && ActiveRow.ParentRow == null && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update() && RowUpdateCancelAction == RowUpdateCancelAction.CancelUpdate) ActiveRow.CancelUpdate();
+                // the child rows that its commit adds (a model's lines) show before the click in the child rows goes on
+                var shown = childView.Tag as RowsCollection;
+                if (hasChildView && !filling && shown != null && shown.Count != childView.Rows.Cast<DataGridViewRow>().Count(r => r.Tag is UltraGridRow && !((UltraGridRow)r.Tag).IsTemplate))
+                { filling = true; try { FillChild(); } finally { filling = false; } }
             };
             AddChildView(childView);
         }
@@ -97,11 +101,15 @@ namespace Infragistics.Win.UltraWinGrid
             v.UserDeletingRow += View_UserDeletingRow;
             v.SelectionChanged += (s, e) => { if (!filling) SyncSelection(v); };
             v.CellDoubleClick += View_CellDoubleClick;
-            // a click on the add row's cell that is already the current one
+            // a click on the cell that is already the view's current one without being the active cell (the add row's, or the
+            // first cell that the view makes current itself): it is entered as any other (BeforeCellActivate)
             v.CellMouseDown += (s, e) =>
             {
-                if (e.RowIndex >= 0 && e.RowIndex < v.Rows.Count && v.Rows[e.RowIndex].Tag == AddRowMark)
-                    BeginInvoke((MethodInvoker)(() => { if (!IsDisposed && !filling && v.CurrentRow != null && v.CurrentRow.Tag == AddRowMark) TakeCurrent(v, true); }));
+                if (e.RowIndex >= 0 && e.RowIndex < v.Rows.Count)
+                    BeginInvoke((MethodInvoker)(() =>
+                    {
+                        if (!IsDisposed && !filling && v.CurrentCell != null && (v.CurrentRow.Tag == AddRowMark || ActiveCell == null || ActiveCell != CellAt(v, v.CurrentCell.RowIndex, v.CurrentCell.ColumnIndex))) TakeCurrent(v, true);
+                    }));
             };
             v.CellClick += (s, e) => { var c = CellAt(v, e.RowIndex, e.ColumnIndex); if (c != null) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
             v.CellContentClick += View_CellContentClick;
@@ -308,8 +316,24 @@ namespace Infragistics.Win.UltraWinGrid
         {
             internal int Busy;
             internal Action Free;
-            void Run(Action a) { Busy++; try { a(); } finally { if (--Busy == 0) Free?.Invoke(); } }
+            void Run(Action a)
+            {
+                bool had = ContainsFocus;
+                Busy++;
+                try { a(); } finally { if (--Busy == 0) Free?.Invoke(); }
+                // a screen's box shown in the middle of it: once closed, Mono leaves the focus with no control of the form, so the
+                // keys typed next would be lost; the view takes it back
+                if (had && !ContainsFocus && IsHandleCreated) BeginInvoke((MethodInvoker)(() => { var f = FindForm(); if (f != null && !f.ContainsFocus && Visible && (f.ActiveControl == this || f.ActiveControl == EditingControl)) Focus(); }));
+            }
             protected override bool ProcessDialogKey(Keys keyData) { bool r = false; Run(() => r = base.ProcessDialogKey(keyData)); return r; }
+            // Return moves as Tab, as the screens' forms make it (their key preview's Return-as-Tab, which Mono's view keeps from its
+            // cell's editor and whose sent Tab does not reach the view), not as the view's own "commit and go down"
+            protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+            {
+                if (keyData != Keys.Return) return base.ProcessCmdKey(ref msg, keyData);
+                Run(() => { if (IsCurrentCellInEditMode) base.ProcessDialogKey(Keys.Tab); else base.ProcessDataGridViewKey(new KeyEventArgs(Keys.Tab)); });
+                return true;
+            }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e) { bool r = false; Run(() => r = base.ProcessDataGridViewKey(e)); return r; }
             protected override void OnMouseDown(MouseEventArgs e) { Run(() => base.OnMouseDown(e)); }
 
@@ -459,7 +483,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (c.SortIndicator == SortIndicator.Ascending || c.SortIndicator == SortIndicator.Descending)
                     if (band.SortedColumns.Contains(c)) dc.HeaderCell.SortGlyphDirection = c.SortIndicator == SortIndicator.Descending ? SortOrder.Descending : SortOrder.Ascending;
             }
-            var add = DisplayLayout.Override.AllowAddNew != AllowAddNew.Default ? DisplayLayout.Override.AllowAddNew : band.Override.AllowAddNew;
+            var add = band.Override.AllowAddNew != AllowAddNew.Default ? band.Override.AllowAddNew : DisplayLayout.Override.AllowAddNew;   // the band's own setting first
             // AllowAddNew.Yes adds rows through the AddNewBox: the add row at the bottom stands for its button
             bool addRow = add != AllowAddNew.No && add != AllowAddNew.Default && (add != AllowAddNew.Yes || !DisplayLayout.AddNewBox.Hidden) && rows != null && rows.List is IBindingList && ((IBindingList)rows.List).AllowNew;
             view.AllowUserToAddRows = false;
@@ -469,16 +493,17 @@ namespace Infragistics.Win.UltraWinGrid
             view.MultiSelect = sel != SelectType.Single && sel != SelectType.SingleAutoDrag && sel != SelectType.None;
             view.ReadOnly = false;
             if (view.Columns.Count == 0 || rows == null) return;
+            Func<UltraGridRow, object[]> values = r => view.Columns.Cast<DataGridViewColumn>().Select(dc => DisplayValue(r.Cells[(UltraGridColumn)dc.Tag], dc)).ToArray();
             foreach (var r in rows)
             {
                 if (r.Hidden || r.IsFilteredOut) continue;
-                var vals = new object[view.Columns.Count];
-                for (int i = 0; i < vals.Length; i++) vals[i] = DisplayValue(r.Cells[(UltraGridColumn)view.Columns[i].Tag], view.Columns[i]);
-                int k = view.Rows.Add(vals);
+                int k = view.Rows.Add(values(r));
                 view.Rows[k].Tag = r;
                 if (r.Activation != Activation.AllowEdit) view.Rows[k].ReadOnly = true;
             }
-            if (addRow) view.Rows[view.Rows.Add()].Tag = ActiveRow != null && ActiveRow.IsTemplate && ActiveRow.ParentCollection == rows ? ActiveRow : AddRowMark;
+            // the add row: the template entered shows what the screen proposes in it
+            var t = ActiveRow != null && ActiveRow.IsTemplate && ActiveRow.ParentCollection == rows ? ActiveRow : null;
+            if (addRow) view.Rows[t == null ? view.Rows.Add() : view.Rows.Add(values(t))].Tag = t ?? AddRowMark;
             if (ActiveRow == null) view.CurrentCell = null;
             else SyncCurrentCell(view);
             if (addRow && addCol >= 0 && addCol < view.Columns.Count && ActiveRow == shownParent) view.CurrentCell = view.Rows[view.Rows.Count - 1].Cells[addCol];
@@ -560,8 +585,8 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
             if (cell == null) return;
             filling = true; try { ActiveCell = cell; } finally { filling = false; }
-            // a cell that BeforeCellDeactivate keeps: it stays the current one
-            if (ActiveCell != cell) { BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
+            // a cell that BeforeCellDeactivate keeps: it stays the current one, and shows what the screen left in it (a value undone)
+            if (ActiveCell != cell) { Schedule(); BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
             // the activation that the screen gives the cell as it is entered (BeforeCellActivate) holds at once
             if (view.CurrentCell != null) view.CurrentCell.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band);
         }
@@ -580,7 +605,7 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridRow added;
             filling = true;
             try { added = ((RowsCollection)view.Tag).AddNewRow(true); } finally { filling = false; }
-            if (added != null) vrow.Tag = added;
+            if (added != null) { vrow.Tag = added; Schedule(); }   // what the screen proposes in it shows
         }
 
         void DropEntered(UltraGridRow next)
@@ -628,9 +653,9 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!found) v = text.Length == 0 ? (object)DBNull.Value : text;
             }
             bool ok, template = cell.Row.IsTemplate;
-            try { filling = true; ok = cell.SetValue(v, true); }
+            try { filling = Typing = true; ok = cell.SetValue(v, true); }
             catch (Exception ex) { ok = false; if (!RaiseCellDataError(cell, ex)) MessageBox.Show(ex.Message, cell.Column.Header.Caption); }
-            finally { filling = false; }
+            finally { filling = Typing = false; }
             filling = true;
             try
             {
@@ -652,7 +677,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var view = (DataGridView)sender;
             var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
-            if (filling || editAsked || cell == null || cell != ActiveCell) return;
+            if (filling) return;
+            // the user's edit of the cell that the view made current itself: it is entered first (BeforeCellActivate)
+            if (cell != null && cell != ActiveCell && !editAsked && view.CurrentCell != null && view.CurrentCell.RowIndex == e.RowIndex && view.CurrentCell.ColumnIndex == e.ColumnIndex) TakeCurrent(view, true);
+            if (view.Columns[e.ColumnIndex].ReadOnly) { e.Cancel = true; return; }   // the activation the screen gave the cell (Mono's view edits it anyway)
+            if (editAsked || cell == null || cell != ActiveCell) return;
             var ce = new CancelEventArgs();
             BeforeEnterEditMode?.Invoke(this, ce);
             e.Cancel = ce.Cancel;

@@ -99,6 +99,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        internal bool Typing;   // the user's value goes to a cell: in the template, it inserts the row
         internal UltraGridCell Deactivated;   // the active cell whose BeforeCellDeactivate has let it go already
 
         /// <summary>Raises BeforeCellDeactivate for the active cell once as its row is left (not for an untouched template,
@@ -157,7 +158,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         void OnPositionChanged(object sender, EventArgs e)
         {
-            if (syncing || currency == null || currency.Position < 0 || list == null) return;
+            // (the template entered is not in the source, whose position says nothing of it)
+            if (syncing || currency == null || currency.Position < 0 || list == null || activeRow != null && activeRow.IsTemplate) return;
             // A position moved by rows coming or going (an adapter still filling the table) is taken once the load is over
             if (positionPosted) return;
             bool loading = currency.Count != knownCount; knownCount = currency.Count;
@@ -285,7 +287,13 @@ namespace Infragistics.Win.UltraWinGrid
             var now = ListBindingHelper.GetListItemProperties(list).Cast<PropertyDescriptor>().Select(p => p.Name);
             return !now.SequenceEqual(DisplayLayout.Bands[0].ItemProperties.Cast<PropertyDescriptor>().Select(p => p.Name));
         }
-        void OnTableChanged(object sender, DataRowChangeEventArgs e) { if (e.Action != DataRowAction.Change && e.Action != DataRowAction.Commit) Version++; OnDataChanged(); }
+        // a changed value of another table's row that hangs under a relation may move it to another parent's child rows
+        void OnTableChanged(object sender, DataRowChangeEventArgs e)
+        {
+            var own = list is DataView ? ((DataView)list).Table : null;
+            if (e.Action != DataRowAction.Change && e.Action != DataRowAction.Commit || e.Row.Table != own && e.Row.Table.ParentRelations.Count > 0) Version++;
+            OnDataChanged();
+        }
         void OnTableCleared(object sender, DataTableClearEventArgs e) { Version++; OnDataChanged(); }
 
         List<UltraGridBand> spareBands = new List<UltraGridBand>();   // the layout's bands that the list does not hold yet
