@@ -27,7 +27,7 @@ namespace Cg.Tests.AutreEdition
         [Fact]
         public void RecapAvisVersement_LaNouvelleLigneEntreeParTabNEstPasUneLigne()
         {
-            Demo.Session();
+            Session.Demo();
             const string vider = "delete from ImpIs where Exercice = 2026 and TypeImprime = 20";
             Demo.Sql("CgTest", vider);
             try
@@ -59,7 +59,7 @@ namespace Cg.Tests.AutreEdition
         [Fact]
         public void RecapResultatFiscal_LaNouvelleLigneProposeSesValeursEtSEnregistre()
         {
-            Demo.Session();
+            Session.Demo();
             var taux = Demo.Sql("CgCommune", "select TauxCM from Societe where Societe = 'Test'");
             Demo.Sql("CgCommune", "update Societe set TauxCM = 0.5 where Societe = 'Test' and TauxCM is null");
             Demo.Sql("CgTest", "delete from CalculIS where Exercice = 2026");
