@@ -53,6 +53,45 @@ namespace Cg.Tests.Gestion
             return Session.Sql("select " + colonnes + " from MvtFacFournisseur m inner join EFacFournisseur e on e.IdOrigine = m.IdOrigine where ltrim(e.NumFacture) = @p0 and " + condition, numero, valeur);
         }
 
+        /// <summary>The header typed, a click on the model's line's rubric, Tab: the TTC typed there stays in the line and is saved.</summary>
+        [Fact]
+        public void FacturesFournisseurs_LeTtcTapeApresTabDepuisLaRubriqueResteDansLaLigne()
+        {
+            Session.Demo();
+            Menage("T-FFK");
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmFctrFrs())
+                {
+                    ecran.Show();
+                    Session.Champ<ComboBase>(ecran, "cmbMd").Text = "ACH";
+                    var vues = Session.Champ<GridBase>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
+                    vues[0].Focus();
+                    int n = vues[0].Rows.Count - 1;
+                    foreach (var c in new[] { new[] { "Compte", "4411000001" }, new[] { "DateFacture", "04/05/2026" }, new[] { "NumFacture", "T-FFK" } })
+                        Saisie.Taper(vues[0], n, c[0], c[1]);
+                    // The click where the lines' rubric shows: the focus comes first (the header's commit adds the model's line).
+                    var rubrique = vues[1].GetCellDisplayRectangle(vues[1].Columns["Rubrique"].Index, 0, false);
+                    vues[1].Focus();
+                    Saisie.Cliquer(vues[1], rubrique);
+                    Saisie.Touche(vues[1], Keys.Tab);
+                    vues[1].BeginEdit(true);
+                    vues[1].EditingControl.Text = "1200";
+                    Saisie.Touche(vues[1], Keys.Tab);
+                    var valider = Session.Champ<Button>(ecran, "btnValider");
+                    valider.Select();
+                    Application.DoEvents();
+                    valider.PerformClick();
+                }
+                Assert.Equal("1000.00/200.00", Ligne("T-FFK", "cast(m.MontantHt as varchar(10)) + '/' + cast(m.MontantTva as varchar(10))", "m.Rubrique = @p1", "ACH20"));
+            }
+            finally
+            {
+                Menage("T-FFK");
+            }
+        }
+
         [Fact]
         public void FacturesFournisseurs_LaRubriqueOuLeCompteTvaDonneSonTauxALaLigne()
         {
