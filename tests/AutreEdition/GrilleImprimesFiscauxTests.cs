@@ -13,15 +13,6 @@ namespace Cg.Tests.AutreEdition
     /// stamps as it is entered proposes its values, and becomes a row only once typed in.</summary>
     public class GrilleImprimesFiscauxTests
     {
-        private static DataGridView Vue(Form ecran)
-        {
-            ecran.Show();
-            var vue = Demo.Champ<UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().First();
-            vue.Focus();
-            Application.DoEvents();
-            return vue;
-        }
-
         /// <summary>Récap Avis Versement: Tab past the last cell enters the new line (stamped with the exercise); Valider saves
         /// the row typed alone.</summary>
         [Fact]
@@ -35,7 +26,7 @@ namespace Cg.Tests.AutreEdition
                 using (var boites = new Dialogues())
                 using (var ecran = new FrmRecapImpriIs())
                 {
-                    var vue = Vue(ecran);
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
                     int n = vue.Rows.Count - 1;
                     Saisie.Taper(vue, n, "TypeImprime", "20");
                     Saisie.Taper(vue, n, "MontantPrincipal", "1000");
@@ -68,7 +59,7 @@ namespace Cg.Tests.AutreEdition
                 using (var boites = new Dialogues())
                 using (var ecran = new FrmCalculIS())
                 {
-                    var vue = Vue(ecran);
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
                     int n = vue.Rows.Count - 1;
                     Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["ChiffreAffaire"].Index, n, false));
                     Assert.Equal("2026", Convert.ToString(vue.Rows[n].Cells["Exercice"].Value));

@@ -19,18 +19,8 @@ namespace Cg.Tests.Ecritures
             Nettoyer();
             try
             {
-                using (var dialogues = new Dialogues())
-                using (var ecran = new FrmMvtGroupés())
+                Grouper(lignes =>
                 {
-                    ecran.Show();
-                    Application.DoEvents();
-                    var vues = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
-                    var v = vues[0];
-                    v.Focus();   // the click that enters the grid leaves the journal's combo first
-                    Application.DoEvents();
-                    Saisie.Taper(v, 0, "LibOpr", "Test groupe");
-                    Saisie.Taper(v, 0, "NumPiece", "G1");
-                    var lignes = vues[1];
                     Saisie.Taper(lignes, 0, "Compte", "6125000000");
                     Saisie.Taper(lignes, 0, "Debit", "100");
                     Saisie.Cliquer(lignes, lignes.GetCellDisplayRectangle(lignes.Columns["Credit"].Index, 0, false));
@@ -39,9 +29,7 @@ namespace Cg.Tests.Ecritures
                     Saisie.Taper(lignes, 1, "Credit", "100");
                     Saisie.Taper(lignes, 1, "Compte", "5141000000");
                     typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(lignes, new object[] { EventArgs.Empty });
-                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
-                    Assert.Empty(dialogues.Textes);
-                }
+                });
                 Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement m inner join GroupeMvt g on g.IdOrigine = m.IdOrigine where g.NumPiece = 'G1' and m.LibOpr = 'Test groupe' and m.Compte in ('6125000000', '5141000000')")));
             }
             finally { Nettoyer(); }
@@ -56,17 +44,8 @@ namespace Cg.Tests.Ecritures
             Nettoyer();
             try
             {
-                using (var dialogues = new Dialogues())
-                using (var ecran = new FrmMvtGroupés())
+                Grouper(lignes =>
                 {
-                    ecran.Show();
-                    Application.DoEvents();
-                    var vues = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
-                    vues[0].Focus();
-                    Application.DoEvents();
-                    Saisie.Taper(vues[0], 0, "LibOpr", "Test groupe");
-                    Saisie.Taper(vues[0], 0, "NumPiece", "G1");
-                    var lignes = vues[1];
                     foreach (var l in new[] { new[] { "6125000000", "Debit" }, new[] { "5141000000", "Credit" } })
                     {
                         int n = lignes.Rows.Count - 1;
@@ -78,12 +57,30 @@ namespace Cg.Tests.Ecritures
                         if (l[1] == "Debit") Saisie.Presser(lignes, Keys.Return);
                         Assert.Equal(n + 1, lignes.CurrentCell.RowIndex);
                     }
-                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
-                    Assert.Empty(dialogues.Textes);
-                }
+                });
                 Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'G1'")));
             }
             finally { Nettoyer(); }
+        }
+
+        /// <summary>Opens Mouvements-Groupés, types the group "Test groupe" G1 in the first band, its lines with
+        /// <paramref name="taperLignes"/> in the lines' view, then Valider: no box.</summary>
+        private static void Grouper(Action<DataGridView> taperLignes)
+        {
+            using (var dialogues = new Dialogues())
+            using (var ecran = new FrmMvtGroupés())
+            {
+                ecran.Show();
+                Application.DoEvents();
+                var vues = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
+                vues[0].Focus();   // the click that enters the grid leaves the journal's combo first
+                Application.DoEvents();
+                Saisie.Taper(vues[0], 0, "LibOpr", "Test groupe");
+                Saisie.Taper(vues[0], 0, "NumPiece", "G1");
+                taperLignes(vues[1]);
+                Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                Assert.Empty(dialogues.Textes);
+            }
         }
 
         private static void Nettoyer()

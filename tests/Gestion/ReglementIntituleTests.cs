@@ -22,18 +22,7 @@ namespace Cg.Tests.Gestion
             {
                 using (new Dialogues())
                 {
-                    using (var ecran = new FrmReglFrs())
-                    {
-                        ecran.Show();
-                        var vue = Session.Champ<GridBase>(ecran, "GridEncaissement").Controls.OfType<DataGridView>().First();
-                        vue.Focus();
-                        Application.DoEvents();
-                        int n = vue.Rows.Count - 1;
-                        Saisie.Taper(vue, n, "CompteFournisseur", "4411000002");
-                        Saisie.Taper(vue, n, "Montant", "317");
-                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["CompteFournisseur"].Index, vue.Rows.Count - 1, false));
-                        Assert.Equal("Fournisseur Delta", Convert.ToString(vue.Rows[n].Cells["Intitule"].Value).Trim());
-                    }
+                    Assert.Equal("Fournisseur Delta", TaperPaiement("317"));
                     Assert.EndsWith("Fournisseur Delta", Convert.ToString(Session.Sql("select LibOpr from EncaisRegl where CompteFournisseur = '4411000002' and Montant = 317")));
                     using (var ecran = new FrmReglFrs())
                     {
@@ -58,17 +47,7 @@ namespace Cg.Tests.Gestion
             {
                 using (new Dialogues())
                 {
-                    using (var ecran = new FrmReglFrs())
-                    {
-                        ecran.Show();
-                        var vue = Session.Champ<GridBase>(ecran, "GridEncaissement").Controls.OfType<DataGridView>().First();
-                        vue.Focus();
-                        Application.DoEvents();
-                        int n = vue.Rows.Count - 1;
-                        Saisie.Taper(vue, n, "CompteFournisseur", "4411000002");
-                        Saisie.Taper(vue, n, "Montant", "318");
-                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["CompteFournisseur"].Index, vue.Rows.Count - 1, false));
-                    }
+                    TaperPaiement("318");
                     using (var ecran = new FrmReglFrs())
                     {
                         ecran.Show();
@@ -85,6 +64,21 @@ namespace Cg.Tests.Gestion
                 }
             }
             finally { Session.Sql(vider); }
+        }
+
+        /// <summary>Types a payment of <paramref name="montant"/> to supplier Delta in Réglements' add row and leaves it
+        /// (the row is saved); gives the Intitulé the row shows.</summary>
+        private static string TaperPaiement(string montant)
+        {
+            using (var ecran = new FrmReglFrs())
+            {
+                var vue = Saisie.Vue(ecran, "GridEncaissement");
+                int n = vue.Rows.Count - 1;
+                Saisie.Taper(vue, n, "CompteFournisseur", "4411000002");
+                Saisie.Taper(vue, n, "Montant", montant);
+                Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["CompteFournisseur"].Index, vue.Rows.Count - 1, false));
+                return Convert.ToString(vue.Rows[n].Cells["Intitule"].Value).Trim();
+            }
         }
     }
 }

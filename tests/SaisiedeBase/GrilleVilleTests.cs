@@ -24,10 +24,7 @@ namespace Cg.Tests.SaisiedeBase
                 using (var boites = new Dialogues())
                 using (var ecran = new FrmVille())
                 {
-                    ecran.Show();
-                    var vue = Demo.Champ<UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().First();
-                    vue.Focus();
-                    Application.DoEvents();
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
                     int n = vue.Rows.Count - 1;
                     Saisie.Taper(vue, n, "Ville", "CASA");
                     Saisie.Taper(vue, n, "Libelle", "Doublon");

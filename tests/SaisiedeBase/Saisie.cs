@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -11,6 +12,17 @@ namespace Cg.Tests.Helpers
         {
             c.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { args.GetType() }, null).Invoke(c, new[] { args });
             Application.DoEvents();
+        }
+
+        /// <summary>Shows the screen and puts the focus in the rows of its grid <paramref name="grille"/> (the grid's first view).</summary>
+        public static DataGridView Vue(Form ecran, string grille)
+        {
+            ecran.Show();
+            Application.DoEvents();
+            var vue = global::Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<Control>(ecran, grille).Controls.OfType<DataGridView>().First();
+            vue.Focus();
+            Application.DoEvents();
+            return vue;
         }
 
         /// <summary>A left click in the middle of the rectangle.</summary>
