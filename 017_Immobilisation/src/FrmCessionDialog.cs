@@ -44,10 +44,12 @@ namespace Immobilisation
             TxtVNC.Text = VNC.ToString();
             TxtDateAcquisition.Text = DateAcquisition.ToShortDateString();
 
-            // The disposal date is limited to the current fiscal year and starts at its last day.
+            // The disposal date is limited to the current fiscal year and starts at its last day,
+            // for which Dotation Cession is filled as leaving the date box fills it.
             TxtDate.Value = ClasseStatic.DateFinExercice;
             TxtDate.MaxDate = ClasseStatic.DateFinExercice;
             TxtDate.MinDate = ClasseStatic.DateDebutExercice;
+            TxtDate_Validated(sender, e);
 
             TxtAmortissementInitial.Text = AmortissementInitial.ToString();
             TxtVO.Text = ValeurOrigine.ToString();

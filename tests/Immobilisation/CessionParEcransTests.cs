@@ -14,7 +14,7 @@ namespace Cg.Tests.Immobilisation
     /// <summary>
     /// An asset's life typed screen after screen, as Immobilisations' menu opens them: its reference with the
     /// accounts and journals the screen generalises, its acquisition, the allowance of 2026 (Saisie
-    /// Amortissements, then Ecritures > Dotations), its disposal on 31/12 and the disposal's integration.
+    /// Amortissements, then Ecritures > Dotations), its disposal on 31/12, the date the dialog shows and the user keeps, and the disposal's integration.
     /// </summary>
     public class CessionParEcransTests : IDisposable
     {
@@ -83,7 +83,6 @@ namespace Cg.Tests.Immobilisation
                     {
                         f.Show();
                         Session.Champ<Control>(f, "TxtQuantite").Text = "1";
-                        Session.Appeler(f, "TxtDate_Validated");   // the date box left at its 31/12
                         Session.Champ<Control>(f, "TxtProduitCession").Text = "10000";
                         Session.Appeler(f, "btnValider1_Click");
                         ecran.Ceder(ligne, f);
