@@ -42,7 +42,10 @@ namespace GestionCabinet
 
         public class MissionRealiseDataTable : TableTypee<MissionRealiseRow>
         {
-            public MissionRealiseDataTable() : base("MissionRealise", "IdMission:Int32,SocieteClient:String,Matricule:String,idNatureFrais:Int32,DateDebut:DateTime,DateFin:DateTime,FacturerForfait:Boolean,Forfait:Decimal,Commentaire:String,IdMissionRealise:Int32+", "IdMissionRealise") { }
+            public MissionRealiseDataTable() : base("MissionRealise", "IdMission:Int32,SocieteClient:String,Matricule:String,idNatureFrais:Int32,DateDebut:DateTime,DateFin:DateTime,FacturerForfait:Boolean,Forfait:Decimal,Commentaire:String,IdMissionRealise:Int32+", "IdMissionRealise")
+            {
+                this.Columns["FacturerForfait"].DefaultValue = false;
+            }
         }
         public class MissionRealiseRow : DataRow { internal MissionRealiseRow(DataRowBuilder rb) : base(rb) { } }
     }

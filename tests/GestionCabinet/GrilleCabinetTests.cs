@@ -88,7 +88,7 @@ namespace Cg.Tests.GestionCabinet
         }
 
         /// <summary>Mission Realisé: the client, collaborator and mission filters are drawn in their panel and lead, one after
-        /// the other, to the grid, where a realised mission is typed and saved.</summary>
+        /// the other, to the grid, where a realised mission is typed and saved, Facturer Forfait left unticked: not billed by forfait.</summary>
         [Fact]
         public void MissionRealise_LesFiltresMenentALaSaisieDeLaMission()
         {
@@ -121,10 +121,9 @@ namespace Cg.Tests.GestionCabinet
                     int n = vue.Rows.Count - 1;
                     foreach (var c in new[] { "IdMission:" + mission, "SocieteClient:Test", "Matricule:T80008", "idNatureFrais:0", "DateDebut:02/03/2026", "DateFin:06/03/2026", "Commentaire:T8" })
                         Saisie.Taper(vue, n, c.Split(':')[0], c.Split(':')[1]);
-                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["FacturerForfait"].Index, n, false));
                     Session.Champ<Button>(ecran, "btnValider").PerformClick();
                 }
-                Assert.Equal(mission, Session.Sql("select IdMission from MissionRealise where Matricule = 'T80008' and DateFin = @p0", new DateTime(2026, 3, 6)));
+                Assert.Equal(mission, Session.Sql("select IdMission from MissionRealise where Matricule = 'T80008' and DateFin = @p0 and FacturerForfait = 0", new DateTime(2026, 3, 6)));
             }
             finally { nettoyer(); }
         }
