@@ -508,6 +508,7 @@ namespace AutreEdition
                 base.Columns.Add(this.columnReferenceReliquat);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnExercice }, true));
                 this.columnExercice.AllowDBNull = false;
+                this.columnMontantProduit.DefaultValue = 0m;
             }
 
             public CalculISRow NewCalculISRow()

@@ -46,7 +46,7 @@ namespace Cg.Tests.AutreEdition
         }
 
         /// <summary>Récap Résultat fiscal: the new line shows what AfterRowActivate proposes (the exercise, the company's rate),
-        /// and the amount typed saves the row with them.</summary>
+        /// and the amount typed (after a first click on the proposed amount) saves the row with them.</summary>
         [Fact]
         public void RecapResultatFiscal_LaNouvelleLigneProposeSesValeursEtSEnregistre()
         {
@@ -61,6 +61,7 @@ namespace Cg.Tests.AutreEdition
                 {
                     var vue = Saisie.Vue(ecran, "ultraGrid1");
                     int n = vue.Rows.Count - 1;
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["MontantProduit"].Index, n, false));
                     Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["ChiffreAffaire"].Index, n, false));
                     Assert.Equal("2026", Convert.ToString(vue.Rows[n].Cells["Exercice"].Value));
                     vue.BeginEdit(true);
