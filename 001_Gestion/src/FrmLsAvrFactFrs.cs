@@ -164,6 +164,7 @@ namespace Gestion
                     if (MontantTotalAffecte > MontantEncaisse)
                     {
                         MessageBox.Show("Total Affecté factures Dépasse Montant Avoir ", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MontantTotalAffecte = MontantTotalAffecte - MontNouveau + MontAncien;
                         e.Cancel = true;
                         this.ultraGrid2.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                     }

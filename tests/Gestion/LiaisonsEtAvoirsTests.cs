@@ -19,7 +19,7 @@ namespace Cg.Tests.Gestion
         {
             Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture = @p0 union select IdOrigine from EFacClient where NumFacture = @p0) or IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = @p0)", numero);
             Session.Sql("delete from MvtAvrClient where IdOrigine in (select IdOrigine from EAvrClient where NumAvoir = @p0)", numero);
-            Session.Sql("delete from EFacFournisseur where NumFacture = @p0; delete from EFacClient where NumFacture = @p0; delete from EAvrClient where NumAvoir = @p0; delete from EncaisRegl where NumDocument = @p0", numero);
+            Session.Sql("delete from EFacFournisseur where NumFacture = @p0; delete from EFacClient where NumFacture = @p0; delete from EAvrClient where NumAvoir = @p0; delete from EAvrFournisseur where NumAvoir = @p0; delete from EncaisRegl where NumDocument = @p0", numero);
         }
 
         private static UltraGridRow Ligne(UltraGrid grille, string colonne, string texte)
@@ -51,6 +51,34 @@ namespace Cg.Tests.Gestion
                 }
             }
             finally { Vider("T-LR1"); }
+        }
+
+        [Fact]
+        public void LiaisonAvoirsFacturesFournisseurs_UnMontantRefuseEstSuiviDUnMontantAccepte()
+        {
+            Session.Demo();
+            Vider("T-LR3");
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-LR3', @p0, '4411000001', 20, 2026, 500, 500, 0, 0, 0)", new DateTime(2026, 3, 1));
+                Session.Sql("insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values ('T-LR3', @p0, '4411000001', 40, 2026, 60, 60, 0)", new DateTime(2026, 4, 1));
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmLsAvrFactFrs())
+                {
+                    ecran.Show();
+                    var avoirs = Session.Champ<GridBase>(ecran, "ultraGrid1");
+                    avoirs.ActiveRow = Ligne(avoirs, "NumAvoir", "T-LR3");
+                    var factures = Session.Champ<GridBase>(ecran, "ultraGrid2");
+                    var facture = Ligne(factures, "NumFacture", "T-LR3");
+                    factures.ActiveCell = facture.Cells["ValAffecteeAvoir"];
+                    Assert.Equal(60m, Convert.ToDecimal(facture.Cells["ValAffecteeAvoir"].Value));
+                    facture.Cells["ValAffecteeAvoir"].Value = 100m;
+                    facture.Cells["ValAffecteeAvoir"].Value = 50m;
+                    Assert.Equal(new[] { "Total Affecté factures Dépasse Montant Avoir " }, boites.Textes);
+                    Assert.Equal(50m, Convert.ToDecimal(facture.Cells["ValAffecteeAvoir"].Value));
+                }
+            }
+            finally { Vider("T-LR3"); }
         }
 
         [Fact]
