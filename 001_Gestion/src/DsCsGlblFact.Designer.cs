@@ -80,7 +80,7 @@ namespace Gestion
             base.Tables.Add(this.tableEFacFournisseur = new EFacFournisseurDataTable());
             base.Tables.Add(this.tableMvtFacFournisseur = new MvtFacFournisseurDataTable());
             this.Relations.Add(this.relationEFacFournisseur_MvtFacFournisseur = new DataRelation("EFacFournisseur_MvtFacFournisseur", new DataColumn[] { this.tableEFacFournisseur.IdOrigineColumn }, new DataColumn[] { this.tableMvtFacFournisseur.IdOrigineColumn }, false));
-            this.Relations.Add(this.relationEFacFournisseur_EfacDebours = new DataRelation("EFacFournisseur_EfacDebours", new DataColumn[] { this.tableEFacFournisseur.IdOrigineColumn }, new DataColumn[] { this.tableEfacDebours.IdOrigineColumn }, false));
+            this.Relations.Add(this.relationEFacFournisseur_EfacDebours = new DataRelation("EFacFournisseur_EfacDebours", new DataColumn[] { this.tableEFacFournisseur.IdOrigineColumn }, new DataColumn[] { this.tableEfacDebours.IdOrigineTransitaireColumn }, false));
             this.tableEFacFournisseur.ColumnChanging += new DataColumnChangeEventHandler(this.CascadeEFacFournisseur_MvtFacFournisseur);
             this.tableEFacFournisseur.ColumnChanging += new DataColumnChangeEventHandler(this.CascadeEFacFournisseur_EfacDebours);
         }

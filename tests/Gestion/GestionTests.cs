@@ -640,6 +640,33 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void ConsultationFacturesFournisseurs_LesDeboursSontCeuxDeLaFacture()
+        {
+            Session();
+            Nettoyer("T-DB1");
+            Nettoyer("T-DB2");
+            try
+            {
+                FactureFournisseur("T-DB1", 1200m);
+                int facture = FactureFournisseur("T-DB2", 300m);
+                Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ValHt, IdOrigineTransitaire, OrigineTransitaire) values ('T-DB2', @p0, @p1, 20, 80, @p2, 20)", new DateTime(2026, 3, 2), Fournisseur, facture);
+                using (var ecran = new FrmCsFactFrs())
+                {
+                    ecran.Show();
+                    Demo.Appeler(ecran, "btnRecherche1_Click");
+                    var factures = Demo.Champ<GridBase>(ecran, "ultraGrid1").Rows;
+                    Assert.Empty(factures.First(x => x.Cells["NumFacture"].Text == "T-DB1").ChildBands["EFacFournisseur_EfacDebours"].Rows);
+                    Assert.Equal(80m, Convert.ToDecimal(factures.First(x => Convert.ToInt32(x.Cells["IdOrigine"].Value) == facture).ChildBands["EFacFournisseur_EfacDebours"].Rows.Single().Cells["ValTt"].Value));
+                }
+            }
+            finally
+            {
+                Nettoyer("T-DB1");
+                Nettoyer("T-DB2");
+            }
+        }
+
+        [Fact]
         public void SuppressionFactures_UneFactureFournisseurSupprimeeLibereSonReglement()
         {
             Session();
