@@ -21,7 +21,7 @@ namespace Gestion
             Requete = "SELECT E.IdEncaisReglNC, E.DateEncaisRegl, E.CompteFournisseur, P.Intitule, E.NumDocument, E.Montant, "
                 + "ISNULL(E.Montant, 0) - ISNULL(E.ValAffectee, 0) AS Solde, E.DifEncaisRegl "
                 + "FROM EncaisRegl E LEFT OUTER JOIN PlanComptable P ON P.Compte = E.CompteFournisseur "
-                + "WHERE (E.CompteFournisseur BETWEEN @CompteDebut AND @CompteFin) AND (E.DateEncaisRegl BETWEEN @DateDebut AND @DateFin) "
+                + "WHERE (E.CompteFournisseur BETWEEN @CompteDebut AND @CompteFin) AND (E.DateEncaisRegl BETWEEN @DateDebut AND @DateFin) AND (ISNULL(E.Impaye, 0) = 0) "
                 + "AND ((ISNULL(E.DifEncaisRegl, 0) <> 0) OR (ISNULL(E.Montant, 0) - ISNULL(E.ValAffectee, 0) <> 0)) ORDER BY E.DateEncaisRegl";
         }
     }

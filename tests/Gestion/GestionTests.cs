@@ -640,6 +640,29 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void DifferencesEncaissementsEtReglements_LesImpayesNeSontPasProposes()
+        {
+            Session();
+            Nettoyer("T-DI1");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, Impaye, ValImpaye) values (@p0, '3421000001', 20, 'T-DI1', 1400, 50, 1, 1400)", new DateTime(2026, 3, 15));
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, Impaye, ValImpaye) values (@p0, @p1, 20, 'T-DI1', 700, 50, 1, 700)", new DateTime(2026, 3, 15), Fournisseur);
+                foreach (FrmConsultationDocuments ecran in new FrmConsultationDocuments[] { new FrmDiffEncaissement(), new FrmDiffReglement() })
+                    using (ecran)
+                    {
+                        ecran.Show();
+                        Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                        Assert.Empty(Demo.Champ<System.Data.DataSet>(ecran, "Donnees").Tables["Lignes"].Select("NumDocument = 'T-DI1'"));
+                    }
+            }
+            finally
+            {
+                Nettoyer("T-DI1");
+            }
+        }
+
+        [Fact]
         public void ConsultationFacturesFournisseurs_LesDeboursSontCeuxDeLaFacture()
         {
             Session();
