@@ -179,7 +179,12 @@ namespace Ecritures
             if (lignesModifiees != null)
                 foreach (DsIntegrationDiffFacture.EFacFournisseurRow row in lignesModifiees.Rows)
                 {
-                    if (!row.Integration) continue;
+                    if (!row.Integration)
+                    {
+                        // A difference of an invoice not posted yet gets no entries: its tick is not saved.
+                        dsIntegrationDiffFacture.EFacFournisseur.Rows.Find(row.IdOrigine).RejectChanges();
+                        continue;
+                    }
                     newMouvementRow = NouvelleLigne(row);
                     newMouvementRow.Compte = row.Compte;
                     newMouvementRow.ContrePartie = CmbCompteHt.SelectedRow.Cells["Compte"].Text;

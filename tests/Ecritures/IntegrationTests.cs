@@ -440,6 +440,29 @@ namespace Cg.Tests.Ecritures
         }
 
         [Fact]
+        public void DifferenceFactureFournisseur_NonComptabiliseeNEstPasMarquee()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTDF3'; delete from EFacFournisseur where NumFacture = 'TSTDF3'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF3', @p0, '4411000001', 240, 10, 20, 0)", new DateTime(2026, 4, 8));
+                using (var ecran = new FrmIntegrationDiffFactureFrs())
+                {
+                    ecran.Show();
+                    ecran.cmbJournal.Value = "  OD";
+                    Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "7381000000";
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                }
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacFournisseur where NumFacture = 'TSTDF3'")));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        [Fact]
         public void DifferenceFactureClient_IntegreePuisAnnulee()
         {
             Session.Demo();
