@@ -38,8 +38,6 @@ namespace Olap {
         /// hides it again.
         /// </summary>
         private void BtnEnregistrer_Click(object sender, EventArgs e) {
-            TxtNom.Visible = !Enregistrement;
-
             if (!Enregistrement) {
                 if (chemin != "") {
                     // A reopened analysis offers its current title so saving again overwrites the
@@ -61,6 +59,7 @@ namespace Olap {
                     flux.Close();
                 }
             }
+            TxtNom.Visible = !Enregistrement;
             Enregistrement = !Enregistrement;
         }
     }

@@ -36,8 +36,6 @@ namespace Olap {
         /// hides it again.
         /// </summary>
         private void BtnEnregistrer_Click(object sender, EventArgs e) {
-            TxtNom.Visible = !Enregistrement;
-
             if (!Enregistrement) {
                 if (chemin != "") {
                     // A reopened analysis offers its current title so saving again overwrites the
@@ -59,6 +57,7 @@ namespace Olap {
                     flux.Close();
                 }
             }
+            TxtNom.Visible = !Enregistrement;
             Enregistrement = !Enregistrement;
         }
     }

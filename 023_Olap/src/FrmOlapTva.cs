@@ -60,7 +60,6 @@ namespace Olap
         /// </summary>
         private void BtnEnregistrer_Click(object sender, EventArgs e)
         {
-            TxtNom.Visible = !Enregistrement;
             if (!Enregistrement)
             {
                 // When reopening a saved layout, the window title is offered as the default name.
@@ -80,6 +79,7 @@ namespace Olap
                 file.Write(c1OlapPage1.ViewDefinition);
                 file.Close();
             }
+            TxtNom.Visible = !Enregistrement;
             Enregistrement = !Enregistrement;
         }
 

@@ -58,6 +58,30 @@ namespace Cg.Tests.Olap
         }
 
         [Fact]
+        public void Mouvement_ApresLeTitreVideLeTitreSeTapeEtLAnalyseSEnregistre()
+        {
+            Demo.Session();
+            string fichier = Path.Combine(Application.StartupPath, "T72Mvt.olapx");
+            try
+            {
+                using (var d = new Dialogues())
+                using (var ecran = new FrmOlapMouvement { Text = FrmSelectionBI.Vierge, Type = "Mvt" })
+                {
+                    ecran.Show();
+                    var enregistrer = Demo.Champ<Button>(ecran, "BtnEnregistrer");
+                    enregistrer.PerformClick();
+                    enregistrer.PerformClick();
+                    Assert.Contains("Veuillez donner un Titre a cette analyse!", d.Textes);
+                    Assert.True(Demo.Champ<TextBox>(ecran, "TxtNom").Visible);
+                    Demo.Champ<TextBox>(ecran, "TxtNom").Text = "T72";
+                    enregistrer.PerformClick();
+                    Assert.True(File.Exists(fichier));
+                }
+            }
+            finally { File.Delete(fichier); }
+        }
+
+        [Fact]
         public void Agenda_DefinitionPuisSuiviGenereLesEcheancesDeLExercice()
         {
             Demo.Session();
