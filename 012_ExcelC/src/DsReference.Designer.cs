@@ -1000,6 +1000,7 @@ namespace ExcelC
             private DataColumn columnMarque;
             private DataColumn columnJournalAcquisition;
             private DataColumn columnTraitee;
+            private DataColumn columnInexisteCompteClient;
 
             public ImpReferenceDataTable()
             {
@@ -1110,6 +1111,11 @@ namespace ExcelC
                 get { return this.columnTraitee; }
             }
 
+            public DataColumn InexisteCompteClientColumn
+            {
+                get { return this.columnInexisteCompteClient; }
+            }
+
             [Browsable(false)]
             public int Count
             {
@@ -1167,6 +1173,7 @@ namespace ExcelC
                 this.columnMarque = base.Columns["Marque"];
                 this.columnJournalAcquisition = base.Columns["JournalAcquisition"];
                 this.columnTraitee = base.Columns["Traitee"];
+                this.columnInexisteCompteClient = base.Columns["InexisteCompteClient"];
             }
 
             private void InitClass()
@@ -1210,6 +1217,8 @@ namespace ExcelC
                 this.columnTraitee = new DataColumn("Traitee", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnTraitee);
                 this.columnTraitee.DefaultValue = false;
+                this.columnInexisteCompteClient = new DataColumn("InexisteCompteClient", typeof(bool), null, MappingType.Element);
+                base.Columns.Add(this.columnInexisteCompteClient);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdImport }, true));
                 this.columnIdImport.AutoIncrement = true;
                 this.columnIdImport.AutoIncrementSeed = -1;
@@ -1284,6 +1293,11 @@ namespace ExcelC
                 rowPlanComptableRow.ItemArray = new object[] { Compte, Intitule };
                 this.Rows.Add(rowPlanComptableRow);
                 return rowPlanComptableRow;
+            }
+
+            public PlanComptableRow FindByCompte(string Compte)
+            {
+                return (PlanComptableRow)this.Rows.Find(new object[] { Compte });
             }
 
             public override DataTable Clone()
@@ -1966,6 +1980,16 @@ namespace ExcelC
             public bool IsTraiteeNull() { return this.IsNull(this.tableImpReference.TraiteeColumn); }
 
             public void SetTraiteeNull() { this[this.tableImpReference.TraiteeColumn] = Convert.DBNull; }
+
+            public bool InexisteCompteClient
+            {
+                get
+                {
+                    try { return (bool)this[this.tableImpReference.InexisteCompteClientColumn]; }
+                    catch (InvalidCastException e) { throw new StrongTypingException("The value for column 'InexisteCompteClient' in table 'ImpReference' is DBNull.", e); }
+                }
+                set { this[this.tableImpReference.InexisteCompteClientColumn] = value; }
+            }
 
         }
 

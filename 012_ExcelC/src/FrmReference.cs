@@ -46,7 +46,9 @@ namespace ExcelC
             planComptable_TresorerieTableAdapter.FillBy(dsReference.PlanComptable_Tresorerie, "34755");
             // Only this last FillBy decides what ends up in PlanComptable_Tresorerie.
             planComptable_TresorerieTableAdapter.FillBy(dsReference.PlanComptable_Tresorerie, "44755");
+            planComptableTableAdapter.Fill(dsReference.PlanComptable);
             impReferenceTableAdapter.Fill(dsReference.ImpReference);
+            MajInexistant();
         }
         private void ImportExcel()
         {
@@ -162,9 +164,18 @@ namespace ExcelC
 
             }
         }
+        /// <summary>
+        /// Flags each loaded reference one of whose accounts is not in the chart of accounts; an
+        /// account left empty in the sheet (all zeros) is not looked up.
+        /// </summary>
         private void MajInexistant()
         {
-           
+            foreach (DsReference.ImpReferenceRow r in dsReference.ImpReference)
+            {
+                r.InexisteCompteClient = false;
+                foreach (string Compte in new string[] { r.CompteImmobilisation, r.CompteTva, r.CompteAmortissement, r.CompteDotation, r.CompteProduitCession, r.CompteTresorerie, r.CompteVNA })
+                    if (Compte.Trim('0') != "" && dsReference.PlanComptable.FindByCompte(Compte) == null) r.InexisteCompteClient = true;
+            }
         }
         private void BtnRafraichir_Click(object sender, EventArgs e)
         {
@@ -182,17 +193,15 @@ namespace ExcelC
 
             try
             {
-                // JournalAcquisition is not in the copied column list, so it stays only in
-                // staging.
                 SqlCommand cmd = new SqlCommand(@"INSERT INTO Reference ( Reference,Libelle,TauxAmortissement
                             ,CompteImmobilisation,CompteTva,CompteAmortissement
                             ,CompteDotation,CompteProduitCession,CompteTresorerie
-                            ,CompteVNA,JournalAmortissement,JournalCession
+                            ,CompteVNA,JournalAmortissement,JournalAcquisition,JournalCession
                             ,JournalTresorerie,NumSerie,Fournisseur,CodeBarre,Marque)
                 select Reference,Libelle,TauxAmortissement
                             ,CompteImmobilisation,CompteTva,CompteAmortissement
                             ,CompteDotation,CompteProduitCession,CompteTresorerie
-                            ,CompteVNA,JournalAmortissement,JournalCession
+                            ,CompteVNA,JournalAmortissement,JournalAcquisition,JournalCession
                             ,JournalTresorerie,NumSerie,Fournisseur,CodeBarre,Marque from ImpReference where traitee = 1 ", GcConnection);
                 cmd.ExecuteNonQuery();
                 // Only the ticked rows are deleted, after they have been copied. The two
@@ -226,9 +235,10 @@ namespace ExcelC
         {
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ur in ultraGrid1.Rows)
             {
-                // Only the rows visible under the current filter are ticked. Each Update() call
-                // fires AfterRowUpdate, which means one database round trip per row.
-                if (!ur.IsFilteredOut)
+                // Only the rows visible under the current filter and with known accounts are
+                // ticked. Each Update() call fires AfterRowUpdate, which means one database round
+                // trip per row.
+                if (!ur.IsFilteredOut && !Convert.ToBoolean(ur.Cells["InexisteCompteClient"].Value))
                 {
                     ur.Cells["Traitee"].Value = "True";
                     ur.Update();

@@ -123,6 +123,34 @@ namespace Cg.Tests.ExcelC
         }
 
         [Fact]
+        public void Reference_LeCompteInconnuResteEnAttenteEtLesAutresPassentAvecLeurJournalDAcquisition()
+        {
+            Session.Demo();
+            Classeur.Ecrire("Reference.xlsx", new[] { "Référence", "Libellé", "Taux", "JournalAmortissement", "JournalAcquisition", "JournalCession", "JournalTrésorerie",
+                    "CompteImmobillisation", "CompteAmortissement", "CompteDotation", "CompteVNA", "CompteProdCes", "CompteTrésorerie", "CompteTva", "NumSerie", "Fournisseur", "CodeBarre", "Marque" },
+                new object[] { "RX81", "Matériel", 20, "OD", "AC", "OD", "BQ", "2355", "28355", "6193", "6513", "7513", "5141", "34552", "S1", "F1", "C1", "M1" },
+                new object[] { "RX89", "Inconnu", 20, "OD", "AC", "OD", "BQ", "9999", "28355", "6193", "6513", "7513", "5141", "34552", "S9", "F9", "C9", "M9" });
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmReference())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                    Session.Appeler(ecran, "btnTout_Click");
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal("  AC", Session.Sql("select JournalAcquisition from Reference where Reference = '      RX81'"));
+                Assert.Equal("      RX89", Session.Sql("select Reference from ImpReference"));
+            }
+            finally
+            {
+                Session.Sql("delete from ImpReference; delete from Reference where Reference in ('      RX81', '      RX89')");
+                File.Delete(Classeur.Chemin("Reference.xlsx"));
+            }
+        }
+
+        [Fact]
         public void Immobilisation_ImporteLesAcquisitions()
         {
             Session.Demo();
