@@ -49,7 +49,8 @@ namespace DllBase
         /// </summary>
         Numeric6,
         // Valeurs que les écrans des autres parties donnent à leurs zones ; sans traitement propre,
-        // sauf les zones décimales, saisies comme Numeric2, et Numerique, dont TextDecimal lit la valeur.
+        // sauf les zones décimales, saisies comme Numeric2, et Numerique, saisie telle que tapée
+        // comme NumericCode, dont TextDecimal lit la valeur.
         Alphabetic,
         AlphaNum,
         Alphanumeric,

@@ -249,7 +249,7 @@ namespace DllBase
 			{
 				TraitAlphaCode(e);
 			}
-			else if (alphaNumerique==EnumAlphaNumerique.NumericCode)
+			else if (alphaNumerique==EnumAlphaNumerique.NumericCode || alphaNumerique==EnumAlphaNumerique.Numerique)
 			{
 				TraitNumericCode(e);
 			}				

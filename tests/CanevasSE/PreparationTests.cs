@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Canevas_SE;
 using Cg.Tests.Helpers;
@@ -32,7 +33,7 @@ namespace Cg.Tests.CanevasSE
         }
 
         /// <summary>Runs the preparation; returns the statements its grid lists.</summary>
-        internal static string[] Preparer()
+        internal static string[] Preparer(Action<FrmPreparartion> avant = null)
         {
             using (var equilibre = new Timer { Interval = 50 })
             using (new Dialogues())
@@ -42,6 +43,7 @@ namespace Cg.Tests.CanevasSE
                 equilibre.Tick += delegate { foreach (var f in Application.OpenForms.OfType<FrmEquilibreAvantPrepa>().Where(f => f.Visible).ToList()) f.DialogResult = DialogResult.Cancel; };
                 equilibre.Start();
                 ecran.Show();
+                if (avant != null) avant(ecran);
                 Demo.Champ<Button>(ecran, "btnPreparation").PerformClick();
                 return Demo.Champ<DsPre>(ecran, "DsPre1").EEtatSynth.Select(r => r.Etat).ToArray();
             }
@@ -64,6 +66,25 @@ namespace Cg.Tests.CanevasSE
             {
                 Demo.Sql("CgTest", "delete from Mouvement where NumPiece = 'ZPR-2'");
             }
+        }
+
+        /// <summary>A month typed in Fin stays as typed, and the preparation runs to its last day.</summary>
+        [Fact]
+        public void Preparation_LeMoisTapeFixeLaFinDeLaPreparation()
+        {
+            Demo.Session();
+            FrmPreparartion prepa = null;
+            Preparer(ecran =>
+            {
+                prepa = ecran;
+                var mois = Demo.Champ<TxtBox>(ecran, "txtMoisFin");
+                mois.Focus();
+                var m = Message.Create(mois.Handle, 0x102, (IntPtr)'3', IntPtr.Zero);
+                typeof(TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mois, new object[] { m });
+                Assert.Equal("3", mois.Text);
+                Saisie.Presser(mois, Keys.Tab);
+            });
+            Assert.Equal("31/3/2026", prepa.datefin);
         }
 
         [Fact]
