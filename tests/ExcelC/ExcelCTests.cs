@@ -135,8 +135,11 @@ namespace Cg.Tests.ExcelC
                 using (new Dialogues())
                 using (var ecran = new FrmReference())
                 {
-                    ecran.Show();
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
                     Session.Appeler(ecran, "BtnActualiser_Click");
+                    System.Windows.Forms.Application.DoEvents();
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Traitee"].Index, 1, false));
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Traitee"].Index, 0, false));
                     Session.Appeler(ecran, "btnTout_Click");
                     Session.Appeler(ecran, "btnValider1_Click");
                 }
