@@ -655,7 +655,7 @@ namespace SuiviReleve
 			Com.Parameters.AddWithValue("@Compte", cpt);
 			Com.Parameters.AddWithValue("@Intitule", intitule.Replace("'", "_"));
 			Com.Parameters.AddWithValue("@NumId", NumId);
-			if (Accompte == false)
+			if (Accompte == true)
 			{
 				Com.CommandText = @"INSERT INTO MouvementTva (IdMvtFacture,IdMvtEncREgFacture,LigneTva,TauxTva,CompteHt,CompteTva,MontantTva
 	            ,MontantHt,NatureMarchandise,IdOrigineEncaisRegl,OrigineEncaisRegl,IdOrigineFacture,OrigineFacture
@@ -679,7 +679,7 @@ namespace SuiviReleve
 			}
 			else
 			{
-				// Only the 3421/3423 branch joins ImprimeTva, filtered on the current declaration,
+				// Only the supplier branch joins ImprimeTva, filtered on the current declaration,
 				// and skips invoices whose TypeFacture is 2.
 				Com.Parameters.AddWithValue("@Declaration", DllBase.ClasseStatic.Declaration);
 				Com.CommandText = @"INSERT INTO MouvementTva (IdMvtFacture,IdMvtEncREgFacture,LigneTva,TauxTva,CompteHt,CompteTva,MontantTva
