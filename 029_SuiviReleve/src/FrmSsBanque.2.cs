@@ -191,10 +191,10 @@ namespace SuiviReleve
             decimal Difference;
             decimal zMontantHt;
             decimal zMontantTva;
-            // Accounts beginning with 3421 or 3423 are handled as purchases, with supplier
-            // movements and inverted debit/credit. Substring throws if the account text is shorter
-            // than four characters.
-            if (CmbCompte.ActiveRow.Cells["Compte"].Text.Substring(0, 4) == "3421" || CmbCompte.ActiveRow.Cells["Compte"].Text.Substring(0, 4) == "3423")
+            // Accounts other than 3421 or 3423 are handled as purchases, with the supplier
+            // invoice's lines, as in RempEcrituresIntegration. Substring throws if the account text
+            // is shorter than four characters.
+            if (!(CmbCompte.ActiveRow.Cells["Compte"].Text.Substring(0, 4) == "3421" || CmbCompte.ActiveRow.Cells["Compte"].Text.Substring(0, 4) == "3423"))
                 Achat = true;
             Cmd = GcConnection.CreateCommand();
             CompteBq = CmbCompte.ActiveRow.Cells["Compte"].Text;
@@ -234,10 +234,9 @@ namespace SuiviReleve
                     // unchanged, whatever remains to allocate.
                     if (rowMvt.Source != 8)
                     {
-                        // When the remainder covers the line balance, the whole remainder is split
-                        // by the rate. For example, 120 at 20 gives 20 of VAT and 100 before tax,
-                        // and it may be more than the balance.
-                        if (Difference >= rowMvt.Solde)
+                        // When the remainder is below the line balance, the whole remainder is split
+                        // by the rate. For example, 120 at 20 gives 20 of VAT and 100 before tax.
+                        if (Difference < rowMvt.Solde)
                         {
                             zMontantTva = Decimal.Round(Difference * rowMvt.TauxTva / (100 + rowMvt.TauxTva), 2);
                             zMontantHt = Decimal.Round(Difference - zMontantTva, 2);
@@ -245,7 +244,7 @@ namespace SuiviReleve
                         }
                         else
                         {
-                            // For a partial line, VAT is taken in proportion to the movement's own
+                            // For the rest of the line, VAT is taken in proportion to the movement's own
                             // split. For example, 20 of VAT on 100 before tax with a balance of 60
                             // gives 10 of VAT. The amount before tax is the balance minus the VAT
                             // truncated to cents, giving 50.
@@ -360,10 +359,10 @@ namespace SuiviReleve
 	            ,IdOrigineEncaisRegl,OrigineEncaisRegl ,
             dbo.recupperiode(@DateCalcul,@CompteBq,'rien'),
             dbo.recupperiode(@DateCalcul,@CompteBq,'rien'),@CompteBq,";
-            // For advances, TypeReleve is 1 on purchases and 2 otherwise, and Source is fixed at
+            // For advances, TypeReleve is 1 on sales and 2 on purchases, and Source is fixed at
             // 2. The sales and purchase inserts above exclude Source 2 and 6, so advances are
             // written only here.
-            if (Achat == true) Cmd.CommandText += "1"; else Cmd.CommandText += "2";
+            if (Achat == false) Cmd.CommandText += "1"; else Cmd.CommandText += "2";
             Cmd.CommandText += @",@Intitule,@NumId,2
             FROM DetAffectFact d join MvtAcompte m on d.IdMvtAcompte = m.IdMvtAcompte
                join plancomptable p on m.comptetva = p.Compte
