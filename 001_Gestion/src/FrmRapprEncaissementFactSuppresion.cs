@@ -33,7 +33,7 @@ namespace Gestion
             btnSupprimer.Click += new EventHandler(btnSupprimer_Click);
         }
 
-        /// <summary>Deletes the receipt or payment with these keys, its allocations to invoices and its ledger and VAT rows.</summary>
+        /// <summary>Deletes the receipt or payment with these keys, its allocations to invoices with their detail and its ledger and VAT rows.</summary>
         public void Supprimer(int idEncaisRegl, short origine)
         {
             GcConnection.Open();
@@ -45,6 +45,8 @@ namespace Gestion
                 cmd.Parameters.AddWithValue("@IdEncaisReglNC", idEncaisRegl);
                 cmd.Parameters.AddWithValue("@Origine", origine);
                 cmd.CommandText = "DELETE FROM MvtFactAvrReglEnc WHERE IdOrigineAvrReglEnc = @IdEncaisReglNC AND OrigineAvrReglEnc = @Origine";
+                cmd.ExecuteNonQuery();
+                cmd.CommandText = "DELETE FROM DetAffectFact WHERE IdOrigineEncaisRegl = @IdEncaisReglNC AND OrigineEncaisRegl = @Origine";
                 cmd.ExecuteNonQuery();
                 // Its ledger and VAT rows go with it, as an invoice's do on Suppression Factures.
                 cmd.CommandText = "DELETE FROM Mouvement WHERE IdOrigine = @IdEncaisReglNC AND Origine = @Origine";
