@@ -18,24 +18,32 @@ namespace Cg.Tests.SuiviReleve
             Session.Sql("insert into MvtFacClient (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva) select IdOrigine, 10, '7111000000', '4455100000', 20, 1000, 200 from EFacClient where NumFacture = @p0", numero);
         }
 
+        private static void FactureFournisseur(string numero)
+        {
+            Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTva, ValTt, ValAffectee, DifFacture, Integration) values (@p0, '2026-02-01', '4411000001', 20, 2026, 1000, 200, 1200, 0, 0, 1)", numero);
+            Session.Sql("insert into MvtFacFournisseur (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva) select IdOrigine, 20, '6111000000', '3455200000', 20, 1000, 200 from EFacFournisseur where NumFacture = @p0", numero);
+        }
+
         private static void Nettoyer()
         {
             Session.Sql("delete from Mouvement where NumPiece = 'T-EX3'");
             Session.Sql("delete from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3')");
             Session.Sql("delete from DetAffectFact where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3')");
-            Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture like 'T-EXF%')");
+            Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3')");
             Session.Sql("delete from EncaisRegl where NumDocument = 'T-EX3'");
             Session.Sql("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture like 'T-EXF%')");
             Session.Sql("delete from EFacClient where NumFacture like 'T-EXF%'");
+            Session.Sql("delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where NumFacture like 'T-EXF%')");
+            Session.Sql("delete from EFacFournisseur where NumFacture like 'T-EXF%'");
         }
 
         /// <summary>The cash desk or bank account chosen, Encaissement pressed, the customer and amount typed, its invoices listed.</summary>
-        private static UltraGrid Encaisser(Form ecran)
+        private static UltraGrid Encaisser(Form ecran, string compte = "3421000001")
         {
             ecran.Show();
             Session.Champ<UltraCombo>(ecran, "CmbCompteBancaire").PerformAction(UltraComboAction.FirstRow);
             Session.Appeler(ecran, "BtnEncais_Click");
-            Session.Champ<UltraCombo>(ecran, "CmbCompte").Value = "3421000001";
+            Session.Champ<UltraCombo>(ecran, "CmbCompte").Value = compte;
             Session.Champ<Control>(ecran, "txtNumDocument").Text = "T-EX3";
             Session.Champ<Control>(ecran, "txtMontant").Text = "600";
             Session.Appeler(ecran, "txtMontant_Validated");
@@ -74,15 +82,71 @@ namespace Cg.Tests.SuiviReleve
                 using (var boites = new Dialogues())
                 using (var ecran = new FrmSaisieCaisse())
                 {
-                    Encaisser(ecran);
-                    var facture = Session.Champ<DsSsModele>(ecran, "dsSsModele").FactureAffectable.Single(r => r.NumFacture.Trim() == "T-EXF2");
-                    facture.Affectation = 600m;
-                    facture.EndEdit();
-                    Session.Appeler(ecran, "btnValider1_Click");
+                    Affecter(ecran, "3421000001", "T-EXF2");
                     Assert.Empty(boites.Textes);
                 }
                 Assert.Equal(600m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where NumPiece = 'T-EX3' and Compte = '5161000000'")));
-                Assert.Equal(100m, Convert.ToDecimal(Session.Sql("select sum(MontantTva) from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3')")));
+                // Its VAT row: the invoice line's rate and VAT account, TypeReleve 1 that Tva > Déclaration takes.
+                Assert.Equal("100.00 20.00 4455100000 1", Tva());
+            }
+            finally { Nettoyer(); }
+        }
+
+        /// <summary>The 600 allocated to the invoice and saved.</summary>
+        private static void Affecter(Form ecran, string compte, string numero)
+        {
+            Encaisser(ecran, compte);
+            var facture = Session.Champ<DsSsModele>(ecran, "dsSsModele").FactureAffectable.Single(r => r.NumFacture.Trim() == numero);
+            facture.Affectation = 600m;
+            facture.EndEdit();
+            Session.Appeler(ecran, "btnValider1_Click");
+        }
+
+        /// <summary>The VAT rows of the last receipt or payment saved: amount, rate, VAT account, TypeReleve.</summary>
+        private static string Tva()
+        {
+            return Convert.ToString(Session.Sql("select string_agg(cast(MontantTva as varchar) + ' ' + cast(TauxTva as varchar) + ' ' + isnull(CompteTva, '') + ' ' + cast(TypeReleve as varchar), '; ') from MouvementTva where IdOrigineEncaisRegl = (select max(IdEncaisReglNC) from EncaisRegl where NumDocument = 'T-EX3')"));
+        }
+
+        [Fact]
+        public void BanqueEtCaisse_LaTvaDuReglementVientDesLignesDeSaFactureClientOuFournisseur()
+        {
+            Session.Demo();
+            Nettoyer();
+            try
+            {
+                Facture("T-EXF1", new DateTime(2026, 2, 1));
+                FactureFournisseur("T-EXF4");
+                foreach (var reglement in new[] { new[] { "3421000001", "T-EXF1", "100.00 20.00 4455100000 1" }, new[] { "4411000001", "T-EXF4", "100.00 20.00 3455200000" } })
+                    foreach (Form ecran in new Form[] { new FrmSsBanque(), new FrmSaisieCaisse() })
+                    {
+                        using (new Dialogues())
+                        using (ecran)
+                            Affecter(ecran, reglement[0], reglement[1]);
+                        Assert.StartsWith(reglement[2], Tva());
+                    }
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
+        public void SuppressionEncaissements_LEncaissementSupprimeEmporteLeDetailDeSonAffectation()
+        {
+            Session.Demo();
+            Nettoyer();
+            try
+            {
+                Facture("T-EXF3", new DateTime(2026, 2, 10));
+                using (new Dialogues())
+                using (var ecran = new FrmSaisieCaisse())
+                    Affecter(ecran, "3421000001", "T-EXF3");
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3'"));
+                using (var ecran = new global::Gestion.FrmRapprEncaissementFactSuppresion())
+                {
+                    ecran.Show();
+                    ecran.Supprimer(id, 50);
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from DetAffectFact where IdOrigineEncaisRegl = @p0 and OrigineEncaisRegl = 50", id)));
             }
             finally { Nettoyer(); }
         }
