@@ -160,7 +160,7 @@ namespace Infragistics.Win.UltraWinGrid
             try { row.ListObject = bl.AddNew(); } finally { inserting = null; }
             cache[KeyOf(row.ListObject)] = row;
             if (parent != null) Adding = bl;
-            row.IsTemplate = false;
+            row.IsTemplate = false; row.IsAddRow = true;   // an add row until committed, even one whose template the screen cancelled (CancelRowUpdate) or the grid left
             foreach (var c in row.Cells.Created) if (c.Column.IsBound && c.Written) c.Store(c.Proposed);   // the values proposed go with it
             Grid.Version++;
             Grid.RaiseAfterRowInsert(new RowEventArgs(row));

@@ -63,6 +63,44 @@ namespace Cg.Tests.Ecritures
             finally { Nettoyer(); }
         }
 
+        /// <summary>A group left unbalanced through Valider's box (OK saves it as it is), then completed by its balancing line
+        /// typed on the lines' add row: the next Valider saves that line too (the add row hands it to the table).</summary>
+        [Fact]
+        public void MouvementsGroupes_LigneTapeeApresLaBoiteDuGroupeNonEquilibreEstEnregistree()
+        {
+            Session.Demo();
+            Nettoyer();
+            try
+            {
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmMvtGroupés())
+                {
+                    var vues = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
+                    var lignes = vues[1];
+                    Saisie.Vue(ecran, "ultraGrid1");
+                    Saisie.Taper(vues[0], 0, "LibOpr", "Test groupe");
+                    Saisie.Taper(vues[0], 0, "NumPiece", "G1");
+                    Saisie.Taper(lignes, 0, "Compte", "6125000000");
+                    Saisie.Taper(lignes, 0, "Debit", "100");
+                    Saisie.Presser(lignes, Keys.Return);
+                    Saisie.Presser(lignes, Keys.Return);   // to the next line, stamped with the group's label, date and piece
+                    var valider = Session.Champ<Button>(ecran, "btnValider");
+                    valider.Focus();   // the click on Valider takes the focus from the lines
+                    valider.PerformClick();
+                    Assert.Contains(dialogues.Textes, t => t.Contains("non equilibr"));
+                    lignes.Focus();
+                    Application.DoEvents();
+                    Saisie.Taper(lignes, 1, "Compte", "4411000002");
+                    Saisie.Taper(lignes, 1, "Credit", "100");
+                    valider.Focus();
+                    valider.PerformClick();
+                    Assert.Single(dialogues.Textes);
+                }
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'G1' and Compte in ('6125000000', '4411000002')")));
+            }
+            finally { Nettoyer(); }
+        }
+
         /// <summary>Opens Mouvements-Groupés, types the group "Test groupe" G1 in the first band, its lines with
         /// <paramref name="taperLignes"/> in the lines' view, then Valider: no box.</summary>
         private static void Grouper(Action<DataGridView> taperLignes)

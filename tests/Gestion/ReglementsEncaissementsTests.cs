@@ -179,6 +179,45 @@ namespace Cg.Tests.Gestion
             finally { Vider("T-AF3"); }
         }
 
+        /// <summary>Acomptes fournisseurs: the account left empty on the deposits' add row is refused (its box), then the line
+        /// typed on the same add row is saved by Valider.</summary>
+        [Fact]
+        public void AcomptesFournisseurs_LaLigneTapeeApresLeCompteVideEstEnregistree()
+        {
+            Session.Demo();
+            Vider("T-AF4");
+            try
+            {
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, 'T-AF4', 700, 50)", new DateTime(2026, 3, 15), Fournisseur);
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmScAcompte { TypeCompte = "Fournisseurs" })
+                {
+                    var lignes = Acomptes(ecran, "T-AF4");
+                    Saisie.Cliquer(lignes, lignes.GetCellDisplayRectangle(lignes.Columns["CompteTva"].Index, 0, false));
+                    Saisie.Presser(lignes, Keys.Tab);
+                    Assert.Contains(dialogues.Textes, t => t.Contains("Compte ne doit pas"));
+                    Saisie.Taper(lignes, 0, "CompteTva", "3455200000");
+                    Saisie.Taper(lignes, 0, "MontantTtc", "600");
+                    Session.Champ<Control>(ecran, "btnValider1").Focus();
+                    Session.Appeler(ecran, "btnValider_Click");
+                }
+                Assert.Equal(600m, Convert.ToDecimal(Session.Sql("select sum(MontantTtc) from MvtAcompte where IdOrigineReglEnc = (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-AF4')")));
+            }
+            finally { Vider("T-AF4"); }
+        }
+
+        /// <summary>Shows Acomptes fournisseurs with the payment <paramref name="numero"/> clicked: the view of its deposit lines.</summary>
+        private static DataGridView Acomptes(FrmScAcompte ecran, string numero)
+        {
+            var reglements = Saisie.Vue(ecran, "ultraGrid1");
+            var i = reglements.Rows.Cast<DataGridViewRow>().First(r => r.Tag is UltraGridRow && ((UltraGridRow)r.Tag).Cells["NumDocument"].Text == numero).Index;
+            Saisie.Cliquer(reglements, reglements.GetCellDisplayRectangle(reglements.Columns["NumDocument"].Index, i, false));
+            var lignes = Session.Champ<GridBase>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ElementAt(1);
+            lignes.Focus();
+            Application.DoEvents();
+            return lignes;
+        }
+
         [Fact]
         public void Encaissements_LaCelluleDUnEncaissementEnregistreSActive()
         {
