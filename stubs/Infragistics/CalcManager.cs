@@ -1,6 +1,6 @@
 // Stand-in for Infragistics.Win.UltraWinCalcManager and Infragistics.Win.CalcEngine: the calc
 // manager that the grids and combos point at, and the evaluation of the formulas the code writes
-// on columns and summaries ([Column], [Summary()], sum( [../childBand/column] ), + - * /).
+// on columns and summaries ([Column], [Summary()], [../childBand/Summary()], sum( [../childBand/column] ), + - * /).
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -55,7 +55,8 @@ namespace Infragistics.Win.CalcEngine
         }
 
         /// <summary>A column formula for one row: [Col] is the row's cell, [Summary()] a summary of the row's collection,
-        /// sum( [../band/col] ) the sum of that column over the row's child rows of that band.</summary>
+        /// [../band/Summary()] that band's summary over the row's child rows, sum( [../band/col] ) the sum of that column over
+        /// the row's child rows of that band.</summary>
         internal static object ForRow(string formula, UltraGridRow row)
         {
             var expr = formula;
@@ -66,6 +67,13 @@ namespace Infragistics.Win.CalcEngine
             expr = Regex.Replace(expr, @"\[([^\]\(]+)\(\)\]", m =>
             {
                 var key = m.Groups[1].Value.Trim();
+                // [../band/Key()]: the summary Key of that child band over the row's child rows
+                var path = key.Split('/');
+                if (path.Length == 3 && path[0].Trim() == "..")
+                {
+                    var cb = row.ChildBands.FirstOrDefault(c => string.Equals(c.Key, path[1].Trim(), StringComparison.OrdinalIgnoreCase));
+                    return Lit(cb != null && cb.Band.Summaries.Exists(path[2].Trim()) ? Num(SummaryValue.Compute(cb.Band.Summaries[path[2].Trim()], cb.Rows)) : 0m);
+                }
                 return row.Band.Summaries.Exists(key) ? Lit(Num(SummaryValue.Compute(row.Band.Summaries[key], row.ParentCollection))) : "0";
             });
             expr = Regex.Replace(expr, @"\[([^\]]+)\]", m => Lit(Num(CellOf(row, m.Groups[1].Value.Trim()))));

@@ -406,8 +406,8 @@ namespace Infragistics.Win.UltraWinGrid
                 else
                     try { v = Column.Property.GetValue(Row.ListObject) ?? (Row.ListObject is DataRowView ? DBNull.Value : null); }
                     catch (Exception) { v = DBNull.Value; }
-                // a formula column shows the formula's value: unbound, or bound to a column that its source leaves empty
-                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null && (!Column.IsBound || v is DBNull))
+                // a formula column shows the formula's value, over what its source gives
+                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null)
                     try { return Infragistics.Win.CalcEngine.GridFormula.ForRow(Column.Formula, Row); } catch (Exception) { return DBNull.Value; }
                 return v;
             }

@@ -206,6 +206,34 @@ namespace Cg.Tests.Gestion
             finally { Vider("T-AF4"); }
         }
 
+        /// <summary>Acomptes fournisseurs: a payment of 700 holding 600 of deposits shows them (Acomptes, Solde: the designer's
+        /// formulas over its deposit lines), proposes the 100 left to a new line and refuses 700 more.</summary>
+        [Fact]
+        public void AcomptesFournisseurs_UnReglementRefuseDesAcomptesAuDelaDeSonMontant()
+        {
+            Session.Demo();
+            Vider("T-AF5");
+            try
+            {
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, 'T-AF5', 700, 50)", new DateTime(2026, 3, 15), Fournisseur);
+                Session.Sql("insert into MvtAcompte (IdOrigineReglEnc, OrigineReglEnc, CompteTva, TauxTva, MontantTtc, MontantTva, MontantHt) select IdEncaisReglNC, 50, '3455200000', 20, 600, 100, 500 from EncaisRegl where NumDocument = 'T-AF5'");
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmScAcompte { TypeCompte = "Fournisseurs" })
+                {
+                    var lignes = Acomptes(ecran, "T-AF5");
+                    var reglement = Ligne(Session.Champ<GridBase>(ecran, "ultraGrid1"), "NumDocument", "T-AF5");
+                    Assert.Equal(600m, Convert.ToDecimal(reglement.Cells["Acomptes"].Value));
+                    Assert.Equal(100m, Convert.ToDecimal(reglement.Cells["Solde"].Value));
+                    Saisie.Taper(lignes, 1, "CompteTva", "3455200000");
+                    Saisie.Taper(lignes, 1, "MontantTtc", "700");
+                    Assert.Contains(dialogues.Textes, t => t.Contains("Accomptes Supérieurs"));
+                    Session.Appeler(ecran, "btnValider_Click");
+                }
+                Assert.Equal(600m, Convert.ToDecimal(Session.Sql("select sum(MontantTtc) from MvtAcompte where IdOrigineReglEnc = (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-AF5')")));
+            }
+            finally { Vider("T-AF5"); }
+        }
+
         /// <summary>Shows Acomptes fournisseurs with the payment <paramref name="numero"/> clicked: the view of its deposit lines.</summary>
         private static DataGridView Acomptes(FrmScAcompte ecran, string numero)
         {
