@@ -87,13 +87,18 @@ namespace Ecritures
                 if (FacRow.Cells["NumFacture"].Text != "Acompte")
                 {
                     // As Tva > Génération does, the amount allocated to the invoice is spread over its lines in turn: a line
-                    // paid in full gives its own amounts, a line paid in part the VAT that its rate takes out of what is left.
+                    // paid in full gives what earlier receipts left of it, a line paid in part the VAT that its rate takes out
+                    // of what is left.
                     decimal val = Convert.ToDecimal(FacRow.Cells["Encaisse"].Value);
                     foreach (UltraGridRow tvaRow in FacRow.ChildBands[0].Rows)
                     {
                         if (val == 0) break;
                         decimal ht = Convert.ToDecimal(tvaRow.Cells["MontantHt"].Value), tva = Convert.ToDecimal(tvaRow.Cells["MontantTva"].Value);
                         decimal taux = Convert.ToDecimal(tvaRow.Cells["TauxTva"].Value);
+                        decimal[] pris = Pris(Convert.ToInt32(tvaRow.Cells["IdMvtFacture"].Value), FacRow);
+                        ht -= pris[0];
+                        tva -= pris[1];
+                        if (ht + tva == 0) continue;
                         if (val < ht + tva)
                         {
                             tva = decimal.Round((val * taux) / (100 + taux), 2);
@@ -105,6 +110,9 @@ namespace Ecritures
                         DsIntegrationTva.MouvementTvaRow MtvRow = NvlLigne(row, FacRow);
                         MtvRow.IdOrigineFactureAvoir = Convert.ToInt32(tvaRow.Cells["IdOrigine"].Value);
                         MtvRow.OrigineFactureAvoir = Convert.ToInt16(tvaRow.Cells["Origine"].Value);
+                        // The invoice, as Tva > Génération's rows name it for the statements and reports.
+                        MtvRow["IdOrigineFacture"] = MtvRow.IdOrigineFactureAvoir;
+                        MtvRow["OrigineFacture"] = MtvRow.OrigineFactureAvoir;
                         MtvRow.IdMvtFacture = Convert.ToInt32(tvaRow.Cells["IdMvtFacture"].Value);
                         MtvRow.NatureMarchandise = tvaRow.Cells["NatureMarchandise"].Text;
                         MtvRow.MontantHt = ht;
@@ -139,7 +147,7 @@ namespace Ecritures
 
             // All new rows are written in one Update after both branches have run.
             mouvementTvaTableAdapter.Update(dsIntegrationTva.MouvementTva);
-
+            Generation(row, true);
 
         }
         /// <summary>
@@ -158,6 +166,11 @@ namespace Ecritures
             MtvRow.IdOrigineEncaisRegl = Convert.ToInt32(facRow.Cells["IdOrigineAvrReglEnc"].Text);
             MtvRow.OrigineEncaisRegl = Convert.ToInt16(facRow.Cells["OrigineAvrReglEnc"].Text);
             MtvRow.Compte = CompteRow.Compte;
+            // The VAT account is also the row's CompteTva, which Ecritures > TVA totals; the customer's name and fiscal id
+            // are the receipt's, as the declaration and the reports read them.
+            MtvRow["CompteTva"] = CompteRow.Compte;
+            MtvRow["Intitule"] = row.Cells["Intitule"].Value;
+            MtvRow["NumId"] = row.Cells["NumId"].Value;
             MtvRow.LigneTva = CompteRow.LigneTva;
             MtvRow.TauxTva = CompteRow.TauxTva;
             return MtvRow;
@@ -183,6 +196,45 @@ namespace Ecritures
             ultraGrid1.UpdateData();
 
             mouvementTvaTableAdapter.Update(dsIntegrationTva.MouvementTva);
+            Generation(row, false);
+        }
+
+        /// <summary>
+        /// What the other receipts' VAT rows already took of an invoice line (HT, VAT): it is no longer due on it.
+        /// </summary>
+        private decimal[] Pris(int idMvtFacture, UltraGridRow facRow)
+        {
+            SqlCommand cmd = new SqlCommand("SELECT ISNULL(SUM(MontantHt), 0), ISNULL(SUM(MontantTva), 0) FROM MouvementTva WHERE TypeReleve = 1 AND IdMvtFacture = @IdMvtFacture"
+                + " AND NOT (IdOrigineEncaisRegl = @IdOrigineEncaisRegl AND OrigineEncaisRegl = @OrigineEncaisRegl)", GcConnection);
+            cmd.Parameters.AddWithValue("@IdMvtFacture", idMvtFacture);
+            cmd.Parameters.AddWithValue("@IdOrigineEncaisRegl", Convert.ToInt32(facRow.Cells["IdOrigineAvrReglEnc"].Value));
+            cmd.Parameters.AddWithValue("@OrigineEncaisRegl", Convert.ToInt16(facRow.Cells["OrigineAvrReglEnc"].Value));
+            GcConnection.Open();
+            try
+            {
+                using (SqlDataReader r = cmd.ExecuteReader())
+                {
+                    r.Read();
+                    return new decimal[] { r.GetDecimal(0), r.GetDecimal(1) };
+                }
+            }
+            finally { GcConnection.Close(); }
+        }
+
+        /// <summary>
+        /// Sets the receipt's GenerationTva, which Tva > Génération and its cancellation read, so that a receipt's VAT is
+        /// written by one side only; a cancellation also drops the allocations that Tva > Génération kept for it.
+        /// </summary>
+        private void Generation(UltraGridRow row, bool generee)
+        {
+            SqlCommand cmd = new SqlCommand("UPDATE EncaisRegl SET GenerationTva = @GenerationTva WHERE IdEncaisReglNC = @Id AND Origine = @Origine", GcConnection);
+            if (!generee) cmd.CommandText += "; DELETE FROM DetAffectFact WHERE IdOrigineEncaisRegl = @Id AND OrigineEncaisRegl = @Origine";
+            cmd.Parameters.AddWithValue("@GenerationTva", generee);
+            cmd.Parameters.AddWithValue("@Id", Convert.ToInt32(row.Cells["IdEncaisReglNC"].Value));
+            cmd.Parameters.AddWithValue("@Origine", Convert.ToInt16(row.Cells["Origine"].Value));
+            GcConnection.Open();
+            try { cmd.ExecuteNonQuery(); }
+            finally { GcConnection.Close(); }
         }
 
         private void btnRecherche1_Click(object sender, EventArgs e)

@@ -11,7 +11,10 @@ namespace TVA
             Name = "RelverVente";
             Text = "Relevé des Ventes";
             Edition = true;
-            Requete = "SELECT T.MoisDeclaration, T.NumFacture, T.NumDocument, T.Compte, T.Intitule, T.NumId, T.NatureMarchandise, T.ModeEncaisRegl, T.LigneTva, T.TauxTva, T.MontantHt, T.MontantTva, T.Prorata FROM MouvementTva T WHERE (T.TypeReleve = 1) AND (T.MoisDeclaration BETWEEN dbo.periode(@DateDebut) AND dbo.periode(@DateFin)) ORDER BY T.MoisDeclaration, T.Compte, T.NumFacture";
+            // The invoice's number and the receipt's document and mode are read from them, as Relevé Achats reads them;
+            // a row without prorata counts at 100, as the SIMPL-TVA export counts it.
+            Requete = "SELECT T.MoisDeclaration, ISNULL(T.NumFacture, F.NumFacture) AS NumFacture, ISNULL(T.NumDocument, E.NumDocument) AS NumDocument, T.Compte, T.Intitule, T.NumId, T.NatureMarchandise, ISNULL(T.ModeEncaisRegl, E.ModeEncaisRegl) AS ModeEncaisRegl, T.LigneTva, T.TauxTva, T.MontantHt, T.MontantTva, ISNULL(T.Prorata, 100) AS Prorata FROM MouvementTva T "
+                + "LEFT OUTER JOIN EFacClient F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture LEFT OUTER JOIN EncaisRegl E ON E.IdEncaisReglNC = T.IdOrigineEncaisRegl AND E.Origine = T.OrigineEncaisRegl WHERE (T.TypeReleve = 1) AND (T.MoisDeclaration BETWEEN dbo.periode(@DateDebut) AND dbo.periode(@DateFin)) ORDER BY T.MoisDeclaration, T.Compte, NumFacture";
         }
     }
 }

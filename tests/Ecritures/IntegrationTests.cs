@@ -697,6 +697,84 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(ViderTva); }
         }
 
+        [Fact]
+        public void TvaDesEncaissements_GenereeIciNEstPlusOfferteATvaGenerationQuApresAnnulation()
+        {
+            Session.Demo();
+            Session.Sql(ViderTva);
+            try
+            {
+                int enc = Encaissement("TSTENC56", "3421000001", new DateTime(2026, 1, 15), null, Facture("TSTFA56", 1000, 20), 10, 1200);
+                Func<bool> offert = () =>
+                {
+                    using (var gen = new global::TVA.FrmGenTvaEncaissement())
+                    {
+                        gen.Show();
+                        Session.Champ<Button>(gen, "btnRecherche1").PerformClick();
+                        return Session.Champ<global::TVA.DsGenTvaEncaissement>(gen, "dsGenTvaEncaissement").EncaisRegl.Select("IdEncaisReglNC = " + enc).Length > 0;
+                    }
+                };
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    Generer(ecran);
+                    Assert.False(offert());
+                    Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + enc)[0]["Integration"] = false;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.True(offert());
+            }
+            finally { Session.Sql(ViderTva); }
+        }
+
+        [Fact]
+        public void TvaDesEncaissements_LeSecondEncaissementNePrendQueCeQueLePremierALaisse()
+        {
+            Session.Demo();
+            Session.Sql(ViderTva);
+            try
+            {
+                int fa = Facture("TSTFA57", 200, 10, 800, 20);
+                int enc = Encaissement("TSTENC57", "3421000001", new DateTime(2026, 1, 15), null, fa, 10, 600);
+                int chq = Encaissement("TSTENC58", "3421000001", new DateTime(2026, 1, 20), new DateTime(2026, 2, 15), fa, 10, 580);
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    Generer(ecran);
+                    Session.Champ<ComboBox>(ecran, "cmbPeriode").Text = "2";
+                    Generer(ecran);
+                }
+                Assert.Equal(83.33m, Convert.ToDecimal(Session.Sql("select sum(MontantTva) from MouvementTva where IdOrigineEncaisRegl = @p0", enc)));
+                Assert.Equal(96.67m, Convert.ToDecimal(Session.Sql("select sum(MontantTva) from MouvementTva where IdOrigineEncaisRegl = @p0", chq)));
+            }
+            finally { Session.Sql(ViderTva); }
+        }
+
+        [Fact]
+        public void TvaDesEncaissements_ListeesParLIntegrationTvaAvecLeClient()
+        {
+            Session.Demo();
+            Session.Sql(ViderTva);
+            try
+            {
+                int enc = Encaissement("TSTENC59", "3421000001", new DateTime(2026, 1, 15), null, Facture("TSTFA59", 1000, 20), 10, 1200);
+                Session.Sql("update EncaisRegl set NumId = '40123451' where IdEncaisReglNC = @p0", enc);
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    Generer(ecran);
+                }
+                Assert.Equal("Client Alpha|40123451", Session.Sql("select Intitule + '|' + NumId from MouvementTva where IdOrigineEncaisRegl = @p0", enc));
+                using (var ecran = new FrmIntegrationMvtTva())
+                {
+                    ecran.Show();
+                    var lignes = Session.Champ<DataSet>(ecran, "Donnees").Tables["Mouvement"].Select("IdOrigine = 202601 and Compte = '4455100000'");
+                    Assert.Equal(200m, lignes.Single()["Debit"]);
+                }
+            }
+            finally { Session.Sql(ViderTva); }
+        }
+
         /// <summary>Cancels one document's integration through a cancellation screen, as the user ticks it.</summary>
         private static void Annuler(FrmAnnIntegrationDoc ecran, string cle, int id)
         {

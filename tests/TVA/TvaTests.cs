@@ -380,6 +380,29 @@ namespace Cg.Tests.TVA
         }
 
         [Fact]
+        public void ReleveVentes_LaFactureLeDocumentLeModeEtLeProrataDuReglementGenere()
+        {
+            Demo.Session();
+            ClasseStatic.Declaration = 1;
+            Nettoyer("T-TV8");
+            try
+            {
+                GenererReglementClient("T-TV8", 600m);
+                using (var ecran = new RelverVente())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    var l = (ecran.Controls.OfType<GridBase>().Single().DataSource as System.Data.DataSet).Tables["Lignes"].Select("NumDocument = 'T-TV8'").Single();
+                    Assert.Equal(new object[] { "T-TV8", 20, 100m }, new object[] { l["NumFacture"], Convert.ToInt32(l["ModeEncaisRegl"]), Convert.ToDecimal(l["Prorata"]) });
+                }
+            }
+            finally
+            {
+                Nettoyer("T-TV8");
+            }
+        }
+
+        [Fact]
         public void RecapTva_TotaliseLaTvaCollecteeDeLaPeriode()
         {
             Demo.Session();
