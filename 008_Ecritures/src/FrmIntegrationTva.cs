@@ -165,10 +165,10 @@ namespace Ecritures
             MtvRow.MoisDeclaration = DateFin.Year * 100 + DateFin.Month;
             MtvRow.IdOrigineEncaisRegl = Convert.ToInt32(facRow.Cells["IdOrigineAvrReglEnc"].Text);
             MtvRow.OrigineEncaisRegl = Convert.ToInt16(facRow.Cells["OrigineAvrReglEnc"].Text);
-            MtvRow.Compte = CompteRow.Compte;
-            // The VAT account is also the row's CompteTva, which Ecritures > TVA totals; the customer's name and fiscal id
-            // are the receipt's, as the declaration and the reports read them.
+            // As Tva > Génération writes them: the VAT account in CompteTva, which Ecritures > TVA totals, and the
+            // customer's account, name and fiscal id, which the declaration and the reports read.
             MtvRow["CompteTva"] = CompteRow.Compte;
+            MtvRow.Compte = row.Cells["CompteClient"].Text;
             MtvRow["Intitule"] = row.Cells["Intitule"].Value;
             MtvRow["NumId"] = row.Cells["NumId"].Value;
             MtvRow.LigneTva = CompteRow.LigneTva;
@@ -329,8 +329,8 @@ namespace Ecritures
 
         private void ultraGrid1_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)
         {
-            // The VAT rows hold their VAT account in Compte (NvlLigne).
-            if (e.Cell.Column.Key == "Compte")
+            // The VAT rows hold their VAT account in CompteTva (NvlLigne).
+            if (e.Cell.Column.Key == "CompteTva")
             {
                 // An account is accepted only if it is among the accounts loaded at startup.
                 if (dsIntegrationTva.PlanComptable.FindByCompte(e.Cell.Text) == null)

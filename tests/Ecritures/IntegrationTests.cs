@@ -668,7 +668,7 @@ namespace Cg.Tests.Ecritures
                     var tva = grille.Controls.OfType<DataGridView>().Single(v => v.Visible && v.Columns.Contains("PeriodeTvaReport"));
                     Assert.Equal(2, tva.Rows.Count);
                     tva.Focus();
-                    Saisie.Taper(tva, 0, "Compte", "4455999999");
+                    Saisie.Taper(tva, 0, "CompteTva", "4455999999");
                     Assert.Contains("Compte Inexistant", boites.Textes);
                     for (int i = 0; i < 2; i++)
                     {
@@ -679,7 +679,7 @@ namespace Cg.Tests.Ecritures
                     Application.DoEvents();
                     Session.Appeler(ecran, "btnValider1_Click");
                 }
-                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0 and PeriodeTvaReport = 5 and ExerciceTvaReport = 2026 and Compte <> '4455999999'", enc)));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0 and PeriodeTvaReport = 5 and ExerciceTvaReport = 2026 and CompteTva <> '4455999999'", enc)));
                 string lignes = "IDMouvementTva in (" + Session.Sql("select min(IDMouvementTva) from MouvementTva where IdOrigineEncaisRegl = @p0", enc) + ", "
                     + Session.Sql("select max(IDMouvementTva) from MouvementTva where IdOrigineEncaisRegl = @p0", enc) + ") and PeriodeTvaReport = 5";
                 // the rows carried over are printed by EditionReportTva and listed by Tva > Contrôles > Reports for the year
@@ -783,7 +783,7 @@ namespace Cg.Tests.Ecritures
                     ecran.Show();
                     Generer(ecran);
                 }
-                Assert.Equal("Client Alpha|40123451", Session.Sql("select Intitule + '|' + NumId from MouvementTva where IdOrigineEncaisRegl = @p0", enc));
+                Assert.Equal("3421000001|Client Alpha|40123451", Session.Sql("select Compte + '|' + Intitule + '|' + NumId from MouvementTva where IdOrigineEncaisRegl = @p0", enc));
                 using (var ecran = new FrmIntegrationMvtTva())
                 {
                     ecran.Show();
