@@ -598,6 +598,7 @@ namespace Cg.Tests.Ecritures
         }
 
         private const string ViderTva = "delete from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument like 'TSTENC5%'); "
+            + "delete from DetAffectFact where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument like 'TSTENC5%'); "
             + "delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument like 'TSTENC5%'); "
             + "delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture like 'TSTFA5%'); delete from EFacClient where NumFacture like 'TSTFA5%'; "
             + "delete from EncaisRegl where NumDocument like 'TSTENC5%'";
@@ -690,7 +691,7 @@ namespace Cg.Tests.Ecritures
                     var tva = grille.Controls.OfType<DataGridView>().Single(v => v.Visible && v.Columns.Contains("PeriodeTvaReport"));
                     Assert.Equal(2, tva.Rows.Count);
                     tva.Focus();
-                    Saisie.Taper(tva, 0, "Compte", "4455999999");
+                    Saisie.Taper(tva, 0, "CompteTva", "4455999999");
                     Assert.Contains("Compte Inexistant", boites.Textes);
                     for (int i = 0; i < 2; i++)
                     {
@@ -701,7 +702,7 @@ namespace Cg.Tests.Ecritures
                     Application.DoEvents();
                     Session.Appeler(ecran, "btnValider1_Click");
                 }
-                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0 and PeriodeTvaReport = 5 and ExerciceTvaReport = 2026 and Compte <> '4455999999'", enc)));
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0 and PeriodeTvaReport = 5 and ExerciceTvaReport = 2026 and CompteTva <> '4455999999'", enc)));
                 string lignes = "IDMouvementTva in (" + Session.Sql("select min(IDMouvementTva) from MouvementTva where IdOrigineEncaisRegl = @p0", enc) + ", "
                     + Session.Sql("select max(IDMouvementTva) from MouvementTva where IdOrigineEncaisRegl = @p0", enc) + ") and PeriodeTvaReport = 5";
                 // the rows carried over are printed by EditionReportTva and listed by Tva > Contrôles > Reports for the year
@@ -715,6 +716,102 @@ namespace Cg.Tests.Ecritures
                     reports.Show();
                     reports.Rechercher();
                     Assert.Equal(2, Session.Champ<DataSet>(reports, "Donnees").Tables["Lignes"].Select(lignes).Length);
+                }
+            }
+            finally { Session.Sql(ViderTva); }
+        }
+
+        [Fact]
+        public void TvaDesEncaissements_GenereeIciNEstPlusOfferteATvaGenerationQuApresAnnulation()
+        {
+            Session.Demo();
+            Session.Sql(ViderTva);
+            try
+            {
+                int enc = Encaissement("TSTENC56", "3421000001", new DateTime(2026, 1, 15), null, Facture("TSTFA56", 1000, 20), 10, 1200);
+                Func<bool> offert = () =>
+                {
+                    using (var gen = new global::TVA.FrmGenTvaEncaissement())
+                    {
+                        gen.Show();
+                        Session.Champ<Button>(gen, "btnRecherche1").PerformClick();
+                        return Session.Champ<global::TVA.DsGenTvaEncaissement>(gen, "dsGenTvaEncaissement").EncaisRegl.Select("IdEncaisReglNC = " + enc).Length > 0;
+                    }
+                };
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    Generer(ecran);
+                    Assert.False(offert());
+                    Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + enc)[0]["Integration"] = false;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.True(offert());
+            }
+            finally { Session.Sql(ViderTva); }
+        }
+
+        [Fact]
+        public void TvaDesEncaissements_LeSecondEncaissementNePrendQueCeQueLePremierALaisse()
+        {
+            Session.Demo();
+            Session.Sql(ViderTva);
+            try
+            {
+                int fa = Facture("TSTFA57", 200, 10, 800, 20);
+                int enc = Encaissement("TSTENC57", "3421000001", new DateTime(2026, 1, 15), null, fa, 10, 600);
+                int chq = Encaissement("TSTENC58", "3421000001", new DateTime(2026, 1, 20), new DateTime(2026, 2, 15), fa, 10, 580);
+                Func<decimal> tvaChq = () => Convert.ToDecimal(Session.Sql("select sum(MontantTva) from MouvementTva where IdOrigineEncaisRegl = @p0", chq));
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    Generer(ecran);
+                }
+                Assert.Equal(83.33m, Convert.ToDecimal(Session.Sql("select sum(MontantTva) from MouvementTva where IdOrigineEncaisRegl = @p0", enc)));
+                // the cheque generated by Tva > Génération, then cancelled there and generated here in February
+                foreach (Form ecran in new Form[] { new global::TVA.FrmGenTvaEncaissement(), new global::TVA.FrmAnnGenTvaEncaissement() })
+                    using (new Dialogues())
+                    using (ecran)
+                    {
+                        ecran.Show();
+                        Session.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                        var ligne = Session.Champ<DllBase.GridBase>(ecran, "GridEncaiss").Rows.First(r => r.Cells["NumDocument"].Text == "TSTENC58");
+                        ligne.Cells[ecran is global::TVA.FrmGenTvaEncaissement ? "GenerationTva" : "Annuler"].Value = true;
+                        ligne.Update();
+                        Session.Champ<Button>(ecran, "btnValider1").PerformClick();
+                        if (ecran is global::TVA.FrmGenTvaEncaissement) Assert.Equal(96.67m, tvaChq());
+                    }
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    Session.Champ<ComboBox>(ecran, "cmbPeriode").Text = "2";
+                    Generer(ecran);
+                }
+                Assert.Equal(96.67m, tvaChq());
+            }
+            finally { Session.Sql(ViderTva); }
+        }
+
+        [Fact]
+        public void TvaDesEncaissements_ListeesParLIntegrationTvaAvecLeClient()
+        {
+            Session.Demo();
+            Session.Sql(ViderTva);
+            try
+            {
+                int enc = Encaissement("TSTENC59", "3421000001", new DateTime(2026, 1, 15), null, Facture("TSTFA59", 1000, 20), 10, 1200);
+                Session.Sql("update EncaisRegl set NumId = '40123451' where IdEncaisReglNC = @p0", enc);
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    Generer(ecran);
+                }
+                Assert.Equal("3421000001|Client Alpha|40123451", Session.Sql("select Compte + '|' + Intitule + '|' + NumId from MouvementTva where IdOrigineEncaisRegl = @p0", enc));
+                using (var ecran = new FrmIntegrationMvtTva())
+                {
+                    ecran.Show();
+                    var lignes = Session.Champ<DataSet>(ecran, "Donnees").Tables["Mouvement"].Select("IdOrigine = 202601 and Compte = '4455100000'");
+                    Assert.Equal(200m, lignes.Single()["Debit"]);
                 }
             }
             finally { Session.Sql(ViderTva); }
