@@ -335,7 +335,14 @@ namespace Infragistics.Win.UltraWinGrid
                 return true;
             }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e) { bool r = false; Run(() => r = base.ProcessDataGridViewKey(e)); return r; }
-            protected override void OnMouseDown(MouseEventArgs e) { Run(() => base.OnMouseDown(e)); }
+            // A click gives the view the focus before it goes on, as in WinForms: Mono's, given as the click leaves another grid or a
+            // box in edit, is lost once their commit has run the screen's handlers, and the keys typed next went nowhere
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                var f = FindForm();
+                if (!ContainsFocus && f != null && !f.ContainsFocus && f.ActiveControl == this) Focus();
+                Run(() => base.OnMouseDown(e));
+            }
 
             // Mono's EndEdit takes the cell's editor out of the view while the form still holds it as its active control, so the form
             // gives the focus to its first control (its Leave, then its Validating as EndEdit focuses the view: a screen's journal

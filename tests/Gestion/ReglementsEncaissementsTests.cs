@@ -203,6 +203,42 @@ namespace Cg.Tests.Gestion
             finally { Vider("T-EC1"); }
         }
 
+        /// <summary>An allocation in edit in the invoices' grid, then a click straight into the receipts' add row: the receipts
+        /// hold the focus on their new line, so the account typed next starts the new receipt.</summary>
+        [Fact]
+        public void Encaissements_LeClicDesFacturesALaLigneAjoutLaisseLeFocusAuxEncaissements()
+        {
+            Session.Demo();
+            Vider("T-EC2");
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValAffectee, DifFacture, Integration) values ('T-EC2', @p0, @p1, 10, 2026, 500, 0, 0, 0)", new DateTime(2026, 3, 1), Client);
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, 'T-EC2', 500, 50)", new DateTime(2026, 3, 15), Client);
+                using (new Dialogues())
+                using (var ecran = new EncaissementClient())
+                {
+                    ecran.Show();
+                    Session.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 20;
+                    var grille = Session.Champ<GridBase>(ecran, "GridEncaissement");
+                    grille.ActiveRow = Ligne(grille, "NumDocument", "T-EC2");
+                    var factures = Session.Champ<GridBase>(ecran, "GridFacture").Controls.OfType<DataGridView>().First();
+                    factures.Focus();
+                    Application.DoEvents();
+                    int f = factures.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NumFacture"].Value).Trim() == "T-EC2").Index;
+                    Saisie.Cliquer(factures, factures.GetCellDisplayRectangle(factures.Columns["affectation"].Index, f, false));
+                    factures.BeginEdit(true);
+                    factures.EditingControl.Text = "500";
+                    var vue = grille.Controls.OfType<DataGridView>().First();
+                    // the focus that Mono's click gives the receipts first (Select(true, true)): the invoices' commit runs as it leaves them
+                    typeof(Control).GetMethod("Select", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(bool), typeof(bool) }, null).Invoke(vue, new object[] { true, true });
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["CompteClient"].Index, vue.Rows.Count - 1, false));
+                    Assert.True(vue.ContainsFocus);
+                    Assert.True(grille.ActiveRow.IsAddRow);
+                }
+            }
+            finally { Vider("T-EC2"); }
+        }
+
         [Fact]
         public void LiquidationEffets_ToutEtUneDateSaisieLiquidentApresLaRemiseOuLEscompte()
         {
