@@ -592,10 +592,25 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
             if (cell == null) return;
             filling = true; try { ActiveCell = cell; } finally { filling = false; }
+            if (ActiveCell != cell && Disabled(cell)) PassOver(view);
             // a cell that BeforeCellDeactivate keeps: it stays the current one, and shows what the screen left in it (a value undone)
             if (ActiveCell != cell) { Schedule(); BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
             // the activation that the screen gives the cell as it is entered (BeforeCellActivate) holds at once
             if (view.CurrentCell != null) view.CurrentCell.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band);
+        }
+
+        /// <summary>A disabled cell made current is passed over, as the grid's Tab passes it: the next cell (Shift+Tab: the one before)
+        /// that lets itself be activated is the active one.</summary>
+        void PassOver(DataGridView view)
+        {
+            int n = view.Columns.Count, step = (ModifierKeys & Keys.Shift) != 0 ? -1 : 1;
+            for (int k = view.CurrentCell.RowIndex * n + view.CurrentCell.ColumnIndex + step; k >= 0 && k < view.Rows.Count * n; k += step)
+            {
+                var c = CellAt(view, k / n, k % n);
+                if (c == null) return;
+                filling = true; try { ActiveCell = c; } finally { filling = false; }
+                if (ActiveCell == c || !Disabled(c)) return;
+            }
         }
 
         /// <summary>Entering the add row at the bottom commits the row left, then adds the row as a template: its cells are

@@ -93,11 +93,15 @@ namespace Infragistics.Win.UltraWinGrid
                 var e = new CancelableCellEventArgs(value);
                 if (value != null) RaiseBeforeCellActivate(e);
                 if (e.Cancel) return;
+                if (value != null && Disabled(value)) return;   // the activation that BeforeCellActivate leaves disables it
                 activeCell = value; Deactivated = null;
                 OnActiveChanged();
                 if (value != null) RaiseAfterCellActivate();
             }
         }
+
+        /// <summary>A cell that its own, its row's or its column's activation disables: the grid neither activates it nor tabs into it.</summary>
+        internal static bool Disabled(UltraGridCell c) { return c.Activation == Activation.Disabled || c.Row.Activation == Activation.Disabled || c.Column.CellActivation == Activation.Disabled; }
 
         internal bool Typing;   // the user's value goes to a cell: in the template, it inserts the row
         internal UltraGridCell Deactivated;   // the active cell whose BeforeCellDeactivate has let it go already

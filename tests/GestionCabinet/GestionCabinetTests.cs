@@ -98,6 +98,33 @@ namespace Cg.Tests.GestionCabinet
             finally { Nettoyer(); }
         }
 
+        /// <summary>Tab out of a saved collaborator's last cell passes over the next one's Matricule, which the screen disables on
+        /// saved rows (BeforeCellActivate): the next cell is its Nom, and no move says "Matricule Existe Deja".</summary>
+        [Fact]
+        public void Collaborateur_TabPasseLeMatriculeDesCollaborateursEnregistres()
+        {
+            Demo.Session();
+            Nettoyer();
+            try
+            {
+                Demo.Sql("CgTest", "insert into Personnel (Matricule, Nom, Prenom) values (@p0, 'Alaoui', 'Sara'), (@p1, 'Bennani', 'Omar')", "  T901", "  T902");
+                using (var d = new Dialogues())
+                using (var ecran = new FrmSasiPersonnel())
+                {
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
+                    int i = vue.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Matricule"].Value).Trim() == "T901").Index;
+                    i = i + 1 < vue.Rows.Count && Convert.ToString(vue.Rows[i + 1].Cells["Matricule"].Value).Trim() == "T902" ? i : i - 1;
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns.Count - 1, i, false));
+                    Saisie.Presser(vue, Keys.Tab);
+                    Saisie.Presser(vue, Keys.Tab);
+                    var grille = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1");
+                    Assert.Equal("Prenom", grille.ActiveCell.Column.Key);
+                    Assert.Empty(d.Textes);
+                }
+            }
+            finally { Nettoyer(); Demo.Sql("CgTest", "delete from Personnel where Matricule = @p0", "  T902"); }
+        }
+
         [Fact]
         public void Qualification_ValiderEnregistreLaQualification()
         {
