@@ -335,7 +335,14 @@ namespace Infragistics.Win.UltraWinGrid
                 return true;
             }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e) { bool r = false; Run(() => r = base.ProcessDataGridViewKey(e)); return r; }
-            protected override void OnMouseDown(MouseEventArgs e) { Run(() => base.OnMouseDown(e)); }
+            // A click gives the view the focus before it goes on, as in WinForms: Mono's, given as the click leaves another grid or a
+            // box in edit, is lost once their commit has run the screen's handlers, and the keys typed next went nowhere
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                var f = FindForm();
+                if (!ContainsFocus && f != null && !f.ContainsFocus && f.ActiveControl == this) Focus();
+                Run(() => base.OnMouseDown(e));
+            }
 
             // Mono's EndEdit takes the cell's editor out of the view while the form still holds it as its active control, so the form
             // gives the focus to its first control (its Leave, then its Validating as EndEdit focuses the view: a screen's journal
@@ -585,10 +592,25 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
             if (cell == null) return;
             filling = true; try { ActiveCell = cell; } finally { filling = false; }
+            if (ActiveCell != cell && Disabled(cell)) PassOver(view);
             // a cell that BeforeCellDeactivate keeps: it stays the current one, and shows what the screen left in it (a value undone)
             if (ActiveCell != cell) { Schedule(); BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
             // the activation that the screen gives the cell as it is entered (BeforeCellActivate) holds at once
             if (view.CurrentCell != null) view.CurrentCell.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band);
+        }
+
+        /// <summary>A disabled cell made current is passed over, as the grid's Tab passes it: the next cell (Shift+Tab: the one before)
+        /// that lets itself be activated is the active one.</summary>
+        void PassOver(DataGridView view)
+        {
+            int n = view.Columns.Count, step = (ModifierKeys & Keys.Shift) != 0 ? -1 : 1;
+            for (int k = view.CurrentCell.RowIndex * n + view.CurrentCell.ColumnIndex + step; k >= 0 && k < view.Rows.Count * n; k += step)
+            {
+                var c = CellAt(view, k / n, k % n);
+                if (c == null) return;
+                filling = true; try { ActiveCell = c; } finally { filling = false; }
+                if (ActiveCell == c || !Disabled(c)) return;
+            }
         }
 
         /// <summary>Entering the add row at the bottom commits the row left, then adds the row as a template: its cells are
