@@ -46,11 +46,14 @@ namespace Cg.Tests.Ecritures
             Integrer(30, "ZLIQ");
             // Liquidation, as Chèques en portefeuille > Liquidation records it
             Session.Sql("update EncaisRegl set Liquidation = 1, TypeComptabilisation = 34, DateLiquidation = @p0 where IdEncaisReglNC = @p1", new DateTime(2026, 5, 20), id);
+            // a cheque liquidated whose first stage was never posted: flagged, Tout leaves it and the rest posts
+            Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant, Liquidation, DateLiquidation) values (50, 34, 20, 'TSTLIQ3', @p0, '3421000001', 300, 1, @p0)", new DateTime(2026, 5, 20));
             Integrer(34, "1");
             Integrer(34, "1"); // searched again: the liquidation already integrated is no longer listed
             Assert.Equal(700m, Montant(id, "Credit", "5111000000"));
             Assert.Equal(700m, Montant(id, "Debit", "5141000000"));
             Assert.NotNull(Session.Sql("select DateIntegrationLiquidation from EncaisRegl where IdEncaisReglNC = @p0", id) as DateTime?);
+            Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTLIQ3'")));
         }
 
         /// <summary>Integrates the receipts of type <paramref name="type"/> with model <paramref name="modele"/>, as Intégration > Clients > Encaissements does.</summary>
@@ -86,10 +89,12 @@ namespace Cg.Tests.Ecritures
             Regler(50, "ZLIQ");
             // Liquidation, as Effets à payer > Liquidation records it
             Session.Sql("update EncaisRegl set Liquidation = 1, TypeComptabilisation = 54, DateLiquidation = @p0 where IdEncaisReglNC = @p1", new DateTime(2026, 5, 25), id);
+            Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteFournisseur, Montant, Liquidation, DateLiquidation) values (50, 54, 30, 'TSTLIQ4', @p0, '4411000001', 700, 1, @p0)", new DateTime(2026, 5, 25));
             Regler(54, "1");
             Regler(54, "1");
             Assert.Equal(450m, Montant(id, "Debit", "4415000000"));
             Assert.Equal(450m, Montant(id, "Credit", "5141000000"));
+            Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTLIQ4'")));
         }
 
         /// <summary>Integrates the payments of type <paramref name="type"/> with model <paramref name="modele"/>, as Intégration > Fournisseurs > Réglements does.</summary>
