@@ -401,7 +401,8 @@ namespace Ecritures
                     comptecontrepartie = CmbModele.SelectedRow.Cells["Compte"].Text;
 
                 // Types 31, 34, 41, 42 and 44 credit DernierCompte, the account the receipt was
-                // last posted to. The other types credit the customer account.
+                // last posted to (for 42 the model's discount account, for a discounted bill at 44
+                // the bills account). The other types credit the customer account.
                 if ((i == 31) || (i == 34) || (i == 41) || (i == 42) || (i == 44))
                     compte = row.DernierCompte;
                 else

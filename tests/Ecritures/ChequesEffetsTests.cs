@@ -87,6 +87,12 @@ namespace Cg.Tests.Ecritures
             return Convert.ToDecimal(Session.Sql("select isnull(sum(Debit), 0) from Mouvement where Origine = 50 and IdOrigine = @p0 and TypeIntegration = @p1 and Compte = @p2 and Journal = @p3", id, type, compte, journal));
         }
 
+        /// <summary>The balance (debit less credit) of document <paramref name="id"/>'s entries on an account, over all its stages.</summary>
+        private static decimal Solde(int id, string compte)
+        {
+            return Convert.ToDecimal(Session.Sql("select isnull(sum(Debit - Credit), 0) from Mouvement where Origine = 50 and IdOrigine = @p0 and Compte = @p1", id, compte));
+        }
+
         [Fact]
         public void ChequeALEncaissement_EffetsALEncaissementALEscompteEtLiquide_IntegresSurLeurModele()
         {
@@ -106,6 +112,10 @@ namespace Cg.Tests.Ecritures
             Assert.Equal(1800m, Debit(effet, 30, "5113000000", "  EF"));       // CompteEAE and JournalEAE
             Assert.Equal(2400m, Debit(escompte, 40, "5141000000", "  OD"));    // the bank, in JournalESC
             Assert.Equal(2400m, Debit(escompte, 60, "5520000000", "  BQ"));    // CompteESC, in the bank's journal
+            // the discount credits CompteESC against the bank, the liquidation clears it against the bills account
+            Assert.Equal(2400m, Solde(escompte, "5141000000"));
+            Assert.Equal(0m, Solde(escompte, "5520000000"));
+            Assert.Equal(0m, Solde(escompte, "3425000000"));
         }
 
         [Fact]
