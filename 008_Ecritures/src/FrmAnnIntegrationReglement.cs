@@ -132,6 +132,8 @@ namespace Ecritures
             row["DateIntegrationEncaissement"] = DBNull.Value;
             row["DateIntegrationEscompte"] = DBNull.Value;
             row["DateIntegrationDifEncaisRegl"] = DBNull.Value;
+            row["IntegrationImpaye"] = false;
+            row["DateIntegrationImpaye"] = DBNull.Value;
             row["IdCompteBancaire"] = DBNull.Value;
             // Ends the edit so the row shows as modified and the adapter update includes it.
             row.EndEdit();

@@ -280,6 +280,22 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(Vider); }
         }
 
+        /// <summary>A cheque whose unpaid stage was posted, cancelled on Annulation Globale: its unpaid stage is offered again.</summary>
+        [Fact]
+        public void ChequeImpayeIntegre_AnnulationGlobale_LibereLImpaye()
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant, Integration, DateIntegration, Impaye, DateImpaye, IntegrationImpaye, DateIntegrationImpaye) values (50, 33, 20, 'TSTENC5', @p0, '3421000001', 600, 1, @p0, 1, @p0, 1, @p0)", new DateTime(2026, 5, 4));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'"));
+                AnnulerGlobale(new FrmAnnIntegrationEncaiss(), id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from EncaisRegl where IdEncaisReglNC = @p0 and (IntegrationImpaye = 1 or DateIntegrationImpaye is not null)", id)));
+            }
+            finally { Session.Sql(Vider); }
+        }
+
         /// <summary>Cancels receipt or payment <paramref name="id"/> alone on an Annulation Globale screen, which lists it.</summary>
         private static void AnnulerGlobale(FrmAnnIntegrationReglement ecran, int id)
         {
