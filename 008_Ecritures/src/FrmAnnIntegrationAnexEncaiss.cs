@@ -13,7 +13,7 @@ namespace Ecritures
             ColDate = "DateEncaisRegl";
             Drapeau = "Integration";
             DateDrapeau = "DateIntegration";
-            Filtre = "CompteClient IS NOT NULL";
+            Filtre = "CompteClient IS NOT NULL AND DateIntegrationEncaissement IS NULL AND DateIntegrationEscompte IS NULL AND DateIntegrationLiquidation IS NULL AND DateIntegrationImpaye IS NULL";
             FiltreMvt = "TypeIntegration = 10";
         }
     }

@@ -296,6 +296,28 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(Vider); }
         }
 
+        /// <summary>Annulation Annexe lists a receipt integrated at its first stage, not one whose remittance is posted.</summary>
+        [Fact]
+        public void AnnulationAnnexe_LaisseUnChequeDontLaRemiseEstIntegree()
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant, Integration, DateIntegration) values (50, 30, 20, 'TSTENC6', @p0, '3421000001', 300, 1, @p0)", new DateTime(2026, 5, 4));
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant, Integration, DateIntegration, Encaissement, DateEncaissement, DateIntegrationEncaissement) values (50, 31, 20, 'TSTENC7', @p0, '3421000001', 300, 1, @p0, 1, @p0, @p0)", new DateTime(2026, 5, 4));
+                using (var ecran = new FrmAnnIntegrationAnexEncaiss())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    var numeros = Session.Champ<DataTable>(ecran, "Documents").Rows.Cast<DataRow>().Select(r => r["NumDocument"].ToString()).ToList();
+                    Assert.Contains("TSTENC6", numeros);
+                    Assert.DoesNotContain("TSTENC7", numeros);
+                }
+            }
+            finally { Session.Sql(Vider); }
+        }
+
         /// <summary>Cancels receipt or payment <paramref name="id"/> alone on an Annulation Globale screen, which lists it.</summary>
         private static void AnnulerGlobale(FrmAnnIntegrationReglement ecran, int id)
         {
