@@ -763,6 +763,8 @@ namespace Cg.Tests.Ecritures
                 {
                     integration.Show();
                     Session.Appeler(integration, "btnRecherche1_Click");
+                    // the list names the client or the supplier
+                    Assert.NotEmpty(Session.Champ<DsIntegrationEncaissement>(integration, "dsIntegrationEncaissement").Impaye.Select("IdEncaisReglNC = " + id)[0]["Intitule"].ToString());
                     Session.Appeler(integration, "BtnTout_Click");
                     Session.Appeler(integration, "btnValider1_Click");
                 }
