@@ -373,7 +373,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         object DisplayValue(UltraGridCell cell, DataGridViewColumn dc)
         {
-            if (dc is DataGridViewCheckBoxColumn) { var v = cell.Value; return v is bool ? v : false; }
+            if (dc is DataGridViewCheckBoxColumn) { var v = cell.Value; return v is bool ? v : (object)(v is int && (int)v != 0); }
             return cell.Text;
         }
 
