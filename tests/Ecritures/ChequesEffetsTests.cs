@@ -108,6 +108,10 @@ namespace Cg.Tests.Ecritures
             Integrer(42, "1");
             Etape(escompte, 44, "Liquidation = 1, DateLiquidation = @p1");
             Integrer(44, "1");
+            // liquidated, each bill is offered no more at the stage it did not go through
+            Etape(effet, 44, "Liquidation = 1, DateLiquidation = @p1");
+            Integrer(41, null);
+            Integrer(42, "1");
             Assert.Equal(600m, Debit(cheque, 30, "5141000000", "  BQ"));       // the model's CompteCAE and JournalCAE
             Assert.Equal(1800m, Debit(effet, 30, "5113000000", "  EF"));       // CompteEAE and JournalEAE
             Assert.Equal(2400m, Debit(escompte, 40, "5141000000", "  OD"));    // the bank, in JournalESC
