@@ -280,6 +280,44 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(Vider); }
         }
 
+        /// <summary>A cheque whose unpaid stage was posted, cancelled on Annulation Globale: its unpaid stage is offered again.</summary>
+        [Fact]
+        public void ChequeImpayeIntegre_AnnulationGlobale_LibereLImpaye()
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant, Integration, DateIntegration, Impaye, DateImpaye, IntegrationImpaye, DateIntegrationImpaye) values (50, 33, 20, 'TSTENC5', @p0, '3421000001', 600, 1, @p0, 1, @p0, 1, @p0)", new DateTime(2026, 5, 4));
+                int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC5'"));
+                AnnulerGlobale(new FrmAnnIntegrationEncaiss(), id);
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from EncaisRegl where IdEncaisReglNC = @p0 and (IntegrationImpaye = 1 or DateIntegrationImpaye is not null)", id)));
+            }
+            finally { Session.Sql(Vider); }
+        }
+
+        /// <summary>Annulation Annexe lists a receipt integrated at its first stage, not one whose remittance is posted.</summary>
+        [Fact]
+        public void AnnulationAnnexe_LaisseUnChequeDontLaRemiseEstIntegree()
+        {
+            Session.Demo();
+            Session.Sql(Vider);
+            try
+            {
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant, Integration, DateIntegration) values (50, 30, 20, 'TSTENC6', @p0, '3421000001', 300, 1, @p0)", new DateTime(2026, 5, 4));
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant, Integration, DateIntegration, Encaissement, DateEncaissement, DateIntegrationEncaissement) values (50, 31, 20, 'TSTENC7', @p0, '3421000001', 300, 1, @p0, 1, @p0, @p0)", new DateTime(2026, 5, 4));
+                using (var ecran = new FrmAnnIntegrationAnexEncaiss())
+                {
+                    ecran.Show();
+                    ecran.Rechercher();
+                    var numeros = Session.Champ<DataTable>(ecran, "Documents").Rows.Cast<DataRow>().Select(r => r["NumDocument"].ToString()).ToList();
+                    Assert.Contains("TSTENC6", numeros);
+                    Assert.DoesNotContain("TSTENC7", numeros);
+                }
+            }
+            finally { Session.Sql(Vider); }
+        }
+
         /// <summary>Cancels receipt or payment <paramref name="id"/> alone on an Annulation Globale screen, which lists it.</summary>
         private static void AnnulerGlobale(FrmAnnIntegrationReglement ecran, int id)
         {
@@ -845,6 +883,8 @@ namespace Cg.Tests.Ecritures
                 {
                     integration.Show();
                     Session.Appeler(integration, "btnRecherche1_Click");
+                    // the list names the client or the supplier
+                    Assert.NotEmpty(Session.Champ<DsIntegrationEncaissement>(integration, "dsIntegrationEncaissement").Impaye.Select("IdEncaisReglNC = " + id)[0]["Intitule"].ToString());
                     Session.Appeler(integration, "BtnTout_Click");
                     Session.Appeler(integration, "btnValider1_Click");
                 }
