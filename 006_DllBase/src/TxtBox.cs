@@ -253,6 +253,9 @@ namespace DllBase
 			{
 				TraitNumericCode(e);
 			}				
+			// The values that the other parts give their boxes (EnumAlphaNumerique) take what is typed;
+			// the decimal ones are Numeric2.
+			else if (alphaNumerique>EnumAlphaNumerique.Numeric6) return;
 			else
 			{
 				int posVirgule;

@@ -211,7 +211,11 @@ namespace Cg.Tests.SuiviReleve
                 Clic(ecran, "BtnEncais_Click");
                 Demo.Champ<UltraCombo>(ecran, "CmbCompte").Value = "3421000002";
                 Demo.Champ<System.Windows.Forms.Control>(ecran, "txtMontant").Text = "300";
-                Demo.Champ<System.Windows.Forms.Control>(ecran, "txtNumDocument").Text = "ESPCA1";
+                // N° Document typed as a user types it, through the box's own key handling
+                var numero = Demo.Champ<TxtBox>(ecran, "txtNumDocument");
+                numero.Focus();
+                foreach (char c in "ESPCA1")
+                    typeof(System.Windows.Forms.TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(numero, new object[] { System.Windows.Forms.Message.Create(numero.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
                 Clic(ecran, "txtMontant_Validated");
                 DsSsModele.FactureAffectableRow facture = Demo.Champ<DsSsModele>(ecran, "dsSsModele").FactureAffectable.Single(r => r.NumFacture == "CAF1");
                 facture.Affectation = 300m;
