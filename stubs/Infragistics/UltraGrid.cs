@@ -308,7 +308,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void OnBound() { Fill(); }
         internal override void OnLayoutChanged() { Schedule(); }
-        internal override void OnDataChanged() { Schedule(); }
+        internal override void OnDataChanged() { changes++; Schedule(); }
+        int changes;   // the data changes reported: one the screen makes as a cell is entered shows (TakeCurrent)
 
         /// <summary>The grid's DataGridView: it says while it handles a key or a click itself, for the rows are not rebuilt under
         /// its move from cell to cell (a screen's box shown in the middle of it runs the messages waiting).</summary>
@@ -591,8 +592,11 @@ namespace Infragistics.Win.UltraWinGrid
             if (user && view.CurrentRow.Tag == AddRowMark && view.Tag is RowsCollection) EnterAddRow(view);
             var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
             if (cell == null) return;
+            int seen = changes;
             filling = true; try { ActiveCell = cell; } finally { filling = false; }
             if (ActiveCell != cell && Disabled(cell)) PassOver(view);
+            // what the screen writes as the cell is entered (BeforeCellActivate: an amount proposed) shows at once, as in the grid
+            if (changes != seen) Schedule();
             // a cell that BeforeCellDeactivate keeps: it stays the current one, and shows what the screen left in it (a value undone)
             if (ActiveCell != cell) { Schedule(); BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
             // the activation that the screen gives the cell as it is entered (BeforeCellActivate) holds at once
