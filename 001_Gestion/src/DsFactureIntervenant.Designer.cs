@@ -722,6 +722,7 @@ namespace Gestion
                 this.columnValAvoir.DefaultValue = 0m;
                 this.columnDifFacture.DefaultValue = 0m;
                 this.columnIntegration.DefaultValue = false;
+                this.columnTotalAffectation.DefaultValue = 0m;
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnNumFacture, this.columnCompte, this.columnExerciceFacture }, true));
                 this.columnIdOrigine.AutoIncrement = true;
                 this.columnIdOrigine.AutoIncrementSeed = -1;
