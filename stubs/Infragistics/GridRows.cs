@@ -138,7 +138,8 @@ namespace Infragistics.Win.UltraWinGrid
             row.IsAddRow = true; row.IsTemplate = template;
             if (template) Grid.RaiseInitializeRow(row);
             foreach (var c in Band.Columns)
-                if (c.DefaultCellValue != null && c.IsBound && string.IsNullOrEmpty(c.Formula)) row.Cells[c].Store(c.DefaultCellValue);   // a formula column takes the formula's value
+                if (c.DefaultCellValue != null && c.IsBound && string.IsNullOrEmpty(c.Formula))   // a formula column takes the formula's value
+                    try { row.Cells[c].Store(c.DefaultCellValue); } catch (FormatException) { }   // a default that the column's type cannot take ("False" on a decimal) is left out, the row is added
             Grid.ActiveRow = row;
             if (Grid.ActiveRow != row) { row.CancelUpdate(); return null; }   // the cell left was kept
             if (!template) Grid.RaiseAfterRowInsert(new RowEventArgs(row));

@@ -1,0 +1,57 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cg.Tests.Helpers;
+using Cg.Tests.SaisiedeBaseSansTva;
+using DllBase;
+using Gestion;
+using Xunit;
+
+namespace Cg.Tests.Gestion
+{
+    /// <summary>Import > Factures Intervenants as the user types an invoice of a file, the screen created as its menu item does.</summary>
+    public class FacturesIntervenantsTests
+    {
+        [Fact]
+        public void FacturesIntervenants_UneFactureDuModeleACHSeTapeAvecSaLigne()
+        {
+            Cg.Tests.Helpers.Session.Demo();
+            Vider();
+            try
+            {
+                Demo.Sql("CgTest", "insert into DossierImport (NumDossier, CompteTransitaire, DateDossier) values ('          77', '4411000001', @p0)", new DateTime(2026, 3, 10));
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmFactureIntervenant())
+                {
+                    var vue = Saisie.Vue(ecran, "ultraGrid2");
+                    var dossiers = Demo.Champ<ComboBase>(ecran, "CmbDossiers");
+                    dossiers.SelectedRow = dossiers.Rows.First(r => r.Cells["NumDossier"].Text.Trim() == "77");
+                    vue.Focus();
+                    Application.DoEvents();
+                    // the add row takes the model then Tab (its designer's defaults include "False" on the decimal DeboursImport)
+                    Saisie.Taper(vue, vue.Rows.Count - 1, "Modele", "ACH");
+                    Saisie.Presser(vue, Keys.Tab);
+                    Saisie.Taper(vue, 0, "DateFacture", "15/03/2026");
+                    Saisie.Taper(vue, 0, "NumFacture", "T-FI1");
+                    Saisie.Presser(vue, Keys.Tab);
+                    // the lines below: the model's line, activated under the invoice not yet saved, takes its amount
+                    var lignes = Demo.Champ<GridBase>(ecran, "ultraGrid2").Controls.OfType<DataGridView>().ElementAt(1);
+                    lignes.Focus();
+                    Application.DoEvents();
+                    Saisie.Cliquer(lignes, lignes.GetCellDisplayRectangle(lignes.Columns["MontantHt"].Index, lignes.Rows.Count - 1, false));
+                    Saisie.Taper(lignes, 0, "MontantHt", "1000");
+                    Demo.Appeler(ecran, "btnValider_Click");
+                    Assert.Empty(dialogues.Textes);
+                }
+                Assert.Equal(1000m, Convert.ToDecimal(Demo.Sql("CgTest", "select sum(m.MontantHt) from MvtFacFournisseur m join EFacFournisseur f on f.IdOrigine = m.IdOrigine where ltrim(f.NumFacture) = 'T-FI1' and ltrim(f.NumDossier) = '77' and m.Rubrique = 'ACH20'")));
+            }
+            finally { Vider(); }
+        }
+
+        private static void Vider()
+        {
+            Demo.Sql("CgTest", "delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where ltrim(NumFacture) = 'T-FI1')");
+            Demo.Sql("CgTest", "delete from EFacFournisseur where ltrim(NumFacture) = 'T-FI1'; delete from DossierImport where ltrim(NumDossier) = '77'");
+        }
+    }
+}
