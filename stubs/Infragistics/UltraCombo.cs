@@ -16,6 +16,7 @@ namespace Infragistics.Win.UltraWinGrid
         UltraGridRow selected;
         object held;   // the selected row's value: Value keeps it while the source is cleared and refilled
         bool filling;
+        bool entered;   // the focus came in since the last validation: only then is the text validated (Mono's Close validates every child)
 
         public UltraCombo()
         {
@@ -36,10 +37,11 @@ namespace Infragistics.Win.UltraWinGrid
                 OnTextChanged(e);
                 CheckValue();
             };
-            box.Validating += (s, e) => { if (!filling && selected == null && box.Text.Length > 0) SyncFromText(); };
+            box.Validating += (s, e) => { if (!filling && entered && selected == null && box.Text.Length > 0) SyncFromText(); };
+            box.Validated += (s, e) => entered = false;
             box.KeyDown += (s, e) => OnKeyDown(e);
             // as the control's, the text is selected when the focus comes in: what is typed replaces it
-            box.Enter += (s, e) => { if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => { if (box.Focused) box.SelectAll(); })); };
+            box.Enter += (s, e) => { entered = true; if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => { if (box.Focused) box.SelectAll(); })); };
             box.KeyPress += (s, e) => OnKeyPress(e);
             box.KeyUp += (s, e) => OnKeyUp(e);
         }
