@@ -39,7 +39,9 @@ namespace Infragistics.Win.UltraWinGrid
             };
             box.Validating += (s, e) => { if (!filling && entered && selected == null && box.Text.Length > 0) SyncFromText(); };
             box.Validated += (s, e) => entered = false;
-            box.KeyDown += (s, e) => OnKeyDown(e);
+            box.KeyDown += (s, e) => { if (e.KeyCode != Keys.Tab) OnKeyDown(e); };
+            // as the control's, KeyDown is raised for Tab too, before the focus moves on (a screen pads the number typed there)
+            box.PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Tab) OnKeyDown(new KeyEventArgs(e.KeyData)); };
             // as the control's, the text is selected when the focus comes in: what is typed replaces it
             box.Enter += (s, e) => { entered = true; if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => { if (box.Focused) box.SelectAll(); })); };
             box.KeyPress += (s, e) => OnKeyPress(e);

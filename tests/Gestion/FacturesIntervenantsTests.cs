@@ -25,7 +25,13 @@ namespace Cg.Tests.Gestion
                 {
                     var vue = Saisie.Vue(ecran, "ultraGrid2");
                     var dossiers = Demo.Champ<ComboBase>(ecran, "CmbDossiers");
-                    dossiers.SelectedRow = dossiers.Rows.First(r => r.Cells["NumDossier"].Text.Trim() == "77");
+                    // the file's number typed, then Tab: the screen pads it (KeyDown) and the file is picked
+                    var numero = dossiers.Controls.OfType<ComboBox>().First();
+                    numero.Focus();
+                    numero.Text = "77";
+                    var tab = Message.Create(numero.Handle, 0x100, (IntPtr)(int)Keys.Tab, IntPtr.Zero);
+                    numero.PreProcessControlMessage(ref tab);   // as the message loop hands the key on
+                    Application.DoEvents();
                     vue.Focus();
                     Application.DoEvents();
                     // the add row takes the model then Tab (its designer's defaults include "False" on the decimal DeboursImport)
