@@ -793,8 +793,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (c != null) CommitTick(view);
         }
 
-        /// <summary>A tick set or cleared (click or space) raises CellChange while the cell still holds its old value, as the grid's
-        /// editor does, then goes to the cell (Mono's view does not report it dirty); the row's Update() in CellChange takes it first.</summary>
+        /// <summary>A tick set or cleared (click or space) raises CellChange while the cell still holds its old value (its Text the
+        /// box's new state), as the grid's editor does, then goes to the cell (Mono's view does not report it dirty); the row's Update() in CellChange takes it first.</summary>
         void CommitTick(DataGridView view)
         {
             var vc = view.CurrentCell as DataGridViewCheckBoxCell;
@@ -831,6 +831,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal override string EditText(UltraGridCell cell)
         {
             var view = EditingView;
+            if (cell == tick && view.CurrentCell is DataGridViewCheckBoxCell) return Convert.ToString(view.CurrentCell.EditedFormattedValue);
             if (!view.IsCurrentCellInEditMode || ActiveCell != cell || view.EditingControl == null) return null;
             return view.EditingControl.Text;
         }
