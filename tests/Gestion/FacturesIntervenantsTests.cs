@@ -48,10 +48,41 @@ namespace Cg.Tests.Gestion
             finally { Vider(); }
         }
 
+        /// <summary>Factures Transitaires: the file's intervenant invoice ticked as Debours under the transit invoice is tied to it
+        /// (the tick is a flag of the tie, not the invoice's débours amount).</summary>
+        [Fact]
+        public void FacturesTransitaires_LaFactureIntervenantCocheeDeboursEstLieeALaFactureTransitaire()
+        {
+            Cg.Tests.Helpers.Session.Demo();
+            Vider();
+            try
+            {
+                Demo.Sql("CgTest", "insert into DossierImport (NumDossier, CompteTransitaire, DateDossier) values ('          77', '4411000001', @p0)", new DateTime(2026, 3, 10));
+                Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, ExerciceFacture, Compte, NumDossier, ValHt, ValTva, Debours, IdOrigineTransitaire, OrigineTransitaire) values ('T-FI1', @p0, 2026, '4411000002', '          77', 1000, 200, 0, 0, 0)", new DateTime(2026, 3, 15));
+                Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, ExerciceFacture, Compte, NumDossier, TypeFacture, CompteDebours, ValHt) values ('T-FA1', @p0, 2026, '4411000001', '          77', 4, '4488000000', 500)", new DateTime(2026, 3, 20));
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmFacTransitaire())
+                {
+                    var vue = Saisie.Vue(ecran, "GridTransit");
+                    var dossiers = Demo.Champ<ComboBase>(ecran, "CmbDossiersTransit");
+                    dossiers.SelectedRow = dossiers.Rows.First(r => r.Cells["NumDossier"].Text.Trim() == "77");
+                    Application.DoEvents();
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["NumFacture"].Index, 0, false));
+                    var intervenants = Saisie.Vue(ecran, "GridIntervenant");
+                    Saisie.Cliquer(intervenants, intervenants.GetCellDisplayRectangle(intervenants.Columns["Debours"].Index, 0, false));
+                    Demo.Appeler(ecran, "btnValider_Click");
+                    Assert.Empty(dialogues.Textes);
+                }
+                Assert.Equal(Demo.Sql("CgTest", "select IdOrigine from EFacFournisseur where NumFacture = 'T-FA1'"), Demo.Sql("CgTest", "select IdOrigineTransitaire from EFacFournisseur where NumFacture = 'T-FI1'"));
+                Assert.Equal(1200m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacFournisseur where NumFacture = 'T-FI1'")));
+            }
+            finally { Vider(); }
+        }
+
         private static void Vider()
         {
-            Demo.Sql("CgTest", "delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where ltrim(NumFacture) = 'T-FI1')");
-            Demo.Sql("CgTest", "delete from EFacFournisseur where ltrim(NumFacture) = 'T-FI1'; delete from DossierImport where ltrim(NumDossier) = '77'");
+            Demo.Sql("CgTest", "delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where ltrim(NumFacture) in ('T-FI1', 'T-FA1'))");
+            Demo.Sql("CgTest", "delete from EFacFournisseur where ltrim(NumFacture) in ('T-FI1', 'T-FA1'); delete from DossierImport where ltrim(NumDossier) = '77'");
         }
     }
 }
