@@ -39,11 +39,13 @@ namespace Infragistics.Win.UltraWinGrid
             Leaving(view);
             // a row is committed when the user leaves it: the first band's row on entering the child rows (its new child rows
             // need it in its list) or when the focus leaves the first band's rows, a child row when the focus leaves the child rows
-            // (a row that its commit refuses on leaving the grid drops its changes, as RowUpdateCancelAction's default says)
+            // (a row that its commit refuses on leaving the grid drops its changes, as RowUpdateCancelAction's default says);
+            // as in the grid, the cell's edit ends and the cell is left before its row is committed
             view.Leave += (s, e) =>
             {
                 if (!ChildEditing) ExitEdit(true);
                 DropEntered(null);
+                if (!LeftCell(view)) return;
                 if (ActiveRow != null && ActiveRow.ParentRow == null && UpdateMode != UpdateMode.OnUpdate && !ActiveRow.Update() && RowUpdateCancelAction == RowUpdateCancelAction.CancelUpdate) ActiveRow.CancelUpdate();
                 // the child rows that its commit adds (a model's lines) show before the click in the child rows goes on
                 var shown = childView.Tag as RowsCollection;
@@ -65,8 +67,20 @@ namespace Infragistics.Win.UltraWinGrid
             ((View)v).Free = ((View)view).Free;
             Leaving(v);
             v.Enter += (s, e) => { if (shownParent != null && shownParent.DataChanged) { ExitEdit(true); shownParent.Update(); } };
-            v.Leave += (s, e) => { ExitEdit(true); DropEntered(null); if (ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
+            v.Leave += (s, e) => { ExitEdit(true); DropEntered(null); if (LeftCell(v) && ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
             return v;
+        }
+
+        UltraGridCell kept;   // the cell that the screen kept as the focus left the rows (Leave): Validating keeps the focus, unasked
+
+        /// <summary>The active cell is left (BeforeCellDeactivate) as the focus leaves the view (its Leave, before its row is
+        /// committed); false when the screen keeps the cell.</summary>
+        bool LeftCell(DataGridView u)
+        {
+            kept = null;
+            if (filling || u.IsCurrentCellInEditMode || LeaveCell()) return true;
+            kept = ActiveCell;
+            return false;
         }
 
         /// <summary>The active cell is left (BeforeCellDeactivate) as the focus leaves the grid's rows: a cell that the screen
@@ -76,6 +90,7 @@ namespace Infragistics.Win.UltraWinGrid
             u.Validating += (s, e) =>
             {
                 if (filling) return;
+                if (kept != null && kept == ActiveCell) { kept = null; e.Cancel = true; return; }
                 if (u.IsCurrentCellInEditMode) ExitEdit(true);   // the value typed goes to the cell first
                 if (u.IsCurrentCellInEditMode || !LeaveCell()) e.Cancel = true;
             };

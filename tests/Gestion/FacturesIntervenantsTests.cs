@@ -54,6 +54,36 @@ namespace Cg.Tests.Gestion
             finally { Vider(); }
         }
 
+        [Fact]
+        public void FacturesIntervenants_UnClicDansLesLignesSansTabApresLeNumeroNeDitPasLaFactureDejaSaisie()
+        {
+            Cg.Tests.Helpers.Session.Demo();
+            Vider();
+            try
+            {
+                Demo.Sql("CgTest", "insert into DossierImport (NumDossier, CompteTransitaire, DateDossier) values ('          77', '4411000001', @p0)", new DateTime(2026, 3, 10));
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmFactureIntervenant())
+                {
+                    var vue = Saisie.Vue(ecran, "ultraGrid2");
+                    Demo.Champ<ComboBase>(ecran, "CmbDossiers").Value = "          77";
+                    vue.Focus();
+                    Saisie.Taper(vue, vue.Rows.Count - 1, "Modele", "ACH");
+                    Saisie.Taper(vue, 0, "DateFacture", "15/03/2026");
+                    // the number still in edit, then a click straight into the lines below
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["NumFacture"].Index, 0, false));
+                    vue.BeginEdit(true);
+                    vue.EditingControl.Text = "T-FI1";
+                    var lignes = Demo.Champ<GridBase>(ecran, "ultraGrid2").Controls.OfType<DataGridView>().ElementAt(1);
+                    lignes.Focus();
+                    Application.DoEvents();
+                    Saisie.Cliquer(lignes, lignes.GetCellDisplayRectangle(lignes.Columns["MontantHt"].Index, 0, false));
+                    Assert.Empty(dialogues.Textes);
+                }
+            }
+            finally { Vider(); }
+        }
+
         private static void Vider()
         {
             Demo.Sql("CgTest", "delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where ltrim(NumFacture) = 'T-FI1')");
