@@ -487,8 +487,9 @@ namespace Ecritures
                 base.Columns.Add(this.columnSolde);
                 this.columnMoisDeclaration = new DataColumn("MoisDeclaration", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnMoisDeclaration);
-                foreach (string c in new[] { "CompteTva", "Intitule", "NumId" })
-                    base.Columns.Add(new DataColumn(c, typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CompteTva", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Intitule", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("NumId", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("IdOrigineFacture", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("OrigineFacture", typeof(short), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIDMouvementTva }, true));
@@ -3042,8 +3043,9 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@PeriodeTvaReport", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "PeriodeTvaReport", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@ExerciceTvaReport", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "ExerciceTvaReport", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@MoisDeclaration", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "MoisDeclaration", DataRowVersion.Current, false, null, "", "", ""));
-            foreach (string c in new[] { "CompteTva", "Intitule", "NumId" })
-                this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@" + c, SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, c, DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@CompteTva", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "CompteTva", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@Intitule", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Intitule", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@NumId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "NumId", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@IdOrigineFacture", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdOrigineFacture", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@OrigineFacture", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "OrigineFacture", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new SqlCommand();

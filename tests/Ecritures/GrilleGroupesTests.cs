@@ -64,7 +64,8 @@ namespace Cg.Tests.Ecritures
         }
 
         /// <summary>A group left unbalanced through Valider's box (OK saves it as it is), then completed by its balancing line
-        /// typed on the lines' add row: the next Valider saves that line too (the add row hands it to the table).</summary>
+        /// typed on the lines' add row: the next Valider saves that line too (the add row hands it to the table), and Fermer shows
+        /// no box.</summary>
         [Fact]
         public void MouvementsGroupes_LigneTapeeApresLaBoiteDuGroupeNonEquilibreEstEnregistree()
         {
@@ -95,6 +96,13 @@ namespace Cg.Tests.Ecritures
                     valider.Focus();
                     valider.PerformClick();
                     Assert.Single(dialogues.Textes);
+                    // Fermer: the hidden contrepartie combo (the lines' editor, its designer text "ContrePartie") was never
+                    // entered, so it raises no ItemNotInList
+                    var fermer = Session.Champ<Button>(ecran, "btnFermer1");
+                    fermer.Focus();
+                    Application.DoEvents();
+                    fermer.PerformClick();
+                    Assert.DoesNotContain(dialogues.Textes, t => t.StartsWith("Invalide"));
                 }
                 Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'G1' and Compte in ('6125000000', '4411000002')")));
             }

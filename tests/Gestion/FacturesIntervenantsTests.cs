@@ -38,9 +38,11 @@ namespace Cg.Tests.Gestion
                     Saisie.Taper(vue, vue.Rows.Count - 1, "Modele", "ACH");
                     Saisie.Presser(vue, Keys.Tab);
                     Saisie.Taper(vue, 0, "DateFacture", "15/03/2026");
-                    Saisie.Taper(vue, 0, "NumFacture", "T-FI1");
-                    Saisie.Presser(vue, Keys.Tab);
-                    // the lines below: the model's line, activated under the invoice not yet saved, takes its amount
+                    // the number still in edit, then a click straight into the lines below: the model's line, activated under
+                    // the invoice not yet saved, takes its amount, and the invoice is not said to be typed already
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["NumFacture"].Index, 0, false));
+                    vue.BeginEdit(true);
+                    vue.EditingControl.Text = "T-FI1";
                     var lignes = Demo.Champ<GridBase>(ecran, "ultraGrid2").Controls.OfType<DataGridView>().ElementAt(1);
                     lignes.Focus();
                     Application.DoEvents();
@@ -81,36 +83,6 @@ namespace Cg.Tests.Gestion
                 }
                 Assert.Equal(Demo.Sql("CgTest", "select IdOrigine from EFacFournisseur where NumFacture = 'T-FA1'"), Demo.Sql("CgTest", "select IdOrigineTransitaire from EFacFournisseur where NumFacture = 'T-FI1'"));
                 Assert.Equal(1200m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacFournisseur where NumFacture = 'T-FI1'")));
-            }
-            finally { Vider(); }
-        }
-
-        [Fact]
-        public void FacturesIntervenants_UnClicDansLesLignesSansTabApresLeNumeroNeDitPasLaFactureDejaSaisie()
-        {
-            Cg.Tests.Helpers.Session.Demo();
-            Vider();
-            try
-            {
-                Demo.Sql("CgTest", "insert into DossierImport (NumDossier, CompteTransitaire, DateDossier) values ('          77', '4411000001', @p0)", new DateTime(2026, 3, 10));
-                using (var dialogues = new Dialogues())
-                using (var ecran = new FrmFactureIntervenant())
-                {
-                    var vue = Saisie.Vue(ecran, "ultraGrid2");
-                    Demo.Champ<ComboBase>(ecran, "CmbDossiers").Value = "          77";
-                    vue.Focus();
-                    Saisie.Taper(vue, vue.Rows.Count - 1, "Modele", "ACH");
-                    Saisie.Taper(vue, 0, "DateFacture", "15/03/2026");
-                    // the number still in edit, then a click straight into the lines below
-                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["NumFacture"].Index, 0, false));
-                    vue.BeginEdit(true);
-                    vue.EditingControl.Text = "T-FI1";
-                    var lignes = Demo.Champ<GridBase>(ecran, "ultraGrid2").Controls.OfType<DataGridView>().ElementAt(1);
-                    lignes.Focus();
-                    Application.DoEvents();
-                    Saisie.Cliquer(lignes, lignes.GetCellDisplayRectangle(lignes.Columns["MontantHt"].Index, 0, false));
-                    Assert.Empty(dialogues.Textes);
-                }
             }
             finally { Vider(); }
         }
