@@ -104,7 +104,7 @@ namespace Ecritures
         public void btnValider1_Click(object sender, EventArgs e)
         {
             Validate();
-            if (cmbJournal.Value == null || CmbCompteHt.Value == null)
+            if (cmbJournal.SelectedRow == null || CmbCompteHt.SelectedRow == null)
                 return;
             string journal = Convert.ToString(cmbJournal.Value), contrePartie = Convert.ToString(CmbCompteHt.Value);
             foreach (DataRow row in factures.Rows)

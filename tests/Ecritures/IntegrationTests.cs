@@ -513,6 +513,12 @@ namespace Cg.Tests.Ecritures
                 using (var ecran = new FrmIntegrationDiffFacture())
                 {
                     ecran.Show();
+                    // with no journal or no counter account, nothing is posted nor flagged
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                    Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 10", id)));
+                    Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacClient where IdOrigine = @p0", id)));
                     ecran.cmbJournal.Value = "  VT";
                     ecran.CmbCompteHt.Value = "7111000000";
                     ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
