@@ -553,13 +553,19 @@ namespace Cg.Tests.Ecritures
             Session.Sql(Vider);
             try
             {
-                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, " + colonne + ", Montant, Integration, DifEncaisRegl) values (50, 10, 10, 'TSTENC4', @p0, @p1, 300, 1, 2)", new DateTime(2026, 5, 4), compte);
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, " + colonne + ", Montant, Integration, DifEncaisRegl) values (50, 10, 10, 'TSTENC4', @p0, @p1, 300, 0, 2)", new DateTime(2026, 5, 4), compte);
                 int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC4'"));
                 using (var ecran = new FrmIntegrationDiffEncaisRegl { Client = client })
                 {
                     ecran.Show();
                     ecran.cmbJournal.Value = "  OD";
                     Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "7381000000";
+                    // the difference of a payment not yet integrated is not offered, so not flagged
+                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
+                    ecran.btnTout_Click(ecran, EventArgs.Empty);
+                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                    Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifEncaisRegl from EncaisRegl where IdEncaisReglNC = @p0", id)));
+                    Session.Sql("update EncaisRegl set Integration = 1 where IdEncaisReglNC = @p0", id);
                     ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
                     ecran.btnTout_Click(ecran, EventArgs.Empty);
                     ecran.btnValider1_Click(ecran, EventArgs.Empty);
