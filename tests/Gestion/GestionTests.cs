@@ -211,6 +211,9 @@ namespace Cg.Tests.Gestion
                     l.MontantTva = 60;
                     ds.MvtFacFournisseur.AddMvtFacFournisseurRow(l);
                     Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                    // the lines refilled after Valider, as on reopening: the line's TTC is HT + VAT
+                    int id = Convert.ToInt32(Demo.Sql("CgTest", "select IdOrigine from EFacFournisseur where NumFacture = @p0", "T-FF1"));
+                    Assert.Equal(360m, ds.MvtFacFournisseur.Single(x => x.IdOrigine == id).MontantTTC);
                 }
                 Assert.Equal(20, Convert.ToInt32(Demo.Sql("CgTest", "select Origine from EFacFournisseur where NumFacture = @p0", "T-FF1")));
                 Assert.Equal(60m, Convert.ToDecimal(Demo.Sql("CgTest", "select m.MontantTva from MvtFacFournisseur m inner join EFacFournisseur e on e.IdOrigine = m.IdOrigine where e.NumFacture = @p0", "T-FF1")));
