@@ -91,7 +91,7 @@ namespace Cg.Tests.Gestion
                         var reglements = Session.Champ<UltraGrid>(ecran, "GridEncais");
                         reglements.ActiveRow = Ligne(reglements, "NumDocument", "T-AL2");
                         var facture = Ligne(Session.Champ<UltraGrid>(ecran, "GridFacture"), "NumFacture", "T-AL2");
-                        if (c.Origine == 20) Assert.Equal(1650m, Convert.ToDecimal(facture.Cells["Solde"].Value));
+                        Assert.Equal(1650m, Convert.ToDecimal(facture.Cells["Solde"].Value));
                         facture.Cells["affectation"].Value = 1500m;
                         Assert.Equal(new[] { "Total Affecté factures Dépasse Montant Encaissé" }, boites.Textes);
                         Assert.Equal(600m, Convert.ToDecimal(facture.Cells["affectation"].Value));
