@@ -148,7 +148,8 @@ namespace Canevas_SE
         {
             this.DataSetName = "CgCommuneDataSet";
             this.Prefix = "";
-            this.EnforceConstraints = true;
+            // not enforced: Canevas Contrôles fills the details before their controls
+            this.EnforceConstraints = false;
             this.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.tablePlanComptable = new PlanComptableDataTable();
             base.Tables.Add(this.tablePlanComptable);
@@ -162,6 +163,12 @@ namespace Canevas_SE
             base.Tables.Add(this.tableECtrlEtatSynth);
             this.tableMvtCtrlEtatSynth = new MvtCtrlEtatSynthDataTable();
             base.Tables.Add(this.tableMvtCtrlEtatSynth);
+            // the control's key given by the server on insert goes to its details, which are saved after it
+            ForeignKeyConstraint fkc = new ForeignKeyConstraint("ECtrlEtatSynth_MvtCtrlEtatSynth", new DataColumn[] { this.tableECtrlEtatSynth.IdECtrlEtatSynthColumn }, new DataColumn[] { this.tableMvtCtrlEtatSynth.IdECtrlEtatSynthColumn });
+            this.tableMvtCtrlEtatSynth.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = AcceptRejectRule.None;
+            fkc.DeleteRule = Rule.Cascade;
+            fkc.UpdateRule = Rule.Cascade;
             this.relationECtrlEtatSynth_MvtCtrlEtatSynth = new DataRelation("ECtrlEtatSynth_MvtCtrlEtatSynth", new DataColumn[] { this.tableECtrlEtatSynth.IdECtrlEtatSynthColumn }, new DataColumn[] { this.tableMvtCtrlEtatSynth.IdECtrlEtatSynthColumn }, false);
             this.Relations.Add(this.relationECtrlEtatSynth_MvtCtrlEtatSynth);
         }

@@ -459,12 +459,12 @@ namespace Canevas_SE.DsEquiPrepaTableAdapters
             this._commandCollection = new SqlCommand[2];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT m.DateOpr AS dateopr, m.LibOpr AS libopr, m.Journal AS journal, m.NumPiece AS numpiece, m.Debit AS debit, m.Credit AS credit, m.Compte FROM dbo.Mouvement m WHERE (m.Exercice = @Exercice) AND NOT EXISTS (SELECT 1 FROM CgCommune.dbo.CanevasTR tr WHERE tr.ModeleNormalSimplifie = 1 AND m.Compte BETWEEN tr.CompteDebut AND tr.CompteFin) ORDER BY m.Compte, m.DateOpr";
+            this._commandCollection[0].CommandText = "SELECT m.DateOpr AS dateopr, m.LibOpr AS libopr, m.Journal AS journal, m.NumPiece AS numpiece, m.Debit AS debit, m.Credit AS credit, m.Compte FROM dbo.Mouvement m WHERE (m.Exercice = @Exercice) AND (m.Compte >= '1') AND (m.Compte < '6') AND NOT EXISTS (SELECT 1 FROM CgCommune.dbo.CanevasTR tr WHERE tr.ModeleNormalSimplifie = 1 AND m.Compte BETWEEN tr.CompteDebut AND tr.CompteFin) ORDER BY m.Compte, m.DateOpr";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));
             this._commandCollection[1] = new SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT m.DateOpr AS dateopr, m.LibOpr AS libopr, m.Journal AS journal, m.NumPiece AS numpiece, m.Debit AS debit, m.Credit AS credit, m.Compte FROM dbo.Mouvement m WHERE (m.Exercice = @Exercice) AND NOT EXISTS (SELECT 1 FROM CgCommune.dbo.CanevasTR tr WHERE tr.ModeleNormalSimplifie = 2 AND m.Compte BETWEEN tr.CompteDebut AND tr.CompteFin) ORDER BY m.Compte, m.DateOpr";
+            this._commandCollection[1].CommandText = "SELECT m.DateOpr AS dateopr, m.LibOpr AS libopr, m.Journal AS journal, m.NumPiece AS numpiece, m.Debit AS debit, m.Credit AS credit, m.Compte FROM dbo.Mouvement m WHERE (m.Exercice = @Exercice) AND (m.Compte >= '1') AND (m.Compte < '6') AND NOT EXISTS (SELECT 1 FROM CgCommune.dbo.CanevasTR tr WHERE tr.ModeleNormalSimplifie <> 1 AND m.Compte BETWEEN tr.CompteDebut AND tr.CompteFin) ORDER BY m.Compte, m.DateOpr";
             this._commandCollection[1].CommandType = CommandType.Text;
             this._commandCollection[1].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));
         }

@@ -784,7 +784,7 @@ namespace EditionEtatSyntheseNr.DsPRNFTableAdapters
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));
             this._commandCollection[1] = new SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT IdEtat, Page, Ligne, Colonne, Exercice, Montant FROM dbo.EtatsSynthese WHERE (IdEtat = 2) AND (Page = 1) AND (Exercice = @Exercice)";
+            this._commandCollection[1].CommandText = "SELECT IdEtat, Page, CAST(CASE WHEN Montant < 0 THEN 3 ELSE 2 END AS smallint) AS Ligne, CAST(CASE WHEN Montant < 0 THEN 2 ELSE 1 END AS smallint) AS Colonne, Exercice, ABS(Montant) AS Montant FROM dbo.EtatsSynthese WHERE (IdEtat = 1342) AND (Page = 1) AND (Ligne = 12) AND (Colonne = 1) AND (Exercice = @Exercice)";
             this._commandCollection[1].CommandType = CommandType.Text;
             this._commandCollection[1].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));
         }

@@ -72,8 +72,8 @@ namespace EditionEtatSyntheseNr
             this.ultraGrid1.Name = "ultraGrid1";
             this.ultraGrid1.Size = new System.Drawing.Size(860, 420);
             this.ultraGrid1.BeforeCellActivate += new CancelableCellEventHandler(this.ultraGrid1_BeforeCellActivate);
-            this.btnValider.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnValider.Location = new System.Drawing.Point(772, 442);
+            this.btnValider.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.btnValider.Location = new System.Drawing.Point(12, 442);
             this.btnValider.Name = "btnValider";
             this.btnValider.Size = new System.Drawing.Size(100, 25);
             this.btnValider.Text = "&Valider";

@@ -198,10 +198,34 @@ namespace Cg.Tests.CanevasSE
                 r.libelle = "Controle de test 9901";
                 r.OrdreAffichage = 1;
                 ds.ECtrlEtatSynth.AddECtrlEtatSynthRow(r);
+                // Its two details typed before the one Valider, under the control not yet saved.
+                foreach (var cote in new[] { new { Sens = false, Page = (short)1, Ligne = (short)28, Colonne = (short)3 }, new { Sens = true, Page = (short)2, Ligne = (short)25, Colonne = (short)1 } })
+                {
+                    var d = ds.MvtCtrlEtatSynth.NewMvtCtrlEtatSynthRow();
+                    d.IdECtrlEtatSynth = r.IdECtrlEtatSynth;
+                    d.SourceControle = 1;
+                    d.Sens = cote.Sens;
+                    d.IdEtatEmetteur = 1337;
+                    d.PageEmettrice = cote.Page;
+                    d.LigneEmettrice = cote.Ligne;
+                    d.ColonneEmettrice = cote.Colonne;
+                    ds.MvtCtrlEtatSynth.AddMvtCtrlEtatSynthRow(d);
+                }
                 Demo.Champ<DllBase.btnValider>(ecran, "btnValider").PerformClick();
             }
-            Assert.Equal(0, Convert.ToInt32(Demo.Sql("CgCommune", "select ModeleNormalSimplifie from ECtrlEtatSynth where Libelle = 'Controle de test 9901'")));
-            Demo.Sql("CgCommune", "delete from ECtrlEtatSynth where Libelle = 'Controle de test 9901'");
+            try
+            {
+                Assert.Equal(0, Convert.ToInt32(Demo.Sql("CgCommune", "select ModeleNormalSimplifie from ECtrlEtatSynth where Libelle = 'Controle de test 9901'")));
+                using (var ecran = new FrmECEtatSynth())
+                {
+                    ecran.Show();
+                    Assert.Equal(2, Demo.Champ<CgCommuneDataSet>(ecran, "cgCommuneDataSet").ECtrlEtatSynth.Single(c => c.libelle == "Controle de test 9901").GetMvtCtrlEtatSynthRows().Length);
+                }
+            }
+            finally
+            {
+                Demo.Sql("CgCommune", "delete from MvtCtrlEtatSynth where IdECtrlEtatSynth in (select IdECtrlEtatSynth from ECtrlEtatSynth where Libelle = 'Controle de test 9901') or IdECtrlEtatSynth < 0; delete from ECtrlEtatSynth where Libelle = 'Controle de test 9901'");
+            }
         }
 
         [Fact]

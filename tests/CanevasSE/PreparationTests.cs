@@ -33,14 +33,21 @@ namespace Cg.Tests.CanevasSE
         }
 
         /// <summary>Runs the preparation; returns the statements its grid lists.</summary>
-        internal static string[] Preparer(Action<FrmPreparartion> avant = null)
+        internal static string[] Preparer(Action<FrmPreparartion> avant = null, Action<FrmEquilibreAvantPrepa> equilibreVu = null)
         {
             using (var equilibre = new Timer { Interval = 50 })
             using (new Dialogues())
             using (var ecran = new FrmPreparartion())
             {
                 // The preparation ends on the balance check, shown modal: close it once shown.
-                equilibre.Tick += delegate { foreach (var f in Application.OpenForms.OfType<FrmEquilibreAvantPrepa>().Where(f => f.Visible).ToList()) f.DialogResult = DialogResult.Cancel; };
+                equilibre.Tick += delegate
+                {
+                    foreach (var f in Application.OpenForms.OfType<FrmEquilibreAvantPrepa>().Where(f => f.Visible).ToList())
+                    {
+                        if (equilibreVu != null) equilibreVu(f);
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                };
                 equilibre.Start();
                 ecran.Show();
                 if (avant != null) avant(ecran);
@@ -49,15 +56,17 @@ namespace Cg.Tests.CanevasSE
             }
         }
 
-        /// <summary>The shipped canvases: a sale reaches the income statement, its result the liabilities, and the balance sheet balances.</summary>
+        /// <summary>The shipped canvases: a sale reaches the income statement, its result the liabilities, and the balance sheet balances; the balance check lists only the entries of classes 1 to 5 that no canvas covers.</summary>
         [Fact]
         public void Preparation_LesCanevasLivresDonnentBilanEtCpc()
         {
             Demo.Session();
-            Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('3421000001', '  VT', 1200, 0, 'ZPR-2', 2026, '20260310'), ('7111000000', '  VT', 0, 1000, 'ZPR-2', 2026, '20260310'), ('4455100000', '  VT', 0, 200, 'ZPR-2', 2026, '20260310')");
+            Demo.Sql("CgTest", "insert into Mouvement (Compte, Journal, Debit, Credit, NumPiece, Exercice, DateOpr) values ('3421000001', '  VT', 1200, 0, 'ZPR-2', 2026, '20260310'), ('7111000000', '  VT', 0, 1000, 'ZPR-2', 2026, '20260310'), ('4455100000', '  VT', 0, 200, 'ZPR-2', 2026, '20260310'), ('4301000000', '  VT', 50, 0, 'ZPR-2', 2026, '20260310'), ('4301000000', '  VT', 0, 50, 'ZPR-2', 2026, '20260310')");
             try
             {
-                Assert.Equal(new[] { "BLAS", "CPCS" }, Preparer());
+                string[] horsBilan = null;
+                Assert.Equal(new[] { "BLAS", "CPCS" }, Preparer(null, f => horsBilan = Demo.Champ<DsEquiPrepa>(f, "dsEquiPrepa").Mouvement.Where(m => m["numpiece"].ToString() == "ZPR-2").Select(m => m["Compte"].ToString()).ToArray()));
+                Assert.Equal(new[] { "4301000000", "4301000000" }, horsBilan);
                 Assert.Equal(Convert.ToDecimal(Demo.Sql("CgTest", "select sum(isnull(Credit, 0) - isnull(Debit, 0)) from Mouvement where Compte like '71%' and Exercice = 2026")), Cellule(1342, 1, 1, 1));
                 Assert.Equal(Cellule(1342, 1, 12, 1), Cellule(1337, 2, 2, 1));
                 Assert.Equal(Cellule(1337, 1, 28, 3), Cellule(1337, 2, 25, 1));

@@ -28,13 +28,38 @@ namespace Cg.Tests.EditionEtatSyntheseNr
                     ecran.Show();
                     var ds = Demo.Champ<DsEtatManuel>(ecran, "dsEtatManuel");
                     ds.EtatMCAPS.AddEtatMCAPSRow("TSTA", "Associé Test", "Casablanca", 0, 500, 100, 50000, 50000, 50000);
-                    Demo.Champ<Infragistics.Win.Misc.UltraButton>(ecran, "btnValider").PerformClick();
+                    // The click lands where Valider shows: on Valider, no other button over it.
+                    var valider = Demo.Champ<Infragistics.Win.Misc.UltraButton>(ecran, "btnValider");
+                    Assert.Same(valider, ecran.GetChildAtPoint(new System.Drawing.Point(valider.Left + valider.Width / 2, valider.Top + valider.Height / 2)));
+                    valider.PerformClick();
                 }
                 Assert.Equal(500, Convert.ToInt32(Demo.Sql("CgTest", "select NbrTitreExerciceActuel from EtatMCAPS where CodeAssocie = 'TSTA'")));
             }
             finally
             {
                 Demo.Sql("CgTest", "delete from EtatMCAPS where CodeAssocie = 'TSTA'");
+            }
+        }
+
+        [Fact]
+        public void PassageDuNetComptable_ReinitialiserReprendLeResultatNet()
+        {
+            const string cellule = "delete from EtatsSynthese where IdEtat = 1342 and Page = 1 and Ligne = 12 and Colonne = 1 and Exercice = 2026";
+            Demo.Sql("CgTest", cellule + "; insert into EtatsSynthese (IdEtat, Page, Ligne, Colonne, Exercice, Montant) values (1342, 1, 12, 1, 2026, 500)");
+            try
+            {
+                using (new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmEtatPNCNF())
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "BtnReinitialiser").PerformClick();
+                    Demo.Champ<DllBase.btnValider>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal(500m, Convert.ToDecimal(Demo.Sql("CgTest", "select MontantCol1 from EtatPRNF where LibelleLigne = 'Bénéfice net'")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", cellule);
             }
         }
 
