@@ -191,6 +191,15 @@ namespace DllBase
 			}
 		}
 		
+		// Set while the Enter handlers run: under Mono the box is not yet Focused then.
+		private bool entree;
+		protected override void OnEnter(EventArgs e)
+		{
+			entree = true;
+			try { base.OnEnter(e); }
+			finally { entree = false; }
+		}
+
 		private void TxtBox_Enter(object sender, EventArgs e)
 		{
 			this.BackColor=Color.Khaki;
@@ -434,11 +443,11 @@ namespace DllBase
 
 		private void TxtBox_TextChanged(object sender, System.EventArgs e)
 		{
-			// Skipped while focused so the KeyPress formatting is not undone mid-typing. The
-			// assignment below raises TextChanged again, but that pass only reformats an already
-			// formatted string. Non-numeric text set in a numeric mode makes Convert.ToDecimal
-			// throw FormatException.
-			if (Focused) return;
+			// Skipped while focused or being entered so the KeyPress formatting is not undone
+			// mid-typing, nor an amount blanked on Enter put back. The assignment below raises
+			// TextChanged again, but that pass only reformats an already formatted string.
+			// Non-numeric text set in a numeric mode makes Convert.ToDecimal throw FormatException.
+			if (Focused || entree) return;
 			int nbDecimal=-1;
 			string valeur=Text;
 			#region Controle Numerique

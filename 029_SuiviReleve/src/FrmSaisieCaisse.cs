@@ -604,13 +604,12 @@ namespace SuiviReleve
 						else // TvaASolde
 						{
 							// Settles the rest of the line: the VAT share is taken from Solde in
-							// the ratio MontantTva / (MontantHt + MontantTva). Example: HT 1000,
-							// TVA 200, Solde 600 gives TVA 200 × 600 / 1200 = 100.
-							TvaAff = (myOpr.MontantTva * myOpr.Solde) / (myOpr.MontantHt + myOpr.MontantTva);
-							// HT is Solde minus the VAT cut down (not rounded) to two decimals, so
-							// HT plus the shown VAT never exceeds Solde. Example: TVA 33.3366
-							// gives 33.33, so Solde 200 leaves HT 166.67.
-							HtAff = (myOpr.Solde - (Decimal.Floor(100 * TvaAff) / 100));
+							// the ratio MontantTva / (MontantHt + MontantTva), rounded to cents.
+							// Example: HT 1000, TVA 200, Solde 600 gives TVA 200 × 600 / 1200 = 100.
+							TvaAff = Decimal.Round((myOpr.MontantTva * myOpr.Solde) / (myOpr.MontantHt + myOpr.MontantTva), 2);
+							// HT is Solde minus that VAT, so HT plus VAT make Solde. Example: TVA
+							// 116.6666 gives 116.67, so Solde 700 leaves HT 583.33.
+							HtAff = myOpr.Solde - TvaAff;
 						}
 
 					}

@@ -245,11 +245,11 @@ namespace SuiviReleve
                         else
                         {
                             // For the rest of the line, VAT is taken in proportion to the movement's own
-                            // split. For example, 20 of VAT on 100 before tax with a balance of 60
-                            // gives 10 of VAT. The amount before tax is the balance minus the VAT
-                            // truncated to cents, giving 50.
-                            zMontantTva = rowMvt.MontantTva * rowMvt.Solde / (rowMvt.MontantHt + rowMvt.MontantTva);
-                            zMontantHt = rowMvt.Solde - Decimal.Floor(100 * zMontantTva) / 100;
+                            // split, rounded to cents. For example, 20 of VAT on 100 before tax with a
+                            // balance of 60 gives 10 of VAT. The amount before tax is the balance minus
+                            // that VAT, giving 50, so the two make the balance.
+                            zMontantTva = Decimal.Round(rowMvt.MontantTva * rowMvt.Solde / (rowMvt.MontantHt + rowMvt.MontantTva), 2);
+                            zMontantHt = rowMvt.Solde - zMontantTva;
 
                         }
                     }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using DllBase;
@@ -38,14 +39,20 @@ namespace Cg.Tests.SuiviReleve
         }
 
         /// <summary>The cash desk or bank account chosen, Encaissement pressed, the customer and amount typed, its invoices listed.</summary>
-        private static UltraGrid Encaisser(Form ecran, string compte = "3421000001")
+        private static UltraGrid Encaisser(Form ecran, string compte = "3421000001", string montant = "600")
         {
             ecran.Show();
             Session.Champ<UltraCombo>(ecran, "CmbCompteBancaire").PerformAction(UltraComboAction.FirstRow);
             Session.Appeler(ecran, "BtnEncais_Click");
             Session.Champ<UltraCombo>(ecran, "CmbCompte").Value = compte;
             Session.Champ<Control>(ecran, "txtNumDocument").Text = "T-EX3";
-            Session.Champ<Control>(ecran, "txtMontant").Text = "600";
+            // The amount typed after a click into the box's zero, as the X server hands the click and keys to the box
+            var boite = Session.Champ<TxtBox>(ecran, "txtMontant");
+            MethodInfo wndProc = typeof(TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int clic in new[] { 0x201, 0x202 })   // WM_LBUTTONDOWN, WM_LBUTTONUP at the box's left
+                wndProc.Invoke(boite, new object[] { Message.Create(boite.Handle, clic, (IntPtr)(clic == 0x201 ? 1 : 0), (IntPtr)((5 << 16) | 5)) });
+            foreach (char c in montant)
+                wndProc.Invoke(boite, new object[] { Message.Create(boite.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
             Session.Appeler(ecran, "txtMontant_Validated");
             return Session.Champ<UltraGrid>(ecran, "GridFacture");
         }
@@ -92,12 +99,12 @@ namespace Cg.Tests.SuiviReleve
             finally { Nettoyer(); }
         }
 
-        /// <summary>The 600 allocated to the invoice and saved.</summary>
-        private static void Affecter(Form ecran, string compte, string numero)
+        /// <summary>The amount (600) typed, allocated to the invoice and saved.</summary>
+        private static void Affecter(Form ecran, string compte, string numero, decimal montant = 600m)
         {
-            Encaisser(ecran, compte);
+            Encaisser(ecran, compte, montant.ToString("0.00"));
             var facture = Session.Champ<DsSsModele>(ecran, "dsSsModele").FactureAffectable.Single(r => r.NumFacture.Trim() == numero);
-            facture.Affectation = 600m;
+            facture.Affectation = montant;
             facture.EndEdit();
             Session.Appeler(ecran, "btnValider1_Click");
         }
@@ -124,7 +131,32 @@ namespace Cg.Tests.SuiviReleve
                         using (ecran)
                             Affecter(ecran, reglement[0], reglement[1]);
                         Assert.StartsWith(reglement[2], Tva());
+                        Assert.Equal(600m, Convert.ToDecimal(Session.Sql("select Montant from EncaisRegl where IdEncaisReglNC = (select max(IdEncaisReglNC) from EncaisRegl where NumDocument = 'T-EX3')")));
                     }
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
+        public void BanqueEtCaisse_LeResteDUneLigneRegleFaitSonHtEtSaTvaAuCentime()
+        {
+            Session.Demo();
+            Nettoyer();
+            try
+            {
+                Facture("T-EXF1", new DateTime(2026, 2, 1));
+                Facture("T-EXF3", new DateTime(2026, 2, 10));
+                Func<Form> caisse = () => new FrmSaisieCaisse(), banque = () => new FrmSsBanque();
+                // 500 of the 1200 on one screen, its rest, 700, on the other: 583.33 before tax and 116.67 of VAT
+                foreach (var reglement in new[] { Tuple.Create("T-EXF1", caisse, banque), Tuple.Create("T-EXF3", banque, caisse) })
+                {
+                    foreach (var paiement in new[] { Tuple.Create(reglement.Item2, 500m), Tuple.Create(reglement.Item3, 700m) })
+                        using (new Dialogues())
+                        using (Form ecran = paiement.Item1())
+                            Affecter(ecran, "3421000001", reglement.Item1, paiement.Item2);
+                    Assert.Equal("583.33 116.67", Convert.ToString(Session.Sql("select cast(ValAffecteeHt as varchar) + ' ' + cast(ValAffecteeTva as varchar) from DetAffectFact where IdOrigineEncaisRegl = (select max(IdEncaisReglNC) from EncaisRegl where NumDocument = 'T-EX3')")));
+                    Assert.StartsWith("116.67", Tva());
+                }
             }
             finally { Nettoyer(); }
         }
