@@ -161,8 +161,10 @@ namespace Ecritures
             MtvRow.ExerciceTva = ClasseStatic.Exercice;
             MtvRow.PeriodeTva = Convert.ToByte(cmbPeriode.Text);
             // The month that declares the row, numbered as PeriodeTvaMensuelle and the declarations number it (yyyymm):
-            // the period's last month.
+            // the period's last month. Tva > Génération gives MoisCalcule the same month, which Tva > Situation reads for
+            // the VAT not yet due and carried over.
             MtvRow.MoisDeclaration = DateFin.Year * 100 + DateFin.Month;
+            MtvRow["MoisCalcule"] = MtvRow.MoisDeclaration;
             MtvRow.IdOrigineEncaisRegl = Convert.ToInt32(facRow.Cells["IdOrigineAvrReglEnc"].Text);
             MtvRow.OrigineEncaisRegl = Convert.ToInt16(facRow.Cells["OrigineAvrReglEnc"].Text);
             // As Tva > Génération writes them: the VAT account in CompteTva, which Ecritures > TVA totals, and the

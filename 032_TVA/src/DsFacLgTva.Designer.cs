@@ -421,7 +421,14 @@ namespace TVA
                 this.columnValTt = new DataColumn("ValTt", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnValTt);
                 this.columnOrigine.DefaultValue = (short)20;
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdOrigine }, true));
+                // One row per line of the invoice: its VAT account and that account's VAT line, with the line's amounts.
+                base.Columns.Add(new DataColumn("IdMvtFacFournisseur", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CompteTva", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LigneTva", typeof(short), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("TauxTva", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("MontantHt", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("MontantTva", typeof(decimal), null, MappingType.Element));
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { base.Columns["IdMvtFacFournisseur"] }, true));
                 this.columnIdOrigine.AutoIncrement = true;
                 this.columnIdOrigine.AutoIncrementSeed = -1;
                 this.columnIdOrigine.AutoIncrementStep = -1;
@@ -557,7 +564,14 @@ namespace TVA
                 this.columnValTt = new DataColumn("ValTt", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnValTt);
                 this.columnOrigine.DefaultValue = (short)10;
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdOrigine }, true));
+                // One row per line of the invoice: its VAT account and that account's VAT line, with the line's amounts.
+                base.Columns.Add(new DataColumn("IdMvtFacClient", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CompteTva", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LigneTva", typeof(short), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("TauxTva", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("MontantHt", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("MontantTva", typeof(decimal), null, MappingType.Element));
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { base.Columns["IdMvtFacClient"] }, true));
                 this.columnIdOrigine.AutoIncrement = true;
                 this.columnIdOrigine.AutoIncrementSeed = -1;
                 this.columnIdOrigine.AutoIncrementStep = -1;
@@ -843,7 +857,7 @@ namespace TVA.DsFacLgTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdOrigine, T.Origine, T.NumFacture, T.DateFacture, T.Compte, T.ValHt, T.ValTva, T.ValTt FROM EFacClient T WHERE (T.DateFacture <= @DateFin)";
+            this._commandCollection[0].CommandText = "SELECT T.IdOrigine, T.Origine, T.NumFacture, T.DateFacture, T.Compte, T.ValHt, T.ValTva, T.ValTt, M.IdMvtFacClient, M.CompteTva, P.LigneTva, M.TauxTva, M.MontantHt, M.MontantTva FROM EFacClient T INNER JOIN MvtFacClient M ON M.IdOrigine = T.IdOrigine AND M.Origine = T.Origine LEFT OUTER JOIN PlanComptable P ON P.Compte = M.CompteTva WHERE (T.DateFacture <= @DateFin)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));
         }
@@ -952,7 +966,7 @@ namespace TVA.DsFacLgTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdOrigine, T.Origine, T.NumFacture, T.DateFacture, T.Compte, T.ValHt, T.ValTva, T.ValTt FROM EFacFournisseur T WHERE (T.DateFacture <= @DateFin)";
+            this._commandCollection[0].CommandText = "SELECT T.IdOrigine, T.Origine, T.NumFacture, T.DateFacture, T.Compte, T.ValHt, T.ValTva, T.ValTt, M.IdMvtFacFournisseur, M.CompteTva, P.LigneTva, M.TauxTva, M.MontantHt, M.MontantTva FROM EFacFournisseur T INNER JOIN MvtFacFournisseur M ON M.IdOrigine = T.IdOrigine AND M.Origine = T.Origine LEFT OUTER JOIN PlanComptable P ON P.Compte = M.CompteTva WHERE (T.DateFacture <= @DateFin)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@DateFin", SqlDbType.DateTime));
         }

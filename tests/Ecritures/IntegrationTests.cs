@@ -826,6 +826,14 @@ namespace Cg.Tests.Ecritures
                     Generer(ecran);
                 }
                 Assert.Equal(96.67m, tvaChq());
+                // as after Tva > Génération, Tva > Situation at the end of January counts the cheque's VAT not yet due
+                using (var situation = new global::TVA.FrmSilinTva())
+                {
+                    situation.Show();
+                    Session.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(situation, "cmbPeriodeDebut").Value = 202601;
+                    Session.Champ<Button>(situation, "btnRecherche1").PerformClick();
+                    Assert.Equal(96.67m, Session.Champ<global::TVA.DsStLgTva>(situation, "dsStLgTva1").CtrlLigneTva.Single(r => r.LigneTva == 10)["NonEchu"]);
+                }
             }
             finally { Session.Sql(ViderTva); }
         }

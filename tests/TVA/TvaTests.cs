@@ -355,6 +355,32 @@ namespace Cg.Tests.TVA
         }
 
         [Fact]
+        public void FacturesLigneTva_DonneAuRapportChaqueLigneDeTvaAvecSonCompte()
+        {
+            Demo.Session();
+            Nettoyer("T-TV12");
+            try
+            {
+                int facture = Facture("T-TV12");
+                Sql("insert into MvtFacClient (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva) values (@p0, 10, '7111000000', '4455200000', 10, 500, 50)", facture);
+                using (var ecran = new FrmFacLnTv())
+                {
+                    ecran.Show();
+                    Demo.Champ<UltraCombo>(ecran, "cmbPeriodeDebut").Value = 202603;
+                    Demo.Champ<RadioButton>(ecran, "rbQuanelin").Checked = true;
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var lignes = Demo.Champ<DsFacLgTva>(ecran, "dsFacLgTva").EFacClient.Select("NumFacture = 'T-TV12'", "LigneTva");
+                    Assert.Equal(new[] { "4455100000|10|200.00", "4455200000|11|50.00" },
+                        lignes.Select(r => r["CompteTva"] + "|" + r["LigneTva"] + "|" + Convert.ToDecimal(r["MontantTva"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+                }
+            }
+            finally
+            {
+                Nettoyer("T-TV12");
+            }
+        }
+
+        [Fact]
         public void ReleveVentes_NeMontreQueLaTvaCollecteeDesMois()
         {
             Demo.Session();
