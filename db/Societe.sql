@@ -2871,7 +2871,7 @@ BEGIN
 END
 GO
 
--- Linear allowance of a reference's acquisitions of one date, from the later of the acquisition,
+-- Linear allowance of a reference's acquisitions of one date (on their value not yet sold), from the later of the acquisition,
 -- the start of the exercise and the day after their last allowance (Saisie Amortissements) to the
 -- disposal date, in months of 30 days over a year of 360 as Saisie Amortissements counts them (FrmCessionDialog).
 CREATE FUNCTION [dbo].[DotationLineaire](@Reference nvarchar(20), @DateAcquisition datetime, @DateCession datetime, @DateDebutExercice datetime)
@@ -2881,10 +2881,11 @@ BEGIN
 	RETURN (SELECT CASE WHEN x.Jours > 0 THEN x.Base * x.Jours / 360 ELSE 0 END FROM (SELECT y.Base,
 		(YEAR(@DateCession) - YEAR(y.Debut)) * 360 + (MONTH(@DateCession) - MONTH(y.Debut)) * 30
 		+ (CASE WHEN DAY(@DateCession) > 30 THEN 30 ELSE DAY(@DateCession) END) - (CASE WHEN DAY(y.Debut) > 30 THEN 30 ELSE DAY(y.Debut) END) + 1 AS Jours
-		FROM (SELECT SUM(ISNULL(A.VOAcquisition, 0)) * ISNULL(MAX(R.TauxAmortissement), 0) / 100 AS Base,
+		FROM (SELECT SUM(ISNULL(A.VOAcquisition, 0) - ISNULL(C.VOCede, 0)) * ISNULL(MAX(R.TauxAmortissement), 0) / 100 AS Base,
 			CASE WHEN MAX(A.DatedernAmort) >= (CASE WHEN @DateAcquisition > @DateDebutExercice THEN @DateAcquisition ELSE @DateDebutExercice END) THEN DATEADD(day, 1, MAX(A.DatedernAmort))
 				WHEN @DateAcquisition > @DateDebutExercice THEN @DateAcquisition ELSE @DateDebutExercice END AS Debut
 			FROM Acquisition A INNER JOIN Reference R ON R.Reference = A.Reference
+			LEFT OUTER JOIN (SELECT IdOrigineAcquisition, SUM(VOCession) AS VOCede FROM Cession GROUP BY IdOrigineAcquisition) C ON C.IdOrigineAcquisition = A.IdOrigine
 			WHERE A.Reference = @Reference AND A.DateAcquisition = @DateAcquisition) y) x)
 END
 GO

@@ -8,9 +8,10 @@ using DllBase;
 namespace Immobilisation
 {
     /// <summary>
-    /// Disposals (Immobilisations > Cessions): the acquisitions that still hold a quantity. Céder
-    /// opens FrmCessionDialog on the active acquisition; what the dialog validates is written to
-    /// Cession and the acquisition's remaining value and depreciation drop by the part sold.
+    /// Disposals (Immobilisations > Cessions): the acquisitions that still hold a quantity, with the
+    /// value not yet sold. Céder opens FrmCessionDialog on the active acquisition; what the dialog
+    /// validates is written to Cession (its net value after the allowance of the year) and the
+    /// acquisition's quantity and depreciation drop by the part sold; its original value stays.
     /// </summary>
     public class FrmCessionTxtBox : FrmImmoListe
     {
@@ -20,10 +21,11 @@ namespace Immobilisation
         {
             Name = "FrmCessionTxtBox";
             Text = "Cessions";
-            Requete = "SELECT A.IdOrigine, A.Origine, A.Reference, R.Libelle, A.DateAcquisition, ISNULL(A.QteAcquisition, 0) AS QteAcquisition, ISNULL(A.VOAcquisition, 0) AS VOAcquisition,"
+            Requete = "SELECT A.IdOrigine, A.Origine, A.Reference, R.Libelle, A.DateAcquisition, ISNULL(A.QteAcquisition, 0) AS QteAcquisition, ISNULL(A.VOAcquisition, 0) - ISNULL(C.VOCede, 0) AS VOAcquisition,"
                 + " ISNULL(A.AmrtInitialAcquisition, 0) + ISNULL(A.CumAmrtAcquisition, 0) AS CumulAmortissement,"
-                + " ISNULL(A.VOAcquisition, 0) - ISNULL(A.AmrtInitialAcquisition, 0) - ISNULL(A.CumAmrtAcquisition, 0) AS VNC"
+                + " ISNULL(A.VOAcquisition, 0) - ISNULL(C.VOCede, 0) - ISNULL(A.AmrtInitialAcquisition, 0) - ISNULL(A.CumAmrtAcquisition, 0) AS VNC"
                 + " FROM Acquisition A LEFT OUTER JOIN Reference R ON R.Reference = A.Reference"
+                + " LEFT OUTER JOIN (SELECT IdOrigineAcquisition, SUM(VOCession) AS VOCede FROM Cession GROUP BY IdOrigineAcquisition) C ON C.IdOrigineAcquisition = A.IdOrigine"
                 + " WHERE (A.DateAcquisition <= @DateFin) AND ISNULL(A.QteAcquisition, 0) > 0 ORDER BY A.Reference, A.DateAcquisition";
             btnCeder = new Button { Location = new Point(600, 6), Size = new Size(80, 26), Text = "Céder", Name = "btnCeder" };
             btnValider1.Parent.Controls.Add(btnCeder);
@@ -63,13 +65,13 @@ namespace Immobilisation
                 cmd.Parameters.AddWithValue("@VO", f.VoCession);
                 cmd.Parameters.AddWithValue("@Amortissement", f.AmortissementInitial);
                 cmd.Parameters.AddWithValue("@Dotation", f.ValeurDotation);
-                cmd.Parameters.AddWithValue("@VNC", f.VNC);
+                cmd.Parameters.AddWithValue("@VNC", f.VNC - f.ValeurDotation);
                 cmd.Parameters.AddWithValue("@Produit", f.Produit);
                 cmd.Parameters.AddWithValue("@Tresorerie", f.CompteTresorerie ?? "");
                 cmd.CommandText = "INSERT INTO Cession (IdOrigineAcquisition, OrigineAcquisition, Reference, DateCession, QteCession, VOCession, AmortissementCession, DotationCession, VNCCession, ProduitCession, CompteTresorerie)"
                     + " VALUES (@IdOrigine, @Origine, @Reference, @DateCession, @Qte, @VO, @Amortissement, @Dotation, @VNC, @Produit, @Tresorerie)";
                 cmd.ExecuteNonQuery();
-                cmd.CommandText = "UPDATE Acquisition SET QteAcquisition = ISNULL(QteAcquisition, 0) - @Qte, VOAcquisition = ISNULL(VOAcquisition, 0) - @VO,"
+                cmd.CommandText = "UPDATE Acquisition SET QteAcquisition = ISNULL(QteAcquisition, 0) - @Qte,"
                     + " CumAmrtAcquisition = ISNULL(CumAmrtAcquisition, 0) - @Amortissement WHERE IdOrigine = @IdOrigine";
                 cmd.ExecuteNonQuery();
                 tr.Commit();

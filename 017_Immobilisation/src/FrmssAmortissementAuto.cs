@@ -7,7 +7,7 @@ namespace Immobilisation
 {
     /// <summary>
     /// Automatic depreciation (Immobilisations > Saisie Amortissements): each ticked acquisition not
-    /// yet depreciated in the exercise gets its allowance of the exercise in Amortissement, dated
+    /// yet depreciated in the exercise gets its allowance of the exercise, on its value not sold, in Amortissement, dated
     /// the end of the exercise, and its cumulated depreciation grows by as much.
     /// </summary>
     public class FrmssAmortissementAuto : FrmImmoListe
@@ -17,7 +17,7 @@ namespace Immobilisation
             Name = "FrmssAmortissementAuto";
             Text = "Saisie Amortissements";
             Selection = "Amortir";
-            Requete = "SELECT A.IdOrigine, A.Origine, A.Reference, R.Libelle, A.DateAcquisition, A.VOAcquisition, ISNULL(A.AmrtInitialAcquisition, 0) + ISNULL(A.CumAmrtAcquisition, 0) AS CumulAmortissement,"
+            Requete = "SELECT A.IdOrigine, A.Origine, A.Reference, R.Libelle, A.DateAcquisition, A.VOAcquisition - ISNULL((SELECT SUM(C.VOCession) FROM Cession C WHERE C.IdOrigineAcquisition = A.IdOrigine), 0) AS VOAcquisition, ISNULL(A.AmrtInitialAcquisition, 0) + ISNULL(A.CumAmrtAcquisition, 0) AS CumulAmortissement,"
                 + " ISNULL(R.TauxAmortissement, 0) AS TauxAmortissement, ISNULL(R.ModeAmortissement, 1) AS ModeAmortissement, ISNULL(R.CoefficientFiscal, 1) AS CoefficientFiscal"
                 + " FROM Acquisition A INNER JOIN Reference R ON R.Reference = A.Reference"
                 + " WHERE (A.DateAcquisition <= @DateFin) AND NOT EXISTS (SELECT 1 FROM Amortissement M WHERE M.IdOrigineAcquisition = A.IdOrigine AND M.DateAmortissement BETWEEN @DateDebut AND @DateFin)"

@@ -14,7 +14,7 @@ namespace Cg.Tests.Immobilisation
     /// <summary>
     /// An asset's life typed screen after screen, as Immobilisations' menu opens them: its reference with the
     /// accounts and journals the screen generalises, its acquisition, the allowance of 2026 (Saisie
-    /// Amortissements, then Ecritures > Dotations), its disposal on 31/12, the date the dialog shows and the user keeps, and the disposal's integration.
+    /// Amortissements, then Ecritures > Dotations), its disposal on 31/12, the date the dialog shows and the user keeps, the disposal's integration and the editions that follow.
     /// </summary>
     public class CessionParEcransTests : IDisposable
     {
@@ -105,6 +105,18 @@ namespace Cg.Tests.Immobilisation
             Assert.Equal(1800m, somme("Debit - Credit", "2835500000"));
             Assert.Equal(10200m, somme("Debit", "6513000000"));
             Assert.Equal(10000m, somme("Credit", "7513000000"));
+            // The lot sold keeps its original value: the table of the assets adds it and takes it off, the edition of its allowances prints it.
+            using (var ecran = new FrmEdImmobilisation())
+            {
+                ecran.Show();
+                DataRow r = Lignes(ecran).Rows.Cast<DataRow>().First(x => x["Reference"].ToString() == Ref);
+                Assert.Equal(new[] { 12000m, 12000m, 0m }, new[] { "Augmentations", "Diminutions", "ValeurFin" }.Select(c => Convert.ToDecimal(r[c])));
+            }
+            using (var ecran = new EtatAmortissment())
+            {
+                ecran.Show();
+                Assert.Equal(12000m, Convert.ToDecimal(Lignes(ecran).Rows.Cast<DataRow>().First(x => x["Reference"].ToString() == Ref)["VOAcquisition"]));
+            }
         }
     }
 }

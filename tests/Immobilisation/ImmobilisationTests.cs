@@ -152,15 +152,21 @@ namespace Cg.Tests.Immobilisation
             }
             Assert.Equal(7000m, Convert.ToDecimal(Cg("select ProduitCession from Cession where IdOrigineAcquisition = @p0", id)));
             Assert.Equal(1m, Convert.ToDecimal(Cg("select QteAcquisition from Acquisition where IdOrigine = @p0", id)));
-            Assert.Equal(6000m, Convert.ToDecimal(Cg("select VOAcquisition from Acquisition where IdOrigine = @p0", id)));
+            Assert.Equal(12000m, Convert.ToDecimal(Cg("select VOAcquisition from Acquisition where IdOrigine = @p0", id)));
 
-            // The disposal's gain: 7000 less the net value 6000, held less than two years so no allowance.
+            // The disposal's gain: 7000 less the net value 6000 - 300 after the allowance of the year, held less than two years so no allowance.
             using (var ecran = new FrmClclAbatement())
             {
                 ecran.Show();
                 DataRow r = Lignes(ecran).Rows.Cast<DataRow>().First(x => (string)x["Reference"] == Ref);
-                Assert.Equal(1000m, Convert.ToDecimal(r["PlusValue"]));
-                Assert.Equal(1000m, Convert.ToDecimal(r["PlusValueImposable"]));
+                Assert.Equal(1300m, Convert.ToDecimal(r["PlusValue"]));
+                Assert.Equal(1300m, Convert.ToDecimal(r["PlusValueImposable"]));
+            }
+            using (var ecran = new FrmEdCession())
+            {
+                ecran.Show();
+                DataRow r = Lignes(ecran).Rows.Cast<DataRow>().First(x => (string)x["Reference"] == Ref);
+                Assert.Equal(new[] { 5700m, 1300m }, new[] { Convert.ToDecimal(r["VNCCession"]), Convert.ToDecimal(r["PlusMoinsValue"]) });
             }
             Nettoyer();
         }
