@@ -124,7 +124,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public int CellPadding { get; set; }
         public int RowSpacingBefore { get; set; }
-        public SummaryDisplayAreas SummaryDisplayArea { get; set; }
+        public SummaryDisplayAreas SummaryDisplayArea { get; set; } = SummaryDisplayAreas.Default;
         public DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
         public HeaderCheckBoxVisibility HeaderCheckBoxVisibility { get; set; }
         public HeaderCheckBoxAlignment HeaderCheckBoxAlignment { get; set; }
@@ -447,6 +447,9 @@ namespace Infragistics.Win.UltraWinGrid
         }
         public SummaryPosition SummaryPosition { get; set; }
         public SummaryDisplayAreas SummaryDisplayArea { get; set; } = SummaryDisplayAreas.Default;
+        /// <summary>Where the summary shows: its own area, or by default its band's override's, then the layout's.</summary>
+        internal SummaryDisplayAreas ResolvedDisplayArea { get { var a = SummaryDisplayArea; if (a == SummaryDisplayAreas.Default) a = Band?.Override.SummaryDisplayArea ?? a;
+            if (a == SummaryDisplayAreas.Default) a = Band?.Layout?.Override.SummaryDisplayArea ?? a; return a; } }
         public string DisplayFormat { get; set; } = "{0}";
         public Appearance Appearance { get; set; } = new Appearance();
         public bool Hidden { get; set; }

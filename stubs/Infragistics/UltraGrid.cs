@@ -450,7 +450,7 @@ namespace Infragistics.Win.UltraWinGrid
             var panel = v == view ? footer : v == childView ? childFooter : null;
             if (panel == null) return;
             var rows = v.Tag as RowsCollection;
-            var shown = rows == null || v.Columns.Count == 0 ? new List<SummarySettings>() : rows.Band.Summaries.Where(x => !x.Hidden && (x.SummaryDisplayArea &
+            var shown = rows == null || v.Columns.Count == 0 ? new List<SummarySettings>() : rows.Band.Summaries.Where(x => !x.Hidden && (x.ResolvedDisplayArea &
                 (SummaryDisplayAreas.Default | SummaryDisplayAreas.Bottom | SummaryDisplayAreas.BottomFixed | SummaryDisplayAreas.Top | SummaryDisplayAreas.TopFixed)) != 0).ToList();
             foreach (Control c in panel.Controls.Cast<Control>().ToList()) c.Dispose();
             panel.Visible = shown.Count > 0 && (v == view || hasChildView);

@@ -78,6 +78,8 @@ namespace Cg.Tests.Gestion
                     Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["NumFacture"].Index, 0, false));
                     var intervenants = Saisie.Vue(ecran, "GridIntervenant");
                     Saisie.Cliquer(intervenants, intervenants.GetCellDisplayRectangle(intervenants.Columns["Debours"].Index, 0, false));
+                    // the layout shows the invoices' total in group-by rows only, and the grid is not grouped: no footer total
+                    Assert.DoesNotContain(intervenants.Parent.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Label>()), l => l.Tag is Infragistics.Win.UltraWinGrid.SummarySettings);
                     Demo.Appeler(ecran, "btnValider_Click");
                     Assert.Empty(dialogues.Textes);
                 }
