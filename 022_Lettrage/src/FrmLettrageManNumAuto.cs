@@ -398,12 +398,10 @@ namespace Lettrage
             // 
             // eLettrageMouvementBindingSource
             // 
-            this.eLettrageMouvementBindingSource.DataMember = "ELettrage_Mouvement";
             this.eLettrageMouvementBindingSource.DataSource = this.eLettrageBindingSource;
             // 
             // eLettrageMouvementBindingSource1
             // 
-            this.eLettrageMouvementBindingSource1.DataMember = "ELettrage_Mouvement";
             this.eLettrageMouvementBindingSource1.DataSource = this.eLettrageBindingSource;
             // 
             // eLettrageTableAdapter
@@ -927,6 +925,10 @@ namespace Lettrage
             ((System.ComponentModel.ISupportInitialize)(this.eLettrageBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eLettrageMouvementBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eLettrageMouvementBindingSource1)).EndInit();
+            // Set once the binding sources have left their initialisation: Mono's BindingSource drops the relation's name before, then
+            // lists its parent and puts its own empty filter on it, so the sets of every account were listed.
+            this.eLettrageMouvementBindingSource.DataMember = "ELettrage_Mouvement";
+            this.eLettrageMouvementBindingSource1.DataMember = "ELettrage_Mouvement";
             ((System.ComponentModel.ISupportInitialize)(this.cmbcptmvt)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GridMvt)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GridLettrage)).EndInit();
