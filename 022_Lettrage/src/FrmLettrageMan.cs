@@ -10,6 +10,7 @@ namespace Lettrage
         {
             this.Name = "FrmLettrageMan";
             this.Text = "Lettrage Manuel";
+            ((DllBase.GridBase)this.Controls["GridLettrage"]).DisplayLayout.Bands[0].Columns["NumLettrage"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
         }
     }
 }

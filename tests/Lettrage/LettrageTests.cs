@@ -99,9 +99,15 @@ namespace Cg.Tests.Lettrage
                 Assert.Equal(Client, Demo.Sql("CgTest", "select Compte from ELettrage where NumLettrage = @p0", max + 1));
                 Assert.Equal(500m, Demo.Sql("CgTest", "select Credit from ELettrage where NumLettrage = @p0", max + 1));
                 // Supprimer takes the credit out of the set: the set keeps the debit alone
+                Demo.Sql("CgTest", "insert into ELettrage (NumLettrage, Exercice, Compte, TypeLettrage, Debit, Credit) values (9902, 2026, '3421000002', 1, 0, 0)");
                 using (var ecran = new FrmLettrageManNumAuto())
                 {
                     ecran.Show();
+                    // with the client picked, only its sets are listed (not 9902 of another client)
+                    Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "cmbcptmvt").Value = Client;
+                    var comptes = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "GridLettrage").Rows.Select(r => r.Cells["Compte"].Value).ToList();
+                    Assert.Contains(Client, comptes);
+                    Assert.All(comptes, c => Assert.Equal(Client, c));
                     Demo.Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1").Mouvement.FindByNumOpr(ops[1]).NumLettrage = 0;
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
@@ -118,17 +124,22 @@ namespace Cg.Tests.Lettrage
             var ops = Ecritures();
             try
             {
+                using (new Dialogues())
                 using (var ecran = new FrmLettrageMan())
                 {
                     ecran.Show();
+                    Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "cmbcptmvt").Value = Client;
+                    // the new set's number typed in its Num Lettrage cell
+                    var vue = Saisie.Vue(ecran, "GridLettrage");
+                    Saisie.Taper(vue, vue.Rows.Count - 1, "NumLettrage", "9901");
                     var ds = Demo.Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1");
-                    ds.ELettrage.AddELettrageRow(9901, 2026, DateTime.Today, Client, 1, 0, 0, "manuel");
                     foreach (int op in ops)
                         ds.Mouvement.FindByNumOpr(op).NumLettrage = 9901;
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
                 Assert.Equal(9901, Convert.ToInt32(Lettre(ops[0])));
                 Assert.Equal(9901, Convert.ToInt32(Lettre(ops[1])));
+                Assert.Equal(Client, Demo.Sql("CgTest", "select Compte from ELettrage where NumLettrage = 9901"));
             }
             finally { Nettoyer(); }
         }
