@@ -147,7 +147,7 @@ namespace Infragistics.Win.UltraWinGrid
             v.CellPainting += View_CellPainting;
             v.Scroll += (s, e) => FillFooter(v);
             v.ColumnWidthChanged += (s, e) => { if (!filling) FillFooter(v); };
-            v.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Left && ComboAt(v, e.RowIndex, e.ColumnIndex) != null && e.X >= v.Columns[e.ColumnIndex].Width - ButtonWidth) ShowList(v); };
+            v.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Left && (ComboAt(v, e.RowIndex, e.ColumnIndex) != null || ItemsAt(v, e.RowIndex, e.ColumnIndex) != null) && e.X >= v.Columns[e.ColumnIndex].Width - ButtonWidth) ShowList(v); };
             v.KeyDown += (s, e) => { if (IsDropKey(e) && !v.IsCurrentCellInEditMode && ShowList(v)) e.Handled = true; };
         }
 
@@ -612,8 +612,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (ActiveCell != cell && Disabled(cell)) PassOver(view);
             // what the screen writes as the cell is entered (BeforeCellActivate: an amount proposed) shows at once, as in the grid
             if (changes != seen) Schedule();
-            // a cell that BeforeCellDeactivate keeps: it stays the current one, and shows what the screen left in it (a value undone)
-            if (ActiveCell != cell) { Schedule(); BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
+            // a cell that BeforeCellDeactivate keeps: it stays the current one, and shows what the screen left in it (a value undone);
+            // the cell not activated is not edited either (a click on its box does not tick it)
+            if (ActiveCell != cell) { view.CurrentCell.ReadOnly = true; Schedule(); BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
             // the activation that the screen gives the cell as it is entered (BeforeCellActivate) holds at once
             if (view.CurrentCell != null) view.CurrentCell.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band);
         }
@@ -914,31 +915,41 @@ namespace Infragistics.Win.UltraWinGrid
             var column = v.Columns[col].Tag as UltraGridColumn;
             return c != null ? ComboOf(c) : column != null ? column.EditorComponent as UltraCombo ?? column.ValueList as UltraCombo : null;
         }
+        /// <summary>The layout's ValueList of a text cell of the view (on the add row, its column's): its items are the cell's list.</summary>
+        static ValueList ItemsAt(DataGridView v, int row, int col)
+        {
+            if (row < 0 || col < 0 || row >= v.Rows.Count || !(v.Columns[col] is DataGridViewTextBoxColumn)) return null;
+            var c = CellAt(v, row, col);
+            var column = v.Columns[col].Tag as UltraGridColumn;
+            return (c != null ? c.ValueListResolved : column != null ? column.ValueList : null) as ValueList;
+        }
 
         void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             var v = (DataGridView)sender;
-            if (e.RowIndex < 0 || e.ColumnIndex < 0 || v.Columns[e.ColumnIndex].ReadOnly || ComboAt(v, e.RowIndex, e.ColumnIndex) == null) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || v.Columns[e.ColumnIndex].ReadOnly || ComboAt(v, e.RowIndex, e.ColumnIndex) == null && ItemsAt(v, e.RowIndex, e.ColumnIndex) == null) return;
             e.Paint(e.CellBounds, DataGridViewPaintParts.All);
             var b = e.CellBounds;
             ControlPaint.DrawComboButton(e.Graphics, new Rectangle(b.Right - ButtonWidth - 1, b.Top + 1, ButtonWidth, b.Height - 3), ButtonState.Flat);
             e.Handled = true;
         }
 
-        /// <summary>Opens the list of the current cell's combo under the cell; the row clicked (or chosen with Return) is
-        /// written to the cell as if typed, so that it becomes the combo's row.</summary>
+        /// <summary>Opens the list of the current cell's combo (or of its ValueList's items) under the cell; the row clicked (or
+        /// chosen with Return) is written to the cell as if typed, so that it becomes the combo's row (the item's DataValue).</summary>
         bool ShowList(DataGridView v)
         {
             var vc = v.CurrentCell;
             if (vc == null || vc.ReadOnly) return false;
             var combo = ComboAt(v, vc.RowIndex, vc.ColumnIndex);
-            if (combo == null) return false;
-            var rows = combo.ListRows();
+            var items = combo == null ? ItemsAt(v, vc.RowIndex, vc.ColumnIndex) : null;
+            if (combo == null && items == null) return false;
+            var rows = combo != null ? combo.ListRows() : new List<UltraGridRow>();
+            var texts = combo != null ? rows.Select(combo.TextOfRow).ToList() : items.ValueListItems.Select(i => i.DisplayText).ToList();
             int ri = vc.RowIndex, ci = vc.ColumnIndex;
-            var list = new ListBox { IntegralHeight = false, Width = Math.Max(vc.Size.Width, 260), Height = Math.Min(200, 16 * Math.Max(1, rows.Count) + 6) };
-            foreach (var r in rows) list.Items.Add(combo.LineOf(r));
+            var list = new ListBox { IntegralHeight = false, Width = Math.Max(vc.Size.Width, 260), Height = Math.Min(200, 16 * Math.Max(1, texts.Count) + 6) };
+            foreach (var t in combo != null ? rows.Select(combo.LineOf).ToList() : texts) list.Items.Add(t);
             var now = v.IsCurrentCellInEditMode && v.EditingControl != null ? v.EditingControl.Text : Convert.ToString(vc.Value);
-            list.SelectedIndex = rows.FindIndex(r => string.Equals(combo.TextOfRow(r), now, StringComparison.CurrentCultureIgnoreCase));
+            list.SelectedIndex = texts.FindIndex(t => string.Equals(t, now, StringComparison.CurrentCultureIgnoreCase));
             // a window without border under the cell (Mono's ToolStripDropDown keeps the pointer grabbed once closed)
             var drop = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Size = list.Size };
             list.Dock = DockStyle.Fill;
@@ -948,7 +959,7 @@ namespace Infragistics.Win.UltraWinGrid
             Action take = () =>
             {
                 if (list.SelectedIndex < 0) return;
-                var row = rows[list.SelectedIndex]; var text = combo.TextOfRow(row);
+                var row = combo != null ? rows[list.SelectedIndex] : null; var text = texts[list.SelectedIndex];
                 close();
                 if (v.IsCurrentCellInEditMode) v.CancelEdit();
                 v.EndEdit();

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using Ecritures;
@@ -48,7 +50,7 @@ namespace Cg.Tests.Ecritures
             Session.Sql("update EncaisRegl set Liquidation = 1, TypeComptabilisation = 34, DateLiquidation = @p0 where IdEncaisReglNC = @p1", new DateTime(2026, 5, 20), id);
             // a cheque liquidated whose first stage was never posted: flagged, Tout leaves it and the rest posts
             Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, CompteClient, Montant, Liquidation, DateLiquidation) values (50, 34, 20, 'TSTLIQ3', @p0, '3421000001', 300, 1, @p0)", new DateTime(2026, 5, 20));
-            Integrer(34, "1");
+            Integrer(34, "1", "TSTLIQ3");   // its box clicked: it stays unticked (the screen disables it), the rest posts once
             Integrer(34, "1"); // searched again: the liquidation already integrated is no longer listed
             Assert.Equal(700m, Montant(id, "Credit", "5111000000"));
             Assert.Equal(700m, Montant(id, "Debit", "5141000000"));
@@ -56,8 +58,9 @@ namespace Cg.Tests.Ecritures
             Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTLIQ3'")));
         }
 
-        /// <summary>Integrates the receipts of type <paramref name="type"/> with model <paramref name="modele"/>, as Intégration > Clients > Encaissements does.</summary>
-        private static void Integrer(short type, string modele)
+        /// <summary>Integrates the receipts of type <paramref name="type"/> with model <paramref name="modele"/>, as Intégration > Clients > Encaissements does
+        /// (after Tout, a click on the Integrer box of document <paramref name="clic"/>).</summary>
+        private static void Integrer(short type, string modele, string clic = null)
         {
             using (var boites = new Dialogues())
             using (var ecran = new FrmIntegrationEncaissement())
@@ -67,6 +70,19 @@ namespace Cg.Tests.Ecritures
                 ecran.CmbModele.Value = modele;
                 ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
                 ecran.BtnTout_Click(ecran, EventArgs.Empty);
+                if (clic != null)
+                {
+                    Application.DoEvents();
+                    var vue = Session.Champ<DllBase.GridBase>(ecran, "GridEncaiss").Controls.OfType<DataGridView>().First();
+                    int ligne = vue.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NumDocument"].Value).Trim() == clic).Index;
+                    var boite = vue.GetCellDisplayRectangle(vue.Columns["Integrer"].Index, ligne, false);
+                    // the click as Mono hands on a press and release that come together: down, click, up, before the messages posted
+                    var clique = new MouseEventArgs(MouseButtons.Left, 1, boite.X + boite.Width / 2, boite.Y + boite.Height / 2, 0);
+                    foreach (var m in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" })
+                        typeof(Control).GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(vue, new object[] { clique });
+                    Session.Champ<DllBase.btnValider>(ecran, "btnValider1").Select();
+                    Application.DoEvents();
+                }
                 ecran.btnValider1_Click(ecran, EventArgs.Empty);
                 Assert.Empty(boites.Textes);
             }

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using Cg.Tests.SaisiedeBaseSansTva;
 using DllBase;
@@ -75,24 +76,37 @@ namespace Cg.Tests.SuiviReleve
             Cg("delete from Mouvement where NumPiece = 'RAPP02'");
         }
 
+        /// <summary>Codes typed on the add row, Sens and Type picked from their cell's list (Alt+Down: the layout's value lists).</summary>
         [Fact]
         public void CodesOperations_ValiderEnregistreLeCode()
         {
-            Cg("delete from CodeOperationBnq where CodeOperation = 'TST01'");
+            Cg("delete from CodeOperationBnq where CodeOperation in ('TST01', 'TST02')");
             using (var ecran = new FrmssOrdreReleve())
             {
-                ecran.Show();
-                var ds = Demo.Champ<CgMessDataSet>(ecran, "cgMessDataSet");
-                CgMessDataSet.CodeOperationBnqRow r = ds.CodeOperationBnq.NewCodeOperationBnqRow();
-                r.CodeOperation = "TST01";
-                r.LibelleOpr = "Frais de tenue";
-                r.Sens = true;
-                r.TypeOperation = 1;
-                ds.CodeOperationBnq.AddCodeOperationBnqRow(r);
+                var vue = Saisie.Vue(ecran, "ultraGrid1");
+                foreach (var code in new[] { "TST01:Crédit", "TST02:Débit" })
+                {
+                    int n = vue.Rows.Count - 1;   // the add row
+                    Saisie.Taper(vue, n, "CodeOperation", code.Split(':')[0]);
+                    Saisie.Taper(vue, n, "LibelleOpr", "Frais de tenue");
+                    foreach (var choix in new[] { "Sens:" + code.Split(':')[1], "TypeOperation:Frais Bancaires" })
+                    {
+                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns[choix.Split(':')[0]].Index, n, false));
+                        Saisie.Touche(vue, Keys.Alt | Keys.Down);
+                        var liste = Application.OpenForms.Cast<Form>().Last().Controls.OfType<ListBox>().Single();
+                        liste.SelectedIndex = liste.Items.IndexOf(choix.Split(':')[1]);
+                        Saisie.Touche(liste, Keys.Return);
+                    }
+                }
+                Demo.Champ<Control>(ecran, "btnValider").Select();   // the focus leaves the grid for Valider
+                Application.DoEvents();
                 Clic(ecran, "btnValider_Click");
             }
             Assert.Equal("Frais de tenue", Cg("select LibelleOpr from CodeOperationBnq where CodeOperation = 'TST01'"));
-            Cg("delete from CodeOperationBnq where CodeOperation = 'TST01'");
+            Assert.True((bool)Cg("select Sens from CodeOperationBnq where CodeOperation = 'TST01'"));
+            Assert.False((bool)Cg("select Sens from CodeOperationBnq where CodeOperation = 'TST02'"));
+            Assert.Equal(30, Convert.ToInt32(Cg("select TypeOperation from CodeOperationBnq where CodeOperation = 'TST02'")));
+            Cg("delete from CodeOperationBnq where CodeOperation in ('TST01', 'TST02')");
         }
 
         [Fact]
