@@ -75,7 +75,7 @@ namespace Ecritures
         public void btnRecherche1_Click(object sender, EventArgs e)
         {
             SqlCommand cmd = GcConnection.CreateCommand();
-            cmd.CommandText = "SELECT F.IdOrigine, F.Origine, F.NumFacture, F.DateFacture, F.Compte, P.Intitule, F.DifFacture, F.IntegrationDifFacture, F.DateIntegrationDifFacture" +
+            cmd.CommandText = "SELECT F.IdOrigine, F.Origine, F.NumFacture, F.DateFacture, F.Compte, P.Intitule, F.DifFacture, F.IntegrationDifFacture, F.DateIntegrationDifFacture, F.Integration" +
                               " FROM EFacClient F LEFT OUTER JOIN PlanComptable P ON P.Compte = F.Compte" +
                               " WHERE ISNULL(F.DifFacture, 0) <> 0 AND ISNULL(F.IntegrationDifFacture, 0) = 0 AND F.DateFacture BETWEEN @DateDebut AND @DateFin ORDER BY F.DateFacture";
             cmd.Parameters.AddWithValue("@DateDebut", txtDateDebut.Value.Date);
@@ -85,6 +85,7 @@ namespace Ecritures
                 a.Fill(factures);
             factures.AcceptChanges();
             GridFacture.DataSource = factures;
+            GridFacture.DisplayLayout.Bands[0].Columns["Integration"].Hidden = true;   // read by Valider, hidden as in the supplier twin
         }
 
         /// <summary>Ticks every visible invoice; with the invoice date, those outside the exercise are skipped.</summary>
@@ -109,7 +110,8 @@ namespace Ecritures
             string journal = Convert.ToString(cmbJournal.Value), contrePartie = Convert.ToString(CmbCompteHt.Value);
             foreach (DataRow row in factures.Rows)
             {
-                if (!(row["IntegrationDifFacture"] is bool) || !(bool)row["IntegrationDifFacture"])
+                // a difference of an invoice not posted yet gets no entries and is not marked (the reload drops its tick)
+                if (!(row["IntegrationDifFacture"] is bool) || !(bool)row["IntegrationDifFacture"] || !true.Equals(row["Integration"]))
                     continue;
                 if (row["DateIntegrationDifFacture"] == DBNull.Value)
                     row["DateIntegrationDifFacture"] = cbDateFacture.Checked ? row["DateFacture"] : txtDateIntegration.Value.Date;

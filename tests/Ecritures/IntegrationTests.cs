@@ -504,11 +504,12 @@ namespace Cg.Tests.Ecritures
         public void DifferenceFactureClient_IntegreePuisAnnulee()
         {
             Session.Demo();
-            const string vider = "delete from Mouvement where NumPiece = 'TSTDF2'; delete from EFacClient where NumFacture = 'TSTDF2'";
+            const string vider = "delete from Mouvement where NumPiece in ('TSTDF2', 'TSTDF5'); delete from EFacClient where NumFacture in ('TSTDF2', 'TSTDF5')";
             Session.Sql(vider);
             try
             {
                 Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF2', @p0, '3421000001', 1200, 3, 10, 1)", new DateTime(2026, 3, 5));
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF5', @p0, '3421000001', 480, 4, 10, 0)", new DateTime(2026, 3, 6));
                 int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = 'TSTDF2'"));
                 using (var ecran = new FrmIntegrationDiffFacture())
                 {
@@ -528,6 +529,9 @@ namespace Cg.Tests.Ecritures
                 // the difference the customer still owed is credited to the customer
                 Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '7111000000'", id)));
                 Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '3421000001'", id)));
+                // the difference of an invoice not posted yet gets no entries and is not marked
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTDF5'")));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacClient where NumFacture = 'TSTDF5'")));
                 using (var ecran = new FrmAnnIntegrationDiffFacture())
                 {
                     ecran.Show();
