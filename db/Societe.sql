@@ -1650,6 +1650,12 @@ CREATE TABLE [dbo].[MvtAcompte](
 ) ON [PRIMARY]
 GO
 
+CREATE TRIGGER [dbo].[TR_MvtAcompte] ON [dbo].[MvtAcompte] AFTER INSERT, UPDATE, DELETE AS
+UPDATE EncaisRegl SET
+	ValAcompte = (SELECT isnull(sum(MontantTtc), 0) FROM MvtAcompte m WHERE m.IdOrigineReglEnc = EncaisRegl.IdEncaisReglNC AND m.OrigineReglEnc = EncaisRegl.Origine)
+WHERE IdEncaisReglNC IN (SELECT IdOrigineReglEnc FROM inserted UNION SELECT IdOrigineReglEnc FROM deleted)
+GO
+
 CREATE TABLE [dbo].[MvtAnalytique](
 	[IdMvtAnalytique] [int] IDENTITY(1,1) NOT NULL,
 	[NumOprCg] [int] NULL,

@@ -88,8 +88,11 @@ namespace Cg.Tests.Gestion
                     foreach (var facture in Session.Champ<DllBase.GridBase>(ecran, "ultraGrid2").Rows)
                         if (Convert.ToInt32(facture.Cells["IdOrigine"].Value) == id)
                         {
+                            // the saved line shows its TTC; leaving the cells recomputes it (CalculMontants)
+                            Assert.Equal(1200m, facture.ChildBands[0].Rows[0].Cells["MontantTTC"].Value);
                             facture.ChildBands[0].Rows[0].Cells["MontantHt"].Value = 500m;
                             facture.ChildBands[0].Rows[0].Cells["MontantTva"].Value = 100m;
+                            facture.ChildBands[0].Rows[0].Cells["MontantTTC"].Value = 600m;
                         }
                     Session.Champ<Button>(ecran, "btnValider").PerformClick();
                 }
@@ -160,7 +163,11 @@ namespace Cg.Tests.Gestion
                     Assert.Equal("Facture d'achat local", Session.Champ<DllBase.TxtBox>(ecran, "txtlib").Text);
                     foreach (var facture in Session.Champ<DllBase.GridBase>(ecran, "ultraGrid1").Rows)
                         if (Convert.ToInt32(facture.Cells["IdOrigine"].Value) == id)
+                        {
+                            Assert.Equal(600m, facture.ChildBands[0].Rows[0].Cells["MontantTTC"].Value);
                             facture.ChildBands[0].Rows[0].Cells["MontantHt"].Value = 400m;
+                            facture.ChildBands[0].Rows[0].Cells["MontantTTC"].Value = 500m;
+                        }
                     Session.Champ<Button>(ecran, "btnValider").PerformClick();
                 }
                 const string ecritures = "3455200000 100.00/0.00 AC; 4411000001 0.00/500.00 AC; 6111000000 400.00/0.00 AC";

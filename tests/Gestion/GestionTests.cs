@@ -910,6 +910,8 @@ namespace Cg.Tests.Gestion
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
                 Assert.Equal(200m, Convert.ToDecimal(Demo.Sql("CgTest", "select MontantHt from MvtAcompte where IdOrigineReglEnc = @p0", encaissement)));
+                // the receipt's deposit value, which Liaison Acompte Facture allocates, is its deposit lines' TTC
+                Assert.Equal(240m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAcompte from EncaisRegl where IdEncaisReglNC = @p0", encaissement)));
             }
             finally
             {
@@ -962,18 +964,23 @@ namespace Cg.Tests.Gestion
             try
             {
                 int facture = FactureClient("T-FI1", 250m);
+                Demo.Sql("CgTest", "insert into MvtFacClient (IdOrigine, Origine, MontantHt, MontantTva) values (@p0, 10, 200, 50)", facture);
                 using (var ecran = new FrmssFactureInitial())
                 {
                     ecran.Show();
+                    // the lines show their TTC
+                    Assert.Equal(250m, Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").MvtFacClient.Single(x => x.IdOrigine == facture).MontantTTC);
                     Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").EFacClient.Single(x => x.IdOrigine == facture).FactureInitiale = true;
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
                 Assert.True(Convert.ToBoolean(Demo.Sql("CgTest", "select FactureInitiale from EFacClient where IdOrigine = @p0", facture)));
                 Assert.Equal(250m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacClient where IdOrigine = @p0", facture)));
                 int fournisseur = FactureFournisseur("T-FI1", 90m);
+                Demo.Sql("CgTest", "insert into MvtFacFournisseur (IdOrigine, Origine, MontantHt, MontantTva) values (@p0, 20, 75, 15)", fournisseur);
                 using (var ecran = new FrmssFactureInitialFrs())
                 {
                     ecran.Show();
+                    Assert.Equal(90m, Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").MvtFacFournisseur.Single(x => x.IdOrigine == fournisseur).MontantTTC);
                     Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").EFacFournisseur.Single(x => x.IdOrigine == fournisseur)["FactureInitiale"] = true;
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
