@@ -350,7 +350,9 @@ namespace Infragistics.Win.UltraWinGrid
                 Run(() => { if (IsCurrentCellInEditMode) base.ProcessDialogKey(Keys.Tab); else base.ProcessDataGridViewKey(new KeyEventArgs(Keys.Tab)); });
                 return true;
             }
-            protected override bool ProcessDataGridViewKey(KeyEventArgs e) { bool r = false; Run(() => r = base.ProcessDataGridViewKey(e)); return r; }
+            // a key that a KeyDown handler took (Alt+Down that opened a cell's list) is not the view's too, as in WinForms (Mono's
+            // OnKeyDown hands it on all the same: the list opened and the view went down a row)
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e) { if (e.Handled) return true; bool r = false; Run(() => r = base.ProcessDataGridViewKey(e)); return r; }
             // A click gives the view the focus before it goes on, as in WinForms: Mono's, given as the click leaves another grid or a
             // box in edit, is lost once their commit has run the screen's handlers, and the keys typed next went nowhere
             protected override void OnMouseDown(MouseEventArgs e)
