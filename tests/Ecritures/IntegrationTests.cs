@@ -448,54 +448,40 @@ namespace Cg.Tests.Ecritures
             finally { Session.Sql(vider); }
         }
 
+        /// <summary>Recherche, Tout and Valider on an integration screen of differences.</summary>
+        private static void ToutIntegrer(Form ecran)
+        {
+            foreach (string bouton in new[] { "btnRecherche1_Click", "btnTout_Click", "btnValider1_Click" })
+                Session.Appeler(ecran, bouton);
+        }
+
         [Fact]
         public void DifferenceFactureFournisseur_IntegreePuisAnnulee()
         {
             Session.Demo();
-            const string vider = "delete from Mouvement where NumPiece = 'TSTDF1'; delete from EFacFournisseur where NumFacture = 'TSTDF1'";
+            const string vider = "delete from Mouvement where NumPiece in ('TSTDF1', 'TSTDF3'); delete from EFacFournisseur where NumFacture in ('TSTDF1', 'TSTDF3')";
             Session.Sql(vider);
             try
             {
                 Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF1', @p0, '4411000001', 600, 5, 20, 1)", new DateTime(2026, 4, 8));
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF3', @p0, '4411000001', 240, 10, 20, 0)", new DateTime(2026, 4, 8));
                 int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacFournisseur where NumFacture = 'TSTDF1'"));
                 using (var ecran = new FrmIntegrationDiffFactureFrs())
                 {
                     ecran.Show();
                     ecran.cmbJournal.Value = "  AC";
                     Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "6111000000";
-                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
-                    ecran.btnTout_Click(ecran, EventArgs.Empty);
-                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                    ToutIntegrer(ecran);
                 }
                 Assert.Equal(5m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 20 and TypeIntegration = 20 and Compte = '4411000001'", id)));
                 Assert.Equal(5m, Convert.ToDecimal(Session.Sql("select Credit from Mouvement where IdOrigine = @p0 and Origine = 20 and TypeIntegration = 20 and Compte = '6111000000'", id)));
                 Assert.True(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacFournisseur where IdOrigine = @p0", id)));
+                // the difference of an invoice not posted yet gets no entries and is not marked
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTDF3'")));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacFournisseur where NumFacture = 'TSTDF3'")));
                 Annuler(new FrmAnnIntegrationDiffFactureFrs(), "IdOrigine", id);
                 Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 20", id)));
                 Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacFournisseur where IdOrigine = @p0", id)));
-            }
-            finally { Session.Sql(vider); }
-        }
-
-        [Fact]
-        public void DifferenceFactureFournisseur_NonComptabiliseeNEstPasMarquee()
-        {
-            Session.Demo();
-            const string vider = "delete from Mouvement where NumPiece = 'TSTDF3'; delete from EFacFournisseur where NumFacture = 'TSTDF3'";
-            Session.Sql(vider);
-            try
-            {
-                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF3', @p0, '4411000001', 240, 10, 20, 0)", new DateTime(2026, 4, 8));
-                using (var ecran = new FrmIntegrationDiffFactureFrs())
-                {
-                    ecran.Show();
-                    ecran.cmbJournal.Value = "  OD";
-                    Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "7381000000";
-                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
-                    ecran.btnTout_Click(ecran, EventArgs.Empty);
-                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
-                }
-                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacFournisseur where NumFacture = 'TSTDF3'")));
             }
             finally { Session.Sql(vider); }
         }
@@ -515,16 +501,12 @@ namespace Cg.Tests.Ecritures
                 {
                     ecran.Show();
                     // with no journal or no counter account, nothing is posted nor flagged
-                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
-                    ecran.btnTout_Click(ecran, EventArgs.Empty);
-                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                    ToutIntegrer(ecran);
                     Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 10", id)));
                     Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacClient where IdOrigine = @p0", id)));
                     ecran.cmbJournal.Value = "  VT";
                     ecran.CmbCompteHt.Value = "7111000000";
-                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
-                    ecran.btnTout_Click(ecran, EventArgs.Empty);
-                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                    ToutIntegrer(ecran);
                 }
                 // the difference the customer still owed is credited to the customer
                 Assert.Equal(3m, Convert.ToDecimal(Session.Sql("select Debit from Mouvement where IdOrigine = @p0 and Origine = 10 and TypeIntegration = 20 and Compte = '7111000000'", id)));
@@ -565,14 +547,10 @@ namespace Cg.Tests.Ecritures
                     ecran.cmbJournal.Value = "  OD";
                     Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "7381000000";
                     // the difference of a payment not yet integrated is not offered, so not flagged
-                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
-                    ecran.btnTout_Click(ecran, EventArgs.Empty);
-                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                    ToutIntegrer(ecran);
                     Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifEncaisRegl from EncaisRegl where IdEncaisReglNC = @p0", id)));
                     Session.Sql("update EncaisRegl set Integration = 1 where IdEncaisReglNC = @p0", id);
-                    ecran.btnRecherche1_Click(ecran, EventArgs.Empty);
-                    ecran.btnTout_Click(ecran, EventArgs.Empty);
-                    ecran.btnValider1_Click(ecran, EventArgs.Empty);
+                    ToutIntegrer(ecran);
                 }
                 Assert.Equal(client ? 2m : -2m, Convert.ToDecimal(Session.Sql("select sum(Debit - Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and TypeIntegration = 20 and Compte = @p1", id, compte)));
                 Assert.Equal(0m, Convert.ToDecimal(Session.Sql("select sum(Debit - Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and TypeIntegration = 20", id)));
@@ -783,6 +761,7 @@ namespace Cg.Tests.Ecritures
             try
             {
                 int enc = Encaissement("TSTENC56", "3421000001", new DateTime(2026, 1, 15), null, Facture("TSTFA56", 1000, 20), 10, 1200);
+                Session.Sql("update EncaisRegl set NumId = '40123451' where IdEncaisReglNC = @p0", enc);
                 Func<bool> offert = () =>
                 {
                     using (var gen = new global::TVA.FrmGenTvaEncaissement())
@@ -797,6 +776,14 @@ namespace Cg.Tests.Ecritures
                     ecran.Show();
                     Generer(ecran);
                     Assert.False(offert());
+                    // the rows name the client, and Ecritures > TVA reads them for January
+                    Assert.Equal("3421000001|Client Alpha|40123451", Session.Sql("select Compte + '|' + Intitule + '|' + NumId from MouvementTva where IdOrigineEncaisRegl = @p0", enc));
+                    using (var mvt = new FrmIntegrationMvtTva())
+                    {
+                        mvt.Show();
+                        var lignes = Session.Champ<DataSet>(mvt, "Donnees").Tables["Mouvement"].Select("IdOrigine = 202601 and Compte = '4455100000'");
+                        Assert.Equal(200m, lignes.Single()["Debit"]);
+                    }
                     Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + enc)[0]["Integration"] = false;
                     Session.Appeler(ecran, "btnValider1_Click");
                 }
@@ -849,31 +836,6 @@ namespace Cg.Tests.Ecritures
                     Session.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(situation, "cmbPeriodeDebut").Value = 202601;
                     Session.Champ<Button>(situation, "btnRecherche1").PerformClick();
                     Assert.Equal(96.67m, Session.Champ<global::TVA.DsStLgTva>(situation, "dsStLgTva1").CtrlLigneTva.Single(r => r.LigneTva == 10)["NonEchu"]);
-                }
-            }
-            finally { Session.Sql(ViderTva); }
-        }
-
-        [Fact]
-        public void TvaDesEncaissements_ListeesParLIntegrationTvaAvecLeClient()
-        {
-            Session.Demo();
-            Session.Sql(ViderTva);
-            try
-            {
-                int enc = Encaissement("TSTENC59", "3421000001", new DateTime(2026, 1, 15), null, Facture("TSTFA59", 1000, 20), 10, 1200);
-                Session.Sql("update EncaisRegl set NumId = '40123451' where IdEncaisReglNC = @p0", enc);
-                using (var ecran = new FrmIntegrationTva())
-                {
-                    ecran.Show();
-                    Generer(ecran);
-                }
-                Assert.Equal("3421000001|Client Alpha|40123451", Session.Sql("select Compte + '|' + Intitule + '|' + NumId from MouvementTva where IdOrigineEncaisRegl = @p0", enc));
-                using (var ecran = new FrmIntegrationMvtTva())
-                {
-                    ecran.Show();
-                    var lignes = Session.Champ<DataSet>(ecran, "Donnees").Tables["Mouvement"].Select("IdOrigine = 202601 and Compte = '4455100000'");
-                    Assert.Equal(200m, lignes.Single()["Debit"]);
                 }
             }
             finally { Session.Sql(ViderTva); }
