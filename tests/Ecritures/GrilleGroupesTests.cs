@@ -76,11 +76,7 @@ namespace Cg.Tests.Ecritures
                 using (var dialogues = new Dialogues())
                 using (var ecran = new FrmMvtGroupés())
                 {
-                    var vues = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
-                    var lignes = vues[1];
-                    Saisie.Vue(ecran, "ultraGrid1");
-                    Saisie.Taper(vues[0], 0, "LibOpr", "Test groupe");
-                    Saisie.Taper(vues[0], 0, "NumPiece", "G1");
+                    var lignes = Ouvrir(ecran);
                     Saisie.Taper(lignes, 0, "Compte", "6125000000");
                     Saisie.Taper(lignes, 0, "Debit", "100");
                     Saisie.Presser(lignes, Keys.Return);
@@ -116,17 +112,19 @@ namespace Cg.Tests.Ecritures
             using (var dialogues = new Dialogues())
             using (var ecran = new FrmMvtGroupés())
             {
-                ecran.Show();
-                Application.DoEvents();
-                var vues = Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ToList();
-                vues[0].Focus();   // the click that enters the grid leaves the journal's combo first
-                Application.DoEvents();
-                Saisie.Taper(vues[0], 0, "LibOpr", "Test groupe");
-                Saisie.Taper(vues[0], 0, "NumPiece", "G1");
-                taperLignes(vues[1]);
+                taperLignes(Ouvrir(ecran));
                 Session.Champ<Button>(ecran, "btnValider").PerformClick();
                 Assert.Empty(dialogues.Textes);
             }
+        }
+
+        /// <summary>Shows Mouvements-Groupés and types the group "Test groupe" G1 in the first band: the lines' view.</summary>
+        private static DataGridView Ouvrir(FrmMvtGroupés ecran)
+        {
+            var groupe = Saisie.Vue(ecran, "ultraGrid1");   // the click that enters the grid leaves the journal's combo first
+            Saisie.Taper(groupe, 0, "LibOpr", "Test groupe");
+            Saisie.Taper(groupe, 0, "NumPiece", "G1");
+            return Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().ElementAt(1);
         }
 
         private static void Nettoyer()
