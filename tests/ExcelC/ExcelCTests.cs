@@ -97,38 +97,15 @@ namespace Cg.Tests.ExcelC
             }
         }
 
+        /// <summary>The references are imported, then Tout and Valider pass on those whose accounts all stand in the chart
+        /// (with their acquisition journal); a reference with an unknown account cannot be ticked and stays waiting.</summary>
         [Fact]
         public void Reference_ImporteLesReferencesDImmobilisation()
         {
             Session.Demo();
             Classeur.Ecrire("Reference.xlsx", new[] { "Référence", "Libellé", "Taux", "JournalAmortissement", "JournalAcquisition", "JournalCession", "JournalTrésorerie",
                     "CompteImmobillisation", "CompteAmortissement", "CompteDotation", "CompteVNA", "CompteProdCes", "CompteTrésorerie", "CompteTva", "NumSerie", "Fournisseur", "CodeBarre", "Marque" },
-                new object[] { "MAT1", "Matériel d'essai", 12.5, "OD", "AC", "OD", "BQ", "2355", "28355", "61935", "6513", "7513", "5141", "34552", "S1", "F1", "C1", "M1" });
-            try
-            {
-                using (new Dialogues())
-                using (var ecran = new FrmReference())
-                {
-                    ecran.Show();
-                    Session.Appeler(ecran, "BtnActualiser_Click");
-                }
-                // References are right-aligned on ten characters, accounts filled with zeros to ten.
-                Assert.Equal("Matériel d_essai|12.50|2355000000|  AC", Session.Sql("select Libelle + '|' + cast(TauxAmortissement as nvarchar) + '|' + CompteImmobilisation + '|' + JournalAcquisition from ImpReference where Reference = '      MAT1'"));
-            }
-            finally
-            {
-                Session.Sql("delete from ImpReference");
-                File.Delete(Classeur.Chemin("Reference.xlsx"));
-            }
-        }
-
-        [Fact]
-        public void Reference_LeCompteInconnuResteEnAttenteEtLesAutresPassentAvecLeurJournalDAcquisition()
-        {
-            Session.Demo();
-            Classeur.Ecrire("Reference.xlsx", new[] { "Référence", "Libellé", "Taux", "JournalAmortissement", "JournalAcquisition", "JournalCession", "JournalTrésorerie",
-                    "CompteImmobillisation", "CompteAmortissement", "CompteDotation", "CompteVNA", "CompteProdCes", "CompteTrésorerie", "CompteTva", "NumSerie", "Fournisseur", "CodeBarre", "Marque" },
-                new object[] { "RX81", "Matériel", 20, "OD", "AC", "OD", "BQ", "2355", "28355", "6193", "6513", "7513", "5141", "34552", "S1", "F1", "C1", "M1" },
+                new object[] { "RX81", "Matériel d'essai", 12.5, "OD", "AC", "OD", "BQ", "2355", "28355", "6193", "6513", "7513", "5141", "34552", "S1", "F1", "C1", "M1" },
                 new object[] { "RX89", "Inconnu", 20, "OD", "AC", "OD", "BQ", "9999", "28355", "6193", "6513", "7513", "5141", "34552", "S9", "F9", "C9", "M9" });
             try
             {
@@ -137,6 +114,8 @@ namespace Cg.Tests.ExcelC
                 {
                     var vue = Saisie.Vue(ecran, "ultraGrid1");
                     Session.Appeler(ecran, "BtnActualiser_Click");
+                    // References are right-aligned on ten characters, accounts filled with zeros to ten.
+                    Assert.Equal("Matériel d_essai|12.50|2355000000|  AC", Session.Sql("select Libelle + '|' + cast(TauxAmortissement as nvarchar) + '|' + CompteImmobilisation + '|' + JournalAcquisition from ImpReference where Reference = '      RX81'"));
                     System.Windows.Forms.Application.DoEvents();
                     Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Traitee"].Index, 1, false));
                     Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Traitee"].Index, 0, false));
