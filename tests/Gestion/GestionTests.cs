@@ -968,7 +968,6 @@ namespace Cg.Tests.Gestion
                 using (var ecran = new FrmssFactureInitial())
                 {
                     ecran.Show();
-                    // the lines show their TTC
                     Assert.Equal(250m, Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").MvtFacClient.Single(x => x.IdOrigine == facture).MontantTTC);
                     Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").EFacClient.Single(x => x.IdOrigine == facture).FactureInitiale = true;
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();

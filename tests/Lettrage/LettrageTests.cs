@@ -129,7 +129,6 @@ namespace Cg.Tests.Lettrage
                 {
                     ecran.Show();
                     Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "cmbcptmvt").Value = Client;
-                    // the new set's number typed in its Num Lettrage cell
                     var vue = Saisie.Vue(ecran, "GridLettrage");
                     Saisie.Taper(vue, vue.Rows.Count - 1, "NumLettrage", "9901");
                     var ds = Demo.Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1");

@@ -99,7 +99,7 @@ namespace Cg.Tests.SuiviReleve
             finally { Nettoyer(); }
         }
 
-        /// <summary>The amount (600) typed, allocated to the invoice and saved.</summary>
+        /// <summary>The amount (600 unless given) typed, allocated to the invoice and saved.</summary>
         private static void Affecter(Form ecran, string compte, string numero, decimal montant = 600m)
         {
             Encaisser(ecran, compte, montant.ToString("0.00"));
