@@ -212,7 +212,7 @@ namespace Cg.Tests.Gestion
                     ds.MvtFacFournisseur.AddMvtFacFournisseurRow(l);
                     Demo.Champ<Button>(ecran, "btnValider").PerformClick();
                     // the lines refilled after Valider, as on reopening: the line's TTC is HT + VAT
-                    int id = Convert.ToInt32(Demo.Sql("CgTest", "select IdOrigine from EFacFournisseur where NumFacture = @p0", "T-FF1"));
+                    int id = Compter("select IdOrigine from EFacFournisseur where NumFacture = @p0", "T-FF1");
                     Assert.Equal(360m, ds.MvtFacFournisseur.Single(x => x.IdOrigine == id).MontantTTC);
                 }
                 Assert.Equal(20, Convert.ToInt32(Demo.Sql("CgTest", "select Origine from EFacFournisseur where NumFacture = @p0", "T-FF1")));
