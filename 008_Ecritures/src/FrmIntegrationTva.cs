@@ -211,16 +211,10 @@ namespace Ecritures
             cmd.Parameters.AddWithValue("@IdMvtFacture", idMvtFacture);
             cmd.Parameters.AddWithValue("@IdOrigineEncaisRegl", Convert.ToInt32(facRow.Cells["IdOrigineAvrReglEnc"].Value));
             cmd.Parameters.AddWithValue("@OrigineEncaisRegl", Convert.ToInt16(facRow.Cells["OrigineAvrReglEnc"].Value));
-            GcConnection.Open();
-            try
-            {
-                using (SqlDataReader r = cmd.ExecuteReader())
-                {
-                    r.Read();
-                    return new decimal[] { r.GetDecimal(0), r.GetDecimal(1) };
-                }
-            }
-            finally { GcConnection.Close(); }
+            System.Data.DataTable pris = new System.Data.DataTable();
+            using (SqlDataAdapter a = new SqlDataAdapter(cmd))
+                a.Fill(pris);
+            return new decimal[] { Convert.ToDecimal(pris.Rows[0][0]), Convert.ToDecimal(pris.Rows[0][1]) };
         }
 
         /// <summary>
@@ -234,9 +228,7 @@ namespace Ecritures
             cmd.Parameters.AddWithValue("@GenerationTva", generee);
             cmd.Parameters.AddWithValue("@Id", Convert.ToInt32(row.Cells["IdEncaisReglNC"].Value));
             cmd.Parameters.AddWithValue("@Origine", Convert.ToInt16(row.Cells["Origine"].Value));
-            GcConnection.Open();
-            try { cmd.ExecuteNonQuery(); }
-            finally { GcConnection.Close(); }
+            FrmConsultationMvt.Executer(cmd);
         }
 
         private void btnRecherche1_Click(object sender, EventArgs e)
@@ -331,7 +323,6 @@ namespace Ecritures
 
         private void ultraGrid1_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)
         {
-            // The VAT rows hold their VAT account in CompteTva (NvlLigne).
             if (e.Cell.Column.Key == "CompteTva")
             {
                 // An account is accepted only if it is among the accounts loaded at startup.
