@@ -135,9 +135,7 @@ namespace AutreEdition
             #region Cotisation minimal
             // This block runs on every cell deactivation, whatever the column, so
             // CotisationMinimale is recomputed from whatever MontantProduit and TauxCM hold at
-            // that moment: a new row's MontantProduit starts at 0 (the DataSet's default) and its
-            // TauxCM is stamped as the row is entered. A DBNull in either cell makes
-            // Convert.ToDecimal throw here.
+            // that moment. A DBNull in either cell makes Convert.ToDecimal throw here.
             tauxCM = Convert.ToDecimal(ultraGrid1.ActiveCell.Row.Cells["TauxCM"].Value);
 
             // TauxCM is a percentage. The extra *100/100 pairs cancel out, so this is

@@ -443,10 +443,11 @@ namespace DllBase
 
 		private void TxtBox_TextChanged(object sender, System.EventArgs e)
 		{
-			// Skipped while focused or being entered so the KeyPress formatting is not undone
-			// mid-typing, nor an amount blanked on Enter put back. The assignment below raises
-			// TextChanged again, but that pass only reformats an already formatted string.
-			// Non-numeric text set in a numeric mode makes Convert.ToDecimal throw FormatException.
+			// Skipped while focused so the KeyPress formatting is not undone mid-typing. The
+			// assignment below raises TextChanged again, but that pass only reformats an already
+			// formatted string. Non-numeric text set in a numeric mode makes Convert.ToDecimal
+			// throw FormatException.
+			// Skipped too while the Enter handlers run, so an amount blanked on Enter is not put back.
 			if (Focused || entree) return;
 			int nbDecimal=-1;
 			string valeur=Text;

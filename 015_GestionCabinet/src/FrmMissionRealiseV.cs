@@ -141,8 +141,8 @@ namespace GestionCabinet
                     Sc.Parameters.AddWithValue("@idNatureFrais", row.Cells["idNatureFrais"].Value ?? DBNull.Value);
                     Sc.Parameters.AddWithValue("@DateDebut", row.Cells["DateDebut"].Value ?? DBNull.Value);
                     Sc.Parameters.AddWithValue("@DateFin", row.Cells["DateFin"].Value ?? DBNull.Value);
-                    // FacturerForfait is stored as 0 or 1. A box left untouched holds the
-                    // DataSet's default, false, and is stored as 0.
+                    // FacturerForfait is stored as 0 or 1. A null cell converts to false and is
+                    // stored as 0.
                     Sc.Parameters.AddWithValue("@FacturerForfait", Convert.ToByte(Convert.ToBoolean(row.Cells["FacturerForfait"].Value)));
                     Sc.Parameters.AddWithValue("@Forfait", row.Cells["Forfait"].Value ?? DBNull.Value);
                     // Commentaire is passed as text rather than falling back to DBNull, so this

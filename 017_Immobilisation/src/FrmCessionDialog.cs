@@ -44,11 +44,11 @@ namespace Immobilisation
             TxtVNC.Text = VNC.ToString();
             TxtDateAcquisition.Text = DateAcquisition.ToShortDateString();
 
-            // The disposal date is limited to the current fiscal year and starts at its last day,
-            // for which Dotation Cession is filled as leaving the date box fills it.
+            // The disposal date is limited to the current fiscal year and starts at its last day.
             TxtDate.Value = ClasseStatic.DateFinExercice;
             TxtDate.MaxDate = ClasseStatic.DateFinExercice;
             TxtDate.MinDate = ClasseStatic.DateDebutExercice;
+            // Dotation Cession is filled for that date, as leaving the date box fills it.
             TxtDate_Validated(sender, e);
 
             TxtAmortissementInitial.Text = AmortissementInitial.ToString();
