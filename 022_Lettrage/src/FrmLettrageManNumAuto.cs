@@ -926,7 +926,7 @@ namespace Lettrage
             ((System.ComponentModel.ISupportInitialize)(this.eLettrageMouvementBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eLettrageMouvementBindingSource1)).EndInit();
             // Set once the binding sources have left their initialisation: Mono's BindingSource drops the relation's name before, then
-            // lists its parent and puts its own empty filter on it, so the sets of every account were listed.
+            // lists its parent and puts its own empty filter on it.
             this.eLettrageMouvementBindingSource.DataMember = "ELettrage_Mouvement";
             this.eLettrageMouvementBindingSource1.DataMember = "ELettrage_Mouvement";
             ((System.ComponentModel.ISupportInitialize)(this.cmbcptmvt)).EndInit();

@@ -604,11 +604,11 @@ namespace SuiviReleve
 						else // TvaASolde
 						{
 							// Settles the rest of the line: the VAT share is taken from Solde in
-							// the ratio MontantTva / (MontantHt + MontantTva), rounded to cents.
-							// Example: HT 1000, TVA 200, Solde 600 gives TVA 200 × 600 / 1200 = 100.
+							// the ratio MontantTva / (MontantHt + MontantTva). Example: HT 1000,
+							// TVA 200, Solde 600 gives TVA 200 × 600 / 1200 = 100.
 							TvaAff = Decimal.Round((myOpr.MontantTva * myOpr.Solde) / (myOpr.MontantHt + myOpr.MontantTva), 2);
-							// HT is Solde minus that VAT, so HT plus VAT make Solde. Example: TVA
-							// 116.6666 gives 116.67, so Solde 700 leaves HT 583.33.
+							// HT is Solde minus that VAT rounded to cents, so HT plus VAT make Solde.
+							// Example: TVA 116.6666 gives 116.67, so Solde 700 leaves HT 583.33.
 							HtAff = myOpr.Solde - TvaAff;
 						}
 
