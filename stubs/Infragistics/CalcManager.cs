@@ -67,14 +67,11 @@ namespace Infragistics.Win.CalcEngine
             expr = Regex.Replace(expr, @"\[([^\]\(]+)\(\)\]", m =>
             {
                 var key = m.Groups[1].Value.Trim();
+                var rows = row.ParentCollection;
                 // [../band/Key()]: the summary Key of that child band over the row's child rows
-                var path = key.Split('/');
-                if (path.Length == 3 && path[0].Trim() == "..")
-                {
-                    var cb = row.ChildBands.FirstOrDefault(c => string.Equals(c.Key, path[1].Trim(), StringComparison.OrdinalIgnoreCase));
-                    return Lit(cb != null && cb.Band.Summaries.Exists(path[2].Trim()) ? Num(SummaryValue.Compute(cb.Band.Summaries[path[2].Trim()], cb.Rows)) : 0m);
-                }
-                return row.Band.Summaries.Exists(key) ? Lit(Num(SummaryValue.Compute(row.Band.Summaries[key], row.ParentCollection))) : "0";
+                var path = key.Split('/').Select(p => p.Trim()).ToArray();
+                if (path.Length == 3 && path[0] == "..") { rows = row.ChildBands.Exists(path[1]) ? row.ChildBands[path[1]].Rows : null; key = path[2]; }
+                return rows != null && rows.Band.Summaries.Exists(key) ? Lit(Num(SummaryValue.Compute(rows.Band.Summaries[key], rows))) : "0";
             });
             expr = Regex.Replace(expr, @"\[([^\]]+)\]", m => Lit(Num(CellOf(row, m.Groups[1].Value.Trim()))));
             return Compute(expr);
