@@ -448,8 +448,16 @@ namespace Infragistics.Win.UltraWinGrid
         public SummaryPosition SummaryPosition { get; set; }
         public SummaryDisplayAreas SummaryDisplayArea { get; set; } = SummaryDisplayAreas.Default;
         /// <summary>Where the summary shows: its own area, or by default its band's override's, then the layout's.</summary>
-        internal SummaryDisplayAreas ResolvedDisplayArea { get { var a = SummaryDisplayArea; if (a == SummaryDisplayAreas.Default) a = Band?.Override.SummaryDisplayArea ?? a;
-            if (a == SummaryDisplayAreas.Default) a = Band?.Layout?.Override.SummaryDisplayArea ?? a; return a; } }
+        internal SummaryDisplayAreas ResolvedDisplayArea
+        {
+            get
+            {
+                var a = SummaryDisplayArea;
+                if (a == SummaryDisplayAreas.Default && Band != null) a = Band.Override.SummaryDisplayArea;
+                if (a == SummaryDisplayAreas.Default && Band?.Layout != null) a = Band.Layout.Override.SummaryDisplayArea;
+                return a;
+            }
+        }
         public string DisplayFormat { get; set; } = "{0}";
         public Appearance Appearance { get; set; } = new Appearance();
         public bool Hidden { get; set; }
