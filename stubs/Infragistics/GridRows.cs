@@ -401,15 +401,15 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
+                // a formula column shows the formula's value, over what its source gives
+                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null)
+                    try { return Infragistics.Win.CalcEngine.GridFormula.ForRow(Column.Formula, Row); } catch (Exception) { return DBNull.Value; }
                 object v;
                 if (!Column.IsBound) v = unbound;
                 else if (Row.ListObject == null) v = Proposed;
                 else
                     try { v = Column.Property.GetValue(Row.ListObject) ?? (Row.ListObject is DataRowView ? DBNull.Value : null); }
                     catch (Exception) { v = DBNull.Value; }
-                // a formula column shows the formula's value, over what its source gives
-                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid.CalcManager != null)
-                    try { return Infragistics.Win.CalcEngine.GridFormula.ForRow(Column.Formula, Row); } catch (Exception) { return DBNull.Value; }
                 return v;
             }
             set { SetValue(value, true); }
