@@ -353,7 +353,7 @@ namespace Infragistics.Win.UltraWinGrid
             // a key that a KeyDown handler took (Alt+Down that opened a cell's list) is not the view's too, as in WinForms (Mono's
             // OnKeyDown hands it on all the same: the list opened and the view went down a row)
             protected override bool ProcessDataGridViewKey(KeyEventArgs e) { if (e.Handled) return true; bool r = false; Run(() => r = base.ProcessDataGridViewKey(e)); return r; }
-            // A click gives the view the focus before it goes on, as in WinForms: Mono's, given as the click leaves another grid or a
+            // a click gives the view the focus before it goes on, as in WinForms: Mono's, given as the click leaves another grid or a
             // box in edit, is lost once their commit has run the screen's handlers, and the keys typed next went nowhere
             protected override void OnMouseDown(MouseEventArgs e)
             {
@@ -949,7 +949,7 @@ namespace Infragistics.Win.UltraWinGrid
             var texts = combo != null ? rows.Select(combo.TextOfRow).ToList() : items.ValueListItems.Select(i => i.DisplayText).ToList();
             int ri = vc.RowIndex, ci = vc.ColumnIndex;
             var list = new ListBox { IntegralHeight = false, Width = Math.Max(vc.Size.Width, 260), Height = Math.Min(200, 16 * Math.Max(1, texts.Count) + 6) };
-            foreach (var t in combo != null ? rows.Select(combo.LineOf).ToList() : texts) list.Items.Add(t);
+            foreach (var t in combo != null ? rows.Select(combo.LineOf) : texts) list.Items.Add(t);
             var now = v.IsCurrentCellInEditMode && v.EditingControl != null ? v.EditingControl.Text : Convert.ToString(vc.Value);
             list.SelectedIndex = texts.FindIndex(t => string.Equals(t, now, StringComparison.CurrentCultureIgnoreCase));
             // a window without border under the cell (Mono's ToolStripDropDown keeps the pointer grabbed once closed)
