@@ -1982,7 +1982,7 @@ CREATE TABLE [dbo].[PlanComptable](
 	[Lettrabilite] [bit] NULL CONSTRAINT [DF_PlanComptable_Lettrabilite]  DEFAULT ((0)),
 	[Intitule] [nvarchar](100) NULL,
 	[NumId] [nvarchar](20) NULL,
-	[IdentifiantCommun] [int] NULL,
+	[IdentifiantCommun] [nvarchar](15) NULL,
 	[ModeRepartition] [smallint] NULL,
 	[SectionAnalytique] [nvarchar](10) NULL,
 	[NatureAnalytique] [nvarchar](10) NULL,
@@ -2317,7 +2317,7 @@ CREATE TABLE [dbo].[XmlTva](
 	[ModeEncaisRegl] [smallint] NULL,
 	[DateFacture] [datetime] NULL,
 	[DateEncaissement] [datetime] NULL,
-	[IdentifiantCommun] [int] NULL,
+	[IdentifiantCommun] [nvarchar](15) NULL,
 	[DateDebutMoisDeclaration]  AS (CONVERT([datetime], CONVERT([char](8), [MoisDeclaration] * 100 + 1), (112))),
  CONSTRAINT [PK_XmlTva] PRIMARY KEY CLUSTERED 
 (

@@ -143,7 +143,7 @@ namespace Gestion
                 base.Columns.Add(this.columnLettrabilite = new DataColumn("Lettrabilite", typeof(bool), null, MappingType.Element));
                 base.Columns.Add(this.columnIntitule = new DataColumn("Intitule", typeof(string), null, MappingType.Element));
                 base.Columns.Add(this.columnNumId = new DataColumn("NumId", typeof(string), null, MappingType.Element));
-                base.Columns.Add(this.columnIdentifiantCommun = new DataColumn("IdentifiantCommun", typeof(int), null, MappingType.Element));
+                base.Columns.Add(this.columnIdentifiantCommun = new DataColumn("IdentifiantCommun", typeof(string), null, MappingType.Element));
                 base.Columns.Add(this.columnModeRepartition = new DataColumn("ModeRepartition", typeof(short), null, MappingType.Element));
                 base.Columns.Add(this.columnSectionAnalytique = new DataColumn("SectionAnalytique", typeof(string), null, MappingType.Element));
                 base.Columns.Add(this.columnNatureAnalytique = new DataColumn("NatureAnalytique", typeof(string), null, MappingType.Element));
@@ -186,7 +186,7 @@ namespace Gestion
             public bool IsIntituleNull() { return this.IsNull(this.tablePlanComptableAchat.IntituleColumn); }
             public void SetIntituleNull() { this[this.tablePlanComptableAchat.IntituleColumn] = Convert.DBNull; }
             public string NumId { get { return (string)Valeur(this, this.tablePlanComptableAchat.NumIdColumn); } set { this[this.tablePlanComptableAchat.NumIdColumn] = value; } }
-            public int IdentifiantCommun { get { return (int)Valeur(this, this.tablePlanComptableAchat.IdentifiantCommunColumn); } set { this[this.tablePlanComptableAchat.IdentifiantCommunColumn] = value; } }
+            public string IdentifiantCommun { get { return (string)Valeur(this, this.tablePlanComptableAchat.IdentifiantCommunColumn); } set { this[this.tablePlanComptableAchat.IdentifiantCommunColumn] = value; } }
             public short ModeRepartition { get { return (short)Valeur(this, this.tablePlanComptableAchat.ModeRepartitionColumn); } set { this[this.tablePlanComptableAchat.ModeRepartitionColumn] = value; } }
             public string SectionAnalytique { get { return (string)Valeur(this, this.tablePlanComptableAchat.SectionAnalytiqueColumn); } set { this[this.tablePlanComptableAchat.SectionAnalytiqueColumn] = value; } }
             public string NatureAnalytique { get { return (string)Valeur(this, this.tablePlanComptableAchat.NatureAnalytiqueColumn); } set { this[this.tablePlanComptableAchat.NatureAnalytiqueColumn] = value; } }

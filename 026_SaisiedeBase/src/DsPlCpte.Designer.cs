@@ -323,7 +323,7 @@ namespace SaisiedeBase
                 this.Rows.Add(row);
             }
 
-            public PlanComptableRow AddPlanComptableRow(string Compte, string Intitule, bool SensNormal, bool SaisieAutorisee, bool Editable, bool CtrlPosition, string NumId, short LigneTva, decimal TauxTva, int IdentifiantCommun)
+            public PlanComptableRow AddPlanComptableRow(string Compte, string Intitule, bool SensNormal, bool SaisieAutorisee, bool Editable, bool CtrlPosition, string NumId, short LigneTva, decimal TauxTva, string IdentifiantCommun)
             {
                 PlanComptableRow row = (PlanComptableRow)this.NewRow();
                 row.ItemArray = new object[] { Compte, Intitule, SensNormal, SaisieAutorisee, Editable, CtrlPosition, NumId, LigneTva, TauxTva, IdentifiantCommun };
@@ -382,7 +382,7 @@ namespace SaisiedeBase
                 base.Columns.Add(this.columnLigneTva);
                 this.columnTauxTva = new DataColumn("TauxTva", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnTauxTva);
-                this.columnIdentifiantCommun = new DataColumn("IdentifiantCommun", typeof(int), null, MappingType.Element);
+                this.columnIdentifiantCommun = new DataColumn("IdentifiantCommun", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnIdentifiantCommun);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnCompte }, true));
                 this.columnCompte.AllowDBNull = false;
@@ -862,9 +862,9 @@ namespace SaisiedeBase
                 set { this[this.tablePlanComptable.TauxTvaColumn] = value; }
             }
 
-            public int IdentifiantCommun
+            public string IdentifiantCommun
             {
-                get { try { return (int)this[this.tablePlanComptable.IdentifiantCommunColumn]; } catch (InvalidCastException e) { throw new StrongTypingException("La valeur de la colonne 'IdentifiantCommun' dans la table 'PlanComptable' est DBNull.", e); } }
+                get { try { return (string)this[this.tablePlanComptable.IdentifiantCommunColumn]; } catch (InvalidCastException e) { throw new StrongTypingException("La valeur de la colonne 'IdentifiantCommun' dans la table 'PlanComptable' est DBNull.", e); } }
                 set { this[this.tablePlanComptable.IdentifiantCommunColumn] = value; }
             }
 
@@ -1274,7 +1274,7 @@ namespace SaisiedeBase.DsPlCpteTableAdapters
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@CtrlPosition", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "CtrlPosition", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@NumId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "NumId", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@LigneTva", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "LigneTva", DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@IdentifiantCommun", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdentifiantCommun", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new SqlParameter("@IdentifiantCommun", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "IdentifiantCommun", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[PlanComptable] SET [Compte] = @Compte, [Intitule] = @Intitule, [SensNormal] = @SensNormal, [SaisieAutorisee] = @SaisieAutorisee, [Editable] = @Editable, [CtrlPosition] = @CtrlPosition, [NumId] = @NumId, [LigneTva] = @LigneTva, [IdentifiantCommun] = @IdentifiantCommun WHERE ([Compte] = @Original_Compte)";
@@ -1286,7 +1286,7 @@ namespace SaisiedeBase.DsPlCpteTableAdapters
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@CtrlPosition", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "CtrlPosition", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@NumId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "NumId", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@LigneTva", SqlDbType.SmallInt, 0, ParameterDirection.Input, 0, 0, "LigneTva", DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@IdentifiantCommun", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "IdentifiantCommun", DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@IdentifiantCommun", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "IdentifiantCommun", DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Original_Compte", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Compte", DataRowVersion.Original, false, null, "", "", ""));
         }
 

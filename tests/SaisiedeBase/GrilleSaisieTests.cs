@@ -43,6 +43,8 @@ namespace Cg.Tests.SaisiedeBase
                     int n = vue.Rows.Count - 1;
                     Saisie.Taper(vue, n, "Compte", "4411000099");
                     Saisie.Taper(vue, n, "Intitule", "Fournisseur test");
+                    // A supplier's ICE: 15 digits, beyond an int.
+                    Saisie.Taper(vue, n, "IdentifiantCommun", "001234567000089");
                     Saisie.Taper(vue, n + 1, "Compte", "4411000001");
                     Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Intitule"].Index, n + 1, false));
                     Assert.Contains("Compte 4411000001 existe déja", boites.Textes);
@@ -50,6 +52,15 @@ namespace Cg.Tests.SaisiedeBase
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
                 Assert.Equal("Fournisseur test", Demo.Sql("CgTest", "select Intitule from PlanComptable where Compte = '4411000099'"));
+                Assert.Equal("001234567000089", Demo.Sql("CgTest", "select IdentifiantCommun from PlanComptable where Compte = '4411000099'"));
+                using (var ecran = new FrmPlanComptableTva())
+                {
+                    ecran.Show();
+                    Application.DoEvents();
+                    var vue = Demo.Champ<UltraGrid>(ecran, "ultraGrid1").Controls.OfType<DataGridView>().First();
+                    var ligne = vue.Rows.Cast<DataGridViewRow>().Single(r => "4411000099".Equals(r.Cells["Compte"].Value));
+                    Assert.Equal("001234567000089", ligne.Cells["IdentifiantCommun"].FormattedValue);
+                }
             }
             finally { Demo.Sql("CgTest", "delete from PlanComptable where Compte = '4411000099'"); }
         }

@@ -43,7 +43,7 @@ namespace Cg.Tests.SaisiedeBase
                     Assert.NotNull(plan.FindByCompte("4411000001"));
                     Assert.NotNull(plan.FindByCompte("5141000000"));
                     Assert.Null(plan.FindByCompte("7111000000"));
-                    plan.AddPlanComptableRow("4411000099", "Fournisseur test", true, true, true, false, "", 0, 0, 0);
+                    plan.AddPlanComptableRow("4411000099", "Fournisseur test", true, true, true, false, "", 0, 0, null);
                 });
                 Assert.Equal("Fournisseur test", Demo.Sql("CgTest", "select Intitule from PlanComptable where Compte = '4411000099'"));
             }
