@@ -41,9 +41,9 @@ namespace Canevas_SE
             Grille.Size = new System.Drawing.Size(860, 420);
             Grille.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             BtnValider.Text = "Valider";
-            BtnValider.Location = new System.Drawing.Point(772, 475);
+            BtnValider.Location = new System.Drawing.Point(12, 475);
             BtnValider.Size = new System.Drawing.Size(100, 30);
-            BtnValider.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            BtnValider.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             BtnValider.Click += new EventHandler(BtnValider_Click);
             ClientSize = new System.Drawing.Size(884, 515);
             Name = GetType().Name;

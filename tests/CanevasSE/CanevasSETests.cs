@@ -98,7 +98,10 @@ namespace Cg.Tests.CanevasSE
                 DataRow r = ecran.Donnees.NewRow();
                 r["PageReceptrice"] = 1; r["LigneReceptrice"] = 3; r["ColonneReceptrice"] = 1; r["Montant"] = 1250.5m;
                 ecran.Donnees.Rows.Add(r);
-                ecran.Valider();
+                // The click lands where Valider shows: on Valider, no other button over it.
+                var valider = ecran.BtnValider;
+                Assert.Same(valider, ecran.GetChildAtPoint(new System.Drawing.Point(valider.Left + valider.Width / 2, valider.Top + valider.Height / 2)));
+                valider.PerformClick();
             }
             Assert.Equal(1250.5m, Convert.ToDecimal(Demo.Sql("CgTest", "select Montant from CanevasSE where IdEtatRecepteur = 9901 and Exercice = 2026 and ModeleNormalSimplifie = 0")));
         }
