@@ -177,11 +177,11 @@ namespace TVA
                         else
                         {
                             // Full payment: the balance is split in the ratio of the line's own
-                            // TVA to its total. TVA stays unrounded, while HT uses TVA floored to
-                            // cents. For example, Solde 100 with HT 100 and TVA 20 gives TVA
-                            // 16.666… and HT 100 - 16.66 = 83.34.
-                            tnettva = (arow.MontantTva * arow.Solde) / (arow.MontantHt + arow.MontantTva);
-                            tnetht = arow.Solde - (Math.Floor(100 * tnettva) / 100);
+                            // TVA to its total, TVA rounded to cents and HT the balance minus that
+                            // TVA. For example, Solde 100 with HT 100 and TVA 20 gives TVA
+                            // 16.67 and HT 100 - 16.67 = 83.33.
+                            tnettva = decimal.Round((arow.MontantTva * arow.Solde) / (arow.MontantHt + arow.MontantTva), 2);
+                            tnetht = arow.Solde - tnettva;
                         }
                     }
                     else // montant en TVA
@@ -196,8 +196,8 @@ namespace TVA
                         }
                         else // reglement total analyse proportionelle ht et tva
                         {
-                            tnettva = (arow.MontantTva * arow.Solde) / (arow.MontantHt + arow.MontantTva);
-                            tnetht = arow.Solde - (Math.Floor(100 * tnettva) / 100);
+                            tnettva = decimal.Round((arow.MontantTva * arow.Solde) / (arow.MontantHt + arow.MontantTva), 2);
+                            tnetht = arow.Solde - tnettva;
                         }
                     }
                     detrow.ValAffecteeTva = tnettva;

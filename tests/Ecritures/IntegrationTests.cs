@@ -820,7 +820,12 @@ namespace Cg.Tests.Ecritures
                         ligne.Cells[ecran is global::TVA.FrmGenTvaEncaissement ? "GenerationTva" : "Annuler"].Value = true;
                         ligne.Update();
                         Session.Champ<Button>(ecran, "btnValider1").PerformClick();
-                        if (ecran is global::TVA.FrmGenTvaEncaissement) Assert.Equal(96.67m, tvaChq());
+                        if (ecran is global::TVA.FrmGenTvaEncaissement)
+                        {
+                            Assert.Equal(96.67m, tvaChq());
+                            // the rest of the line less that VAT: 483.33 before tax, the two make the cheque's 580
+                            Assert.Equal(483.33m, Convert.ToDecimal(Session.Sql("select sum(MontantHt) from MouvementTva where IdOrigineEncaisRegl = @p0", chq)));
+                        }
                     }
                 using (var ecran = new FrmIntegrationTva())
                 {
