@@ -2877,10 +2877,10 @@ BEGIN
 END
 GO
 
--- Linear allowance of a reference's acquisitions of one date (on their value not yet sold), from the later of the acquisition,
--- the start of the exercise and the day after their last allowance (Saisie Amortissements) to the
+-- Linear allowance of one acquisition (on its value not yet sold), from the later of the acquisition,
+-- the start of the exercise and the day after its last allowance (Saisie Amortissements) to the
 -- disposal date, in months of 30 days over a year of 360 as Saisie Amortissements counts them (FrmCessionDialog).
-CREATE FUNCTION [dbo].[DotationLineaire](@Reference nvarchar(20), @DateAcquisition datetime, @DateCession datetime, @DateDebutExercice datetime)
+CREATE FUNCTION [dbo].[DotationLineaire](@IdOrigine int, @DateAcquisition datetime, @DateCession datetime, @DateDebutExercice datetime)
 RETURNS decimal(18, 2)
 AS
 BEGIN
@@ -2892,7 +2892,7 @@ BEGIN
 				WHEN @DateAcquisition > @DateDebutExercice THEN @DateAcquisition ELSE @DateDebutExercice END AS Debut
 			FROM Acquisition A INNER JOIN Reference R ON R.Reference = A.Reference
 			LEFT OUTER JOIN (SELECT IdOrigineAcquisition, SUM(VOCession) AS VOCede FROM Cession GROUP BY IdOrigineAcquisition) C ON C.IdOrigineAcquisition = A.IdOrigine
-			WHERE A.Reference = @Reference AND A.DateAcquisition = @DateAcquisition) y) x)
+			WHERE A.IdOrigine = @IdOrigine) y) x)
 END
 GO
 

@@ -21,7 +21,7 @@ namespace Immobilisation
         public DateTime DateCession;
         public DateTime DateAcquisition;
         public bool Validation = false;
-        public string Reference;
+        public int IdOrigine;
         public string CompteTresorerie;
 
 		public FrmCessionDialog()
@@ -80,8 +80,8 @@ namespace Immobilisation
 
             SqlCommand requete = GcConnection.CreateCommand();
             decimal ms = 0;
-            requete.CommandText = "select isnull(dbo.DotationLineaire(@Reference, @DateAcquisition, @DateCession, @DateDebutExercice), 0)";
-            requete.Parameters.AddWithValue("@Reference", Reference ?? string.Empty);
+            requete.CommandText = "select isnull(dbo.DotationLineaire(@IdOrigine, @DateAcquisition, @DateCession, @DateDebutExercice), 0)";
+            requete.Parameters.AddWithValue("@IdOrigine", IdOrigine);
             // Dates are passed as short date strings in the current culture, so the server has to
             // parse them in that format.
             requete.Parameters.AddWithValue("@DateAcquisition", DateAcquisition.ToShortDateString());

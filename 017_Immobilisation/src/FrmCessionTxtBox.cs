@@ -8,10 +8,11 @@ using DllBase;
 namespace Immobilisation
 {
     /// <summary>
-    /// Disposals (Immobilisations > Cessions): the acquisitions that still hold a quantity, with the
-    /// value not yet sold. Céder opens FrmCessionDialog on the active acquisition; what the dialog
-    /// validates is written to Cession (its net value after the allowance of the year) and the
-    /// acquisition's quantity and depreciation drop by the part sold; its original value stays.
+    /// Disposals (Immobilisations > Cessions): the acquisitions with a quantity not yet sold, with that
+    /// quantity and the value not yet sold (the acquisition's less its disposals'). Céder opens
+    /// FrmCessionDialog on the active acquisition; what the dialog validates is written to Cession (its
+    /// net value after the allowance of the year) and the acquisition's depreciation drops by the part
+    /// sold; its quantity and original value stay as acquired.
     /// </summary>
     public class FrmCessionTxtBox : FrmImmoListe
     {
@@ -21,12 +22,12 @@ namespace Immobilisation
         {
             Name = "FrmCessionTxtBox";
             Text = "Cessions";
-            Requete = "SELECT A.IdOrigine, A.Origine, A.Reference, R.Libelle, A.DateAcquisition, ISNULL(A.QteAcquisition, 0) AS QteAcquisition, ISNULL(A.VOAcquisition, 0) - ISNULL(C.VOCede, 0) AS VOAcquisition,"
+            Requete = "SELECT A.IdOrigine, A.Origine, A.Reference, R.Libelle, A.DateAcquisition, ISNULL(A.QteAcquisition, 0) - ISNULL(C.QteCedee, 0) AS QteAcquisition, ISNULL(A.VOAcquisition, 0) - ISNULL(C.VOCede, 0) AS VOAcquisition,"
                 + " ISNULL(A.AmrtInitialAcquisition, 0) + ISNULL(A.CumAmrtAcquisition, 0) AS CumulAmortissement,"
                 + " ISNULL(A.VOAcquisition, 0) - ISNULL(C.VOCede, 0) - ISNULL(A.AmrtInitialAcquisition, 0) - ISNULL(A.CumAmrtAcquisition, 0) AS VNC"
                 + " FROM Acquisition A LEFT OUTER JOIN Reference R ON R.Reference = A.Reference"
-                + " LEFT OUTER JOIN (SELECT IdOrigineAcquisition, SUM(VOCession) AS VOCede FROM Cession GROUP BY IdOrigineAcquisition) C ON C.IdOrigineAcquisition = A.IdOrigine"
-                + " WHERE (A.DateAcquisition <= @DateFin) AND ISNULL(A.QteAcquisition, 0) > 0 ORDER BY A.Reference, A.DateAcquisition";
+                + " LEFT OUTER JOIN (SELECT IdOrigineAcquisition, CAST(SUM(QteCession) AS int) AS QteCedee, SUM(VOCession) AS VOCede FROM Cession GROUP BY IdOrigineAcquisition) C ON C.IdOrigineAcquisition = A.IdOrigine"
+                + " WHERE (A.DateAcquisition <= @DateFin) AND ISNULL(A.QteAcquisition, 0) - ISNULL(C.QteCedee, 0) > 0 ORDER BY A.Reference, A.DateAcquisition";
             btnCeder = new Button { Location = new Point(600, 6), Size = new Size(80, 26), Text = "Céder", Name = "btnCeder" };
             btnValider1.Parent.Controls.Add(btnCeder);
             btnCeder.Click += new EventHandler(btnCeder_Click);
@@ -36,7 +37,7 @@ namespace Immobilisation
         public FrmCessionDialog Dialogue(DataRow ligne)
         {
             FrmCessionDialog f = new FrmCessionDialog();
-            f.Reference = ligne["Reference"].ToString();
+            f.IdOrigine = Convert.ToInt32(ligne["IdOrigine"]);
             f.MaxCession = Convert.ToDecimal(ligne["QteAcquisition"]);
             f.ValeurOrigine = Convert.ToDecimal(ligne["VOAcquisition"]);
             f.VoCession = f.ValeurOrigine;
@@ -71,8 +72,7 @@ namespace Immobilisation
                 cmd.CommandText = "INSERT INTO Cession (IdOrigineAcquisition, OrigineAcquisition, Reference, DateCession, QteCession, VOCession, AmortissementCession, DotationCession, VNCCession, ProduitCession, CompteTresorerie)"
                     + " VALUES (@IdOrigine, @Origine, @Reference, @DateCession, @Qte, @VO, @Amortissement, @Dotation, @VNC, @Produit, @Tresorerie)";
                 cmd.ExecuteNonQuery();
-                cmd.CommandText = "UPDATE Acquisition SET QteAcquisition = ISNULL(QteAcquisition, 0) - @Qte,"
-                    + " CumAmrtAcquisition = ISNULL(CumAmrtAcquisition, 0) - @Amortissement WHERE IdOrigine = @IdOrigine";
+                cmd.CommandText = "UPDATE Acquisition SET CumAmrtAcquisition = ISNULL(CumAmrtAcquisition, 0) - @Amortissement WHERE IdOrigine = @IdOrigine";
                 cmd.ExecuteNonQuery();
                 tr.Commit();
             }

@@ -137,7 +137,7 @@ namespace Cg.Tests.Immobilisation
         }
 
         [Fact]
-        public void Cessions_LaCessionValideeEstEnregistreeEtReduitLAcquisition()
+        public void Cessions_LaCessionValideeEstEnregistreeEtLAcquisitionResteCommeAcquise()
         {
             int id = Acquisition();
             using (var ecran = new FrmCessionTxtBox())
@@ -151,8 +151,18 @@ namespace Cg.Tests.Immobilisation
                 ecran.Ceder(ligne, f);
             }
             Assert.Equal(7000m, Convert.ToDecimal(Cg("select ProduitCession from Cession where IdOrigineAcquisition = @p0", id)));
-            Assert.Equal(1m, Convert.ToDecimal(Cg("select QteAcquisition from Acquisition where IdOrigine = @p0", id)));
+            Assert.Equal(2m, Convert.ToDecimal(Cg("select QteAcquisition from Acquisition where IdOrigine = @p0", id)));
             Assert.Equal(12000m, Convert.ToDecimal(Cg("select VOAcquisition from Acquisition where IdOrigine = @p0", id)));
+            // Edition Acquisitions and Acquisitions show the lot as acquired, 2 beside 12000; Cessions offers what is not yet sold, 1 and 6000.
+            using (var edition = new FrmEditiAcquisition())
+            using (var saisie = new FrmAcquisition())
+            using (var cessions = new FrmCessionTxtBox())
+                foreach (var e in new[] { Tuple.Create((FrmImmoListe)edition, 2m, 12000m), Tuple.Create((FrmImmoListe)saisie, 2m, 12000m), Tuple.Create((FrmImmoListe)cessions, 1m, 6000m) })
+                {
+                    e.Item1.Show();
+                    DataRow r = Lignes(e.Item1).Rows.Cast<DataRow>().Single(x => (string)x["Reference"] == Ref);
+                    Assert.Equal(new[] { e.Item2, e.Item3 }, new[] { Convert.ToDecimal(r["QteAcquisition"]), Convert.ToDecimal(r["VOAcquisition"]) });
+                }
 
             // The disposal's gain: 7000 less the net value 6000 - 300 after the allowance of the year, held less than two years so no allowance.
             using (var ecran = new FrmClclAbatement())
@@ -189,13 +199,15 @@ namespace Cg.Tests.Immobilisation
         public void CessionDialogue_DotationLineaireJusquALaCession()
         {
             int id = Acquisition();
-            using (var f = new FrmCessionDialog { Reference = Ref, DateAcquisition = new DateTime(2026, 7, 1), ValeurOrigine = 12000m, VoCession = 12000m, MaxCession = 2 })
+            // another lot of the reference bought the same day
+            Cg("insert into Acquisition (Reference, DateAcquisition, QteAcquisition, VOAcquisition, CumAmrtAcquisition, Origine) values (@p0, '2026-07-01', 1, 6000, 0, 1)", Ref);
+            using (var f = new FrmCessionDialog { IdOrigine = id, DateAcquisition = new DateTime(2026, 7, 1), ValeurOrigine = 12000m, VoCession = 12000m, MaxCession = 2 })
             {
                 f.Show();
                 Demo.Champ<System.Windows.Forms.Control>(f, "TxtQuantite").Text = "2";
                 Demo.Champ<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "TxtDate").Value = new DateTime(2026, 12, 31);
                 f.GetType().GetMethod("TxtDate_Validated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
-                // 12000 x 20 % over six months: 31 December is day 30, as Saisie Amortissements counts it.
+                // 12000 x 20 % over six months, that lot's alone: 31 December is day 30, as Saisie Amortissements counts it.
                 string texte = Demo.Champ<System.Windows.Forms.Control>(f, "TxtDotationCession").Text;
                 Assert.True(decimal.Parse(texte) == 1200m, texte);
             }
