@@ -81,8 +81,9 @@ namespace Cg.Tests.Gestion
                         Session.Sql("insert into " + c.Table + " (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values (@p0, @p1, @p2, @p3, 2026, 1800, 1800, 0, 0, 0)", n, new DateTime(2026, 3, 1), c.Compte, c.Origine);
                     Session.Sql("insert into EncaisRegl (DateEncaisRegl, " + c.Colonne + ", ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, @p1, 20, 'T-AL2', 1000, 50, 1000)", new DateTime(2026, 3, 15), c.Compte);
                     Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select e.IdEncaisReglNC, 50, f.IdOrigine, f.Origine, 0, case when f.NumFacture = 'T-AL2' then 600 else 400 end from EncaisRegl e, " + c.Table + " f where e.NumDocument = 'T-AL2' and f.NumFacture like 'T-AL2%'");
-                    // a credit note of 150 linked to T-AL2
+                    // a credit note of 150 and another deposit's 100 linked to T-AL2
                     Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAvoir) select 0, 40, IdOrigine, Origine, 0, 150 from " + c.Table + " where NumFacture = 'T-AL2'");
+                    Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select 0, 50, IdOrigine, Origine, 0, 100 from " + c.Table + " where NumFacture = 'T-AL2'");
                     using (var boites = new Dialogues())
                     using (var ecran = c.Ecran)
                     {
@@ -91,7 +92,7 @@ namespace Cg.Tests.Gestion
                         var reglements = Session.Champ<UltraGrid>(ecran, "GridEncais");
                         reglements.ActiveRow = Ligne(reglements, "NumDocument", "T-AL2");
                         var facture = Ligne(Session.Champ<UltraGrid>(ecran, "GridFacture"), "NumFacture", "T-AL2");
-                        Assert.Equal(1650m, Convert.ToDecimal(facture.Cells["Solde"].Value));
+                        Assert.Equal(1550m, Convert.ToDecimal(facture.Cells["Solde"].Value));
                         facture.Cells["affectation"].Value = 1500m;
                         Assert.Equal(new[] { "Total Affecté factures Dépasse Montant Encaissé" }, boites.Textes);
                         Assert.Equal(600m, Convert.ToDecimal(facture.Cells["affectation"].Value));
@@ -193,7 +194,7 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
-        public void RapprochementsEtEncaissements_LAvoirLieEstCompteDansLeSolde()
+        public void RapprochementsEtEncaissements_LAvoirEtLAcompteLiesSontComptesDansLeSolde()
         {
             Session.Demo();
             Vider("T-RV7");
@@ -203,7 +204,7 @@ namespace Cg.Tests.Gestion
                 Session.Sql("insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values ('T-RV7', @p0, '3421000001', 30, 2026, 600, 600, 0)", new DateTime(2026, 3, 5));
                 Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, '3421000001', 10, 'T-RV7', 500, 50)", new DateTime(2026, 3, 15));
                 Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAvoir) select a.IdOrigine, 30, f.IdOrigine, 10, 0, 600 from EAvrClient a, EFacClient f where a.NumAvoir = 'T-RV7' and f.NumFacture = 'T-RV7'");
-                using (new Dialogues())
+                using (var boites = new Dialogues())
                 {
                     using (var ecran = new FrmRappAvrFactClient())
                     {
@@ -218,15 +219,24 @@ namespace Cg.Tests.Gestion
                         ecran.Rechercher();
                         Assert.Equal(1800m, Convert.ToDecimal(Ligne(Session.Champ<GridBase>(ecran, "grid"), "NumFacture", "T-RV7").Cells["Solde"].Value));
                     }
+                    // a deposit (a cheque receipt) of which Liaison Acompte Facture put 1500 on the invoice
+                    Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '3421000001', 20, 'T-RV7', 1500, 50, 1500)", new DateTime(2026, 3, 10));
+                    Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select e.IdEncaisReglNC, 50, f.IdOrigine, 10, 0, 1500 from EncaisRegl e, EFacClient f where e.NumDocument = 'T-RV7' and e.ModeEncaisRegl = 20 and f.NumFacture = 'T-RV7'");
                     using (var ecran = new EncaissementClient())
                     {
                         ecran.Show();
                         Session.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 10;
                         var encaissements = Session.Champ<GridBase>(ecran, "GridEncaissement");
                         encaissements.ActiveRow = Ligne(encaissements, "NumDocument", "T-RV7");
-                        var facture = Ligne(Session.Champ<GridBase>(ecran, "GridFacture"), "NumFacture", "T-RV7");
-                        Assert.Equal(600m, Convert.ToDecimal(facture.Cells["CumAffectationsAutres"].Value));
-                        Assert.Equal(1800m, Convert.ToDecimal(facture.Cells["Solde"].Value));
+                        var factures = Session.Champ<GridBase>(ecran, "GridFacture");
+                        var facture = Ligne(factures, "NumFacture", "T-RV7");
+                        Assert.Equal(2100m, Convert.ToDecimal(facture.Cells["CumAffectationsAutres"].Value));
+                        Assert.Equal(300m, Convert.ToDecimal(facture.Cells["Solde"].Value));
+                        factures.ActiveCell = facture.Cells["affectation"];
+                        Assert.Equal(300m, Convert.ToDecimal(facture.Cells["affectation"].Value));
+                        facture.Cells["affectation"].Value = 500m;
+                        factures.ActiveCell = facture.Cells["NumFacture"];
+                        Assert.Equal(new[] { "Affectations ne doivent pas dépasser le montant de facture " }, boites.Textes);
                     }
                 }
             }

@@ -564,6 +564,8 @@ namespace Cg.Tests.Gestion
             {
                 int facture = FactureClient("T-LA1", 1000m);
                 Demo.Sql("CgTest", "insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values (@p0, @p1, @p2, 30, 2026, 100, 100, 0)", "T-LA1", new DateTime(2026, 4, 1), Client);
+                // a deposit's 900 linked to the invoice (as Liaison Acompte Facture saves it)
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) values (0, 50, @p0, 10, 0, 900)", facture);
                 using (new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = new FrmLsAvrFactQuanelin())
                 {
@@ -571,6 +573,7 @@ namespace Cg.Tests.Gestion
                     var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
                     grille.ActiveRow = grille.Rows.First(x => x.Cells["NumAvoir"].Text == "T-LA1");
                     var ds = Demo.Champ<DsLsAvoirFactQuanelin>(ecran, "dsLsAvoirFactQuanelin1");
+                    Assert.Equal(100m, ds.FactureAffectable.First(x => x.idorigine == facture).Solde);
                     ds.FactureAffectable.First(x => x.idorigine == facture).ValAffecteeAvoir = 100m;
                     Demo.Champ<Button>(ecran, "btnValider").PerformClick();
                 }
@@ -728,6 +731,8 @@ namespace Cg.Tests.Gestion
             try
             {
                 int facture = FactureFournisseur("T-EP1", 450m);
+                // a deposit's 150 linked to the invoice (as Liaison Acompte Facture saves it)
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) values (0, 50, @p0, 20, 0, 150)", facture);
                 using (new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = (Form)Activator.CreateInstance(type))
                 {
@@ -747,11 +752,13 @@ namespace Cg.Tests.Gestion
                     var grille = Demo.Champ<GridBase>(ecran, "GridEncaissement");
                     grille.ActiveRow = null;
                     grille.ActiveRow = grille.Rows.First(x => x.Cells["NumDocument"].Text == "T-EP1");
-                    ds.FactureAffectable.First(x => x.idorigine == facture).affectation = 450m;
+                    var ligne = ds.FactureAffectable.First(x => x.idorigine == facture);
+                    Assert.Equal(150m, ligne.CumAffectationsAutres);
+                    ligne.affectation = 300m;
                     Demo.Champ<Button>(ecran, "btnValider").PerformClick();
                 }
-                Assert.Equal(450m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacFournisseur where IdOrigine = @p0", facture)));
-                Assert.Equal(450m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EncaisRegl where NumDocument = 'T-EP1'")));
+                Assert.Equal(300m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacFournisseur where IdOrigine = @p0", facture)));
+                Assert.Equal(300m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EncaisRegl where NumDocument = 'T-EP1'")));
             }
             finally
             {

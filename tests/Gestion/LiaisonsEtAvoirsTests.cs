@@ -90,6 +90,8 @@ namespace Cg.Tests.Gestion
             {
                 Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-LR4', @p0, '4411000002', 20, 2026, 120, 120, 0, 0, 0)", new DateTime(2026, 1, 12));
                 Session.Sql("insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values ('T-LR4', @p0, '4411000002', 40, 2026, 60, 60, 0)", new DateTime(2026, 1, 15));
+                // a deposit's 80 linked to the invoice (as Liaison Acompte Facture saves it)
+                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select 0, 50, IdOrigine, 20, 0, 80 from EFacFournisseur where NumFacture = 'T-LR4'");
                 using (var boites = new Dialogues())
                 using (var ecran = new FrmLsAvrFactFrs())
                 {
@@ -97,13 +99,13 @@ namespace Cg.Tests.Gestion
                     Saisie.Cliquer(avoirs, avoirs.GetCellDisplayRectangle(avoirs.Columns["NumAvoir"].Index, avoirs.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NumAvoir"].Value).Trim() == "T-LR4").Index, false));
                     var factures = Session.Champ<GridBase>(ecran, "ultraGrid2").Controls.OfType<DataGridView>().First();
                     int ligne = factures.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NumFacture"].Value).Trim() == "T-LR4").Index;
-                    // the first click on Valeur Avoir: the screen proposes the credit note's 60, which the cell shows at once
+                    // the first click on Valeur Avoir: the screen proposes the invoice's rest, 40, which the cell shows at once
                     Saisie.Cliquer(factures, factures.GetCellDisplayRectangle(factures.Columns["ValAffecteeAvoir"].Index, ligne, false));
-                    Assert.Equal("60,00", Convert.ToString(factures.Rows[ligne].Cells["ValAffecteeAvoir"].Value).Trim());
+                    Assert.Equal("40,00", Convert.ToString(factures.Rows[ligne].Cells["ValAffecteeAvoir"].Value).Trim());
                     Session.Appeler(ecran, "btnValider_Click");
                     Assert.Empty(boites.Textes);
                 }
-                Assert.Equal(60m, Convert.ToDecimal(Session.Sql("select ValAffecteeAvoir from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture = 'T-LR4')")));
+                Assert.Equal(40m, Convert.ToDecimal(Session.Sql("select ValAffecteeAvoir from MvtFactAvrReglEnc where OrigineAvrReglEnc = 40 and IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture = 'T-LR4')")));
             }
             finally { Vider("T-LR4"); }
         }

@@ -35,7 +35,7 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
-        public void Reglements_UneFactureAvecAvoirRefuseUneAffectationAuDelaDeSonSolde()
+        public void Reglements_UneFactureAvecAvoirEtAcompteRefuseUneAffectationAuDelaDeSonSolde()
         {
             Session.Demo();
             Vider("T-RA1");
@@ -45,6 +45,9 @@ namespace Cg.Tests.Gestion
                 Session.Sql("insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine) values ('T-RA1', @p0, @p1, 40)", new DateTime(2026, 3, 5), Fournisseur);
                 Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAvoir) select a.IdOrigine, 40, f.IdOrigine, 20, 0, 300 from EAvrFournisseur a, EFacFournisseur f where a.NumAvoir = 'T-RA1' and f.NumFacture = 'T-RA1'");
                 Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 20, 'T-RA1', 1000, 50)", new DateTime(2026, 3, 15), Fournisseur);
+                // a cash deposit of which Liaison Acompte Facture put 200 on the invoice
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, @p1, 10, 'T-RA1', 200, 50, 200)", new DateTime(2026, 3, 10), Fournisseur);
+                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select e.IdEncaisReglNC, 50, f.IdOrigine, 20, 0, 200 from EncaisRegl e, EFacFournisseur f where e.NumDocument = 'T-RA1' and e.ModeEncaisRegl = 10 and f.NumFacture = 'T-RA1'");
                 using (var boites = new Dialogues())
                 using (var ecran = new FrmReglFrs())
                 {
@@ -55,10 +58,10 @@ namespace Cg.Tests.Gestion
                     reglements.ActiveCell = reglements.ActiveRow.Cells["Montant"];
                     var factures = Session.Champ<GridBase>(ecran, "GridFacture");
                     var facture = Ligne(factures, "NumFacture", "T-RA1");
-                    Assert.Equal(900m, Convert.ToDecimal(facture.Cells["Solde"].Value));
+                    Assert.Equal(700m, Convert.ToDecimal(facture.Cells["Solde"].Value));
                     factures.ActiveCell = facture.Cells["affectation"];
-                    Assert.Equal(900m, Convert.ToDecimal(facture.Cells["affectation"].Value));
-                    facture.Cells["affectation"].Value = 1000m;
+                    Assert.Equal(700m, Convert.ToDecimal(facture.Cells["affectation"].Value));
+                    facture.Cells["affectation"].Value = 800m;
                     factures.ActiveCell = facture.Cells["NumFacture"];
                     Assert.Contains("Affectations ne doit pas dépasser le montant de facture ", boites.Textes);
                 }
