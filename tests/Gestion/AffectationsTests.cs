@@ -202,7 +202,6 @@ namespace Cg.Tests.Gestion
             {
                 Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-RV7', @p0, '3421000001', 10, 2026, 2400, 2400, 0, 0, 0)", new DateTime(2026, 3, 1));
                 Session.Sql("insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values ('T-RV7', @p0, '3421000001', 30, 2026, 600, 600, 0)", new DateTime(2026, 3, 5));
-                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, '3421000001', 10, 'T-RV7', 500, 50)", new DateTime(2026, 3, 15));
                 Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAvoir) select a.IdOrigine, 30, f.IdOrigine, 10, 0, 600 from EAvrClient a, EFacClient f where a.NumAvoir = 'T-RV7' and f.NumFacture = 'T-RV7'");
                 using (var boites = new Dialogues())
                 {
@@ -219,13 +218,14 @@ namespace Cg.Tests.Gestion
                         ecran.Rechercher();
                         Assert.Equal(1800m, Convert.ToDecimal(Ligne(Session.Champ<GridBase>(ecran, "grid"), "NumFacture", "T-RV7").Cells["Solde"].Value));
                     }
-                    // a deposit (a cheque receipt) of which Liaison Acompte Facture put 1500 on the invoice
+                    // a deposit (a cheque receipt) of which Liaison Acompte Facture put 1500 on the invoice: on Encaissements
+                    // that receipt's own allocations are its ValAffectee, so its deposit counts as another's
                     Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '3421000001', 20, 'T-RV7', 1500, 50, 1500)", new DateTime(2026, 3, 10));
-                    Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select e.IdEncaisReglNC, 50, f.IdOrigine, 10, 0, 1500 from EncaisRegl e, EFacClient f where e.NumDocument = 'T-RV7' and e.ModeEncaisRegl = 20 and f.NumFacture = 'T-RV7'");
+                    Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select e.IdEncaisReglNC, 50, f.IdOrigine, 10, 0, 1500 from EncaisRegl e, EFacClient f where e.NumDocument = 'T-RV7' and f.NumFacture = 'T-RV7'");
                     using (var ecran = new EncaissementClient())
                     {
                         ecran.Show();
-                        Session.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 10;
+                        Session.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 20;
                         var encaissements = Session.Champ<GridBase>(ecran, "GridEncaissement");
                         encaissements.ActiveRow = Ligne(encaissements, "NumDocument", "T-RV7");
                         var factures = Session.Champ<GridBase>(ecran, "GridFacture");
