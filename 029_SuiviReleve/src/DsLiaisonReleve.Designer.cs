@@ -2436,12 +2436,12 @@ namespace SuiviReleve.DsLiaisonReleveTableAdapters
             this._commandCollection = new SqlCommand[2];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdOrigine, T.PeriodeReleve, T.IdCompteBancaire, T.ExerciceReleve, T.NumDocument, T.Libelle, T.ValHt, T.ValTva, T.ValTt, T.Commentaire, T.Origine, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM EFraisBancaire T WHERE (T.IdMvtReleve = @IdMvtReleve)";
+            this._commandCollection[0].CommandText = "SELECT T.IdOrigine, T.PeriodeReleve, T.IdCompteBancaire, T.ExerciceReleve, T.NumDocument, T.Libelle, T.ValHt, T.ValTva, T.ValTt, T.Commentaire, T.Origine, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, ISNULL(T.ValTt, 0) AS Solde FROM EFraisBancaire T WHERE (T.IdMvtReleve = @IdMvtReleve)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@IdMvtReleve", SqlDbType.Int));
             this._commandCollection[1] = new SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT T.IdOrigine, T.PeriodeReleve, T.IdCompteBancaire, T.ExerciceReleve, T.NumDocument, T.Libelle, T.ValHt, T.ValTva, T.ValTt, T.Commentaire, T.Origine, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, ISNULL(T.ValTt, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM EFraisBancaire T WHERE (T.IdMvtReleve IS NULL) AND (T.ValTt = @Montant) AND (T.PeriodeReleve = @PeriodeReleve)";
+            this._commandCollection[1].CommandText = "SELECT T.IdOrigine, T.PeriodeReleve, T.IdCompteBancaire, T.ExerciceReleve, T.NumDocument, T.Libelle, T.ValHt, T.ValTva, T.ValTt, T.Commentaire, T.Origine, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, ISNULL(T.ValTt, 0) AS Solde FROM EFraisBancaire T WHERE (T.IdMvtReleve IS NULL) AND (T.ValTt = @Montant) AND (T.PeriodeReleve = @PeriodeReleve)";
             this._commandCollection[1].CommandType = CommandType.Text;
             this._commandCollection[1].Parameters.Add(new SqlParameter("@Montant", SqlDbType.Decimal));
             this._commandCollection[1].Parameters.Add(new SqlParameter("@PeriodeReleve", SqlDbType.Int));

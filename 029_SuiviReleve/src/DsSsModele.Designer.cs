@@ -318,7 +318,7 @@ namespace SuiviReleve
             base.Tables.Add(this.tablePeriodeReleve);
             this.tableEModeleFactureAvoir = new EModeleFactureAvoirDataTable();
             base.Tables.Add(this.tableEModeleFactureAvoir);
-            this.relationFK_EFraisBancaire_MvtFraisBancaire = new DataRelation("FK_EFraisBancaire_MvtFraisBancaire", new DataColumn[] { this.tableEFraisBancaire.OrigineColumn }, new DataColumn[] { this.tableMvtFraisBancaire.OrigineColumn }, false);
+            this.relationFK_EFraisBancaire_MvtFraisBancaire = new DataRelation("FK_EFraisBancaire_MvtFraisBancaire", new DataColumn[] { this.tableEFraisBancaire.IdOrigineColumn }, new DataColumn[] { this.tableMvtFraisBancaire.IdOrigineColumn }, true);
             this.Relations.Add(this.relationFK_EFraisBancaire_MvtFraisBancaire);
         }
 
@@ -5574,7 +5574,7 @@ namespace SuiviReleve.DsSsModeleTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdMvtFraisBancaire, T.IdOrigine, T.Origine, T.Rubrique, T.TauxTva, T.CompteHt, T.CompteTva, T.MontantTva, T.MontantHt, T.MontantTtc, T.NatureMarchandise, T.CompteTimbre, T.Timbre, T.DateMvt, NULL AS LibOpr FROM MvtFraisBancaire T";
+            this._commandCollection[0].CommandText = "SELECT T.IdMvtFraisBancaire, T.IdOrigine, T.Origine, T.Rubrique, T.TauxTva, T.CompteHt, T.CompteTva, T.MontantTva, T.MontantHt, T.MontantTtc, T.NatureMarchandise, T.CompteTimbre, T.Timbre, T.DateMvt, NULL AS LibOpr FROM MvtFraisBancaire T WHERE T.IdOrigine IN (SELECT E.IdOrigine FROM EFraisBancaire E WHERE (E.IdCompteBancaire = @p1) AND (E.ExerciceReleve = @p2))";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@p1", SqlDbType.SmallInt));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@p2", SqlDbType.SmallInt));
