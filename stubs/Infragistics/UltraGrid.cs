@@ -123,7 +123,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.RowIndex >= 0 && e.RowIndex < v.Rows.Count)
                     BeginInvoke((MethodInvoker)(() =>
                     {
-                        if (!IsDisposed && !filling && v.CurrentCell != null && (v.CurrentRow.Tag == AddRowMark || ActiveCell == null || ActiveCell != CellAt(v, v.CurrentCell.RowIndex, v.CurrentCell.ColumnIndex))) TakeCurrent(v, true);
+                        if (!IsDisposed && !filling && v.CurrentCell != null && (v.CurrentRow.Tag == AddRowMark || ActiveCell == null || ActiveCell != CellAt(v, v.CurrentCell.RowIndex, v.CurrentCell.ColumnIndex))) TakeCurrent(v, true, true);
                     }));
             };
             v.CellClick += (s, e) => { var c = CellAt(v, e.RowIndex, e.ColumnIndex); if (c != null) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
@@ -359,8 +359,10 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var f = FindForm();
                 if (!ContainsFocus && f != null && !f.ContainsFocus && f.ActiveControl == this) Focus();
-                Run(() => base.OnMouseDown(e));
+                Clicking = true;
+                try { Run(() => base.OnMouseDown(e)); } finally { Clicking = false; }
             }
+            internal bool Clicking;   // the cell that the view makes current is the one clicked
 
             // Mono's EndEdit takes the cell's editor out of the view while the form still holds it as its active control, so the form
             // gives the focus to its first control (its Leave, then its Validating as EndEdit focuses the view: a screen's journal
@@ -600,25 +602,28 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var view = (DataGridView)sender;
             if (filling || view.CurrentCell == null) return;
-            TakeCurrent(view, view.ContainsFocus);
+            TakeCurrent(view, view.ContainsFocus, ((View)view).Clicking);
         }
 
-        /// <summary>The view's current cell becomes the active cell; the user's, on the add row, adds the row first.</summary>
-        void TakeCurrent(DataGridView view, bool user)
+        /// <summary>The view's current cell becomes the active cell; the user's, on the add row, adds the row first. A disabled cell
+        /// clicked activates nothing, as in the grid (Tab passes over it).</summary>
+        void TakeCurrent(DataGridView view, bool user, bool click = false)
         {
             if (user && view.CurrentRow.Tag == AddRowMark && view.Tag is RowsCollection) EnterAddRow(view);
             var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
             if (cell == null) return;
             int seen = changes;
             filling = true; try { ActiveCell = cell; } finally { filling = false; }
-            if (ActiveCell != cell && Disabled(cell)) PassOver(view);
+            if (ActiveCell != cell && Disabled(cell) && !click) PassOver(view);
             // what the screen writes as the cell is entered (BeforeCellActivate: an amount proposed) shows at once, as in the grid
             if (changes != seen) Schedule();
             // a cell that BeforeCellDeactivate keeps: it stays the current one, and shows what the screen left in it (a value undone);
             // the cell not activated is not edited either (a click on its box does not tick it)
             if (ActiveCell != cell) { view.CurrentCell.ReadOnly = true; Schedule(); BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SyncCurrentCell(view); })); return; }
-            // the activation that the screen gives the cell as it is entered (BeforeCellActivate) holds at once
-            if (view.CurrentCell != null) view.CurrentCell.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band);
+            // the activation that the screen gives the cell as it is entered (BeforeCellActivate) holds at once, the cell's own too
+            // (an activation refused before left it read-only)
+            var vc = view.CurrentCell;
+            if (vc != null) { vc.OwningColumn.ReadOnly = ReadOnlyOf(cell.Column, cell.Band); vc.ReadOnly = vc.OwningColumn.ReadOnly || vc.OwningRow.ReadOnly; }
         }
 
         /// <summary>A disabled cell made current is passed over, as the grid's Tab passes it: the next cell (Shift+Tab: the one before)

@@ -76,6 +76,11 @@ namespace Cg.Tests.Gestion
                     dossiers.SelectedRow = dossiers.Rows.First(r => r.Cells["NumDossier"].Text.Trim() == "77");
                     Application.DoEvents();
                     Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["NumFacture"].Index, 0, false));
+                    // a click on the Débours amount, which the layout disables, activates nothing: what is typed next stays out of Cpt Timbre
+                    var transit = Demo.Champ<GridBase>(ecran, "GridTransit");
+                    var active = transit.ActiveCell;
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Debours"].Index, 0, false));
+                    Assert.Same(active, transit.ActiveCell);
                     var intervenants = Saisie.Vue(ecran, "GridIntervenant");
                     Saisie.Cliquer(intervenants, intervenants.GetCellDisplayRectangle(intervenants.Columns["Debours"].Index, 0, false));
                     // the layout shows the invoices' total in group-by rows only, and the grid is not grouped: no footer total

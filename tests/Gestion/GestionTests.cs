@@ -961,18 +961,28 @@ namespace Cg.Tests.Gestion
         {
             Session();
             Nettoyer("T-FI1");
+            Nettoyer("T-FI2");
             try
             {
                 int facture = FactureClient("T-FI1", 250m);
+                int integree = FactureClient("T-FI2", 100m);
+                Demo.Sql("CgTest", "update EFacClient set Integration = 1 where IdOrigine = @p0", integree);
                 Demo.Sql("CgTest", "insert into MvtFacClient (IdOrigine, Origine, MontantHt, MontantTva) values (@p0, 10, 200, 50)", facture);
                 using (var ecran = new FrmssFactureInitial())
                 {
-                    ecran.Show();
+                    var vue = Cg.Tests.Helpers.Saisie.Vue(ecran, "ultraGrid1");
                     Assert.Equal(250m, Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").MvtFacClient.Single(x => x.IdOrigine == facture).MontantTTC);
-                    Demo.Champ<DsFactureInitial>(ecran, "dsFactureInitial").EFacClient.Single(x => x.IdOrigine == facture).FactureInitiale = true;
+                    // the integrated invoice's box, clicked before and after the other's, stays unticked (the screen disables it as it is
+                    // entered); the other's ticks at the first click
+                    foreach (var numero in new[] { "T-FI2", "T-FI1", "T-FI2" })
+                        Cg.Tests.Helpers.Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["FactureInitiale"].Index,
+                            vue.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NumFacture"].Value).Trim() == numero).Index, false));
+                    Demo.Champ<Button>(ecran, "btnValider1").Select();
+                    Application.DoEvents();
                     Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
                 }
                 Assert.True(Convert.ToBoolean(Demo.Sql("CgTest", "select FactureInitiale from EFacClient where IdOrigine = @p0", facture)));
+                Assert.False(Convert.ToBoolean(Demo.Sql("CgTest", "select FactureInitiale from EFacClient where IdOrigine = @p0", integree)));
                 Assert.Equal(250m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValTt from EFacClient where IdOrigine = @p0", facture)));
                 int fournisseur = FactureFournisseur("T-FI1", 90m);
                 Demo.Sql("CgTest", "insert into MvtFacFournisseur (IdOrigine, Origine, MontantHt, MontantTva) values (@p0, 20, 75, 15)", fournisseur);
@@ -988,6 +998,7 @@ namespace Cg.Tests.Gestion
             finally
             {
                 Nettoyer("T-FI1");
+                Nettoyer("T-FI2");
             }
         }
 
