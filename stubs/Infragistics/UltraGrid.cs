@@ -612,6 +612,22 @@ namespace Infragistics.Win.UltraWinGrid
             if (user && view.CurrentRow.Tag == AddRowMark && view.Tag is RowsCollection) EnterAddRow(view);
             var cell = CellAt(view, view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
             if (cell == null) return;
+            // a row that its list no longer holds (the list read again under the view: a screen that refills it as the focus
+            // leaves a box for the grid) is not activated: the rows read again show first, and the cell now at that place is the
+            // one entered, as the grid's click lands on the row it shows there
+            if (!cell.Row.IsTemplate && !cell.Row.ParentCollection.Contains(cell.Row))
+            {
+                int ri = view.CurrentCell.RowIndex, ci = view.CurrentCell.ColumnIndex;
+                BeginInvoke((MethodInvoker)(() =>
+                {
+                    if (IsDisposed) return;
+                    Fill();
+                    if (filling || ri >= view.Rows.Count || ci >= view.Columns.Count || !(view.Rows[ri].Tag is UltraGridRow)) return;
+                    filling = true; try { view.CurrentCell = view.Rows[ri].Cells[ci]; } finally { filling = false; }
+                    TakeCurrent(view, user, click);
+                }));
+                return;
+            }
             int seen = changes;
             filling = true; try { ActiveCell = cell; } finally { filling = false; }
             if (ActiveCell != cell && Disabled(cell) && !click) PassOver(view);

@@ -73,6 +73,15 @@ namespace Cg.Tests.SuiviReleve
                         UltraGrid factures = Encaisser(ecran);
                         factures.ActiveCell = factures.Rows.First(r => r.Cells["NumFacture"].Text.Trim() == "T-EXF3").Cells["Affectation"];
                         Assert.Equal(Activation.AllowEdit, factures.DisplayLayout.Bands[0].Columns["Affectation"].CellActivation);
+                        // the amount left for a click on another invoice's Affectation: the screen lists the invoices again as the
+                        // focus leaves the amount, and the click lands on the invoice listed again, which is proposed the amount
+                        Application.DoEvents();
+                        var vue = factures.Controls.OfType<DataGridView>().First();
+                        Session.Appeler(ecran, "txtMontant_Validated");
+                        vue.CurrentCell = vue.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NumFacture"].Value).Trim() == "T-EXF1").Cells["Affectation"];
+                        Application.DoEvents();
+                        Assert.Equal("T-EXF1", factures.ActiveCell.Row.Cells["NumFacture"].Text.Trim());
+                        Assert.Equal(600m, Convert.ToDecimal(factures.ActiveCell.Value));
                     }
             }
             finally { Nettoyer(); }
