@@ -2621,8 +2621,7 @@ namespace SuiviReleve.DsLiaisonReleveTableAdapters
             this.CommandCollection[1].Parameters[0].Value = ((object)Compte) ?? DBNull.Value;
             this.CommandCollection[1].Parameters[1].Value = Montant;
             this.CommandCollection[1].Parameters[2].Value = DateOpr;
-            if (this.ClearBeforeFill)
-                dataTable.Clear();
+            // appends the free entries to the linked ones that FillBy has just read
             return this.Adapter.Fill(dataTable);
         }
 
@@ -2645,8 +2644,7 @@ namespace SuiviReleve.DsLiaisonReleveTableAdapters
             this.CommandCollection[2].Parameters[0].Value = ((object)Compte) ?? DBNull.Value;
             this.CommandCollection[2].Parameters[1].Value = Montant;
             this.CommandCollection[2].Parameters[2].Value = DateOpr;
-            if (this.ClearBeforeFill)
-                dataTable.Clear();
+            // appends the free entries to the linked ones that FillBy has just read
             return this.Adapter.Fill(dataTable);
         }
 

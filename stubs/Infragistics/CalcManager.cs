@@ -1,6 +1,7 @@
 // Stand-in for Infragistics.Win.UltraWinCalcManager and Infragistics.Win.CalcEngine: the calc
 // manager that the grids and combos point at, and the evaluation of the formulas the code writes
-// on columns and summaries ([Column], [Summary()], [../childBand/Summary()], sum( [../childBand/column] ), + - * /).
+// on columns and summaries ([Column], [Summary()], [../childBand/Summary()], sum( [../childBand/column] ), + - * /,
+// if( condition, then, else )).
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -51,7 +52,35 @@ namespace Infragistics.Win.CalcEngine
 
         static decimal Compute(string expr)
         {
-            using (var t = new DataTable()) return Num(t.Compute(expr, ""));
+            using (var t = new DataTable()) return Num(t.Compute(Ifs(expr), ""));
+        }
+
+        // if( condition, then, else ), which DataTable.Compute has not: the last one written (so none inside it) gives way
+        // to the branch that its condition picks (true or non-zero), until none is left.
+        static string Ifs(string expr)
+        {
+            var ifs = new Regex(@"(?i)\bif\s*\(", RegexOptions.RightToLeft);
+            for (var m = ifs.Match(expr); m.Success; m = ifs.Match(expr))
+            {
+                var args = new System.Collections.Generic.List<string>();
+                int start = m.Index + m.Length, i = start, depth = 0;
+                char quote = '\0';
+                for (; i < expr.Length; i++)
+                {
+                    var c = expr[i];
+                    if (quote != '\0') { if (c == quote) quote = '\0'; }
+                    else if (c == '\'' || c == '"') quote = c;
+                    else if (c == '(' || c == '[') depth++;
+                    else if ((c == ')' || c == ']') && depth-- == 0) break;
+                    else if (c == ',' && depth == 0) { args.Add(expr.Substring(start, i - start)); start = i + 1; }
+                }
+                if (i == expr.Length || args.Count != 2) throw new SyntaxErrorException(expr);
+                args.Add(expr.Substring(start, i - start));
+                bool cond;
+                using (var t = new DataTable()) cond = Num(t.Compute(args[0], "")) != 0m;
+                expr = expr.Substring(0, m.Index) + "(" + args[cond ? 1 : 2] + ")" + expr.Substring(i + 1);
+            }
+            return expr;
         }
 
         /// <summary>A column formula for one row: [Col] is the row's cell, [Summary()] a summary of the row's collection,

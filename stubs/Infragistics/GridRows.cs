@@ -171,11 +171,13 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         Dictionary<SummarySettings, object> lastSummaries;
+        bool baseline;   // taken, its report to come: a cell that a handler of the edit sets (AfterCellUpdate) keeps the edit's own
 
         /// <summary>Recomputes the summaries; with report, hands on each one whose value moved since the last time.</summary>
         internal void CheckSummaries(Action<SummaryValue> report)
         {
             if (Band.Summaries.Count == 0) return;
+            if (report == null) { if (baseline) return; baseline = true; } else baseline = false;
             var first = lastSummaries == null;
             if (first) lastSummaries = new Dictionary<SummarySettings, object>();
             foreach (var s in Band.Summaries)

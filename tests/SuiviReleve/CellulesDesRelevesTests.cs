@@ -83,7 +83,8 @@ namespace Cg.Tests.SuiviReleve
         }
 
         /// <summary>Ticking Affecter on a ledger entry links it to the statement line (the handler's own cell update raises no AfterCellUpdate again);
-        /// on a bank-charges line, the bank charges of its amount and period are offered and ticking links them.</summary>
+        /// on a bank-charges line, the bank charges of its amount and period are offered and ticking links them. Total Affecté sums the ticked
+        /// amounts (the column's if( [Affecter], ... , 0)), and Valider is enabled only while it is the line's amount.</summary>
         [Fact]
         public void LiaisonsReleve_CocherAffecterLieLEcritureALaLigne()
         {
@@ -95,7 +96,9 @@ namespace Cg.Tests.SuiviReleve
             Session.Sql("insert into MvtReleve (IdReleve, PageReleve, LigneReleve, TypeOperation, LibelleOpr, DateOpr, Debit, Credit) values (@p0, 1, 2, 30, 'Frais', '2026-08-31', 15, 0)", releve);
             int frais = Convert.ToInt32(Session.Sql("select IdMvtReleve from MvtReleve where IdReleve = @p0 and LigneReleve = 2", releve));
             Session.Sql("insert into EFraisBancaire (PeriodeReleve, IdCompteBancaire, ExerciceReleve, NumDocument, Libelle, ValHt, ValTva, ValTt) values (202608, 1, 2026, 'T-42F', 'Frais', 12.5, 2.5, 15)");
+            Session.Sql("insert into EFraisBancaire (PeriodeReleve, IdCompteBancaire, ExerciceReleve, NumDocument, Libelle, ValHt, ValTva, ValTt) values (202608, 1, 2026, 'T-42F', 'Frais', 12.5, 2.5, 15)");
             Session.Sql("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'T-42R', 'Remise', 90, 0, '2026-08-18', 2026, 0)");
+            Session.Sql("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'T-42R', 'Remise', 90, 0, '2026-08-19', 2026, 0)");
             try
             {
                 using (var boites = new Dialogues())
@@ -111,14 +114,22 @@ namespace Cg.Tests.SuiviReleve
                         Application.DoEvents();
                         Assert.Empty(boites.Textes);   // the candidates are read
                         var grille = Session.Champ<GridBase>(ecran, candidats);
+                        var valider = Session.Champ<Button>(ecran, "btnValider");
                         Taper(grille, 0, 0, "Affecter", true);
+                        Assert.Equal(candidats == "GridMvt" ? 90m : 15m, Convert.ToDecimal(grille.Rows.SummaryValues[0].Value));
+                        Assert.True(valider.Enabled);
+                        Taper(grille, 0, 1, "Affecter", true);   // a second of the same amount: twice the line's amount
+                        Assert.Equal(candidats == "GridMvt" ? 180m : 30m, Convert.ToDecimal(grille.Rows.SummaryValues[0].Value));
+                        Assert.False(valider.Enabled);
+                        Taper(grille, 0, 1, "Affecter", false);
+                        Assert.True(valider.Enabled);
                         grille.ActiveRow.Update();   // the row left for Valider
-                        Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                        valider.PerformClick();
                         Assert.Empty(boites.Textes);
                     }
                 }
-                Assert.Equal(ligne, Convert.ToInt32(Session.Sql("select IdMvtReleve from Mouvement where NumPiece = 'T-42R'")));
-                Assert.Equal(frais, Convert.ToInt32(Session.Sql("select IdMvtReleve from EFraisBancaire where NumDocument = 'T-42F'")));
+                Assert.Equal(1, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'T-42R' and IdMvtReleve = @p0", ligne)));
+                Assert.Equal(1, Convert.ToInt32(Session.Sql("select count(*) from EFraisBancaire where NumDocument = 'T-42F' and IdMvtReleve = @p0", frais)));
             }
             finally
             {

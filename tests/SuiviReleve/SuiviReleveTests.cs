@@ -245,7 +245,7 @@ namespace Cg.Tests.SuiviReleve
         [Fact]
         public void LiaisonsReleve_LEcritureCocheeEstLieeALaLigneDuReleve()
         {
-            Cg("delete from Mouvement where NumPiece = 'LIAIS2'");
+            Cg("delete from Mouvement where NumPiece in ('LIAIS2', 'LIAIS3')");
             Cg("delete from MvtReleve where IdReleve in (select IdReleve from EReleve where PeriodeReleve = 202609 and IdCompteBancaire = 1)");
             Cg("delete from EReleve where PeriodeReleve = 202609 and IdCompteBancaire = 1");
             Cg("insert into EReleve (PeriodeReleve, IdCompteBancaire, DateDebutPeriode, DateFinPeriode, SoldeDebutCorrige, CumulDebit, CumulCredit) values (202609, 1, '2026-09-01', '2026-09-30', 0, 0, 75)");
@@ -253,6 +253,7 @@ namespace Cg.Tests.SuiviReleve
             Cg("insert into MvtReleve (IdReleve, PageReleve, LigneReleve, TypeOperation, LibelleOpr, DateOpr, Debit, Credit) values (@p0, 1, 1, 40, 'Remise', '2026-09-20', 0, 75)", releve);
             int ligne = Convert.ToInt32(Cg("select IdMvtReleve from MvtReleve where IdReleve = @p0", releve));
             Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'LIAIS2', 'Remise', 75, 0, '2026-09-18', 2026, 0)");
+            Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'LIAIS3', 'Remise', 75, 0, '2026-09-19', 2026, 0)");
             try
             {
                 using (var messages = new Dialogues())
@@ -270,12 +271,22 @@ namespace Cg.Tests.SuiviReleve
                     m.IdMvtReleve = ligne;
                     Clic(ecran, "btnValider_Click");
                     Assert.Empty(messages.Textes);
+                    Assert.Equal(ligne, Convert.ToInt32(Cg("select IdMvtReleve from Mouvement where NumPiece = 'LIAIS2'")));
+                    // The line read again: its linked entry ticked beside the free one; unticked and saved, it is free again.
+                    var ds = Demo.Champ<DsLiaisonReleve>(ecran, "dsLiaisonReleve");
+                    Assert.Contains(ds.Mouvement, r => r.NumPiece == "LIAIS3" && !r.Affecter);
+                    m = ds.Mouvement.Single(r => r.NumPiece == "LIAIS2");
+                    Assert.True(m.Affecter);
+                    m.Affecter = false;
+                    m["IdMvtReleve"] = DBNull.Value;
+                    Clic(ecran, "btnValider_Click");
+                    Assert.Empty(messages.Textes);
                 }
-                Assert.Equal(ligne, Convert.ToInt32(Cg("select IdMvtReleve from Mouvement where NumPiece = 'LIAIS2'")));
+                Assert.Equal(DBNull.Value, Cg("select IdMvtReleve from Mouvement where NumPiece = 'LIAIS2'"));
             }
             finally
             {
-                Cg("delete from Mouvement where NumPiece = 'LIAIS2'");
+                Cg("delete from Mouvement where NumPiece in ('LIAIS2', 'LIAIS3')");
                 Cg("delete from MvtReleve where IdReleve = @p0", releve);
                 Cg("delete from EReleve where IdReleve = @p0", releve);
             }
