@@ -502,12 +502,12 @@ BEGIN
 END
 GO
 
--- Normal side of an account: 0 debit, 1 credit (classes 1, 4, 7, 8 and 55 are credit accounts).
+-- Normal side of an account: 0 debit, 1 credit (classes 1, 4, 7, 8, 55 and the allowances and provisions 28, 29, 39, 59 are credit accounts).
 CREATE FUNCTION [dbo].[SensduCompte](@Compte nvarchar(10))
 RETURNS bit
 AS
 BEGIN
-	RETURN (CASE WHEN substring(@Compte, 1, 1) IN ('1', '4', '7', '8') OR substring(@Compte, 1, 2) = '55' THEN 1 ELSE 0 END)
+	RETURN (CASE WHEN substring(@Compte, 1, 1) IN ('1', '4', '7', '8') OR substring(@Compte, 1, 2) IN ('55', '28', '29', '39', '59') THEN 1 ELSE 0 END)
 END
 GO
 
@@ -532,9 +532,9 @@ INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNor
 INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'2340000000', 0, N'Matériel de transport', 0, NULL, 1, 0, 0)
 INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'2351000000', 0, N'Mobilier de bureau', 0, NULL, 1, 0, 0)
 INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'2355000000', 0, N'Matériel informatique', 0, NULL, 1, 0, 0)
-INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'2832100000', 0, N'Amortissements des bâtiments', 0, NULL, 1, 0, 0)
-INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'2834000000', 0, N'Amortissements du matériel de transport', 0, NULL, 1, 0, 0)
-INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'2835500000', 0, N'Amortissements du matériel informatique', 0, NULL, 1, 0, 0)
+INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'2832100000', 0, N'Amortissements des bâtiments', 1, NULL, 1, 0, 0)
+INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'2834000000', 0, N'Amortissements du matériel de transport', 1, NULL, 1, 0, 0)
+INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'2835500000', 0, N'Amortissements du matériel informatique', 1, NULL, 1, 0, 0)
 INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'3111000000', 0, N'Marchandises', 0, NULL, 1, 0, 0)
 INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'3421000000', 0, N'Clients', 0, NULL, 1, 0, 1)
 INSERT [dbo].[PlanBase] ([Compte], [ModeleNormalSimplifie], [Intitule], [SensNormal], [LigneTva], [Editable], [CtrlPosition], [Lettrabilite]) VALUES (N'3455100000', 0, N'Etat - TVA récupérable sur immobilisations', 0, 30, 1, 0, 0)

@@ -24,8 +24,8 @@ namespace AutreEdition
 
         protected override void Initialiser()
         {
-            txtDateDebut = AjouterDate("Du", ClasseStatic.DateDebutExercice);
-            txtDateFin = AjouterDate("Au", ClasseStatic.DateFinExercice);
+            txtDateDebut = AjouterMois("Du", ClasseStatic.DateDebutExercice);
+            txtDateFin = AjouterMois("Au", ClasseStatic.DateFinExercice);
         }
 
         /// <summary>The balance of the classes 1 to 7 between the two months, one line per account when chkDetail is checked, else one per root.</summary>
@@ -46,8 +46,8 @@ namespace AutreEdition
         {
             BalanceDetaille rpt = new BalanceDetaille();
             rpt.SetDataSource(Balance(true, null));
-            rpt.SetParameterValue(0, txtDateDebut.Value.Date);
-            rpt.SetParameterValue(1, txtDateFin.Value.Date);
+            rpt.SetParameterValue(0, txtDateDebut.Value.Date.AddDays(1 - txtDateDebut.Value.Day));
+            rpt.SetParameterValue(1, txtDateFin.Value.Date.AddDays(1 - txtDateFin.Value.Day).AddMonths(1).AddDays(-1));
             rpt.SetParameterValue("Societe", ClasseStatic.NomSociete);
             return rpt;
         }

@@ -61,6 +61,15 @@ namespace AutreEdition
             return d;
         }
 
+        /// <summary>A date picked by month (MM/yyyy), for the editions that count whole months.</summary>
+        protected TxtDate AjouterMois(string libelle, DateTime valeur)
+        {
+            TxtDate d = AjouterDate(libelle, valeur);
+            d.Format = DateTimePickerFormat.Custom;
+            d.CustomFormat = "MM/yyyy";
+            return d;
+        }
+
         protected TextBox AjouterTexte(string libelle, string valeur)
         {
             TextBox t = new TextBox { Width = 100, Text = valeur };

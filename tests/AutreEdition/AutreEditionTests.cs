@@ -85,10 +85,30 @@ namespace Cg.Tests.AutreEdition
                 ecran.Show();
                 ecran.txtRacine.Text = "34";
                 ecran.chkDetail.Checked = false;
+                ecran.txtDateFin.Value = new DateTime(2031, 3, 10);
                 ecran.Editer();
                 string texte = Rapport(ecran);
+                // Whole months are counted (the sale of 15/03) and printed.
                 Assert.Contains("34000;34;", texte);
+                Assert.Contains("Parametre 1 = " + new DateTime(2031, 3, 31), texte);
                 Assert.DoesNotContain("6111000000", texte);
+            }
+        }
+
+        /// <summary>Personnalisé > Balance (as Balances > Autre) offers months, and prints the first and last day of what it counts.</summary>
+        [Fact]
+        public void BalancePersonnalisee_OffreCompteEtImprimeDesMois()
+        {
+            using (var ecran = new FrmBalanceAnwar())
+            {
+                ecran.Show();
+                ecran.txtDateDebut.Value = new DateTime(2031, 3, 20);
+                ecran.txtDateFin.Value = new DateTime(2031, 3, 26);
+                Assert.Equal("03/2031", ecran.txtDateDebut.Text);
+                string texte = Editer(ecran);
+                Assert.Contains("6111000000;Achats de marchandises;100", texte);
+                Assert.Contains("Parametre 0 = " + new DateTime(2031, 3, 1), texte);
+                Assert.Contains("Parametre 1 = " + new DateTime(2031, 3, 31), texte);
             }
         }
 
@@ -110,11 +130,15 @@ namespace Cg.Tests.AutreEdition
         [Fact]
         public void SoldesEnContreSens_NeRetiennentQueLesComptesAContreSens()
         {
+            // An allowance: the allowance account (a credit account) stands in credit.
+            Mouvement("6193000000", 500, 0);
+            Mouvement("2834000000", 0, 500);
             using (var ecran = new FrmSoldeContreSens())
             {
                 string texte = Editer(ecran);
                 // The bank (a debit account) stands in credit; the sale and the purchase are in their normal direction.
                 Assert.Contains("5141000000;", texte);
+                Assert.DoesNotContain("2834000000", texte);
                 Assert.DoesNotContain("7111000000", texte);
                 Assert.DoesNotContain("6111000000", texte);
             }
