@@ -859,20 +859,27 @@ namespace Cg.Tests.Ecritures
             }
         }
 
-        /// <summary>A receipt (client) or payment (supplier) that an earlier integration posted, made unpaid
-        /// as FrmSSImpaye does, is integrated as unpaid (its entries reversed), then cancelled.</summary>
+        /// <summary>A receipt (client) or payment (supplier) made unpaid as FrmSSImpaye does is offered only
+        /// once an integration has posted it, then integrated as unpaid (its entries reversed), then cancelled.</summary>
         private static void Impaye(string colonne, string compte, Form integration, FrmAnnIntegrationDoc annulation)
         {
             Session.Demo();
             Session.Sql(Vider);
             try
             {
-                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, " + colonne + ", Montant, Integration, Impaye, ValImpaye, DateImpaye) values (50, 23, 20, 'TSTENC2', @p0, @p1, 400, 1, 1, 400, @p2)", new DateTime(2026, 5, 4), compte, new DateTime(2026, 6, 10));
+                Session.Sql("insert into EncaisRegl (Origine, TypeComptabilisation, ModeEncaisRegl, NumDocument, DateEncaisRegl, " + colonne + ", Montant, Integration, Impaye, ValImpaye, DateImpaye) values (50, 23, 20, 'TSTENC2', @p0, @p1, 400, 0, 1, 400, @p2)", new DateTime(2026, 5, 4), compte, new DateTime(2026, 6, 10));
                 int id = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'TSTENC2'"));
-                Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, ContrePartie, Debit, Credit, NumPiece, IdOrigine, Origine, TypeIntegration) values (2026, '  BQ', @p0, @p1, '5141000000', 0, 400, 'TSTENC2', @p2, 50, 10), (2026, '  BQ', @p0, '5141000000', @p1, 400, 0, 'TSTENC2', @p2, 50, 10)", new DateTime(2026, 5, 4), compte, id);
                 using (integration)
                 {
                     integration.Show();
+                    // made unpaid before its payment is in the ledger, it is not offered, so not flagged
+                    Session.Appeler(integration, "btnRecherche1_Click");
+                    Assert.Empty(Session.Champ<DsIntegrationEncaissement>(integration, "dsIntegrationEncaissement").Impaye.Select("IdEncaisReglNC = " + id));
+                    Session.Appeler(integration, "BtnTout_Click");
+                    Session.Appeler(integration, "btnValider1_Click");
+                    Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationImpaye from EncaisRegl where IdEncaisReglNC = @p0", id)));
+                    Session.Sql("update EncaisRegl set Integration = 1 where IdEncaisReglNC = @p0", id);
+                    Session.Sql("insert into Mouvement (Exercice, Journal, DateOpr, Compte, ContrePartie, Debit, Credit, NumPiece, IdOrigine, Origine, TypeIntegration) values (2026, '  BQ', @p0, @p1, '5141000000', 0, 400, 'TSTENC2', @p2, 50, 10), (2026, '  BQ', @p0, '5141000000', @p1, 400, 0, 'TSTENC2', @p2, 50, 10)", new DateTime(2026, 5, 4), compte, id);
                     Session.Appeler(integration, "btnRecherche1_Click");
                     // the list names the client or the supplier
                     Assert.NotEmpty(Session.Champ<DsIntegrationEncaissement>(integration, "dsIntegrationEncaissement").Impaye.Select("IdEncaisReglNC = " + id)[0]["Intitule"].ToString());
