@@ -804,6 +804,9 @@ CREATE TABLE [dbo].[EncaisRegl](
 	[ValImpaye] [decimal](18, 2) NULL CONSTRAINT [DF_EncaisRegl_ValImpaye]  DEFAULT ((0)),
 	[Montant] [decimal](18, 2) NULL,
 	[ValAffecteeAcompte] [decimal](18, 2) NULL CONSTRAINT [DF_EncaisRegl_ValAffecteeAcompte]  DEFAULT ((0)),
+	-- what a receipt or payment has used: its allocations to invoices and the deposit it was made (ValAcompte,
+	-- which its deposit links' ValAffecteeAcompte spend on invoices); Solde is Montant less this
+	[ValUtilisee]  AS (isnull([ValAffectee],(0))+isnull([ValAcompte],(0))),
 	[DateEncaisRegl] [datetime] NULL,
 	[CompteFournisseur] [nvarchar](10) NULL,
 	[CompteClient] [nvarchar](10) NULL,

@@ -44,6 +44,8 @@ namespace Cg.Tests.Gestion
                         Session.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 10;
                         var encaissements = Session.Champ<GridBase>(ecran, "GridEncaissement");
                         encaissements.ActiveRow = Ligne(encaissements, "NumDocument", "T-AR1");
+                        // made a deposit of its whole amount, the receipt has nothing left
+                        Assert.Equal(0m, Convert.ToDecimal(encaissements.ActiveRow.Cells["Solde"].Value));
                         var facture = Ligne(Session.Champ<GridBase>(ecran, "GridFacture"), "NumFacture", "T-AR1");
                         facture.Cells["affectation"].Value = 900m;
                         facture.Cells["affectation"].Value = 800m;
@@ -218,9 +220,9 @@ namespace Cg.Tests.Gestion
                         ecran.Rechercher();
                         Assert.Equal(1800m, Convert.ToDecimal(Ligne(Session.Champ<GridBase>(ecran, "grid"), "NumFacture", "T-RV7").Cells["Solde"].Value));
                     }
-                    // a deposit (a cheque receipt) of which Liaison Acompte Facture put 1500 on the invoice: on Encaissements
-                    // that receipt's own allocations are its ValAffectee, so its deposit counts as another's
-                    Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '3421000001', 20, 'T-RV7', 1500, 50, 1500)", new DateTime(2026, 3, 10));
+                    // a cheque receipt of 2000 made a deposit of 1500, of which Liaison Acompte Facture put 1500 on the invoice:
+                    // on Encaissements that receipt's own allocations are its ValAffectee, so its deposit counts as another's
+                    Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '3421000001', 20, 'T-RV7', 2000, 50, 1500)", new DateTime(2026, 3, 10));
                     Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select e.IdEncaisReglNC, 50, f.IdOrigine, 10, 0, 1500 from EncaisRegl e, EFacClient f where e.NumDocument = 'T-RV7' and f.NumFacture = 'T-RV7'");
                     using (var ecran = new EncaissementClient())
                     {

@@ -646,7 +646,7 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
-        public void DifferencesEncaissementsEtReglements_LesImpayesNeSontPasProposes()
+        public void DifferencesEncaissementsEtReglements_LesImpayesEtLesAcomptesNeSontPasProposes()
         {
             Session();
             Nettoyer("T-DI1");
@@ -654,6 +654,9 @@ namespace Cg.Tests.Gestion
             {
                 Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, Impaye, ValImpaye) values (@p0, '3421000001', 20, 'T-DI1', 1400, 50, 1, 1400)", new DateTime(2026, 3, 15));
                 Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, Impaye, ValImpaye) values (@p0, @p1, 20, 'T-DI1', 700, 50, 1, 700)", new DateTime(2026, 3, 15), Fournisseur);
+                // a receipt and a payment wholly made deposits (the payment's 500 of it spent on an invoice) have used all
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '3421000001', 20, 'T-DI1', 1000, 50, 1000)", new DateTime(2026, 3, 15));
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte, ValAffecteeAcompte) values (@p0, @p1, 20, 'T-DI1', 800, 50, 800, 500)", new DateTime(2026, 3, 15), Fournisseur);
                 foreach (FrmConsultationDocuments ecran in new FrmConsultationDocuments[] { new FrmDiffEncaissement(), new FrmDiffReglement() })
                     using (ecran)
                     {
