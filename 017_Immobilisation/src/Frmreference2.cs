@@ -156,18 +156,18 @@ namespace Immobilisation
                     return;
                 }
             }
-            // The label is trimmed and checked on every row, not only on the add row, so an
+            // The label is checked and trimmed on every row, not only on the add row, so an
             // existing label can't be cleared either: a blank one is undone.
             if (((UltraGrid)ultraGrid1).ActiveCell.Column.Key == "Libelle")
             {
-                ((UltraGrid)ultraGrid1).ActiveCell.Value = (((UltraGrid)ultraGrid1).ActiveCell.Text).Trim();
-                if (((UltraGrid)ultraGrid1).ActiveCell.Text == "")
+                if (((UltraGrid)ultraGrid1).ActiveCell.Text.Trim() == "")
                 {
                     MessageBox.Show("Libellé ne doit pas être nul", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     ((UltraGrid)ultraGrid1).PerformAction(UltraGridAction.UndoCell);
                     e.Cancel = true;
                     return;
                 }
+                ((UltraGrid)ultraGrid1).ActiveCell.Value = (((UltraGrid)ultraGrid1).ActiveCell.Text).Trim();
             }
             // Modes 1 and 3 force the fiscal coefficient to 1 as soon as the mode cell is left on
             // a new row.

@@ -360,7 +360,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         object unbound = DBNull.Value;
         internal bool OriginalValueSet;
-        object original;
+        object original, last;
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column)
         {
             Row = row; Column = column;
@@ -484,7 +484,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.Cancel) return false;
                 grid.SummariesChanged(Row.ParentCollection, true);
             }
-            if (!OriginalValueSet) { original = Value; OriginalValueSet = true; }
+            last = Value;
+            if (!OriginalValueSet) { original = last; OriginalValueSet = true; }
             Store(newValue);
             Row.DataChanged = true;
             if (events)
@@ -499,7 +500,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool Activate() { Row.Grid.ActiveCell = this; return false; }
         public void SelectAll() { }
-        internal void CancelUpdate() { if (OriginalValueSet) { Store(original); OriginalValueSet = false; Row.Grid.OnDataChanged(); } }
+        /// <summary>The cell's update cancelled: it holds again the value it had before it was last set (the grid's OriginalValue).</summary>
+        internal void CancelUpdate() { if (OriginalValueSet) { Store(last); OriginalValueSet = !Equals(last, original); Row.Grid.OnDataChanged(); } }
         public void Refresh() { Row.Grid.OnDataChanged(); }
         public override string ToString() { return Text; }
     }

@@ -280,5 +280,40 @@ namespace Cg.Tests.SuiviReleve
                 Cg("delete from EReleve where IdReleve = @p0", releve);
             }
         }
+
+        /// <summary>Expert > Caisse and Expert > Banque, Autres: the account typed on a line is kept as its cell is left, and Valider
+        /// writes the line on it against the cash desk's or the bank's account.</summary>
+        [Fact]
+        public void Autres_LeCompteTapeEstGardeEtLaLigneEnregistree()
+        {
+            Cg("delete from Mouvement where NumPiece = 'T-ML1'");
+            try
+            {
+                foreach (Form appelant in new Form[] { new FrmSaisieCaisse(), new FrmSsBanque() })
+                    using (var messages = new Dialogues())
+                    using (appelant)
+                    {
+                        appelant.Show();
+                        Demo.Champ<UltraCombo>(appelant, "CmbCompteBancaire").PerformAction(UltraComboAction.FirstRow);
+                        string tresorerie = Demo.Champ<Control>(appelant, "TxtCompteComptable").Text;
+                        Clic(appelant, "BtnAutre_Click");
+                        using (var ecran = Application.OpenForms.OfType<FrmMvtLibre>().Last())
+                        {
+                            var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
+                            global::Cg.Tests.Gestion.DocumentsSaisisTests.Taper(grille, "DateOpr", "16/03/2026", "NumPiece", "T-ML1", "Compte", "6147000000", "LibOpr", "Frais divers", "Debit", "50");
+                            Assert.Equal("6147000000", grille.Rows[0].Cells["Compte"].Text.Trim());
+                            Clic(ecran, "btnValider_Click");
+                            Assert.Empty(messages.Textes);
+                        }
+                        Assert.Equal(50m, Convert.ToDecimal(Cg("select Debit from Mouvement where NumPiece = 'T-ML1' and Compte = '6147000000' and ContrePartie = @p0", tresorerie)));
+                        Assert.Equal(50m, Convert.ToDecimal(Cg("select Credit from Mouvement where NumPiece = 'T-ML1' and Compte = @p0", tresorerie)));
+                        Cg("delete from Mouvement where NumPiece = 'T-ML1'");
+                    }
+            }
+            finally
+            {
+                Cg("delete from Mouvement where NumPiece = 'T-ML1'");
+            }
+        }
     }
 }
