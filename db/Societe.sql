@@ -2896,6 +2896,16 @@ BEGIN
 END
 GO
 
+-- What the deposits linked to an invoice settle of it (Liaison Acompte Facture: the links' ValAffecteeAcompte), beside
+-- its payments (ValAffectee, kept by TR_MvtFactAvrReglEnc and rebuilt by Recalcul) and credit notes (ValAvoir).
+CREATE FUNCTION [dbo].[AcompteFacture](@IdOrigine int, @Origine smallint)
+RETURNS decimal(18, 2)
+AS
+BEGIN
+	RETURN isnull((SELECT sum(ValAffecteeAcompte) FROM MvtFactAvrReglEnc WHERE IdOrigineFacture = @IdOrigine AND OrigineFacture = @Origine), 0)
+END
+GO
+
 -- Views of the company database
 
 -- Totals of each journal by month of an exercise: Periode is the month (1-12), sPeriode the same as text.

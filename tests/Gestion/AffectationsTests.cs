@@ -197,6 +197,7 @@ namespace Cg.Tests.Gestion
         public void RapprochementsEtEncaissements_LAvoirEtLAcompteLiesSontComptesDansLeSolde()
         {
             Session.Demo();
+            Vider("T-RV7B");
             Vider("T-RV7");
             try
             {
@@ -238,9 +239,52 @@ namespace Cg.Tests.Gestion
                         factures.ActiveCell = facture.Cells["NumFacture"];
                         Assert.Equal(new[] { "Affectations ne doivent pas dépasser le montant de facture " }, boites.Textes);
                     }
+                    // the same Solde, and the credit note's and deposit's links, on the consultation, edition and reconciliation
+                    using (var ecran = new FrmCsFactureClts())
+                    {
+                        ecran.Show();
+                        Session.Appeler(ecran, "btnRecherche1_Click");
+                        Assert.Equal(300m, Session.Champ<DsCsFctClts>(ecran, "DsCsFctClts").EFacClient.Single(r => r.NumFacture == "T-RV7").Solde);
+                    }
+                    foreach (var ecran in new FrmConsultationDocuments[] { new FrmEditionFacQuanelin(), new FrmRppFactEncaiss() })
+                        using (ecran)
+                        {
+                            ecran.Show();
+                            ecran.Rechercher();
+                            var ligne = Ligne(Session.Champ<GridBase>(ecran, "grid"), "NumFacture", "T-RV7");
+                            Assert.Equal(300m, Convert.ToDecimal(ligne.Cells["Solde"].Value));
+                            if (ecran is FrmRppFactEncaiss)
+                                Assert.Equal(new[] { 600m, 1500m }, ligne.ChildBands[0].Rows.Select(r => Convert.ToDecimal(r.Cells["ValAffectee"].Value)).OrderBy(v => v));
+                        }
+                    // a customer's and a supplier's invoice of 100 wholly settled by a deposit: no difference to write off
+                    Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-RV7B', @p0, '3421000001', 10, 2026, 100, 100, 0, 0, 0)", new DateTime(2026, 3, 1));
+                    Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-RV7', @p0, '4411000001', 20, 2026, 100, 100, 0, 0, 0)", new DateTime(2026, 3, 1));
+                    Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select 0, 50, IdOrigine, 10, 0, 100 from EFacClient where NumFacture = 'T-RV7B' union all select 0, 50, IdOrigine, 20, 0, 100 from EFacFournisseur where NumFacture = 'T-RV7'");
+                    using (var ecran = new FrmDiffFactureClient())
+                    {
+                        ecran.Show();
+                        Assert.DoesNotContain(Session.Champ<DsDiffFactureClient>(ecran, "dsDiffFactureClient").EFacClient, r => r.NumFacture == "T-RV7B");
+                    }
+                    foreach (var ecran in new FrmConsultationDocuments[] { new FrmEditFactFrs(), new FrmDiffFactureFournisseur() })
+                        using (ecran)
+                        {
+                            ecran.Show();
+                            ecran.Rechercher();
+                            var lignes = ((System.Data.DataSet)Session.Champ<GridBase>(ecran, "grid").DataSource).Tables["Lignes"].Select("NumFacture = 'T-RV7'");
+                            if (ecran is FrmDiffFactureFournisseur) Assert.Empty(lignes);
+                            else Assert.Equal(0m, Convert.ToDecimal(lignes.Single()["Solde"]));
+                        }
+                    using (var ecran = new FrmRppFactReg())
+                    {
+                        ecran.Show();
+                        Session.Appeler(ecran, "btnRecherche1_Click");
+                        var f = Session.Champ<DsRapFactRegl>(ecran, "DsRapFactRegl").EFacFournisseur.Single(r => r.NumFacture == "T-RV7");
+                        Assert.Equal(0m, f.Solde);
+                        Assert.Equal(100m, Convert.ToDecimal(f.GetChildRows("EFacFournisseur_MvtFactAvrReglEnc").Single()["Affecte"]));
+                    }
                 }
             }
-            finally { Vider("T-RV7"); }
+            finally { Vider("T-RV7B"); Vider("T-RV7"); }
         }
     }
 }

@@ -731,8 +731,9 @@ namespace Cg.Tests.Gestion
             try
             {
                 int facture = FactureFournisseur("T-EP1", 450m);
-                // a deposit's 150 linked to the invoice (as Liaison Acompte Facture saves it)
+                // a deposit's 150 and a credit note's 100 linked to the invoice (as the liaisons save them)
                 Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) values (0, 50, @p0, 20, 0, 150)", facture);
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAvoir) values (0, 40, @p0, 20, 0, 100)", facture);
                 using (new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = (Form)Activator.CreateInstance(type))
                 {
@@ -752,13 +753,15 @@ namespace Cg.Tests.Gestion
                     var grille = Demo.Champ<GridBase>(ecran, "GridEncaissement");
                     grille.ActiveRow = null;
                     grille.ActiveRow = grille.Rows.First(x => x.Cells["NumDocument"].Text == "T-EP1");
+                    Assert.Equal(Demo.Sql("CgTest", "select Intitule from PlanComptable where Compte = @p0", Fournisseur), grille.ActiveRow.Cells["Intitule"].Value);
                     var ligne = ds.FactureAffectable.First(x => x.idorigine == facture);
-                    Assert.Equal(150m, ligne.CumAffectationsAutres);
-                    ligne.affectation = 300m;
+                    Assert.Equal(250m, ligne.CumAffectationsAutres);
+                    Assert.Equal(200m, ligne.Solde);
+                    ligne.affectation = 200m;
                     Demo.Champ<Button>(ecran, "btnValider").PerformClick();
                 }
-                Assert.Equal(300m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacFournisseur where IdOrigine = @p0", facture)));
-                Assert.Equal(300m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EncaisRegl where NumDocument = 'T-EP1'")));
+                Assert.Equal(200m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacFournisseur where IdOrigine = @p0", facture)));
+                Assert.Equal(200m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EncaisRegl where NumDocument = 'T-EP1'")));
             }
             finally
             {
