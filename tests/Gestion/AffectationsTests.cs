@@ -274,6 +274,12 @@ namespace Cg.Tests.Gestion
                             if (ecran is FrmDiffFactureFournisseur) Assert.Empty(lignes);
                             else Assert.Equal(0m, Convert.ToDecimal(lignes.Single()["Solde"]));
                         }
+                    using (var ecran = new FrmCsFactFrs())
+                    {
+                        ecran.Show();
+                        Session.Appeler(ecran, "btnRecherche1_Click");
+                        Assert.Equal(0m, Convert.ToDecimal(Ligne(Session.Champ<GridBase>(ecran, "ultraGrid1"), "NumFacture", "T-RV7").Cells["Solde"].Value));
+                    }
                     using (var ecran = new FrmRppFactReg())
                     {
                         ecran.Show();
