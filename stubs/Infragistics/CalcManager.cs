@@ -1,6 +1,6 @@
 // Stand-in for Infragistics.Win.UltraWinCalcManager and Infragistics.Win.CalcEngine: the calc
 // manager that the grids and combos point at, and the evaluation of the formulas the code writes
-// on columns and summaries ([Column], [Summary()], [../childBand/Summary()], sum( [../childBand/column] ), + - * /,
+// on columns and summaries ([Column], [Summary()], [../childBand/Summary()], sum( [../childBand/column] ), min( [column] ), + - * /,
 // if( condition, then, else )).
 using System;
 using System.ComponentModel;
@@ -124,11 +124,18 @@ namespace Infragistics.Win.CalcEngine
             return Compute(expr);
         }
 
-        /// <summary>A summary formula: [Key()] is the summary Key over the rows, [Col] the column's sum, [../../Col] the parent row's cell.</summary>
+        /// <summary>A summary formula: [Key()] is the summary Key over the rows, [Col] the column's sum, min( [Col] ) its smallest value,
+        /// [../../Col] the parent row's cell.</summary>
         internal static object ForRows(string formula, RowsCollection rows)
         {
             var band = rows.Band;
-            var expr = Regex.Replace(formula, @"\[([^\]\(]+)(\(\))?\]", m =>
+            // min( [Col] ): the smallest value of the column over the rows
+            var expr = Regex.Replace(formula, @"(?i)\bmin\(\s*\[([^\]\(]+)\]\s*\)", m =>
+            {
+                var key = m.Groups[1].Value.Trim();
+                return Lit(band.Columns.Exists(key) ? rows.Select(r => Num(r.Cells[key].Value)).DefaultIfEmpty().Min() : 0m);
+            });
+            expr = Regex.Replace(expr, @"\[([^\]\(]+)(\(\))?\]", m =>
             {
                 var key = m.Groups[1].Value.Trim();
                 // [../../Col]: the cell of the row that the rows are under

@@ -248,10 +248,11 @@ namespace Cg.Tests.SuiviReleve
             Cg("delete from Mouvement where NumPiece in ('LIAIS2', 'LIAIS3')");
             Cg("delete from MvtReleve where IdReleve in (select IdReleve from EReleve where PeriodeReleve = 202609 and IdCompteBancaire = 1)");
             Cg("delete from EReleve where PeriodeReleve = 202609 and IdCompteBancaire = 1");
-            Cg("insert into EReleve (PeriodeReleve, IdCompteBancaire, DateDebutPeriode, DateFinPeriode, SoldeDebutCorrige, CumulDebit, CumulCredit) values (202609, 1, '2026-09-01', '2026-09-30', 0, 0, 75)");
+            Cg("insert into EReleve (PeriodeReleve, IdCompteBancaire, DateDebutPeriode, DateFinPeriode, SoldeDebutCorrige, CumulDebit, CumulCredit) values (202609, 1, '2026-09-01', '2026-09-30', 1000, 200, 75)");
             int releve = Convert.ToInt32(Cg("select IdReleve from EReleve where PeriodeReleve = 202609 and IdCompteBancaire = 1"));
             Cg("insert into MvtReleve (IdReleve, PageReleve, LigneReleve, TypeOperation, LibelleOpr, DateOpr, Debit, Credit) values (@p0, 1, 1, 40, 'Remise', '2026-09-20', 0, 75)", releve);
-            int ligne = Convert.ToInt32(Cg("select IdMvtReleve from MvtReleve where IdReleve = @p0", releve));
+            Cg("insert into MvtReleve (IdReleve, PageReleve, LigneReleve, TypeOperation, LibelleOpr, DateOpr, Debit, Credit) values (@p0, 1, 2, 40, 'Frais', '2026-09-21', 200, 0)", releve);
+            int ligne = Convert.ToInt32(Cg("select IdMvtReleve from MvtReleve where IdReleve = @p0 and LigneReleve = 1", releve));
             Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'LIAIS2', 'Remise', 75, 0, '2026-09-18', 2026, 0)");
             Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'LIAIS3', 'Remise', 75, 0, '2026-09-19', 2026, 0)");
             try
@@ -263,6 +264,8 @@ namespace Cg.Tests.SuiviReleve
                     var periode = Demo.Champ<UltraCombo>(ecran, "CmbPeriode");
                     periode.ActiveRow = periode.Rows.First(r => Convert.ToInt32(r.Cells["IdReleve"].Value) == releve);
                     var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
+                    // the statement's Solde: its opening balance (on each line) + its debits - its credits
+                    Assert.Equal(1125m, Convert.ToDecimal(grille.Rows.SummaryValues["Solde"].Value));
                     grille.ActiveRow = grille.Rows.First(r => Convert.ToInt32(r.Cells["IdMvtReleve"].Value) == ligne);
                     Clic(ecran, "ultraGrid1_AfterRowActivate");
                     DsLiaisonReleve.MouvementRow m = Demo.Champ<DsLiaisonReleve>(ecran, "dsLiaisonReleve").Mouvement.Single(r => r.NumPiece == "LIAIS2");
