@@ -380,7 +380,8 @@ namespace Infragistics.Win.UltraWinGrid
         public IValueList ValueList { get; set; }
         public System.Windows.Forms.Control EditorComponent { get; set; }
         public ColumnStyle Style { get; set; }
-        public string SelText { get; set; }
+        /// <summary>The selected text of the cell's editor while the cell is in edit mode (as a text box's selection).</summary>
+        public string SelText { get { var b = Row.Grid.EditBox(this); return b == null ? "" : b.SelectedText; } set { var b = Row.Grid.EditBox(this); if (b != null) b.SelectedText = value; } }
         internal bool DataChanged { get { return OriginalValueSet; } }
         public bool IsInEditMode { get { return Row.Grid.CellInEditMode(this); } }
         public bool Selected
@@ -501,7 +502,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public bool Activate() { Row.Grid.ActiveCell = this; return false; }
-        public void SelectAll() { }
+        public void SelectAll() { Row.Grid.EditBox(this)?.SelectAll(); }
         /// <summary>The cell's update cancelled: it holds again the value it had before it was last set (the grid's OriginalValue).</summary>
         internal void CancelUpdate() { if (OriginalValueSet) { Store(last); OriginalValueSet = !Equals(last, original); Row.Grid.OnDataChanged(); } }
         public void Refresh() { Row.Grid.OnDataChanged(); }

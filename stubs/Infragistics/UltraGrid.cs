@@ -779,6 +779,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (cell != null) CellChange?.Invoke(this, new CellEventArgs(cell));
             };
             e.Control.KeyDown += (s, a) => OnKeyDown(a);
+            e.Control.PreviewKeyDown += (s, a) => { if (a.KeyCode == Keys.Tab) OnKeyDown(new KeyEventArgs(a.KeyData)); };   // Tab is the view's: the grid's KeyDown first, as the grid raises it
             e.Control.KeyDown += (s, a) => { if (IsDropKey(a) && ShowList(view)) a.Handled = true; };
             e.Control.KeyPress += (s, a) => OnKeyPress(a);
         }
@@ -874,6 +875,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (!view.IsCurrentCellInEditMode || ActiveCell != cell || view.EditingControl == null) return null;
             return view.EditingControl.Text;
         }
+        internal override TextBoxBase EditBox(UltraGridCell cell) { return CellInEditMode(cell) ? EditingView.EditingControl as TextBoxBase : null; }
         internal override void ExitEdit(bool commit)
         {
             var view = EditingView;

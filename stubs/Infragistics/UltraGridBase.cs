@@ -412,6 +412,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual void OnSelectionSet() { }
         internal virtual bool CellInEditMode(UltraGridCell cell) { return false; }
         internal virtual string EditText(UltraGridCell cell) { return null; }
+        internal virtual TextBoxBase EditBox(UltraGridCell cell) { return null; }
         internal virtual void DropDownCell(UltraGridCell cell) { }
         internal virtual void ExitEdit(bool commit) { }
         internal virtual void CommitTick(UltraGridRow row) { }

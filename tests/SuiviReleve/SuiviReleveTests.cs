@@ -295,7 +295,7 @@ namespace Cg.Tests.SuiviReleve
             }
         }
 
-        /// <summary>Expert > Caisse and Expert > Banque, Autres: the account typed on a line is kept as its cell is left, and Valider
+        /// <summary>Expert > Caisse and Expert > Banque, Autres: the account typed short on a line is padded and kept as its cell is left, and Valider
         /// writes the line on it against the cash desk's or the bank's account.</summary>
         [Fact]
         public void Autres_LeCompteTapeEstGardeEtLaLigneEnregistree()
@@ -314,7 +314,16 @@ namespace Cg.Tests.SuiviReleve
                         using (var ecran = Application.OpenForms.OfType<FrmMvtLibre>().Last())
                         {
                             var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
-                            global::Cg.Tests.Gestion.DocumentsSaisisTests.Taper(grille, "DateOpr", "16/03/2026", "NumPiece", "T-ML1", "Compte", "6147000000", "LibOpr", "Frais divers", "Debit", "50");
+                            global::Cg.Tests.Gestion.DocumentsSaisisTests.Taper(grille, "DateOpr", "16/03/2026", "NumPiece", "T-ML1", "LibOpr", "Frais divers", "Debit", "50");
+                            // "6147" typed in Compte and one Tab: the account is padded as the cell is left, and taken at once
+                            var vue = grille.Controls.OfType<DataGridView>().First();
+                            vue.CurrentCell = vue.Rows[0].Cells["Compte"];
+                            vue.BeginEdit(true);
+                            vue.EditingControl.Text = "6147";
+                            var tab = Message.Create(vue.EditingControl.Handle, 0x100, (IntPtr)(int)Keys.Tab, IntPtr.Zero);   // WM_KEYDOWN
+                            vue.EditingControl.PreProcessControlMessage(ref tab);   // as the message loop hands the key on
+                            Application.DoEvents();
+                            Assert.Equal("LibOpr", grille.ActiveCell.Column.Key);
                             Assert.Equal("6147000000", grille.Rows[0].Cells["Compte"].Text.Trim());
                             Clic(ecran, "btnValider_Click");
                             Assert.Empty(messages.Textes);
