@@ -248,10 +248,11 @@ namespace Cg.Tests.SuiviReleve
             Cg("delete from Mouvement where NumPiece in ('LIAIS2', 'LIAIS3')");
             Cg("delete from MvtReleve where IdReleve in (select IdReleve from EReleve where PeriodeReleve = 202609 and IdCompteBancaire = 1)");
             Cg("delete from EReleve where PeriodeReleve = 202609 and IdCompteBancaire = 1");
-            Cg("insert into EReleve (PeriodeReleve, IdCompteBancaire, DateDebutPeriode, DateFinPeriode, SoldeDebutCorrige, CumulDebit, CumulCredit) values (202609, 1, '2026-09-01', '2026-09-30', 0, 0, 75)");
+            Cg("insert into EReleve (PeriodeReleve, IdCompteBancaire, DateDebutPeriode, DateFinPeriode, SoldeDebutCorrige, CumulDebit, CumulCredit) values (202609, 1, '2026-09-01', '2026-09-30', 1000, 200, 75)");
             int releve = Convert.ToInt32(Cg("select IdReleve from EReleve where PeriodeReleve = 202609 and IdCompteBancaire = 1"));
             Cg("insert into MvtReleve (IdReleve, PageReleve, LigneReleve, TypeOperation, LibelleOpr, DateOpr, Debit, Credit) values (@p0, 1, 1, 40, 'Remise', '2026-09-20', 0, 75)", releve);
-            int ligne = Convert.ToInt32(Cg("select IdMvtReleve from MvtReleve where IdReleve = @p0", releve));
+            Cg("insert into MvtReleve (IdReleve, PageReleve, LigneReleve, TypeOperation, LibelleOpr, DateOpr, Debit, Credit) values (@p0, 1, 2, 40, 'Frais', '2026-09-21', 200, 0)", releve);
+            int ligne = Convert.ToInt32(Cg("select IdMvtReleve from MvtReleve where IdReleve = @p0 and LigneReleve = 1", releve));
             Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'LIAIS2', 'Remise', 75, 0, '2026-09-18', 2026, 0)");
             Cg("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'LIAIS3', 'Remise', 75, 0, '2026-09-19', 2026, 0)");
             try
@@ -263,6 +264,8 @@ namespace Cg.Tests.SuiviReleve
                     var periode = Demo.Champ<UltraCombo>(ecran, "CmbPeriode");
                     periode.ActiveRow = periode.Rows.First(r => Convert.ToInt32(r.Cells["IdReleve"].Value) == releve);
                     var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
+                    // the statement's Solde: its opening balance (on each line) + its debits - its credits
+                    Assert.Equal(1125m, Convert.ToDecimal(grille.Rows.SummaryValues["Solde"].Value));
                     grille.ActiveRow = grille.Rows.First(r => Convert.ToInt32(r.Cells["IdMvtReleve"].Value) == ligne);
                     Clic(ecran, "ultraGrid1_AfterRowActivate");
                     DsLiaisonReleve.MouvementRow m = Demo.Champ<DsLiaisonReleve>(ecran, "dsLiaisonReleve").Mouvement.Single(r => r.NumPiece == "LIAIS2");
@@ -292,7 +295,7 @@ namespace Cg.Tests.SuiviReleve
             }
         }
 
-        /// <summary>Expert > Caisse and Expert > Banque, Autres: the account typed on a line is kept as its cell is left, and Valider
+        /// <summary>Expert > Caisse and Expert > Banque, Autres: the account typed short on a line is padded and kept as its cell is left, and Valider
         /// writes the line on it against the cash desk's or the bank's account.</summary>
         [Fact]
         public void Autres_LeCompteTapeEstGardeEtLaLigneEnregistree()
@@ -311,7 +314,16 @@ namespace Cg.Tests.SuiviReleve
                         using (var ecran = Application.OpenForms.OfType<FrmMvtLibre>().Last())
                         {
                             var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
-                            global::Cg.Tests.Gestion.DocumentsSaisisTests.Taper(grille, "DateOpr", "16/03/2026", "NumPiece", "T-ML1", "Compte", "6147000000", "LibOpr", "Frais divers", "Debit", "50");
+                            global::Cg.Tests.Gestion.DocumentsSaisisTests.Taper(grille, "DateOpr", "16/03/2026", "NumPiece", "T-ML1", "LibOpr", "Frais divers", "Debit", "50");
+                            // "6147" typed in Compte and one Tab: the account is padded as the cell is left, and taken at once
+                            var vue = grille.Controls.OfType<DataGridView>().First();
+                            vue.CurrentCell = vue.Rows[0].Cells["Compte"];
+                            vue.BeginEdit(true);
+                            vue.EditingControl.Text = "6147";
+                            var tab = Message.Create(vue.EditingControl.Handle, 0x100, (IntPtr)(int)Keys.Tab, IntPtr.Zero);   // WM_KEYDOWN
+                            vue.EditingControl.PreProcessControlMessage(ref tab);   // as the message loop hands the key on
+                            Application.DoEvents();
+                            Assert.Equal("LibOpr", grille.ActiveCell.Column.Key);
                             Assert.Equal("6147000000", grille.Rows[0].Cells["Compte"].Text.Trim());
                             Clic(ecran, "btnValider_Click");
                             Assert.Empty(messages.Textes);
