@@ -248,7 +248,7 @@ namespace Cg.Tests.Gestion
                         Session.Appeler(ecran, "btnRecherche1_Click");
                         Assert.Equal(300m, Session.Champ<DsCsFctClts>(ecran, "DsCsFctClts").EFacClient.Single(r => r.NumFacture == "T-RV7").Solde);
                     }
-                    foreach (var ecran in new FrmConsultationDocuments[] { new FrmEditionFacQuanelin(), new FrmRppFactEncaiss() })
+                    foreach (var ecran in new FrmConsultationDocuments[] { new FrmEditionFacQuanelin(), new FrmRppFactEncaiss(), new FrmRappFactMouvement() })
                         using (ecran)
                         {
                             ecran.Show();
@@ -258,6 +258,12 @@ namespace Cg.Tests.Gestion
                             if (ecran is FrmRppFactEncaiss)
                                 Assert.Equal(new[] { 600m, 1500m }, ligne.ChildBands[0].Rows.Select(r => Convert.ToDecimal(r.Cells["ValAffectee"].Value)).OrderBy(v => v));
                         }
+                    using (var ecran = new FrmSuppFact())
+                    {
+                        ecran.Show();
+                        Session.Appeler(ecran, "btnRecherche1_Click");
+                        Assert.Equal(300m, Session.Champ<DsSuppFact>(ecran, "DsSuppFact").EFacClient.Single(r => r.NumFacture == "T-RV7" && r.Client == "1").Solde);
+                    }
                     // a customer's and a supplier's invoice of 100 wholly settled by a deposit: no difference to write off
                     Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-RV7B', @p0, '3421000001', 10, 2026, 100, 100, 0, 0, 0)", new DateTime(2026, 3, 1));
                     Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-RV7', @p0, '4411000001', 20, 2026, 100, 100, 0, 0, 0)", new DateTime(2026, 3, 1));

@@ -30,7 +30,7 @@ namespace Cg.Tests.SuiviReleve
             Session.Sql("delete from Mouvement where NumPiece = 'T-EX3'");
             Session.Sql("delete from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3')");
             Session.Sql("delete from DetAffectFact where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3')");
-            Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3')");
+            Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-EX3') or (OrigineFacture = 10 and IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture like 'T-EXF%'))");
             Session.Sql("delete from EncaisRegl where NumDocument = 'T-EX3'");
             Session.Sql("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture like 'T-EXF%')");
             Session.Sql("delete from EFacClient where NumFacture like 'T-EXF%'");
@@ -166,6 +166,22 @@ namespace Cg.Tests.SuiviReleve
                     Assert.Equal("583.33 116.67", Convert.ToString(Session.Sql("select cast(ValAffecteeHt as varchar) + ' ' + cast(ValAffecteeTva as varchar) from DetAffectFact where IdOrigineEncaisRegl = (select max(IdEncaisReglNC) from EncaisRegl where NumDocument = 'T-EX3')")));
                     Assert.StartsWith("116.67", Tva());
                 }
+                // 460 of a deposit and 60 of a credit note linked to another (as the liaisons save them): its rest, 680, is
+                // what both screens offer, and paid on one it makes 566.67 before tax and 113.33 of VAT
+                Facture("T-EXF5", new DateTime(2026, 2, 20));
+                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte, ValAffecteeAvoir) select 0, 50, IdOrigine, 10, 0, 460, 0 from EFacClient where NumFacture = 'T-EXF5' union all select 0, 30, IdOrigine, 10, 0, 0, 60 from EFacClient where NumFacture = 'T-EXF5'");
+                foreach (Form ecran in new Form[] { new FrmSaisieCaisse(), new FrmSsBanque() })
+                    using (new Dialogues())
+                    using (ecran)
+                    {
+                        UltraGrid factures = Encaisser(ecran, montant: "1000");
+                        factures.ActiveCell = factures.Rows.First(r => r.Cells["NumFacture"].Text.Trim() == "T-EXF5").Cells["Affectation"];
+                        Assert.Equal(680m, Convert.ToDecimal(factures.ActiveCell.Value));
+                    }
+                using (new Dialogues())
+                using (Form ecran = banque())
+                    Affecter(ecran, "3421000001", "T-EXF5", 680m);
+                Assert.Equal("566.67 113.33", Convert.ToString(Session.Sql("select cast(ValAffecteeHt as varchar) + ' ' + cast(ValAffecteeTva as varchar) from DetAffectFact where IdOrigineEncaisRegl = (select max(IdEncaisReglNC) from EncaisRegl where NumDocument = 'T-EX3')")));
             }
             finally { Nettoyer(); }
         }

@@ -136,7 +136,9 @@ namespace Cg.Tests.SuiviReleve
         public void Caisses_EncaissementEnEspecesOuvertDepuisLaCaisse()
         {
             Nettoyer("ENCD1", "ENF1");
-            Cg("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTva, ValTt, ValAffectee, Integration) values ('ENF1', '2026-04-10', '3421000002', 10, 2026, 100, 20, 120, 0, 1)");
+            Cg("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTva, ValTt, ValAffectee, Integration) values ('ENF1', '2026-04-10', '3421000002', 10, 2026, 125, 25, 150, 0, 1)");
+            // 30 of it settled by a deposit (as Liaison Acompte Facture links it): 120 left
+            Cg("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select 0, 50, IdOrigine, 10, 0, 30 from EFacClient where NumFacture = 'ENF1'");
             using (var caisses = new FrmCaisse())
             {
                 caisses.Show();
@@ -150,12 +152,13 @@ namespace Cg.Tests.SuiviReleve
                     Demo.Champ<System.Windows.Forms.Control>(ecran, "txtNumDocument").Text = "ENCD1";
                     Clic(ecran, "txtMontant_Validated");
                     DsEncaisRegl.FactureAffectableRow facture = Demo.Champ<DsEncaisRegl>(ecran, "dsEncaisRegl").FactureAffectable.Single(r => r.NumFacture == "ENF1");
+                    Assert.Equal(120m, facture.Solde);
                     facture.Affectation = 120m;
                     facture.EndEdit();
                     Clic(ecran, "btnValider1_Click");
                 }
             }
-            Assert.Equal(120m, Convert.ToDecimal(Cg("select ValAffectee from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = 'ENF1')")));
+            Assert.Equal(120m, Convert.ToDecimal(Cg("select ValAffectee from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = 'ENF1') and IdOrigineAvrReglEnc <> 0")));
             Assert.Equal(120m, Convert.ToDecimal(Cg("select Debit from Mouvement where NumPiece = 'ENCD1' and Compte = '5161000000'")));
             Assert.Equal(120m, Convert.ToDecimal(Cg("select Credit from Mouvement where NumPiece = 'ENCD1' and Compte = '3421000002'")));
             Nettoyer("ENCD1", "ENF1");
