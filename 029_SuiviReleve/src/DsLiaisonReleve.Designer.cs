@@ -438,6 +438,7 @@ namespace SuiviReleve
             private DataColumn columnIdCompteBancaire;
             private DataColumn columnSolde;
             private DataColumn columnValAffecte;
+            private DataColumn columnValAffectee;
 
             public EncaisReglDataTable()
             {
@@ -492,6 +493,8 @@ namespace SuiviReleve
             public DataColumn SoldeColumn { get { return this.columnSolde; } }
 
             public DataColumn ValAffecteColumn { get { return this.columnValAffecte; } }
+
+            public DataColumn ValAffecteeColumn { get { return this.columnValAffectee; } }
 
             [Browsable(false)]
             public int Count
@@ -551,6 +554,7 @@ namespace SuiviReleve
                 this.columnIdCompteBancaire = base.Columns["IdCompteBancaire"];
                 this.columnSolde = base.Columns["Solde"];
                 this.columnValAffecte = base.Columns["ValAffecte"];
+                this.columnValAffectee = base.Columns["ValAffectee"];
             }
 
             private void InitClass()
@@ -595,6 +599,8 @@ namespace SuiviReleve
                 base.Columns.Add(this.columnSolde);
                 this.columnValAffecte = new DataColumn("ValAffecte", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnValAffecte);
+                this.columnValAffectee = new DataColumn("ValAffectee", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnValAffectee);
                 this.columnGenerationTva.DefaultValue = false;
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdEncaisReglNC }, true));
                 this.columnIdEncaisReglNC.AutoIncrement = true;
@@ -2067,6 +2073,7 @@ namespace SuiviReleve.DsLiaisonReleveTableAdapters
             tableMapping.ColumnMappings.Add("Affecter", "Affecter");
             tableMapping.ColumnMappings.Add("IdCompteBancaire", "IdCompteBancaire");
             tableMapping.ColumnMappings.Add("Solde", "Solde");
+            tableMapping.ColumnMappings.Add("ValAffectee", "ValAffectee");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2117,23 +2124,23 @@ namespace SuiviReleve.DsLiaisonReleveTableAdapters
             this._commandCollection = new SqlCommand[4];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdEncaisReglNC, T.DateEncaisRegl, T.Modele, T.Caisse, T.Banque, T.Agence, T.ModeEncaisRegl, T.NumDocument, T.DateEcheance, T.Origine, ISNULL(T.GenerationTva, 0) AS GenerationTva, T.Montant, T.TypeComptabilisation, ISNULL(T.CompteClient, T.CompteFournisseur) AS Compte, (SELECT P.Intitule FROM PlanComptable P WHERE P.Compte = ISNULL(T.CompteClient, T.CompteFournisseur)) AS Intitule, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, T.IdCompteBancaire AS IdCompteBancaire, ISNULL(T.Montant, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM EncaisRegl T WHERE (T.IdMvtReleve = @IdMvtReleve) AND (T.CompteClient IS NOT NULL)";
+            this._commandCollection[0].CommandText = "SELECT T.IdEncaisReglNC, T.DateEncaisRegl, T.Modele, T.Caisse, T.Banque, T.Agence, T.ModeEncaisRegl, T.NumDocument, T.DateEcheance, T.Origine, ISNULL(T.GenerationTva, 0) AS GenerationTva, T.Montant, T.TypeComptabilisation, ISNULL(T.CompteClient, T.CompteFournisseur) AS Compte, (SELECT P.Intitule FROM PlanComptable P WHERE P.Compte = ISNULL(T.CompteClient, T.CompteFournisseur)) AS Intitule, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, T.IdCompteBancaire AS IdCompteBancaire, T.ValUtilisee AS ValAffectee, ISNULL(T.Montant, 0) - T.ValUtilisee AS Solde FROM EncaisRegl T WHERE (T.IdMvtReleve = @IdMvtReleve) AND (T.CompteClient IS NOT NULL)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@IdMvtReleve", SqlDbType.Int));
             this._commandCollection[1] = new SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT T.IdEncaisReglNC, T.DateEncaisRegl, T.Modele, T.Caisse, T.Banque, T.Agence, T.ModeEncaisRegl, T.NumDocument, T.DateEcheance, T.Origine, ISNULL(T.GenerationTva, 0) AS GenerationTva, T.Montant, T.TypeComptabilisation, ISNULL(T.CompteClient, T.CompteFournisseur) AS Compte, (SELECT P.Intitule FROM PlanComptable P WHERE P.Compte = ISNULL(T.CompteClient, T.CompteFournisseur)) AS Intitule, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, T.IdCompteBancaire AS IdCompteBancaire, ISNULL(T.Montant, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM EncaisRegl T WHERE (T.IdMvtReleve IS NULL) AND (T.CompteClient IS NOT NULL) AND (T.Montant = @Montant) AND (T.DateEncaisRegl <= @DateOpr)";
+            this._commandCollection[1].CommandText = "SELECT T.IdEncaisReglNC, T.DateEncaisRegl, T.Modele, T.Caisse, T.Banque, T.Agence, T.ModeEncaisRegl, T.NumDocument, T.DateEcheance, T.Origine, ISNULL(T.GenerationTva, 0) AS GenerationTva, T.Montant, T.TypeComptabilisation, ISNULL(T.CompteClient, T.CompteFournisseur) AS Compte, (SELECT P.Intitule FROM PlanComptable P WHERE P.Compte = ISNULL(T.CompteClient, T.CompteFournisseur)) AS Intitule, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, T.IdCompteBancaire AS IdCompteBancaire, T.ValUtilisee AS ValAffectee, ISNULL(T.Montant, 0) - T.ValUtilisee AS Solde FROM EncaisRegl T WHERE (T.IdMvtReleve IS NULL) AND (T.CompteClient IS NOT NULL) AND (T.Montant = @Montant) AND (T.DateEncaisRegl <= @DateOpr)";
             this._commandCollection[1].CommandType = CommandType.Text;
             this._commandCollection[1].Parameters.Add(new SqlParameter("@DateOpr", SqlDbType.DateTime));
             this._commandCollection[1].Parameters.Add(new SqlParameter("@Montant", SqlDbType.Decimal));
             this._commandCollection[2] = new SqlCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT T.IdEncaisReglNC, T.DateEncaisRegl, T.Modele, T.Caisse, T.Banque, T.Agence, T.ModeEncaisRegl, T.NumDocument, T.DateEcheance, T.Origine, ISNULL(T.GenerationTva, 0) AS GenerationTva, T.Montant, T.TypeComptabilisation, ISNULL(T.CompteClient, T.CompteFournisseur) AS Compte, (SELECT P.Intitule FROM PlanComptable P WHERE P.Compte = ISNULL(T.CompteClient, T.CompteFournisseur)) AS Intitule, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, T.IdCompteBancaire AS IdCompteBancaire, ISNULL(T.Montant, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM EncaisRegl T WHERE (T.IdMvtReleve = @IdMvtReleve) AND (T.CompteFournisseur IS NOT NULL)";
+            this._commandCollection[2].CommandText = "SELECT T.IdEncaisReglNC, T.DateEncaisRegl, T.Modele, T.Caisse, T.Banque, T.Agence, T.ModeEncaisRegl, T.NumDocument, T.DateEcheance, T.Origine, ISNULL(T.GenerationTva, 0) AS GenerationTva, T.Montant, T.TypeComptabilisation, ISNULL(T.CompteClient, T.CompteFournisseur) AS Compte, (SELECT P.Intitule FROM PlanComptable P WHERE P.Compte = ISNULL(T.CompteClient, T.CompteFournisseur)) AS Intitule, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, T.IdCompteBancaire AS IdCompteBancaire, T.ValUtilisee AS ValAffectee, ISNULL(T.Montant, 0) - T.ValUtilisee AS Solde FROM EncaisRegl T WHERE (T.IdMvtReleve = @IdMvtReleve) AND (T.CompteFournisseur IS NOT NULL)";
             this._commandCollection[2].CommandType = CommandType.Text;
             this._commandCollection[2].Parameters.Add(new SqlParameter("@IdMvtReleve", SqlDbType.Int));
             this._commandCollection[3] = new SqlCommand();
             this._commandCollection[3].Connection = this.Connection;
-            this._commandCollection[3].CommandText = "SELECT T.IdEncaisReglNC, T.DateEncaisRegl, T.Modele, T.Caisse, T.Banque, T.Agence, T.ModeEncaisRegl, T.NumDocument, T.DateEcheance, T.Origine, ISNULL(T.GenerationTva, 0) AS GenerationTva, T.Montant, T.TypeComptabilisation, ISNULL(T.CompteClient, T.CompteFournisseur) AS Compte, (SELECT P.Intitule FROM PlanComptable P WHERE P.Compte = ISNULL(T.CompteClient, T.CompteFournisseur)) AS Intitule, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, T.IdCompteBancaire AS IdCompteBancaire, ISNULL(T.Montant, 0) - ISNULL(T.ValAffectee, 0) AS Solde FROM EncaisRegl T WHERE (T.IdMvtReleve IS NULL) AND (T.CompteFournisseur IS NOT NULL) AND (T.Montant = @Montant) AND (T.DateEncaisRegl <= @DateOpr)";
+            this._commandCollection[3].CommandText = "SELECT T.IdEncaisReglNC, T.DateEncaisRegl, T.Modele, T.Caisse, T.Banque, T.Agence, T.ModeEncaisRegl, T.NumDocument, T.DateEcheance, T.Origine, ISNULL(T.GenerationTva, 0) AS GenerationTva, T.Montant, T.TypeComptabilisation, ISNULL(T.CompteClient, T.CompteFournisseur) AS Compte, (SELECT P.Intitule FROM PlanComptable P WHERE P.Compte = ISNULL(T.CompteClient, T.CompteFournisseur)) AS Intitule, T.IdMvtReleve, CAST(CASE WHEN T.IdMvtReleve IS NULL THEN 0 ELSE 1 END AS bit) AS Affecter, T.IdCompteBancaire AS IdCompteBancaire, T.ValUtilisee AS ValAffectee, ISNULL(T.Montant, 0) - T.ValUtilisee AS Solde FROM EncaisRegl T WHERE (T.IdMvtReleve IS NULL) AND (T.CompteFournisseur IS NOT NULL) AND (T.Montant = @Montant) AND (T.DateEncaisRegl <= @DateOpr)";
             this._commandCollection[3].CommandType = CommandType.Text;
             this._commandCollection[3].Parameters.Add(new SqlParameter("@DateOpr", SqlDbType.DateTime));
             this._commandCollection[3].Parameters.Add(new SqlParameter("@Montant", SqlDbType.Decimal));

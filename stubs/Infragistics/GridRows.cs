@@ -151,6 +151,8 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The template's first value inserts its row (BeforeRowInsert, AfterRowInsert); false when the screen refuses it.</summary>
         internal bool Insert(UltraGridRow row)
         {
+            // the row is added with the defaults that BeforeRowInsert leaves: they replace those that the template shows
+            var typed = row.Cells.Created.Where(c => c.Column.IsBound && c.Written && (c.Column.DefaultCellValue == null || Convert.ToString(c.Proposed) != Convert.ToString(c.Column.DefaultCellValue))).Select(c => c.Column).ToList();
             var before = new BeforeRowInsertEventArgs(Band, parent);
             Grid.RaiseBeforeRowInsert(before);
             if (before.Cancel) return false;
@@ -162,7 +164,10 @@ namespace Infragistics.Win.UltraWinGrid
             cache[KeyOf(row.ListObject)] = row;
             if (parent != null) Adding = bl;
             row.IsTemplate = false; row.IsAddRow = true;   // an add row until committed, even one whose template the screen cancelled (CancelRowUpdate) or the grid left
-            foreach (var c in row.Cells.Created) if (c.Column.IsBound && c.Written) c.Store(c.Proposed);   // the values proposed go with it
+            foreach (var c in Band.Columns)
+                if (c.DefaultCellValue != null && c.IsBound && string.IsNullOrEmpty(c.Formula) && !typed.Contains(c))
+                    try { row.Cells[c].Store(c.DefaultCellValue); } catch (FormatException) { }
+            foreach (var c in row.Cells.Created) if (typed.Contains(c.Column)) c.Store(c.Proposed);   // the values proposed go with it
             Grid.Version++;
             Grid.RaiseAfterRowInsert(new RowEventArgs(row));
             Grid.SummariesChanged(this, false);

@@ -33,6 +33,11 @@ namespace Cg.Tests.SuiviReleve
                 Taper(grille, 0, -1, "PeriodeReleve", "202611");
                 Assert.Equal(new DateTime(2026, 11, 1), Convert.ToDateTime(grille.ActiveRow.Cells["DateDebutPeriode"].Value));
                 Assert.Equal(new DateTime(2026, 11, 30), Convert.ToDateTime(grille.ActiveRow.Cells["DateFinPeriode"].Value));
+                // two lines typed under it, each in the add row as the user enters it: the second is numbered after the first
+                var lignes = grille.Controls.OfType<DataGridView>().ElementAt(1);
+                foreach (var libelle in new[] { "Agios", "Frais" })
+                    global::Cg.Tests.Gestion.DocumentsSaisisTests.Taper(lignes, "TypeOperation", "Autres", "LibelleOpr", libelle, "DateOpr", "15/11/2026", "Debit", "100");
+                Assert.Equal(new[] { 1, 2 }, grille.ActiveRow.ParentRow.ChildBands[0].Rows.Select(r => Convert.ToInt32(r.Cells["LigneReleve"].Value)));
             }
         }
 
@@ -84,7 +89,8 @@ namespace Cg.Tests.SuiviReleve
 
         /// <summary>Ticking Affecter on a ledger entry links it to the statement line (the handler's own cell update raises no AfterCellUpdate again);
         /// on a bank-charges line, the bank charges of its amount and period are offered and ticking links them. Total Affecté sums the ticked
-        /// amounts (the column's if( [Affecter], ... , 0)), and Valider is enabled only while it is the line's amount.</summary>
+        /// amounts (the column's if( [Affecter], ... , 0)), and Valider is enabled only while it is the line's amount. On a receipts line,
+        /// a receipt offered shows as Solde what it has not used.</summary>
         [Fact]
         public void LiaisonsReleve_CocherAffecterLieLEcritureALaLigne()
         {
@@ -98,6 +104,9 @@ namespace Cg.Tests.SuiviReleve
             Session.Sql("insert into EFraisBancaire (PeriodeReleve, IdCompteBancaire, ExerciceReleve, NumDocument, Libelle, ValHt, ValTva, ValTt) values (202608, 1, 2026, 'T-42F', 'Frais', 12.5, 2.5, 15)");
             Session.Sql("insert into EFraisBancaire (PeriodeReleve, IdCompteBancaire, ExerciceReleve, NumDocument, Libelle, ValHt, ValTva, ValTt) values (202608, 1, 2026, 'T-42F', 'Frais', 12.5, 2.5, 15)");
             Session.Sql("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'T-42R', 'Remise', 90, 0, '2026-08-18', 2026, 0)");
+            Session.Sql("insert into MvtReleve (IdReleve, PageReleve, LigneReleve, TypeOperation, LibelleOpr, DateOpr, Debit, Credit) values (@p0, 1, 3, 10, 'Cheque', '2026-08-25', 0, 90)", releve);
+            int recu = Convert.ToInt32(Session.Sql("select IdMvtReleve from MvtReleve where IdReleve = @p0 and LigneReleve = 3", releve));
+            Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, IdCompteBancaire, NumDocument, Montant, ValAffectee, ModeEncaisRegl) values ('2026-08-12', '3421000001', 1, 'T-42E', 90, 60, 1)");
             Session.Sql("insert into Mouvement (Compte, Journal, NumPiece, LibOpr, Debit, Credit, DateOpr, Exercice, Origine) values ('5141000000', '  BQ', 'T-42R', 'Remise', 90, 0, '2026-08-19', 2026, 0)");
             try
             {
@@ -127,6 +136,11 @@ namespace Cg.Tests.SuiviReleve
                         valider.PerformClick();
                         Assert.Empty(boites.Textes);
                     }
+                    // a receipt's Solde ([Montant] - [ValAffectee]): its amount less what it has used, 60 of its 90 gone to invoices
+                    lignes.ActiveRow = lignes.Rows.First(r => Convert.ToInt32(r.Cells["IdMvtReleve"].Value) == recu);
+                    Application.DoEvents();
+                    var recus = Session.Champ<GridBase>(ecran, "GridEncaissement");
+                    Assert.Equal(30m, Convert.ToDecimal(recus.Rows.Single(r => r.Cells["NumDocument"].Text == "T-42E").Cells["Solde"].Value));
                 }
                 Assert.Equal(1, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'T-42R' and IdMvtReleve = @p0", ligne)));
                 Assert.Equal(1, Convert.ToInt32(Session.Sql("select count(*) from EFraisBancaire where NumDocument = 'T-42F' and IdMvtReleve = @p0", frais)));
@@ -135,6 +149,7 @@ namespace Cg.Tests.SuiviReleve
             {
                 Session.Sql("delete from Mouvement where NumPiece = 'T-42R'");
                 Session.Sql("delete from EFraisBancaire where NumDocument = 'T-42F'");
+                Session.Sql("delete from EncaisRegl where NumDocument = 'T-42E'");
                 Session.Sql("delete from MvtReleve where IdReleve = @p0", releve);
                 Session.Sql("delete from EReleve where IdReleve = @p0", releve);
             }
