@@ -779,7 +779,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (cell != null) CellChange?.Invoke(this, new CellEventArgs(cell));
             };
             e.Control.KeyDown += (s, a) => OnKeyDown(a);
-            e.Control.PreviewKeyDown += (s, a) => { if (a.KeyCode == Keys.Tab) OnKeyDown(new KeyEventArgs(a.KeyData)); };   // Tab is the view's: the grid's KeyDown first, as the grid raises it
+            // Tab is the view's: the grid's KeyDown first, as the grid raises it; so is Return, which the view moves as the Tab the form sends
+            e.Control.PreviewKeyDown += (s, a) => { if (a.KeyCode == Keys.Tab || a.KeyData == Keys.Return) OnKeyDown(new KeyEventArgs(a.KeyData == Keys.Return ? Keys.Tab : a.KeyData)); };
             e.Control.KeyDown += (s, a) => { if (IsDropKey(a) && ShowList(view)) a.Handled = true; };
             e.Control.KeyPress += (s, a) => OnKeyPress(a);
         }

@@ -295,7 +295,8 @@ namespace Cg.Tests.SuiviReleve
             }
         }
 
-        /// <summary>Expert > Caisse and Expert > Banque, Autres: the account typed short on a line is padded and kept as its cell is left, and Valider
+        /// <summary>Expert > Caisse and Expert > Banque, Autres: the account typed short on a line is padded and kept as its cell is left (by Enter,
+        /// which the screens move as Tab, or by Tab), and Valider
         /// writes the line on it against the cash desk's or the bank's account.</summary>
         [Fact]
         public void Autres_LeCompteTapeEstGardeEtLaLigneEnregistree()
@@ -315,12 +316,12 @@ namespace Cg.Tests.SuiviReleve
                         {
                             var grille = Demo.Champ<GridBase>(ecran, "ultraGrid1");
                             global::Cg.Tests.Gestion.DocumentsSaisisTests.Taper(grille, "DateOpr", "16/03/2026", "NumPiece", "T-ML1", "LibOpr", "Frais divers", "Debit", "50");
-                            // "6147" typed in Compte and one Tab: the account is padded as the cell is left, and taken at once
+                            // "6147" typed in Compte and one Enter (Caisse) or Tab (Banque): the account is padded as the cell is left, and taken at once
                             var vue = grille.Controls.OfType<DataGridView>().First();
                             vue.CurrentCell = vue.Rows[0].Cells["Compte"];
                             vue.BeginEdit(true);
                             vue.EditingControl.Text = "6147";
-                            var tab = Message.Create(vue.EditingControl.Handle, 0x100, (IntPtr)(int)Keys.Tab, IntPtr.Zero);   // WM_KEYDOWN
+                            var tab = Message.Create(vue.EditingControl.Handle, 0x100, (IntPtr)(int)(appelant is FrmSaisieCaisse ? Keys.Return : Keys.Tab), IntPtr.Zero);   // WM_KEYDOWN
                             vue.EditingControl.PreProcessControlMessage(ref tab);   // as the message loop hands the key on
                             Application.DoEvents();
                             Assert.Equal("LibOpr", grille.ActiveCell.Column.Key);
