@@ -316,14 +316,16 @@ namespace Infragistics.Win.UltraWinGrid
             return true;
         }
 
-        /// <summary>Drops the pending changes of this row (the add row goes away).</summary>
+        /// <summary>Drops the pending changes of this row (the add row goes away): its cells hold again the values they had
+        /// when it was last committed (its item's CancelEdit, which undoes nothing when no edit was begun on it).</summary>
         internal void CancelUpdate()
         {
             if (!DataChanged && !IsAddRow) return;
             var ed = ListObject as IEditableObject;
+            bool added = IsAddRow;
             if (ed != null) ed.CancelEdit();
             foreach (var c in Cells.Created)
-                if (c.OriginalValueSet) { if (!c.Column.IsBound) c.Store(c.OriginalValue); c.OriginalValueSet = false; }
+                if (c.OriginalValueSet) { if (!c.Column.IsBound || !added && !Equals(c.Value, c.OriginalValue)) c.Store(c.OriginalValue); c.OriginalValueSet = false; }
             DataChanged = false; IsAddRow = false; ParentCollection.Adding = null;
             Grid.Version++;
             Grid.OnDataChanged();

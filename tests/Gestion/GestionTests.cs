@@ -730,14 +730,15 @@ namespace Cg.Tests.Gestion
         public void EffetsAPayer_ValiderAffecteLEffetALaFacture(Type type)
         {
             Session();
-            Nettoyer("T-EP1");
+            Nettoyer("T-EP0"); Nettoyer("T-EP1");
             try
             {
+                FactureFournisseur("T-EP0", 100m);   // another invoice of the supplier, listed before
                 int facture = FactureFournisseur("T-EP1", 450m);
                 // a deposit's 150 and a credit note's 100 linked to the invoice (as the liaisons save them)
                 Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) values (0, 50, @p0, 20, 0, 150)", facture);
                 Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAvoir) values (0, 40, @p0, 20, 0, 100)", facture);
-                using (new Cg.Tests.Helpers.Dialogues())
+                using (var messages = new Cg.Tests.Helpers.Dialogues())
                 using (var ecran = (Form)Activator.CreateInstance(type))
                 {
                     ecran.Show();
@@ -760,7 +761,29 @@ namespace Cg.Tests.Gestion
                     var ligne = ds.FactureAffectable.First(x => x.idorigine == facture);
                     Assert.Equal(250m, ligne.CumAffectationsAutres);
                     Assert.Equal(200m, ligne.Solde);
-                    ligne.affectation = 200m;
+                    if (type == typeof(ModelEAP))
+                    {
+                        // 450 typed over the invoice's rest of 200 is refused as the cell is left (UndoRow): the cell holds its earlier
+                        // value again and is left without a word on the next Tab; 200 typed is taken
+                        var factures = Demo.Champ<GridBase>(ecran, "GridFacture");
+                        var vue = factures.Controls.OfType<DataGridView>().First();
+                        var avant = ligne["affectation"];
+                        Application.DoEvents();
+                        foreach (var montant in new[] { "450", null, "200" })
+                        {
+                            vue.Focus();
+                            vue.CurrentCell = vue.Rows.Cast<DataGridViewRow>().First(x => x.Tag == factures.Rows.First(f => Convert.ToInt32(f.Cells["idorigine"].Value) == facture)).Cells["affectation"];
+                            vue.BeginEdit(true);
+                            if (montant != null) vue.EditingControl.Text = montant;
+                            var tab = Message.Create(vue.EditingControl.Handle, 0x100, (IntPtr)(int)Keys.Tab, IntPtr.Zero);   // WM_KEYDOWN
+                            vue.EditingControl.PreProcessControlMessage(ref tab);
+                            Application.DoEvents();
+                            if (montant == "450") Assert.Equal(new[] { "Affectations ne doit pas dépasser le montant de facture " }, messages.Textes);
+                            if (montant == "450") Assert.Equal(avant, ligne["affectation"]);
+                        }
+                        Assert.Single(messages.Textes);
+                    }
+                    else ligne.affectation = 200m;
                     Demo.Champ<Button>(ecran, "btnValider").PerformClick();
                 }
                 Assert.Equal(200m, Convert.ToDecimal(Demo.Sql("CgTest", "select ValAffectee from EFacFournisseur where IdOrigine = @p0", facture)));
@@ -768,7 +791,7 @@ namespace Cg.Tests.Gestion
             }
             finally
             {
-                Nettoyer("T-EP1");
+                Nettoyer("T-EP0"); Nettoyer("T-EP1");
             }
         }
 
