@@ -46,8 +46,8 @@ namespace AutreEdition
         {
             BalanceDetaille rpt = new BalanceDetaille();
             rpt.SetDataSource(Balance(true, null));
-            rpt.SetParameterValue(0, txtDateDebut.Value.Date.AddDays(1 - txtDateDebut.Value.Day));
-            rpt.SetParameterValue(1, txtDateFin.Value.Date.AddDays(1 - txtDateFin.Value.Day).AddMonths(1).AddDays(-1));
+            rpt.SetParameterValue(0, PremierJour(txtDateDebut));
+            rpt.SetParameterValue(1, DernierJour(txtDateFin));
             rpt.SetParameterValue("Societe", ClasseStatic.NomSociete);
             return rpt;
         }

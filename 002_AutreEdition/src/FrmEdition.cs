@@ -70,6 +70,10 @@ namespace AutreEdition
             return d;
         }
 
+        /// <summary>The first day of the month picked, and its last day.</summary>
+        protected static DateTime PremierJour(TxtDate d) { return d.Value.Date.AddDays(1 - d.Value.Day); }
+        protected static DateTime DernierJour(TxtDate d) { return PremierJour(d).AddMonths(1).AddDays(-1); }
+
         protected TextBox AjouterTexte(string libelle, string valeur)
         {
             TextBox t = new TextBox { Width = 100, Text = valeur };
