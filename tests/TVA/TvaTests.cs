@@ -35,7 +35,8 @@ namespace Cg.Tests.TVA
         private static void Nettoyer(string numero)
         {
             Sql("delete from MouvementTva where NumFacture = @p0 or NumDocument = @p0 or IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = @p0) or IdOrigineFacture in (select IdOrigine from EAvrClient where NumAvoir = @p0) or IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = @p0) or IdOrigineEncaisRegl in (select IdOrigine from EFraisBancaire where NumDocument = @p0)", numero);
-            Sql("delete from DetAffectFact where IdorigineFacture in (select IdOrigine from EFacClient where NumFacture = @p0) or IdorigineFacture in (select IdOrigine from EAvrClient where NumAvoir = @p0)", numero);
+            Sql("delete from DetAffectFact where IdorigineFacture in (select IdOrigine from EFacClient where NumFacture = @p0) or IdorigineFacture in (select IdOrigine from EAvrClient where NumAvoir = @p0) or IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = @p0)", numero);
+            Sql("delete from MvtAcompte where IdOrigineReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = @p0)", numero);
             Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = @p0)", numero);
             Sql("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture = @p0)", numero);
             Sql("delete from EFacClient where NumFacture = @p0", numero);
@@ -149,6 +150,55 @@ namespace Cg.Tests.TVA
             finally
             {
                 Nettoyer("T-TV11");
+            }
+        }
+
+        /// <summary>A receipt (or a payment) made a deposit at 20 % on Acomptes, 46 % of it linked to an invoice on Liaison Acompte Facture.</summary>
+        private static int Acompte(string numero, string compte, int facture, short origineFacture, string compteTva, decimal montant)
+        {
+            Sql("insert into EncaisRegl (DateEncaisRegl, " + (compte == Client ? "CompteClient" : "CompteFournisseur") + ", Origine, ModeEncaisRegl, TypeComptabilisation, NumDocument, Montant) values (@p0, @p1, 50, 20, 20, @p2, @p3)",
+                new DateTime(2026, 3, 25), compte, numero, montant);
+            int enc = Convert.ToInt32(Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = @p0", numero));
+            decimal tva = decimal.Round(montant * 20 / 120, 2);
+            Sql("insert into MvtAcompte (IdOrigineReglEnc, OrigineReglEnc, TauxTva, CompteTva, MontantTtc, MontantTva, MontantHt) values (@p0, 50, 20, @p1, @p2, @p3, @p4)", enc, compteTva, montant, tva, montant - tva);
+            Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) values (@p0, 50, @p1, @p2, 0, @p3)", enc, facture, origineFacture, montant * 0.46m);
+            return enc;
+        }
+
+        [Fact]
+        public void GenerationEncaissement_AcompteEnPartieLie_OffertEtGenereLaTvaDeSonAcompte()
+        {
+            Demo.Session();
+            ClasseStatic.Declaration = 1;
+            Nettoyer("T-TV13");
+            Nettoyer("T-TV14");
+            try
+            {
+                Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTva, ValTt, TypeFacture) values ('T-TV14', @p0, @p1, 20, 2026, 1000, 200, 1200, 1)", new DateTime(2026, 3, 10), Fournisseur);
+                int enc = Acompte("T-TV13", Client, Facture("T-TV13"), 10, "4455100000", 1000m);
+                int regl = Acompte("T-TV14", Fournisseur, Convert.ToInt32(Sql("select IdOrigine from EFacFournisseur where NumFacture = 'T-TV14'")), 20, "3455200000", 500m);
+                foreach (bool client in new[] { true, false })
+                    using (var d = new Cg.Tests.Helpers.Dialogues())
+                    using (var ecran = new FrmGenTvaEncaissement())
+                    {
+                        ecran.Client = client;
+                        ecran.Show();
+                        Demo.Champ<DateTimePicker>(ecran, "txtDateDebut").Value = Demo.Champ<DateTimePicker>(ecran, "txtDateFin").Value = new DateTime(2026, 3, 25);
+                        Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                        Demo.Champ<Infragistics.Win.Misc.UltraButton>(ecran, "btnTout").PerformClick();
+                        Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                        Assert.Empty(d.Textes);
+                    }
+                // What the receipt has used is its deposit: it is offered at once, and the deposit line gives its VAT.
+                Func<string, int, decimal> mvt = (colonne, id) => Somme("select sum(" + colonne + ") from MouvementTva where IdOrigineEncaisRegl = @p0", id);
+                Assert.Equal(new[] { 833.33m, 166.67m, 416.67m, 83.33m }, new[] { mvt("MontantHt", enc), mvt("MontantTva", enc), mvt("MontantHt", regl), mvt("MontantTva", regl) });
+            }
+            finally
+            {
+                Nettoyer("T-TV13");
+                Nettoyer("T-TV14");
+                Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture = 'T-TV14')");
+                Sql("delete from EFacFournisseur where NumFacture = 'T-TV14'");
             }
         }
 
