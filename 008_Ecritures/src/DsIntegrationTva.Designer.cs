@@ -582,6 +582,7 @@ namespace Ecritures
                 base.Columns.Add(new DataColumn("OrigineFacture", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("NumFacture", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Encaisse", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CompteTva", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnIdMvtEncREgFacture }, true));
                 this.columnIdMvtEncREgFacture.AutoIncrement = true;
                 this.columnIdMvtEncREgFacture.AutoIncrementSeed = -1;
@@ -3337,7 +3338,7 @@ namespace Ecritures.DsIntegrationTvaTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, F.NumFacture, T.ValAffectee AS Encaisse FROM MvtFactAvrReglEnc T LEFT OUTER JOIN EFacClient F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture WHERE (T.OrigineAvrReglEnc = 50)";
+            this._commandCollection[0].CommandText = "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, T.IdOrigineFacture, T.OrigineFacture, F.NumFacture, T.ValAffectee AS Encaisse, NULL AS CompteTva FROM MvtFactAvrReglEnc T LEFT OUTER JOIN EFacClient F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture WHERE (T.OrigineAvrReglEnc = 50) UNION ALL SELECT -C.IdMvtAcompte, C.IdOrigineReglEnc, C.OrigineReglEnc, NULL, NULL, 'Acompte', C.MontantTtc, C.CompteTva FROM MvtAcompte C WHERE (C.OrigineReglEnc = 50)";
             this._commandCollection[0].CommandType = CommandType.Text;
         }
 

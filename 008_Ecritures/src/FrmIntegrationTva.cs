@@ -132,10 +132,10 @@ namespace Ecritures
                     if (encaisse == 0) continue;
                     DsIntegrationTva.MouvementTvaRow MtvRow = NvlLigne(row, FacRow);
 
-                    // The rate is applied straight to the amount received, and the rest is treated
-                    // as the amount before tax. For example, 120 received at 20 gives VAT 24 and
-                    // HT 96.
-                    if (MtvRow.TauxTva > 0) MtvRow.MontantTva = encaisse * MtvRow.TauxTva / 100;
+                    // The VAT is taken out of the amount received, as for an invoice paid in part, and
+                    // the rest is the amount before tax. For example, 120 received at 20 gives VAT
+                    // 20 and HT 100.
+                    if (MtvRow.TauxTva > 0) MtvRow.MontantTva = decimal.Round((encaisse * MtvRow.TauxTva) / (100 + MtvRow.TauxTva), 2);
                     else MtvRow.MontantTva = 0;
 
                     MtvRow.MontantHt = encaisse - MtvRow.MontantTva;

@@ -631,6 +631,7 @@ namespace Cg.Tests.Ecritures
 
         private const string ViderTva = "delete from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument like 'TSTENC5%'); "
             + "delete from DetAffectFact where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument like 'TSTENC5%'); "
+            + "delete from MvtAcompte where IdOrigineReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument like 'TSTENC5%'); "
             + "delete from MvtFactAvrReglEnc where IdOrigineAvrReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument like 'TSTENC5%'); "
             + "delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture like 'TSTFA5%'); delete from EFacClient where NumFacture like 'TSTFA5%'; "
             + "delete from EncaisRegl where NumDocument like 'TSTENC5%'";
@@ -842,6 +843,33 @@ namespace Cg.Tests.Ecritures
                     Session.Champ<Button>(situation, "btnRecherche1").PerformClick();
                     Assert.Equal(96.67m, Session.Champ<global::TVA.DsStLgTva>(situation, "dsStLgTva1").CtrlLigneTva.Single(r => r.LigneTva == 10)["NonEchu"]);
                 }
+            }
+            finally { Session.Sql(ViderTva); }
+        }
+
+        [Fact]
+        public void TvaDesEncaissements_AcompteDonneLaTvaDuMontantRecuPuisRetiree()
+        {
+            Session.Demo();
+            Session.Sql(ViderTva);
+            try
+            {
+                // a receipt of 1000 made a deposit at 20 % (Acomptes), 460 of it linked to an invoice (Liaison Acompte Facture)
+                int enc = Encaissement("TSTENC59", "3421000001", new DateTime(2026, 1, 25), null, Facture("TSTFA59", 1000, 20), 10, 0);
+                Session.Sql("update EncaisRegl set Montant = 1000 where IdEncaisReglNC = @p0; update MvtFactAvrReglEnc set ValAffecteeAcompte = 460 where IdOrigineAvrReglEnc = @p0", enc);
+                Session.Sql("insert into MvtAcompte (IdOrigineReglEnc, OrigineReglEnc, TauxTva, CompteTva, MontantTtc, MontantTva, MontantHt) values (@p0, 50, 20, '4455100000', 1000, 166.67, 833.33)", enc);
+                Func<string, decimal> somme = colonne => Convert.ToDecimal(Session.Sql("select isnull(sum(" + colonne + "), 0) from MouvementTva where IdOrigineEncaisRegl = @p0", enc));
+                using (var ecran = new FrmIntegrationTva())
+                {
+                    ecran.Show();
+                    Generer(ecran);
+                    // the VAT is taken out of the amount received, as the deposit's line has it; the link adds nothing
+                    Assert.Equal(new[] { 833.33m, 166.67m }, new[] { somme("MontantHt"), somme("MontantTva") });
+                    Session.Champ<DsIntegrationTva>(ecran, "dsIntegrationTva").Encaissement.Select("IdEncaisReglNC = " + enc)[0]["Integration"] = false;
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal(0m, somme("MontantTva"));
+                Assert.False(Convert.ToBoolean(Session.Sql("select GenerationTva from EncaisRegl where IdEncaisReglNC = @p0", enc)));
             }
             finally { Session.Sql(ViderTva); }
         }
