@@ -1485,7 +1485,7 @@ namespace AutreEdition.DsTaxeProfessionnelleTableAdapters
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT r.Reference, r.Libelle, min(a.DateAcquisition) AS DateAcquisition, sum(a.VOAcquisition) AS ValeurOrigine, sum(a.VOAcquisition - isnull(a.CumAmrtAcquisition, 0)) AS ProduitCession FROM dbo.Reference r INNER JOIN dbo.Acquisition a ON a.Reference = r.Reference WHERE (year(a.DateAcquisition) <= @Exercice) GROUP BY r.Reference, r.Libelle";
+            this._commandCollection[0].CommandText = "SELECT r.Reference, r.Libelle, min(a.DateAcquisition) AS DateAcquisition, sum(c.ValeurOrigine) AS ValeurOrigine, sum(c.ProduitCession) AS ProduitCession FROM dbo.Cession c INNER JOIN dbo.Reference r ON r.Reference = c.Reference LEFT OUTER JOIN dbo.Acquisition a ON a.IdOrigine = c.IdOrigineAcquisition WHERE (year(c.DateCession) = @Exercice) GROUP BY r.Reference, r.Libelle";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Exercice", SqlDbType.SmallInt));
         }

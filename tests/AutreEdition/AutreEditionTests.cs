@@ -285,10 +285,9 @@ namespace Cg.Tests.AutreEdition
             }
         }
 
-        /// <summary>Terrains Constructions lists the land and buildings references (231, 232) alone; Retrait et Cession
-        /// proposes a reference's cost less its allowances, its cost while it has none.</summary>
+        /// <summary>Terrains Constructions lists the land and buildings references (231, 232) alone.</summary>
         [Fact]
-        public void TaxeProfessionnelle_ListesDesReferencesDesTableaux()
+        public void TaxeProfessionnelle_TerrainsConstructionsListeLesComptes231Et232()
         {
             Session.Demo();
             Func<string, string> nettoyer = table => "delete from " + table + " where Reference in ('TSTIM1', 'TSTIM2')";
@@ -298,16 +297,12 @@ namespace Cg.Tests.AutreEdition
             Demo.Sql("CgTest", "insert into Acquisition (Reference, DateAcquisition, VOAcquisition, CumAmrtAcquisition) values ('TSTIM1', @p0, 500000, 25000), ('TSTIM2', @p0, 80000, null)", new DateTime(2026, 2, 1));
             try
             {
-                var ds = new DsTaxeProfessionnelle();
-                foreach (int tableau in new[] { 1, 3 })
-                    using (var ecran = new FrmTaxeProf { Naturetableau = tableau })
-                    {
-                        ecran.Show();
-                        ds.Merge(Demo.Champ<DsTaxeProfessionnelle>(ecran, "dsTaxeProfessionnelle"));
-                    }
-                Assert.Equal(new[] { "TSTIM1" }, ds.ReferenceTerrainConstru.Select(r => r.Reference.Trim()).Where(r => r.StartsWith("TSTIM")).ToArray());
-                Assert.Equal(new[] { "TSTIM1 475000", "TSTIM2 80000" }, ds.ReferenceCession.Where(r => r.Reference.StartsWith("TSTIM"))
-                    .OrderBy(r => r.Reference).Select(r => r.Reference + " " + r["ProduitCession"].ToString().Replace(",00", "").Replace(".00", "")).ToArray());
+                using (var ecran = new FrmTaxeProf { Naturetableau = 1 })
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsTaxeProfessionnelle>(ecran, "dsTaxeProfessionnelle");
+                    Assert.Equal(new[] { "TSTIM1" }, ds.ReferenceTerrainConstru.Select(r => r.Reference.Trim()).Where(r => r.StartsWith("TSTIM")).ToArray());
+                }
             }
             finally
             {

@@ -45,6 +45,40 @@ namespace Cg.Tests.AutreEdition
             finally { Demo.Sql("CgTest", vider); }
         }
 
+        /// <summary>Retrait et Cession: the list offers the exercise's disposals alone (not an asset kept), each with its cost and
+        /// its sale price; the reference typed fills its line with them, and Valider saves it.</summary>
+        [Fact]
+        public void RetraitEtCession_ProposeLesCessionsDeLExerciceEtRemplitLaLigne()
+        {
+            Session.Demo();
+            const string vider = "delete from TaxeProfessionnelle where Reference like '%TSTRC%'; delete from Cession where Reference like 'TSTRC%';"
+                + " delete from Acquisition where Reference like 'TSTRC%'; delete from Reference where Reference like 'TSTRC%'";
+            Demo.Sql("CgTest", vider);
+            Demo.Sql("CgTest", "insert into Reference (Reference, Libelle) values ('TSTRC1', 'Serveur'), ('TSTRC2', 'Camion'), ('TSTRC3', 'Bureau');"
+                + " insert into Acquisition (Reference, DateAcquisition, VOAcquisition, QteAcquisition, CumAmrtAcquisition) values ('TSTRC1', @p0, 12000, 1, 0), ('TSTRC2', @p1, 60000, 1, 0), ('TSTRC3', @p0, 5000, 1, 750)", new DateTime(2026, 4, 1), new DateTime(2025, 1, 1));
+            Demo.Sql("CgTest", "insert into Cession (IdOrigineAcquisition, Reference, DateCession, QteCession, VOCession, ProduitCession)"
+                + " select IdOrigine, Reference, @p0, 1, VOAcquisition, VOAcquisition * 5 / 6 from Acquisition where Reference in ('TSTRC1', 'TSTRC2')", new DateTime(2026, 12, 31));
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmTaxeProf { Naturetableau = 3 })
+                {
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
+                    Assert.Equal(new[] { "TSTRC1 Serveur 01/04/2026 12000 10000", "TSTRC2 Camion 01/01/2025 60000 50000" }, Demo.Champ<DsTaxeProfessionnelle>(ecran, "dsTaxeProfessionnelle").ReferenceCession
+                        .Where(r => r.Reference.StartsWith("TSTRC")).OrderBy(r => r.Reference).Select(r => string.Format("{0} {1} {2:dd/MM/yyyy} {3:0} {4:0}", r.Reference, r.Libelle, r.DateAcquisition, r.ValeurOrigine, r.ProduitCession)));
+                    Saisie.Taper(vue, vue.Rows.Count - 1, "Reference", "TSTRC1");
+                    var valider = Demo.Champ<Button>(ecran, "btnValider");
+                    valider.Focus();   // the click on Valider takes the focus, then clicks
+                    Application.DoEvents();
+                    valider.PerformClick();
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal(12000m, Demo.Sql("CgTest", "select VOAcquisition from TaxeProfessionnelle where Reference like '%TSTRC1' and Naturetableau = 3 and Exercice = 2026"));
+                Assert.Equal(10000m, Demo.Sql("CgTest", "select PrixCession from TaxeProfessionnelle where Reference like '%TSTRC1' and Naturetableau = 3 and Exercice = 2026"));
+            }
+            finally { Demo.Sql("CgTest", vider); }
+        }
+
         /// <summary>Récap Résultat fiscal: the new line shows what AfterRowActivate proposes (the exercise, the company's rate),
         /// and the amount typed (after a first click on the proposed amount) saves the row with them.</summary>
         [Fact]
