@@ -15,8 +15,8 @@ namespace Gestion
             Text = "Edition Encaissements";
             TypeCompte = 10;
             Edition = true;
-            Requete = "SELECT E.IdEncaisReglNC, E.Origine, E.DateEncaisRegl, E.CompteClient, P.Intitule, E.ModeEncaisRegl, E.NumDocument, E.DateEcheance, E.Montant, E.ValAffectee, ISNULL(E.Montant, 0) - E.ValUtilisee AS Solde, E.TypeComptabilisation, E.LibOpr FROM EncaisRegl E LEFT OUTER JOIN PlanComptable P ON P.Compte = E.CompteClient WHERE (E.CompteClient BETWEEN @CompteDebut AND @CompteFin) AND (E.DateEncaisRegl BETWEEN @DateDebut AND @DateFin) ORDER BY E.DateEncaisRegl";
-            RequeteDetail = "SELECT M.IdMvtEncREgFacture, M.IdOrigineAvrReglEnc, M.OrigineAvrReglEnc, M.IdOrigineFacture, M.OrigineFacture, M.ValAffectee FROM MvtFactAvrReglEnc M INNER JOIN EncaisRegl E ON E.IdEncaisReglNC = M.IdOrigineAvrReglEnc AND E.Origine = M.OrigineAvrReglEnc WHERE (E.CompteClient BETWEEN @CompteDebut AND @CompteFin) AND (E.DateEncaisRegl BETWEEN @DateDebut AND @DateFin)";
+            Requete = "SELECT E.IdEncaisReglNC, E.Origine, E.DateEncaisRegl, E.CompteClient, P.Intitule, E.ModeEncaisRegl, E.NumDocument, E.DateEcheance, E.Montant, E.ValUtilisee AS ValAffectee, ISNULL(E.Montant, 0) - E.ValUtilisee AS Solde, E.TypeComptabilisation, E.LibOpr FROM EncaisRegl E LEFT OUTER JOIN PlanComptable P ON P.Compte = E.CompteClient WHERE (E.CompteClient BETWEEN @CompteDebut AND @CompteFin) AND (E.DateEncaisRegl BETWEEN @DateDebut AND @DateFin) ORDER BY E.DateEncaisRegl";
+            RequeteDetail = "SELECT M.IdMvtEncREgFacture, M.IdOrigineAvrReglEnc, M.OrigineAvrReglEnc, M.IdOrigineFacture, M.OrigineFacture, ISNULL(M.ValAffectee, 0) + ISNULL(M.ValAffecteeAcompte, 0) AS ValAffectee FROM MvtFactAvrReglEnc M INNER JOIN EncaisRegl E ON E.IdEncaisReglNC = M.IdOrigineAvrReglEnc AND E.Origine = M.OrigineAvrReglEnc WHERE (E.CompteClient BETWEEN @CompteDebut AND @CompteFin) AND (E.DateEncaisRegl BETWEEN @DateDebut AND @DateFin)";
             ColonnesParent = new string[] { "IdEncaisReglNC", "Origine" };
             ColonnesDetail = new string[] { "IdOrigineAvrReglEnc", "OrigineAvrReglEnc" };
         }

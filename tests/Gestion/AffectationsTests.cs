@@ -267,7 +267,9 @@ namespace Cg.Tests.Gestion
                     // a customer's and a supplier's invoice of 100 wholly settled by a deposit: no difference to write off
                     Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-RV7B', @p0, '3421000001', 10, 2026, 100, 100, 0, 0, 0)", new DateTime(2026, 3, 1));
                     Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-RV7', @p0, '4411000001', 20, 2026, 100, 100, 0, 0, 0)", new DateTime(2026, 3, 1));
-                    Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select 0, 50, IdOrigine, 10, 0, 100 from EFacClient where NumFacture = 'T-RV7B' union all select 0, 50, IdOrigine, 20, 0, 100 from EFacFournisseur where NumFacture = 'T-RV7'");
+                    // the supplier's by a payment of 800 made a deposit of 500
+                    Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '4411000001', 20, 'T-RV7', 800, 50, 500)", new DateTime(2026, 3, 10));
+                    Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select 0, 50, IdOrigine, 10, 0, 100 from EFacClient where NumFacture = 'T-RV7B' union all select e.IdEncaisReglNC, 50, f.IdOrigine, 20, 0, 100 from EFacFournisseur f, EncaisRegl e where f.NumFacture = 'T-RV7' and e.NumDocument = 'T-RV7' and e.CompteFournisseur is not null");
                     using (var ecran = new FrmDiffFactureClient())
                     {
                         ecran.Show();
@@ -296,6 +298,16 @@ namespace Cg.Tests.Gestion
                         Assert.Equal(0m, f.Solde);
                         Assert.Equal(100m, Convert.ToDecimal(f.GetChildRows("EFacFournisseur_MvtFactAvrReglEnc").Single()["Affecte"]));
                     }
+                    // the receipt editions and Rapprochement Réglements/Factures: what the receipt or payment has used (its deposit too), its links' deposit part
+                    foreach (var ecran in new FrmConsultationDocuments[] { new FrmEditionEncaisFac(), new FrmEditionReglFac(), new FrmRapproReglementFact() })
+                        using (ecran)
+                        {
+                            ecran.Show();
+                            ecran.Rechercher();
+                            var ligne = Ligne(Session.Champ<GridBase>(ecran, "grid"), "NumDocument", "T-RV7");
+                            decimal[] attendus = ecran is FrmEditionEncaisFac ? new[] { 1500m, 500m, 1500m } : new[] { 500m, 300m, 100m };
+                            Assert.Equal(attendus, new[] { ligne.Cells["ValAffectee"].Value, ligne.Cells["Solde"].Value, ligne.ChildBands[0].Rows.Single().Cells["ValAffectee"].Value }.Select(Convert.ToDecimal));
+                        }
                 }
             }
             finally { Vider("T-RV7B"); Vider("T-RV7"); }
