@@ -305,7 +305,7 @@ namespace SqlServerStandIn
             }
             if (w == "create" || w == "alter" || w == "drop" || w == "restore") lock (keyCols) keyCols.Clear();
             if (w == "select" && KeyOrder(t) is List<Tok> ob) t = t.Concat(ob).ToList();
-            if (w == "update") BitStrings(t);
+            if (w == "update" || w == "insert") BitStrings(t);
             if (w == "update" || w == "delete") t = Joins.Rewrite(t);
             else if (w == "with")
             {
@@ -326,9 +326,31 @@ namespace SqlServerStandIn
             }
         }
 
-        /// <summary>UPDATE T SET c = 'True': SQL Server turns the strings True and False into 1 and 0 for a bit column.</summary>
+        /// <summary>UPDATE T SET c = 'True', INSERT INTO T (c) VALUES ('True'): SQL Server turns the strings True and False into 1 and 0 for a bit column.
+        /// It refuses an INSERT that names a computed column.</summary>
         void BitStrings(List<Tok> t)
         {
+            if (t[0].Is("insert"))
+            {
+                int i = t.Count > 1 && t[1].Is("into") ? 2 : 1; var nm = Ddl.Name(t, ref i);
+                if (i >= t.Count || !t[i].IsOp("(")) return;
+                var cols = new List<string>();
+                for (i++; i < t.Count && !t[i].IsOp(")"); i++) if (!t[i].IsOp(",")) cols.Add(t[i].L);
+                string tb = nm[nm.Count - 1].ToLowerInvariant();
+                foreach (var m in cols.Select(x => Meta.Find(Db, tb, x)).Where(m => m != null && m.Table == tb && m.Type != null && m.Type.StartsWith("=")))
+                    throw new TsqlError("The column \"" + m.Orig + "\" cannot be modified because it is either a computed column or is the result of a UNION operator.", 271);
+                if (i + 1 >= t.Count || !t[i + 1].Is("values")) return;
+                int n = 0, dv = 0;
+                for (int j = i + 2; j < t.Count; j++)
+                {
+                    if (t[j].IsOp("(")) { if (dv++ == 0) n = 0; continue; }
+                    if (t[j].IsOp(")")) { dv--; continue; }
+                    if (dv == 1 && t[j].IsOp(",")) { n++; continue; }
+                    if (dv == 1 && n < cols.Count && (t[j - 1].IsOp("(") || t[j - 1].IsOp(",")) && j + 1 < t.Count && (t[j + 1].IsOp(",") || t[j + 1].IsOp(")")))
+                        t[j] = Bit(t[j], tb, cols[n]);
+                }
+                return;
+            }
             int set = t.FindIndex(x => x.Is("set")); if (set < 2) return;
             string tbl = t[set - 1].T.ToLowerInvariant();
             int d = 0;
@@ -338,12 +360,18 @@ namespace SqlServerStandIn
                 if (d != 0) continue;
                 if (t[j].Is("from") || t[j].Is("where")) return;
                 if ((t[j].K != TK.Word && t[j].K != TK.QIdent) || !t[j + 1].IsOp("=")) continue;
-                var v = t[j + 2]; string text = v.K == TK.Str ? v.T : v.K == TK.Var && vars.TryGetValue(v.L, out var vv) ? vv.Val as string : null;
                 bool end = j + 3 == t.Count || t[j + 3].IsOp(",") || t[j + 3].Is("from") || t[j + 3].Is("where");
-                if (!end || text == null || !(text.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) || text.Trim().Equals("false", StringComparison.OrdinalIgnoreCase))) continue;
-                if (Meta.Find(Db, tbl, t[j].L)?.Type != "bit") continue;
-                t[j + 2] = new Tok(TK.Num, text.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : "0", true);
+                if (end) t[j + 2] = Bit(t[j + 2], tbl, t[j].L);
             }
+        }
+
+        /// <summary>The value v given to column col of table tbl: 1 or 0 for the string True or False into a bit column, else v.</summary>
+        Tok Bit(Tok v, string tbl, string col)
+        {
+            string text = v.K == TK.Str ? v.T : v.K == TK.Var && vars.TryGetValue(v.L, out var vv) ? vv.Val as string : null;
+            if (text == null || !(text.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) || text.Trim().Equals("false", StringComparison.OrdinalIgnoreCase))) return v;
+            if (Meta.Find(Db, tbl, col)?.Type != "bit") return v;
+            return new Tok(TK.Num, text.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : "0", true);
         }
 
         void Declare(List<Tok> t)

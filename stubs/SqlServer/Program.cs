@@ -106,7 +106,8 @@ create or replace view public.cg_sys_tables as select * from public.cg_sys_objec
 create or replace view public.cg_sys_views as select * from public.cg_sys_objects where type = 'V';
 create or replace view public.cg_sys_procedures as select * from public.cg_sys_objects where type = 'P';
 create or replace view public.cg_sys_columns as
-  select coalesce(m.orig, a.attname)::citext as name, a.attrelid::integer as object_id, a.attrelid::integer as id, a.attnum::integer as column_id
+  select coalesce(m.orig, a.attname)::citext as name, a.attrelid::integer as object_id, a.attrelid::integer as id, a.attnum::integer as column_id,
+    a.attidentity <> '' as is_identity, coalesce(m.typ like '=%', false) as is_computed
   from pg_attribute a join pg_class c on c.oid = a.attrelid left join public.cg_meta m on m.sch = current_schema() and m.tbl = c.relname and m.col = a.attname
   where c.relnamespace = to_regnamespace(current_schema()) and a.attnum > 0 and not a.attisdropped;
 create or replace view public.cg_is_tables as

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
@@ -103,19 +104,48 @@ namespace ProjetConversions
                 string[] lignes = File.ReadAllLines(fichier, Encoding.UTF8);
                 if (lignes.Length == 0) continue;
                 string[] colonnes = lignes[0].Split('\t');
+                // A computed column is left to the server; an identity column keeps its values (the links name them).
+                DataTable infos = new DataTable();
+                SqlDataAdapter da = new SqlDataAdapter("SELECT name, is_computed, is_identity FROM sys.columns WHERE object_id = OBJECT_ID(@table)", GcConnection);
+                da.SelectCommand.Parameters.AddWithValue("@table", table);
+                da.Fill(infos);
+                List<int> gardees = new List<int>();
+                bool identite = false;
+                for (int i = 0; i < colonnes.Length; i++)
+                {
+                    DataRow[] info = infos.Select("name = '" + colonnes[i].Replace("'", "''") + "'");
+                    if (info.Length > 0 && (bool)info[0]["is_computed"]) continue;
+                    identite |= info.Length > 0 && (bool)info[0]["is_identity"];
+                    gardees.Add(i);
+                }
                 if (GcConnection.State != ConnectionState.Open) GcConnection.Open();
                 SqlTransaction tr = GcConnection.BeginTransaction();
                 try
                 {
                     SqlCommand cmd = new SqlCommand("DELETE FROM [" + table + "]", GcConnection, tr);
                     cmd.ExecuteNonQuery();
-                    cmd.CommandText = "INSERT INTO [" + table + "] ([" + string.Join("], [", colonnes) + "]) VALUES (@p" + string.Join(", @p", Numeros(colonnes.Length)) + ")";
+                    if (identite)
+                    {
+                        cmd.CommandText = "SET IDENTITY_INSERT [" + table + "] ON";
+                        cmd.ExecuteNonQuery();
+                    }
+                    string[] noms = new string[gardees.Count];
+                    for (int k = 0; k < noms.Length; k++) noms[k] = colonnes[gardees[k]];
+                    cmd.CommandText = "INSERT INTO [" + table + "] ([" + string.Join("], [", noms) + "]) VALUES (@p" + string.Join(", @p", Numeros(noms.Length)) + ")";
                     for (int l = 1; l < lignes.Length; l++)
                     {
                         string[] valeurs = lignes[l].Split('\t');
                         cmd.Parameters.Clear();
-                        for (int i = 0; i < colonnes.Length; i++)
-                            cmd.Parameters.AddWithValue("@p" + i, i < valeurs.Length && valeurs[i] != "" ? (object)valeurs[i] : DBNull.Value);
+                        for (int k = 0; k < noms.Length; k++)
+                        {
+                            int i = gardees[k];
+                            cmd.Parameters.AddWithValue("@p" + k, i < valeurs.Length && valeurs[i] != "" ? (object)valeurs[i] : DBNull.Value);
+                        }
+                        cmd.ExecuteNonQuery();
+                    }
+                    if (identite)
+                    {
+                        cmd.CommandText = "SET IDENTITY_INSERT [" + table + "] OFF";
                         cmd.ExecuteNonQuery();
                     }
                     tr.Commit();
