@@ -817,7 +817,7 @@ namespace Gestion.DsRapprEncaissFactTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, F.NumFacture, F.DateFacture, F.ValHt, F.ValTt, F.ValTva, T.IdOrigineFacture, T.OrigineFacture, T.ValAffectee AS Affecte, F.Modele, F.Compte FROM MvtFactAvrReglEnc T INNER JOIN EFacClient F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture WHERE (F.Compte BETWEEN @p1 AND @p2)", "@p1:NVarChar,@p2:NVarChar");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdMvtEncREgFacture, T.IdOrigineAvrReglEnc, T.OrigineAvrReglEnc, F.NumFacture, F.DateFacture, F.ValHt, F.ValTt, F.ValTva, T.IdOrigineFacture, T.OrigineFacture, ISNULL(T.ValAffectee, 0) + ISNULL(T.ValAffecteeAcompte, 0) AS Affecte, F.Modele, F.Compte FROM MvtFactAvrReglEnc T INNER JOIN EFacClient F ON F.IdOrigine = T.IdOrigineFacture AND F.Origine = T.OrigineFacture WHERE (F.Compte BETWEEN @p1 AND @p2)", "@p1:NVarChar,@p2:NVarChar");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]
@@ -886,7 +886,7 @@ namespace Gestion.DsRapprEncaissFactTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.DateEncaisRegl, T.NumDocument, T.Origine, T.ModeEncaisRegl, T.Montant, T.IdEncaisReglNC, T.CompteClient AS compte, T.ValAffectee, ISNULL(T.Montant, 0) - T.ValUtilisee AS Solde, T.Modele, T.DifEncaisRegl, T.Integration, T.Escompte, T.DateEscompte, T.DateIntegrationEscompte, T.Encaissement, T.DateEncaissement, T.DateIntegrationEncaissement, T.Impaye, T.DateImpaye, T.DateIntegrationImpaye, T.Liquidation, T.DateLiquidation, T.DateIntegrationLiquidation, T.TypeComptabilisation, T.ValAcompte, T.DateIntegration, T.GenerationTva, T.DateEcheance, T.IntegrationImpaye, T.GenerationTvaImpaye, P.Intitule FROM EncaisRegl T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteClient WHERE (T.CompteClient BETWEEN @CompteClient AND @CompteClient1) AND (T.DateEncaisRegl BETWEEN @DateEncaisRegl AND @DateEncaisRegl3)", "@CompteClient:NVarChar,@CompteClient1:NVarChar,@DateEncaisRegl:DateTime,@DateEncaisRegl3:DateTime");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.DateEncaisRegl, T.NumDocument, T.Origine, T.ModeEncaisRegl, T.Montant, T.IdEncaisReglNC, T.CompteClient AS compte, T.ValUtilisee AS ValAffectee, ISNULL(T.Montant, 0) - T.ValUtilisee AS Solde, T.Modele, T.DifEncaisRegl, T.Integration, T.Escompte, T.DateEscompte, T.DateIntegrationEscompte, T.Encaissement, T.DateEncaissement, T.DateIntegrationEncaissement, T.Impaye, T.DateImpaye, T.DateIntegrationImpaye, T.Liquidation, T.DateLiquidation, T.DateIntegrationLiquidation, T.TypeComptabilisation, T.ValAcompte, T.DateIntegration, T.GenerationTva, T.DateEcheance, T.IntegrationImpaye, T.GenerationTvaImpaye, P.Intitule FROM EncaisRegl T LEFT OUTER JOIN PlanComptable P ON P.Compte = T.CompteClient WHERE (T.CompteClient BETWEEN @CompteClient AND @CompteClient1) AND (T.DateEncaisRegl BETWEEN @DateEncaisRegl AND @DateEncaisRegl3)", "@CompteClient:NVarChar,@CompteClient1:NVarChar,@DateEncaisRegl:DateTime,@DateEncaisRegl3:DateTime");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

@@ -102,9 +102,10 @@ namespace Cg.Tests.Gestion
         public void RapprochementEncaissementsFactures_LeCompteEtLesFacturesAffectees()
         {
             int facture = FactureSaisie("T-CL3");
-            Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, TypeComptabilisation, NumDocument, Montant, ValAffectee, Origine) values ('2026-03-15', @p0, 20, 20, 'T-CL3', 500, 500, 50)", Client);
+            // a receipt of 800: 500 allocated, 300 made a deposit, 200 of it linked to the same invoice
+            Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, TypeComptabilisation, NumDocument, Montant, ValAffectee, ValAcompte, Origine) values ('2026-03-15', @p0, 20, 20, 'T-CL3', 800, 500, 300, 50)", Client);
             int encaissement = Convert.ToInt32(Session.Sql("select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-CL3'"));
-            Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee) values (@p0, 50, @p1, 10, 500)", encaissement, facture);
+            Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) values (@p0, 50, @p1, 10, 500, 200)", encaissement, facture);
             using (var ecran = new FrmRapprEncaissementFact())
             {
                 ecran.Show();
@@ -112,11 +113,12 @@ namespace Cg.Tests.Gestion
                 var ds = Session.Champ<DsRapprEncaissFact>(ecran, "dsRapprEncaissFact");
                 var e = ds.EncaisRegl.Single(r => r.IdEncaisReglNC == encaissement);
                 Assert.Equal(Client, e["compte"]);
+                Assert.Equal(800m, Convert.ToDecimal(e["ValAffectee"]));
                 var a = e.GetChildRows("EncaisRegl_MvtFactAvrReglEnc").Single();
                 Assert.Equal("T-CL3", a["NumFacture"]);
                 Assert.Equal(new DateTime(2026, 3, 10), a["DateFacture"]);
                 Assert.Equal(1200m, Convert.ToDecimal(a["ValTt"]));
-                Assert.Equal(500m, Convert.ToDecimal(a["Affecte"]));
+                Assert.Equal(700m, Convert.ToDecimal(a["Affecte"]));
             }
             using (var ecran = new FrmRappEncMouvement())
             {
