@@ -139,6 +139,43 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void LiaisonAcompteFactureFournisseur_LeReglementDirectDuReglementActifCompteDansLeSolde()
+        {
+            Session.Demo();
+            Vider("T-LR5");
+            try
+            {
+                // FA1 1200: P1 500 paid and 100 of its deposit, P2's deposit 200; P3 (1000, 900 of it a deposit) paid 100
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-LR5', @p0, '4411000001', 20, 2026, 1200, 1200, 0, 0, 0)", new DateTime(2026, 3, 1));
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '4411000001', 20, 'T-LR5', 1000, 50, 900)", new DateTime(2026, 3, 15));
+                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select 0, 50, IdOrigine, 20, 500, 0 from EFacFournisseur where NumFacture = 'T-LR5' union all select 0, 50, IdOrigine, 20, 0, 100 from EFacFournisseur where NumFacture = 'T-LR5' union all select 0, 50, IdOrigine, 20, 0, 200 from EFacFournisseur where NumFacture = 'T-LR5'");
+                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select e.IdEncaisReglNC, 50, f.IdOrigine, 20, 100, 0 from EncaisRegl e, EFacFournisseur f where e.NumDocument = 'T-LR5' and f.NumFacture = 'T-LR5'");
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmLiaisAcompteFactFour())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    var reglements = Session.Champ<UltraGrid>(ecran, "GridEncais");
+                    reglements.ActiveRow = Ligne(reglements, "NumDocument", "T-LR5");
+                    var factures = Session.Champ<UltraGrid>(ecran, "GridFacture");
+                    var facture = Ligne(factures, "NumFacture", "T-LR5");
+                    Assert.Equal(300m, Convert.ToDecimal(facture.Cells["Solde"].Value));
+                    factures.ActiveCell = facture.Cells["affectation"];
+                    Assert.Equal(300m, Convert.ToDecimal(facture.Cells["affectation"].Value));
+                    facture.Cells["affectation"].Value = 400m;
+                    factures.ActiveCell = facture.Cells["NumFacture"];
+                    Assert.Equal(new[] { "Affectations ne doivent pas dépasser le montant de facture " }, boites.Textes);
+                    facture.Cells["affectation"].Value = 300m;
+                    factures.ActiveCell = facture.Cells["NumFacture"];
+                    Assert.Single(boites.Textes);
+                    Session.Appeler(ecran, "btnValider_Click");
+                }
+                Assert.Equal(1200m, Convert.ToDecimal(Session.Sql("select sum(isnull(ValAffectee, 0) + isnull(ValAffecteeAcompte, 0)) from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacFournisseur where NumFacture = 'T-LR5')")));
+            }
+            finally { Vider("T-LR5"); }
+        }
+
+        [Fact]
         public void AvoirClient_UneLigneAjouteeAUnAvoirEnregistrePrendSonOrigine()
         {
             Session.Demo();
