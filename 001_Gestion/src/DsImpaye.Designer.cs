@@ -532,7 +532,7 @@ namespace Gestion.DsImpayeTableAdapters
         private void InitCommandCollection()
         {
             this._commandCollection = new SqlCommand[1];
-            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdEncaisReglNC, T.DateEncaisRegl, T.CompteFournisseur, T.CompteClient, T.Montant, T.ValAffectee, T.NumDocument, ISNULL(T.Montant, 0) - T.ValUtilisee AS Solde, T.Impaye, T.DateImpaye, T.ValImpaye, T.DateEcheance, T.ModeEncaisRegl, NULL AS Annuler, T.Origine FROM EncaisRegl T WHERE (T.Impaye = @Impaye) AND (T.CompteClient = @CompteClient OR T.CompteFournisseur = @CompteClient)", "@Impaye:Bit,@CompteClient:NVarChar");
+            this._commandCollection[0] = CommandesAdapteur.Commande(this.Connection, "SELECT T.IdEncaisReglNC, T.DateEncaisRegl, T.CompteFournisseur, T.CompteClient, T.Montant, T.ValUtilisee AS ValAffectee, T.NumDocument, ISNULL(T.Montant, 0) - T.ValUtilisee AS Solde, T.Impaye, T.DateImpaye, T.ValImpaye, T.DateEcheance, T.ModeEncaisRegl, NULL AS Annuler, T.Origine FROM EncaisRegl T WHERE (T.Impaye = @Impaye) AND (T.CompteClient = @CompteClient OR T.CompteFournisseur = @CompteClient)", "@Impaye:Bit,@CompteClient:NVarChar");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill, false)]

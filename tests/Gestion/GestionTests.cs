@@ -646,6 +646,52 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void Impayes_UnEncaissementFaitAcompteEtLieDemandeConfirmation()
+        {
+            Session();
+            const string acompte = "delete from MvtAcompte where IdOrigineReglEnc in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-IM2')";
+            Demo.Sql("CgTest", acompte);
+            Nettoyer("T-IM2");
+            try
+            {
+                int facture = FactureClient("T-IM2", 1000m);
+                // a receipt wholly made a deposit (Acomptes) and linked to the invoice (Liaison Acompte Facture)
+                Demo.Sql("CgTest", "insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine) values (@p0, @p1, 10, 'T-IM2', 1000, 50)", new DateTime(2026, 3, 15), Client);
+                int encaissement = Compter("select IdEncaisReglNC from EncaisRegl where NumDocument = 'T-IM2'");
+                Demo.Sql("CgTest", "insert into MvtAcompte (IdOrigineReglEnc, OrigineReglEnc, TauxTva, CompteTva, MontantTtc) values (@p0, 50, 20, '4455100000', 1000)", encaissement);
+                Demo.Sql("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) values (@p0, 50, @p1, 10, 0, 1000)", encaissement, facture);
+                using (var ecran = new FrmSSImpaye { TypeCompte = 10 })
+                {
+                    ecran.Show();
+                    Demo.Champ<ComboBase>(ecran, "cmbcpteDb").Value = Client;
+                    var ligne = Demo.Champ<GridBase>(ecran, "GridEncaisReglNc").Rows.First(x => Convert.ToInt32(x.Cells["IdEncaisReglNC"].Value) == encaissement);
+                    Assert.Equal(1000m, Convert.ToDecimal(ligne.Cells["ValAffectee"].Value));
+                    // the box that the unpaid date asks, answered No: the date is refused
+                    using (var non = new Timer { Interval = 50 })
+                    {
+                        non.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.CancelButton != null).ToList()) ((Button)f.CancelButton).PerformClick(); };
+                        non.Start();
+                        ligne.Cells["DateImpaye"].Value = new DateTime(2026, 4, 1);
+                    }
+                    Assert.Equal(DBNull.Value, ligne.Cells["DateImpaye"].Value);
+                    using (new Cg.Tests.Helpers.Dialogues())
+                    {
+                        ligne.Cells["DateImpaye"].Value = new DateTime(2026, 4, 1);
+                        ligne.Update();
+                        Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    }
+                }
+                Assert.Equal(1, Compter("select count(*) from EncaisRegl where IdEncaisReglNC = @p0 and Impaye = 1 and ValUtilisee = 0", encaissement));
+                Assert.Equal(0, Compter("select count(*) from MvtFactAvrReglEnc where IdOrigineFacture = @p0", facture));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", acompte);
+                Nettoyer("T-IM2");
+            }
+        }
+
+        [Fact]
         public void DifferencesEncaissementsEtReglements_LesImpayesEtLesAcomptesNeSontPasProposes()
         {
             Session();
