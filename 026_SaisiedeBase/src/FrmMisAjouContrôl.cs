@@ -70,9 +70,9 @@ namespace SaisiedeBase
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.ultraGrid1.DataSource = this.planComptableBindingSource;
-            this.ultraGrid1.DisplayLayout.AddNewBox.Hidden = false;
-            this.ultraGrid1.DisplayLayout.AddNewBox.Prompt = "Ajouter ...";
+            cCompte.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             cCompte.Header.VisiblePosition = 0;
+            cIntitule.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             cIntitule.Header.VisiblePosition = 1;
             cSaisieAutorisee.Header.VisiblePosition = 2;
             cEditable.Header.VisiblePosition = 3;
@@ -83,7 +83,7 @@ namespace SaisiedeBase
             cSaisieAutorisee,
             cEditable,
             cCtrlPosition});
-            ultraGridBand1.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom;
+            ultraGridBand1.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
             this.ultraGrid1.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.ultraGrid1.Location = new System.Drawing.Point(0, 0);
             this.ultraGrid1.Name = "ultraGrid1";

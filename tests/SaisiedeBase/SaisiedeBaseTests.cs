@@ -25,7 +25,7 @@ namespace Cg.Tests.SaisiedeBase
         {
             Demo.Sql("CgTest", "delete from PlanComptable where Compte = '4411000099'; delete from Tiers where CompteTiers like '%99'; delete from CompteBancaire where IdCompteBancaire = 9; "
                 + "delete from EModeleCheque where Modele = 'ZCHQ'; delete from MvtModeleLibre where Modele = 'ZLIB'; delete from EModeleLibre where Modele = 'ZLIB'; delete from Devise where Devise = 'ZEU'; "
-                + "delete from Caisse where Libelle = 'Caisse test'; delete from Rubrique where Rubrique = 'ZRUB'; delete from Projet where Projet = 'ZPRJ'; update PlanComptable set CtrlPosition = 0 where Compte = '5161000000'");
+                + "delete from Caisse where Libelle = 'Caisse test'; delete from Rubrique where Rubrique = 'ZRUB'; delete from Projet where Projet = 'ZPRJ'; update PlanComptable set CtrlPosition = 0 where Compte = '1140000000'; update PlanComptable set Editable = 1 where Compte = '1161000000'");
             Demo.Sql("CgCommune", "delete from PlageCompte where IdPlageCompte = 70; delete from TypeCompte where IdTypeCompte = 70; delete from PlanBase where Compte = '6199000000'; delete from Ville where Ville = 'ZFES'; "
                 + "delete from Agence where Agence = 'ZAG1'; delete from Banque where Banque = 'ZBQ'; delete from SensCompte where Compte = '8'; delete from ImprimeTva where LigneTva = 99");
         }
@@ -156,7 +156,6 @@ namespace Cg.Tests.SaisiedeBase
                 Saisir(new FrmSensCompte(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").SensCompte.AddSensCompteRow("8", true, "Classe 8"));
                 Saisir(new FrmImprimTva(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").ImprimeTva.AddImprimeTvaRow(99, 1, 1, 7, "Ligne test"));
                 Saisir(new FrmProjet(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").Projet.AddProjetRow("ZPRJ", "Projet test", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
-                Saisir(new FrmMisAjouContrôl(), "btnValider1", e => Demo.Champ<DsBases>(e, "dsBases1").PlanComptable.FindByCompte("5161000000").CtrlPosition = true);
                 Saisir(new FrmBnqAgnceTexBox(), "btnValider1", e =>
                 {
                     var ds = Demo.Champ<DsBases>(e, "dsBases1");
@@ -170,8 +169,34 @@ namespace Cg.Tests.SaisiedeBase
                 Assert.Equal(true, Demo.Sql("CgCommune", "select SensNormal from SensCompte where Compte = '8'"));
                 Assert.Equal("Ligne test", Demo.Sql("CgCommune", "select Libelle from ImprimeTva where LigneTva = 99"));
                 Assert.Equal("Projet test", Demo.Sql("CgTest", "select Libelle from Projet where Projet = 'ZPRJ'"));
-                Assert.Equal(true, Demo.Sql("CgTest", "select CtrlPosition from PlanComptable where Compte = '5161000000'"));
                 Assert.Equal("ZBQ", Demo.Sql("CgCommune", "select Banque from Agence where Agence = 'ZAG1'"));
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
+        public void MiseAJourZoneControle_SansAjoutNiIntituleModifiable_LesIndicateursDeDeuxComptesSontEnregistres()
+        {
+            Demo.Session();
+            Nettoyer();
+            try
+            {
+                using (var ecran = new FrmMisAjouContrôl())
+                {
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
+                    Assert.Equal(Demo.Champ<DsBases>(ecran, "dsBases1").PlanComptable.Count, vue.RowCount);   // the accounts, no add row below them
+                    Assert.Equal("Réserve légale", vue.Rows[1].Cells["Intitule"].Value);
+                    foreach (var colonne in new[] { "Compte", "Intitule" })
+                    {
+                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns[colonne].Index, 1, false));
+                        Assert.False(vue.BeginEdit(true));
+                    }
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["CtrlPosition"].Index, 1, false));
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Editable"].Index, 2, false));
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(true, Demo.Sql("CgTest", "select CtrlPosition from PlanComptable where Compte = '1140000000'"));
+                Assert.Equal(false, Demo.Sql("CgTest", "select Editable from PlanComptable where Compte = '1161000000'"));
             }
             finally { Nettoyer(); }
         }
