@@ -43,6 +43,7 @@ namespace Infragistics.Win.UltraWinGrid
             // as in the grid, the cell's edit ends and the cell is left before its row is committed
             view.Leave += (s, e) =>
             {
+                if (listOpen) return;
                 if (!ChildEditing) ExitEdit(true);
                 DropEntered(null);
                 if (!LeftCell(view)) return;
@@ -67,7 +68,7 @@ namespace Infragistics.Win.UltraWinGrid
             ((View)v).Free = ((View)view).Free;
             Leaving(v);
             v.Enter += (s, e) => { if (shownParent != null && shownParent.DataChanged) { ExitEdit(true); shownParent.Update(); } };
-            v.Leave += (s, e) => { ExitEdit(true); DropEntered(null); if (LeftCell(v) && ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
+            v.Leave += (s, e) => { if (listOpen) return; ExitEdit(true); DropEntered(null); if (LeftCell(v) && ActiveRow != null && ActiveRow.ParentRow != null && UpdateMode != UpdateMode.OnUpdate) ActiveRow.Update(); };
             return v;
         }
 
@@ -89,7 +90,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             u.Validating += (s, e) =>
             {
-                if (filling) return;
+                if (filling || listOpen) return;
                 if (kept != null && kept == ActiveCell) { kept = null; e.Cancel = true; return; }
                 if (u.IsCurrentCellInEditMode) ExitEdit(true);   // the value typed goes to the cell first
                 if (u.IsCurrentCellInEditMode || !LeaveCell()) e.Cancel = true;
@@ -735,6 +736,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         bool editAsked;   // PerformAction(EnterEditMode) has raised BeforeEnterEditMode already
         UltraGridRow listed;   // the row picked in a cell's list (ShowList), while its text is written to the cell
+        bool listOpen;   // a cell's list (ShowList) is open: its window takes the focus, yet the grid is not left (the cell's own drop-down)
 
         /// <summary>The user's edit of the active cell starts: BeforeEnterEditMode (Cancel keeps the cell out of edit), then
         /// AfterEnterEditMode; the value that the screen gives the cell in either is the one edited.</summary>
@@ -981,7 +983,7 @@ namespace Infragistics.Win.UltraWinGrid
             list.Dock = DockStyle.Fill;
             drop.Controls.Add(list);
             bool closing = false;
-            Action close = () => { if (closing) return; closing = true; drop.Close(); drop.Dispose(); v.Focus(); };
+            Action close = () => { if (closing) return; closing = true; drop.Close(); drop.Dispose(); v.Focus(); listOpen = false; };
             Action take = () =>
             {
                 if (list.SelectedIndex < 0) return;
@@ -998,6 +1000,7 @@ namespace Infragistics.Win.UltraWinGrid
             drop.Deactivate += (s, e) => close();
             var rect = v.GetCellDisplayRectangle(vc.ColumnIndex, vc.RowIndex, false);
             drop.Location = v.PointToScreen(new Point(rect.Left, rect.Bottom));
+            listOpen = true;
             drop.Show(v.TopLevelControl as Form);
             list.Focus();
             return true;

@@ -1,5 +1,8 @@
 using System;
+using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cg.Tests.Helpers;
 using DllBase;
@@ -126,6 +129,43 @@ namespace Cg.Tests.Gestion
                 Session.Sql("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = 'T-42E')");
                 Session.Sql("delete from EncaisRegl where CompteClient = @p0 and Montant = 300", Client);
                 Session.Sql("delete from EFacClient where NumFacture = 'T-42E'");
+            }
+        }
+
+        /// <summary>On the add row (line 2) under the model's line, a click on the rubric cell's button, then a click on a rubric of
+        /// its list: the pick fills line 2 with the rubric's accounts and rate, and no box shows.</summary>
+        [Fact]
+        public void FacturesFournisseurs_LaRubriqueCliqueeDansLaListeRemplitLaLigneAjoutee()
+        {
+            Session.Demo();
+            using (var boites = new Dialogues())
+            using (var ecran = new FrmFctrFrs())
+            {
+                ecran.Show();
+                Session.Champ<ComboBase>(ecran, "cmbMd").Text = "ACH";
+                var grille = Session.Champ<GridBase>(ecran, "ultraGrid1");
+                var vues = grille.Controls.OfType<DataGridView>().ToList();
+                foreach (var c in new[] { new[] { "Compte", "4411000001" }, new[] { "DateFacture", "10/02/2026" }, new[] { "NumFacture", "T-98" } })
+                {
+                    vues[0].CurrentCell = vues[0].Rows[0].Cells[c[0]];
+                    vues[0].CurrentCell.Value = c[1];
+                    Application.DoEvents();
+                }
+                // the model's line (ACH20) comes with the invoice
+                Saisie.Cliquer(vues[1], vues[1].GetCellDisplayRectangle(vues[1].Columns["MontantHt"].Index, vues[1].Rows.Count - 1, false));
+                Saisie.Taper(vues[1], 0, "MontantTTC", "1200");
+                Saisie.Touche(vues[1], Keys.Tab);
+                var bouton = vues[1].GetCellDisplayRectangle(vues[1].Columns["Rubrique"].Index, vues[1].Rows.Count - 1, false);
+                Saisie.Cliquer(vues[1], new Rectangle(bouton.Right - 10, bouton.Y, 4, bouton.Height));   // the add row's rubric cell's button
+                var liste = Application.OpenForms.Cast<Form>().Last().Controls.OfType<ListBox>().Single();
+                var cellule = grille.ActiveCell;
+                // the list's window takes the focus: the rows' Leave, then their Validating, as when the focus leaves them
+                foreach (var quitter in new object[] { EventArgs.Empty, new CancelEventArgs() })
+                    typeof(Control).GetMethod(quitter is CancelEventArgs ? "OnValidating" : "OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(vues[1], new[] { quitter });
+                Assert.True(grille.ActiveRow.IsAddRow && grille.ActiveCell == cellule);   // the grid is not left: the add row stays the row being added, its cell active
+                Saisie.Cliquer(liste, liste.GetItemRectangle(liste.Items.Cast<string>().ToList().FindIndex(l => l.Contains("6147000000"))));
+                Assert.Empty(boites.Textes);
+                Assert.Equal("BNQ20 6147000000 3455200000 20,00", string.Join(" ", new[] { "Rubrique", "CompteHt", "CompteTva", "TauxTva" }.Select(c => Convert.ToString(vues[1].Rows[1].Cells[c].FormattedValue).Trim())));
             }
         }
 
