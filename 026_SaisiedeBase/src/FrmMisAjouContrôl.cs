@@ -84,6 +84,7 @@ namespace SaisiedeBase
             cEditable,
             cCtrlPosition});
             ultraGridBand1.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            ultraGridBand1.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             this.ultraGrid1.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.ultraGrid1.Location = new System.Drawing.Point(0, 0);
             this.ultraGrid1.Name = "ultraGrid1";

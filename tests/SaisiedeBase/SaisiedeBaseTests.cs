@@ -175,16 +175,23 @@ namespace Cg.Tests.SaisiedeBase
         }
 
         [Fact]
-        public void MiseAJourZoneControle_SansAjoutNiIntituleModifiable_LesIndicateursDeDeuxComptesSontEnregistres()
+        public void MiseAJourZoneControle_SansAjoutNiSuppressionNiIntituleModifiable_LesIndicateursDeDeuxComptesSontEnregistres()
         {
             Demo.Session();
             Nettoyer();
+            var comptes = Demo.Sql("CgTest", "select count(*) from PlanComptable");
             try
             {
+                using (var dialogues = new Dialogues())
                 using (var ecran = new FrmMisAjouContrôl())
                 {
                     var vue = Saisie.Vue(ecran, "ultraGrid1");
-                    Assert.Equal(Demo.Champ<DsBases>(ecran, "dsBases1").PlanComptable.Count, vue.RowCount);   // the accounts, no add row below them
+                    var lignes = Demo.Champ<DsBases>(ecran, "dsBases1").PlanComptable.Count;
+                    Assert.Equal(lignes, vue.RowCount);   // the accounts, no add row below them
+                    Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(-1, 3, false));
+                    Saisie.Touche(vue, Keys.Delete);   // refused: no box, no row goes
+                    Assert.Empty(dialogues.Textes);
+                    Assert.Equal(lignes, vue.RowCount);
                     Assert.Equal("Réserve légale", vue.Rows[1].Cells["Intitule"].Value);
                     foreach (var colonne in new[] { "Compte", "Intitule" })
                     {
@@ -197,6 +204,7 @@ namespace Cg.Tests.SaisiedeBase
                 }
                 Assert.Equal(true, Demo.Sql("CgTest", "select CtrlPosition from PlanComptable where Compte = '1140000000'"));
                 Assert.Equal(false, Demo.Sql("CgTest", "select Editable from PlanComptable where Compte = '1161000000'"));
+                Assert.Equal(comptes, Demo.Sql("CgTest", "select count(*) from PlanComptable"));
             }
             finally { Nettoyer(); }
         }
