@@ -983,15 +983,19 @@ namespace Infragistics.Win.UltraWinGrid
             list.Dock = DockStyle.Fill;
             drop.Controls.Add(list);
             bool closing = false;
-            Action close = () => { if (closing) return; closing = true; drop.Close(); drop.Dispose(); v.Focus(); listOpen = false; };
+            var screen = v.FindForm();
+            var outside = new PressOutside { Drop = drop };
+            FormClosedEventHandler gone = (s, e) => outside.Close();
+            Action close = () => { if (closing) return; closing = true; Application.RemoveMessageFilter(outside); if (screen != null) screen.FormClosed -= gone; drop.Close(); drop.Dispose(); v.Focus(); listOpen = false; };
+            outside.Close = close;
             Action take = () =>
             {
                 if (list.SelectedIndex < 0) return;
                 var row = combo != null ? rows[list.SelectedIndex] : null; var text = texts[list.SelectedIndex];
                 close();
+                if (v.CurrentCell == null || v.CurrentCell.RowIndex != ri || v.CurrentCell.ColumnIndex != ci) return;   // only into the cell that opened the list
                 if (v.IsCurrentCellInEditMode) v.CancelEdit();
                 v.EndEdit();
-                if (ri >= v.Rows.Count || ci >= v.Columns.Count) return;
                 listed = row;   // the line picked gives its value, not the first line of the same text
                 try { v.Rows[ri].Cells[ci].Value = text; } finally { listed = null; }   // CellValueChanged: the value is written and the combo's row chosen
             };
@@ -1001,9 +1005,24 @@ namespace Infragistics.Win.UltraWinGrid
             var rect = v.GetCellDisplayRectangle(vc.ColumnIndex, vc.RowIndex, false);
             drop.Location = v.PointToScreen(new Point(rect.Left, rect.Bottom));
             listOpen = true;
+            Application.AddMessageFilter(outside);
+            if (screen != null) screen.FormClosed += gone;
             drop.Show(v.TopLevelControl as Form);
             list.Focus();
             return true;
+        }
+
+        /// <summary>A mouse press outside the list's window closes the list, and goes on (Mono raises no Deactivate for a
+        /// click in the program's other windows).</summary>
+        sealed class PressOutside : IMessageFilter
+        {
+            public Form Drop; public Action Close;
+            public bool PreFilterMessage(ref Message m)
+            {
+                var c = Array.IndexOf(new[] { 0x201, 0x204, 0x207, 0xA1, 0xA4, 0xA7 }, m.Msg) < 0 ? Drop : Control.FromHandle(m.HWnd);   // WM_(NC)L/R/MBUTTONDOWN
+                if (c == null || c.TopLevelControl != Drop) Close();
+                return false;
+            }
         }
     }
 }

@@ -169,6 +169,38 @@ namespace Cg.Tests.Gestion
             }
         }
 
+        /// <summary>The account's list opened on the invoice being added, then a mouse press on the lines (as Mono's message loop
+        /// hands it on, with no Deactivate of the list's window): the list closes, and the rows' Leave commits the invoice, whose model's line comes.</summary>
+        [Fact]
+        public void FacturesFournisseurs_UnClicHorsDeLaListeLaFermeEtLaLigneEstValidee()
+        {
+            Session.Demo();
+            using (new Dialogues())
+            using (var ecran = new FrmFctrFrs())
+            {
+                ecran.Show();
+                Session.Champ<ComboBase>(ecran, "cmbMd").Text = "ACH";
+                var grille = Session.Champ<GridBase>(ecran, "ultraGrid1");
+                var vues = grille.Controls.OfType<DataGridView>().ToList();
+                foreach (var c in new[] { new[] { "DateFacture", "10/02/2026" }, new[] { "NumFacture", "T-102" }, new[] { "Compte", "4411000001" } })
+                {
+                    vues[0].CurrentCell = vues[0].Rows[0].Cells[c[0]];
+                    vues[0].CurrentCell.Value = c[1];
+                    Application.DoEvents();
+                }
+                var bouton = vues[0].GetCellDisplayRectangle(vues[0].Columns["Compte"].Index, 0, false);
+                Saisie.Cliquer(vues[0], new Rectangle(bouton.Right - 10, bouton.Y, 4, bouton.Height));   // the account cell's button
+                var liste = Application.OpenForms.Cast<Form>().Last();
+                Assert.NotNull(liste.Controls.OfType<ListBox>().SingleOrDefault());
+                var clic = Message.Create(vues[1].Handle, 0x201, IntPtr.Zero, IntPtr.Zero);   // WM_LBUTTONDOWN on the lines
+                Application.FilterMessage(ref clic);
+                typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(vues[0], new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Assert.True(liste.IsDisposed);
+                Assert.Equal("ACH20", Convert.ToString(vues[1].Rows[0].Cells["Rubrique"].FormattedValue).Trim());
+            }
+        }
+
         /// <summary>The model typed in the field clicked is the model of the list: the designer's text (" ") is selected when the focus comes in, and the typing replaces it.</summary>
         [Fact]
         public void FacturesFournisseurs_LeModeleTapeEstPris()
