@@ -57,8 +57,8 @@ namespace Gestion
             eModeleEARTableAdapter.Fill(dsEncaisModeleAR.EModeleEAR);
             // Selecting the first row raises RowSelected, which fills the dependent fields and
             // tables on load.
-            CmbCompte.PerformAction(UltraComboAction.FirstRow);
             CmbModele.PerformAction(UltraComboAction.FirstRow);
+            CmbCompte.PerformAction(UltraComboAction.FirstRow);
 
 
         }
@@ -147,10 +147,9 @@ namespace Gestion
             }
             if (ultraGrid1.ActiveCell.Column.Key == "AffectEncBanque")
             {
-                // Commits the active row first so the value read below is the one just entered,
-                // not the cell's previous value.
-                ultraGrid1.ActiveRow.Update();
-                Val = Convert.ToDecimal(ultraGrid1.ActiveCell.Value);
+                // Reads the value just entered, not the cell's previous value; the row is
+                // committed only once the amount is accepted.
+                Val = Convert.ToDecimal(ultraGrid1.ActiveCell.IsInEditMode ? ultraGrid1.ActiveCell.Text : ultraGrid1.ActiveCell.Value);
                 Val1 = Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Solde"].Value);
                 // The check is strict, so allocating exactly the invoice balance is accepted; only
                 // an amount above it is refused.
@@ -160,6 +159,8 @@ namespace Gestion
                     e.Cancel = true;
                     ultraGrid1.PerformAction(UltraGridAction.ExitEditMode);
                 }
+                else
+                    ultraGrid1.ActiveRow.Update();
 
             }
         }
