@@ -161,9 +161,9 @@ namespace Gestion
                     MontantTotalAffecte = MontantTotalAffecte + Nve - ant;
                     if (MontantTotalAffecte > MontantEncaisse)
                     {
+                        MontantTotalAffecte = MontantTotalAffecte - Nve + ant;
                         MessageBox.Show("Total Affecté factures Dépasse Montant Encaissé", "Erreur",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        MontantTotalAffecte = MontantTotalAffecte - Nve + ant;
                         e.Cancel = true;
                         GridFacture.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
                         return;
@@ -200,7 +200,7 @@ namespace Gestion
             }
 
             decimal SAffeactMOVFAC = 0;
-            GcConnection.Open();
+            if (GcConnection.State != ConnectionState.Open) GcConnection.Open();
             decimal Smontant = Convert.ToDecimal(GridEncaissement.ActiveRow.Cells["Montant"].Value);
             SAffeactMOVFAC = Convert.ToDecimal(GridFacture.Rows.SummaryValues["afectaion"].Value);
 

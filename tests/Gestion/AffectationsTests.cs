@@ -69,6 +69,63 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void EncaissementsClients_UnMontantRefuseNeFaitPasPasserLeSuivant()
+        {
+            Session.Demo();
+            Vider("T-AR3");
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-AR3', @p0, '3421000001', 10, 2026, 2000, 2000, 0, 0, 0)", new DateTime(2026, 3, 1));
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteClient, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '3421000001', 10, 'T-AR3', 800, 50, 0)", new DateTime(2026, 3, 15));
+                using (var boites = new Dialogues())
+                using (var ecran = new EncaissementClient())
+                {
+                    ecran.Show();
+                    Session.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 10;
+                    var encaissements = Session.Champ<GridBase>(ecran, "GridEncaissement");
+                    encaissements.ActiveRow = Ligne(encaissements, "NumDocument", "T-AR3");
+                    var facture = Ligne(Session.Champ<GridBase>(ecran, "GridFacture"), "NumFacture", "T-AR3");
+                    // a receipt of 800: 900 is refused, and 1500 after it too
+                    facture.Cells["affectation"].Value = 900m;
+                    facture.Cells["affectation"].Value = 1500m;
+                    Assert.Equal(0m, Convert.ToDecimal(facture.Cells["affectation"].Value));
+                    Assert.Equal(2, boites.Textes.Count(t => t == "Total Affecté factures Dépasse Montant Encaissé"));
+                }
+            }
+            finally { Vider("T-AR3"); }
+        }
+
+        [Fact]
+        public void Reglements_UnMontantRefuseNeFaitPasPasserLeSuivant()
+        {
+            Session.Demo();
+            Vider("T-AR4");
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-AR4', @p0, '4411000001', 20, 2026, 2000, 2000, 0, 0, 0)", new DateTime(2026, 3, 1));
+                foreach (int mode in new[] { 20, 30 })
+                    Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte, DateEcheance) values (@p0, '4411000001', @p1, 'T-AR4', 800, 50, 0, @p0)", new DateTime(2026, 3, 15), mode);
+                using (var boites = new Dialogues())
+                {
+                    foreach (var ecran in new System.Windows.Forms.Form[] { new FrmReglFrs(), new FrmReglFrsNorritra(), new ModelEAP() })
+                        using (ecran)
+                        {
+                            ecran.Show();
+                            if (!(ecran is ModelEAP)) Session.Champ<UltraComboEditor>(ecran, "CmbMode").Value = 20;
+                            var reglements = Session.Champ<UltraGrid>(ecran, "GridEncaissement");
+                            reglements.ActiveRow = Ligne(reglements, "NumDocument", "T-AR4");
+                            var facture = Ligne(Session.Champ<UltraGrid>(ecran, "GridFacture"), "NumFacture", "T-AR4");
+                            // a payment of 800: 900 is refused, and 1500 after it too
+                            facture.Cells["affectation"].Value = 900m;
+                            facture.Cells["affectation"].Value = 1500m;
+                        }
+                    Assert.Equal(6, boites.Textes.Count(t => t == "Total Affecté factures Dépasse Montant Encaissé"));
+                }
+            }
+            finally { Vider("T-AR4"); }
+        }
+
+        [Fact]
         public void LiaisonsAcompteFactures_LesLiensEnregistresComptentEtSeSuppriment()
         {
             Session.Demo();
