@@ -335,6 +335,7 @@ namespace Gestion
         /// </summary>
         bool ControleExistance(Infragistics.Win.UltraWinGrid.UltraGridRow GrdRow)
         {
+            if (System.Convert.ToString(GrdRow.Cells["IdCompteBancaire"].Value).Trim() == "") return false;
             int periode = System.Convert.ToInt32(GrdRow.Cells["PeriodeReleve"].Value);
             short Compte = System.Convert.ToInt16(GrdRow.Cells["IdCompteBancaire"].Value);
             if (dsCompteBancaire1.EFraisBancaire.FindByPeriodeReleveIdCompteBancaire(periode, Compte) != null)
