@@ -37,6 +37,8 @@ namespace Gestion
             this.BindingContext[dsAnnCAE].EndCurrentEdit();
             SqlCommand cmdUp = new SqlCommand("", GcConnection);
             GcConnection.Open();
+            try
+            {
             // GetChanges returns null when no row was modified, so this guard skips the whole
             // loop; it is called again below because the first copy is not kept.
             if (dsAnnCAE.EncaisRegl.GetChanges(DataRowState.Modified)!=null)
@@ -67,7 +69,11 @@ namespace Gestion
                     cmdUp.ExecuteNonQuery() ;
                 }
             }
-            GcConnection.Close();
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
             // Reloading the list drops the rows just reset, since the fill is filtered on a
             // different TypeComptabilisation value for each mode.
             btnRecherche1_Click(sender, e);
