@@ -73,6 +73,8 @@ namespace Gestion
             this.BindingContext[dsAnnEAR].EndCurrentEdit();
             SqlCommand cm = new SqlCommand("", GcConnection);
             GcConnection.Open();
+            try
+            {
             if (dsAnnEAR.EncaisRegl.GetChanges(DataRowState.Modified) != null)
             {
                 // GetChanges returns a copy holding only modified rows, so unticked rows and rows
@@ -106,7 +108,11 @@ namespace Gestion
                     cm.ExecuteNonQuery();
                 }
             }
-            GcConnection.Close();
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
             // Reloads the list after the updates so it shows their result.
             btnRecherche1_Click(sender, e);
         }
