@@ -71,6 +71,10 @@ namespace Gestion
                 GcConnection.Close();
             }
             catch (Exception aa) { string pp = aa.Message;}
+            finally
+            {
+                GcConnection.Close();
+            }
         }
 
         private void btnValider1_Click(object sender, EventArgs e)
@@ -203,7 +207,7 @@ namespace Gestion
 
         private void ultraGrid1_AfterCellUpdate(object sender, CellEventArgs e)
         {
-            if (e.Cell.Column.Key == "DateAvoir")
+            if (e.Cell.Column.Key == "DateAvoir" && ultraGrid1.ActiveRow.Cells["DateAvoir"].Value != DBNull.Value)
             {
                 DateTime Date1;
                 Date1 = Convert.ToDateTime(ultraGrid1.ActiveRow.Cells["DateAvoir"].Value);
@@ -308,7 +312,7 @@ namespace Gestion
                 // entered without leaving the NumAvoir cell are still checked.
                 ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.PadLeft(12);
 
-                if (ControleExistance(e.Row)) e.Cancel = true;
+                if (e.Row.Cells["DateAvoir"].Value != DBNull.Value && ControleExistance(e.Row)) e.Cancel = true;
             }
             if (e.Row.Band.Index == 0 && e.Row.Cells["LibOpr"].Text.Trim() == "")
             {
