@@ -219,6 +219,7 @@ namespace Gestion
 
            else
            {
+               if (cmbJournal.SelectedRow == null || CmbCompteHt.SelectedRow == null) return;
                if (RbClient.Checked)
                    eFacClientTableAdapter.FillSuppresion(DsDiffFacture.EFacClient, cmbcpteDb.Text, cmbcptefn.Text);
                else
