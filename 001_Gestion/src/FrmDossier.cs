@@ -135,12 +135,16 @@ namespace Gestion
 
         private void ultraGrid1_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
-            // Only the active row is checked, so a file with supplier invoices in the child band
+            // Every row being deleted is checked, so a file with supplier invoices in the child band
             // cannot be deleted from the grid.
-            if(ultraGrid1.ActiveRow.HasChild())
+            foreach (UltraGridRow row in e.Rows)
             {
-                MessageBox.Show("Suppression non autorisée", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                e.Cancel = true;
+                if(row.HasChild())
+                {
+                    MessageBox.Show("Suppression non autorisée", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    e.Cancel = true;
+                    return;
+                }
             }
         }
 

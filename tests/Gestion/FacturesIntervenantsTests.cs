@@ -94,6 +94,56 @@ namespace Cg.Tests.Gestion
             finally { Vider(); }
         }
 
+        /// <summary>Saisie Dossier and Factures Transitaires: rows chosen together and deleted with the Delete key are each
+        /// checked, not only the active one: a file holding an invoice, an allocated transit invoice, stay.</summary>
+        [Fact]
+        public void DossiersEtFacturesTransitaires_ChaqueLigneChoisieEstControleeALaSuppression()
+        {
+            Cg.Tests.Helpers.Session.Demo();
+            Vider();
+            try
+            {
+                foreach (string n in new[] { "77", "78" })
+                    Demo.Sql("CgTest", "insert into DossierImport (NumDossier, CompteTransitaire, DateDossier) values (@p0, '4411000001', @p1)", n.PadLeft(12), new DateTime(2026, 3, 10));
+                Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, ExerciceFacture, Compte, NumDossier, TypeFacture, ValHt, ValAffectee) values ('T-FA1', @p0, 2026, '4411000001', '          77', 4, 500, 100)", new DateTime(2026, 3, 20));
+                Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, ExerciceFacture, Compte, NumDossier, TypeFacture, ValHt, ValAffectee) values ('T-FA2', @p0, 2026, '4411000001', '          77', 4, 300, 0)", new DateTime(2026, 3, 21));
+                using (var dialogues = new Dialogues())
+                {
+                    using (var ecran = new FrmDossier())
+                    {
+                        var vue = Saisie.Vue(ecran, "ultraGrid1");
+                        var lignes = vue.Rows.Cast<DataGridViewRow>().Where(r => new[] { "77", "78" }.Contains(Convert.ToString(r.Cells["NumDossier"].Value).Trim())).OrderByDescending(r => Convert.ToString(r.Cells["NumDossier"].Value).Trim()).ToList();
+                        // the file without invoices (78) is the active one
+                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["NumDossier"].Index, lignes[0].Index, false));
+                        lignes[0].Selected = lignes[1].Selected = true;
+                        Saisie.Touche(vue, Keys.Delete);
+                        Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                    }
+                    Assert.Equal(2, Convert.ToInt32(Demo.Sql("CgTest", "select count(*) from DossierImport where ltrim(NumDossier) in ('77', '78')")));
+                    using (var ecran = new FrmFacTransitaire())
+                    {
+                        var vue = Saisie.Vue(ecran, "GridTransit");
+                        var dossiers = Demo.Champ<ComboBase>(ecran, "CmbDossiersTransit");
+                        dossiers.SelectedRow = dossiers.Rows.First(r => r.Cells["NumDossier"].Text.Trim() == "77");
+                        Application.DoEvents();
+                        var lignes = vue.Rows.Cast<DataGridViewRow>().Where(r => r.Tag is Infragistics.Win.UltraWinGrid.UltraGridRow && !((Infragistics.Win.UltraWinGrid.UltraGridRow)r.Tag).IsAddRow).OrderByDescending(r => ((Infragistics.Win.UltraWinGrid.UltraGridRow)r.Tag).Cells["NumFacture"].Text.Trim()).ToList();
+                        // the invoice not allocated (T-FA2) is the active one
+                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["NumFacture"].Index, lignes[0].Index, false));
+                        lignes[0].Selected = lignes[1].Selected = true;
+                        Saisie.Touche(vue, Keys.Delete);
+                        Demo.Appeler(ecran, "btnValider_Click");
+                    }
+                    Assert.Equal(new[] { "Suppression non autorisée", "Suppression Impossible" }, dialogues.Textes);
+                }
+                Assert.Equal(2, Convert.ToInt32(Demo.Sql("CgTest", "select count(*) from EFacFournisseur where NumFacture in ('T-FA1', 'T-FA2')")));
+            }
+            finally
+            {
+                Vider();
+                Demo.Sql("CgTest", "delete from EFacFournisseur where NumFacture = 'T-FA2'; delete from DossierImport where ltrim(NumDossier) = '78'");
+            }
+        }
+
         private static void Vider()
         {
             Demo.Sql("CgTest", "delete from MvtFacFournisseur where IdOrigine in (select IdOrigine from EFacFournisseur where ltrim(NumFacture) in ('T-FI1', 'T-FA1'))");
