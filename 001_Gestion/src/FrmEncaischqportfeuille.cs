@@ -87,7 +87,8 @@ namespace Gestion
                         if (TypeComptabilisation == "CIM")
                         {
                             // Runs the advance delete with the same @Id before CommandText is
-                            // replaced by the unpaid update, which executes at line 99.
+                            // replaced by the unpaid update, which executes right after in the same transaction.
+                            Req.Transaction = this.GcConnection.BeginTransaction();
                             Req.CommandText= "DELETE FROM MvtAcompte WHERE IdOrigineReglEnc = @Id";
                             Req.ExecuteNonQuery();
 
@@ -95,6 +96,9 @@ namespace Gestion
                             Req.CommandText = @"update EncaisRegl 
                 set Impaye = 1 , TypeComptabilisation = 33 , DateImpaye = @Date,ValAcompte =0
                 where IdEncaisReglNC = @Id";
+                            Req.ExecuteNonQuery();
+                            Req.Transaction.Commit();
+                            Req.Transaction = null;
 
                             // GetChanges returns a copy, so the child rows are found through the
                             // live table row with the same id. Deleting the copy's children would
@@ -107,10 +111,14 @@ namespace Gestion
                                 Ligne1.Delete();
                             }
                         }
-
-                        Req.ExecuteNonQuery();
+                        else
+                            Req.ExecuteNonQuery();
                     }
-                    catch (Exception Ex) { }
+                    catch (Exception Ex)
+                    {
+                        if (Req.Transaction != null) { Req.Transaction.Rollback(); Req.Transaction = null; }
+                        MessageBox.Show(Ex.Message, "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
                 }
             }
             // Sends the allocation deletions marked during the loop in one pass. It uses the
