@@ -38,11 +38,12 @@ namespace Gestion
 
         /// <summary>
         /// Runs each ticked copy step against every ticked row of GrdSocietes. Each step is wrapped
-        /// in its own empty catch, so one failing step does not stop the others or the next
-        /// company, and the final message shows even when every step failed.
+        /// in its own catch that records the error, so one failing step does not stop the others or
+        /// the next company, and the final message reports the last error if any step failed.
         /// </summary>
         private void btnValider_Click(object sender, EventArgs e)
         {
+            string erreur = null;
             foreach (var ult in GrdSocietes.Rows)
             {
                 // The Selection column is a bool grid column. Its text reads "True" only for
@@ -68,8 +69,9 @@ select Compte,Intitule,SensNormal,LigneTva,Editable,CtrlPosition,Lettrabilite fr
 where  modeleNormalsimplifie = @ModeleNormalSimplifie and Compte not in (select Compte from PlanComptable)";
                             cmd.ExecuteNonQuery();
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            erreur = ex.Message;
                         }
                     }
                    
@@ -103,8 +105,9 @@ select Reference,Libelle,ModeAmortissement
 where  Reference not in (select Reference from [CG" + ult.Cells["Societe"].Text + "].[dbo].[Reference])";
                             cmd.ExecuteNonQuery();
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            erreur = ex.Message;
                         }
                     }
                     if (GcConnection.State == ConnectionState.Closed) GcConnection.Open();
@@ -119,8 +122,9 @@ select Journal,Libelle,TypeJournal,ContrePartieAuto,ContrePartie,Centralisation 
 where  Journal not in (select Journal from [CG" + ult.Cells["Societe"].Text + "].[dbo].[Journal])";
                             cmd.ExecuteNonQuery();
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            erreur = ex.Message;
                         }
                     }
                     if (CbPlanComptable.Checked)
@@ -137,8 +141,9 @@ select Compte,Intitule,NumId,SensNormal,SaisieAutorisee,LigneTva,Editable
 where  Compte not in (select Compte from [CG" + ult.Cells["Societe"].Text + "].[dbo].[PlanComptable])";
                             cmd.ExecuteNonQuery();
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            erreur = ex.Message;
                         }
                     }
                     if (CbRubrique.Checked)
@@ -151,8 +156,9 @@ select Rubrique,Libelle,CompteHt,CompteTva,NatureMarchandise,TypeRubrique from R
 where  Rubrique not in (select Rubrique from [CG" + ult.Cells["Societe"].Text + "].[dbo].[Rubrique])";
                             cmd.ExecuteNonQuery();
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            erreur = ex.Message;
                         }
                     }
                     // These statements run in sequence inside one try block. If one fails, the
@@ -214,13 +220,13 @@ select IdCompteBancaire,Libelle,RIB,CompteBanque,NumCompteBancaire,Banque,Agence
 from CompteBancaire where IdCompteBancaire not in  (select IdCompteBancaire from CG" + ult.Cells["Societe"].Text + ".dbo.CompteBancaire)";
                             cmd.ExecuteNonQuery();
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            erreur = ex.Message;
                         }
                     }
-                    // Unlike the other steps, this insert has no existing-key filter. Running it
-                    // twice, or against a target that already has account types, either duplicates
-                    // rows or fails on a key, and the failure is swallowed.
+                    // Like the other steps, this insert skips account types whose plage is already
+                    // in the target, so a rerun adds only what is missing.
                     if (CbTypeCompte.Checked)
                     {
 
@@ -229,11 +235,13 @@ from CompteBancaire where IdCompteBancaire not in  (select IdCompteBancaire from
                             {
                                 cmd.CommandText = @"INSERT INTO [CG" + ult.Cells["Societe"].Text + @"].[dbo].TypeCompte
 (plage,typecompte,longueur)
-select plage,typecompte,longueur from TypeCompte" ;
+select plage,typecompte,longueur from TypeCompte
+where plage not in (select plage from [CG" + ult.Cells["Societe"].Text + "].[dbo].TypeCompte)";
                                 cmd.ExecuteNonQuery();
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                erreur = ex.Message;
                             }
                     }
                 }
@@ -241,7 +249,10 @@ select plage,typecompte,longueur from TypeCompte" ;
             // Closed once after the loop, so the connection stays open across companies. This is
             // the only place the export button closes it.
             GcConnection.Close();
-            MessageBox.Show("L'export de Données a bien été effectué !", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            if (erreur != null)
+                MessageBox.Show("Erreur lors de l'export de Données : " + erreur, "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else
+                MessageBox.Show("L'export de Données a bien été effectué !", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
 
         private void CmbSocDebut_RowSelected(object sender, Infragistics.Win.UltraWinGrid.RowSelectedEventArgs e)
