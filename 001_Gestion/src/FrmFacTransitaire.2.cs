@@ -75,10 +75,13 @@ namespace Gestion
                         ParentRow.Cells["CompteDebours"].Activate();
                         GridTransit.PerformAction(UltraGridAction.EnterEditModeAndDropdown);
                     }
-                    // The party is linked to the active row's origin even when the check was just
-                    // undone above.
+                    else
+                    {
+                    // The party is linked to the active row's origin only when the check was
+                    // kept.
                     e.Cell.Row.Cells["IdOrigineTransitaire"].Value = GridTransit.ActiveRow.Cells["IdOrigine"].Value;
                     e.Cell.Row.Cells["OrigineTransitaire"].Value = GridTransit.ActiveRow.Cells["Origine"].Value;
+                    }
                 }
                 else
                 {
@@ -90,7 +93,7 @@ namespace Gestion
             }
             e.Cell.Row.Update();
             // Reapplies the filter so the party list reflects the new link.
-            GridTransit_AfterRowActivate(sender, e);
+            if (GridTransit.ActiveRow != null) GridTransit_AfterRowActivate(sender, e);
         }
 
         private void EFacFournisseur_ColumnChanging(object sender, System.Data.DataColumnChangeEventArgs e)
