@@ -72,6 +72,10 @@ namespace Gestion
             {
                 ch = ex.Message;
             }
+            finally
+            {
+                GcConnection.Close();
+            }
         }
 
         private void btnValider_Click(object sender, EventArgs e)
@@ -256,16 +260,20 @@ namespace Gestion
             // A header cannot be deleted once part of its value is allocated, or while any
             // intervenant row refers to it through IdOrigineTransitaire. Deletions in the line
             // band are not checked.
-            if (Convert.ToDecimal(GridTransit.ActiveRow.Cells["ValAffectee"].Value) != 0 || dsFacTransitaire.EFacIntervenant.Select("IdOrigineTransitaire =" + GridTransit.ActiveRow.Cells["IdOrigine"].Text).Length != 0)
+            foreach (UltraGridRow Row in e.Rows)
             {
-                MessageBox.Show("Suppression Impossible", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                e.Cancel = true;
+                if (Row.Band.Index == 0 && (Convert.ToDecimal(Row.Cells["ValAffectee"].Value) != 0 || dsFacTransitaire.EFacIntervenant.Select("IdOrigineTransitaire =" + Row.Cells["IdOrigine"].Text).Length != 0))
+                {
+                    MessageBox.Show("Suppression Impossible", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    e.Cancel = true;
+                    return;
+                }
             }
         }
 
         private void GridTransit_AfterCellUpdate(object sender, CellEventArgs e)
         {
-            if (e.Cell.Column.Key == "DateFacture")
+            if (e.Cell.Column.Key == "DateFacture" && GridTransit.ActiveRow.Cells["DateFacture"].Value != DBNull.Value)
             {
                 DateTime Date = Convert.ToDateTime(GridTransit.ActiveRow.Cells["DateFacture"].Value);
                 // The invoice year is kept in step with the date, because it is part of the
@@ -349,12 +357,12 @@ namespace Gestion
 
         private void GridTransit_BeforeRowUpdate(object sender, CancelableRowEventArgs e)
         {
-            // The invoice number is padded and checked again at commit, in case the row is saved
-            // while that cell is still being edited.
-            if (e.Row.Band.Index == 0 && e.Row.IsAddRow && GridTransit.ActiveCell != null && GridTransit.ActiveCell.Column.Key == "NumFacture")
+            // The invoice number is checked again at commit, from whichever cell the row is saved,
+            // and padded when that cell is still being edited.
+            if (e.Row.Band.Index == 0 && e.Row.IsAddRow && GridTransit.ActiveCell != null)
             {
-                GridTransit.ActiveCell.Value = GridTransit.ActiveCell.Text.PadLeft(12);
-                if (ControleExistance(e.Row))
+                if (GridTransit.ActiveCell.Column.Key == "NumFacture") GridTransit.ActiveCell.Value = GridTransit.ActiveCell.Text.PadLeft(12);
+                if (e.Row.Cells["DateFacture"].Value != DBNull.Value && ControleExistance(e.Row))
                     e.Cancel = true;
             }
 
