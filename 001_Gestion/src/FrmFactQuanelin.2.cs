@@ -125,9 +125,10 @@ namespace Gestion
         private bool ControleExistance(UltraGridRow GrdRow)
         {
             string numFacture = GrdRow.Cells["NumFacture"].Text;
-            // A null date cell converts to DateTime.MinValue, giving year 1, which matches no
+            // A null date cell is taken as DateTime.MinValue, giving year 1, which matches no
             // normal invoice.
-            short AnneeFact = Convert.ToInt16(Convert.ToDateTime(GrdRow.Cells["DateFacture"].Value).Year);
+            object dateValue = GrdRow.Cells["DateFacture"].Value;
+            short AnneeFact = Convert.ToInt16((Convert.IsDBNull(dateValue) ? DateTime.MinValue : Convert.ToDateTime(dateValue)).Year);
             DataRow dr = DsFctQuanelin1.EFacClient.FindByNumFactureExerciceFacture(numFacture, AnneeFact);
             if (dr != null)
             {
