@@ -346,7 +346,7 @@ namespace Gestion
 
         private void ultraGrid2_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
-                if (e.Cell.Column.Key == "DateFacture")
+                if (e.Cell.Column.Key == "DateFacture" && ultraGrid2.ActiveRow.Cells["DateFacture"].Value != DBNull.Value)
                 {
                     DateTime Exercice;
                     // The fiscal year of the invoice is stored apart from the date and always
@@ -415,7 +415,7 @@ namespace Gestion
                 if (e.Cell.Column.Key != "MontantTTC")
                 {
 
-                    if (e.Cell.Row.Cells["MontantTva"].Value == null)
+                    if (e.Cell.Row.Cells["MontantTva"].Value == null || e.Cell.Row.Cells["MontantTva"].Value == DBNull.Value)
                         e.Cell.Row.Cells["MontantTva"].Value = 0;
                     // A nonzero tax amount on a zero-rate line is cleared, so no tax is posted
                     // where the rate says none applies.
