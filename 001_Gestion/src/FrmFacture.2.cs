@@ -219,7 +219,7 @@ namespace Gestion
                 // none of its own fields changed.
                 cel.Value = cel.Value + " ";
             }
-            if (e.Cell.Column.Key == "DateFacture")
+            if (e.Cell.Column.Key == "DateFacture" && ultraGrid1.ActiveRow.Cells["DateFacture"].Value != DBNull.Value)
             {
                 DateTime dateFacture = Convert.ToDateTime(ultraGrid1.ActiveRow.Cells["DateFacture"].Value);
                 // ExerciceFacture follows the invoice date's year, for example 2023 for any date
@@ -231,12 +231,12 @@ namespace Gestion
         private void ultraGrid1_BeforeRowUpdate(object sender, CancelableRowEventArgs e)
         {
 
-            if (e.Row.Band.Index == 0 && e.Row.IsAddRow &&  ultraGrid1.ActiveCell != null && ultraGrid1.ActiveCell.Column.Key == "NumFacture")
+            if (e.Row.Band.Index == 0 && e.Row.IsAddRow &&  ultraGrid1.ActiveCell != null)
             {
                 // The padding must match the one applied on cell exit, or ControleExistance2 would
                 // look up an unpadded key and miss an existing invoice.
-                ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.PadLeft(12);
-                if (ControleExistance2(e.Row))
+                if (ultraGrid1.ActiveCell.Column.Key == "NumFacture") ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.PadLeft(12);
+                if (e.Row.Cells["DateFacture"].Value != DBNull.Value && ControleExistance2(e.Row))
                     e.Cancel = true;
             }
             // This runs before the fee checks, so the label may already be set even if the update
