@@ -97,7 +97,7 @@ namespace Gestion
             row["GenerationTva"] = true;
             string date = Convert.ToDateTime(row["DateFacture"]).ToShortDateString();
             string Compte = row["Compte"].ToString();
-            foreach (DsFacture.MvtFacClientRow fl in row.GetChildRows(""))
+            foreach (DsFacture.MvtFacClientRow fl in row.GetChildRows("EFacClient_MvtFacClient"))
             {
                 DsFacture.DetAffectFactRow dtr = NvlDet(fl);
                 dtr.ValAffecteeTva = Convert.ToDecimal( fl["MontantTva"]);
