@@ -192,6 +192,10 @@ namespace Gestion
                 ex = ex2;
                 sr = ex.Message;
             }
+            finally
+            {
+                GcConnection.Close();
+            }
 
 
             //  placement du fampere pour afficher les criteres
