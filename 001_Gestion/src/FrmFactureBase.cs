@@ -296,7 +296,8 @@ namespace Gestion
         private void ultraGrid2_BeforeRowUpdate(object sender, CancelableRowEventArgs e)
         {
             // The padding and duplicate check are repeated here because the row can be committed
-            // while NumFacture is still the active cell, before BeforeCellDeactivate has run.
+            // while NumFacture is still the active cell, before BeforeCellDeactivate has run, or
+            // from another cell; the number is padded only from its own cell.
             if ((e.Row.Band.Index == 0) && ((e.Row.IsAddRow)) &&
                 ((((UltraGrid)ultraGrid2).ActiveCell != null)))
             {
@@ -304,9 +305,8 @@ namespace Gestion
                 {
                     ((UltraGrid)ultraGrid2).ActiveCell.Value =
                         ((UltraGrid)ultraGrid2).ActiveCell.Text.PadLeft(12);
-
-                    if (ControleExistance(e.Row)) e.Cancel = true;
                 }
+                if (e.Row.Cells["DateFacture"].Value != DBNull.Value && ControleExistance(e.Row)) e.Cancel = true;
 
             }
 

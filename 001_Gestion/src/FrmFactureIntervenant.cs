@@ -70,6 +70,10 @@ namespace Gestion
             {
                 string ss = v.Message;
             }
+            finally
+            {
+                GcConnection.Close();
+            }
         }
 
         #endregion
@@ -138,12 +142,6 @@ namespace Gestion
                         e.Cancel = true;
                         ultraGrid2.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
                         return;
-                    }
-                    // The duplicate check needs the invoice year, so it runs only once a date is
-                    // present.
-                    if (ultraGrid2.ActiveRow.Cells["DateFacture"].Value != DBNull.Value)
-                    {
-                        if (ControleExistance(ultraGrid2.ActiveRow)) e.Cancel = true;
                     }
                 }
 
@@ -297,7 +295,7 @@ namespace Gestion
 
         private void ultraGrid2_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
-            if (e.Cell.Column.Key == "DateFacture")
+            if (e.Cell.Column.Key == "DateFacture" && ultraGrid2.ActiveRow.Cells["DateFacture"].Value != DBNull.Value)
             {
                 DateTime Dt = Convert.ToDateTime(  ultraGrid2.ActiveRow.Cells["DateFacture"].Value)  ;
                 // ExerciceFacture is the calendar year of the invoice date and is part of the
@@ -343,9 +341,9 @@ namespace Gestion
                 if (ultraGrid2.ActiveCell.Column.Key == "NumFacture")
                 {
                     ultraGrid2.ActiveCell.Value = ultraGrid2.ActiveCell.Text.PadLeft(12);
-                    if (ControleExistance(e.Row))
-                        e.Cancel = true;
                 }
+                if (e.Row.Cells["DateFacture"].Value != DBNull.Value && ControleExistance(e.Row))
+                    e.Cancel = true;
             }
             // When LibOpr is empty it is built as "FN", the invoice number and the account title.
             // If the account is not found the lookup throws and LibOpr stays empty.
