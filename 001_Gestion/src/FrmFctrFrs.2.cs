@@ -182,6 +182,7 @@ namespace Gestion
         {
             if (e.Cell.Column.Key == "DateFacture")
             {
+                if (ultraGrid1.ActiveRow.Cells["DateFacture"].Value == DBNull.Value) return;
                 System.DateTime date = Convert.ToDateTime(ultraGrid1.ActiveRow.Cells["DateFacture"].Value);
                 ultraGrid1.ActiveRow.Cells["ExerciceFacture"].Value = date.Year;
             }
@@ -231,7 +232,7 @@ namespace Gestion
             if ((e.Cell.Band.Index == 1) && ((e.Cell.Column.Key == "TauxTva" || e.Cell.Column.Key == "MontantTva")) && (ultraGrid1.ActiveCell.Column.Key != "MontantTTC"))
             {
                 // en cas denregistrement du taux de la Tva
-                if (e.Cell.Row.Cells["MontantTva"].Value == null) e.Cell.Row.Cells["MontantTva"].Value = 0;
+                if (e.Cell.Row.Cells["MontantTva"].Value == null || e.Cell.Row.Cells["MontantTva"].Value == DBNull.Value) e.Cell.Row.Cells["MontantTva"].Value = 0;
                 // MONTANT TVA NULLE
                 if (Convert.ToDecimal(e.Cell.Row.Cells["TauxTva"].Value) == 0 && Convert.ToDecimal(e.Cell.Row.Cells["MontantTva"].Value) != 0)
                 {
@@ -264,11 +265,11 @@ namespace Gestion
         /// </summary>
         private void ultraGrid1_BeforeRowUpdate(object sender, CancelableRowEventArgs e)
         {
-           if ((e.Row.Band.Index == 0) && e.Row.IsAddRow && (ultraGrid1.ActiveCell != null) && (ultraGrid1.ActiveCell.Column.Key == "NumFacture"))
+           if ((e.Row.Band.Index == 0) && e.Row.IsAddRow && (ultraGrid1.ActiveCell != null))
             {
 
-                ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.PadLeft(12);
-                if (ControleExistance(e.Row)) e.Cancel = true;
+                if (ultraGrid1.ActiveCell.Column.Key == "NumFacture") ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.PadLeft(12);
+                if ((e.Row.Cells["DateFacture"].Value != System.DBNull.Value) && ControleExistance(e.Row)) e.Cancel = true;
             }
             if (e.Row.Band.Index == 0)
             {
