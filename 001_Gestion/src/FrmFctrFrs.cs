@@ -102,7 +102,8 @@ namespace Gestion
             planTimbreTableAdapter.Fill(DsFctrFrs1.PlanTimbre,"61671");
             // The second Fill below loads another account prefix into the same table. Without
             // ClearBeforeFill both sets stay in the list; with it only the second remains. The F5
-            // reload runs only the first Fill.
+            // reload runs both Fills.
+            planTxRegionTableAdapter.ClearBeforeFill = false;
             planTxRegionTableAdapter.Fill(DsFctrFrs1.PlanTxRegion, "61615");
             planTxRegionTableAdapter.Fill(DsFctrFrs1.PlanTxRegion, "34554");
             planDeboursTableAdapter.Fill(DsFctrFrs1.PlanDebours, "4488");
@@ -122,8 +123,7 @@ namespace Gestion
                 // "Prorata" value list, so every load adds one more item.
                 SqlCommand cd = new SqlCommand("select isnull(Prorata , 100) from Exercice where Exercice = @Exercice", GcConnection);
                 cd.Parameters.AddWithValue("@Exercice", DllBase.ClasseStatic.Exercice);
-                // The connection is opened by hand here. If the query fails, the catch below skips
-                // the Close, and the next Open on this connection may then fail too.
+                // The connection is opened by hand here and closed in the finally below.
                 GcConnection.Open();
                 object ob = cd.ExecuteScalar();
                 this.ultraGrid1.DisplayLayout.ValueLists["Prorata"].ValueListItems.Add(ob);
@@ -133,6 +133,10 @@ namespace Gestion
             }
             catch (Exception oi)
             { string oo = oi.Message;
+            }
+            finally
+            {
+                GcConnection.Close();
             }
             txtDateDb.Value = DllBase.ClasseStatic.DateDebutExercice;
             txtDateFin.Value = DllBase.ClasseStatic.DateFinExercice;
@@ -271,6 +275,7 @@ namespace Gestion
                 planComptablecomptehtTableAdapter.Fill(DsFctrFrs1.PlanComptablecompteht);
                 planTimbreTableAdapter.Fill(DsFctrFrs1.PlanTimbre, "61671");
                 planTxRegionTableAdapter.Fill(DsFctrFrs1.PlanTxRegion, "61615");
+                planTxRegionTableAdapter.Fill(DsFctrFrs1.PlanTxRegion, "34554");
                 planDeboursTableAdapter.Fill(DsFctrFrs1.PlanDebours, "4488");
                 if (DllBase.ClasseStatic.ModeleNormalSimplifie == 1) planEscompteTableAdapter.Fill(DsFctrFrs1.PlanEscompte, "7386");
                 else planEscompteTableAdapter.Fill(DsFctrFrs1.PlanEscompte, "7307");
