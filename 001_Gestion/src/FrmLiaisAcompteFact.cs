@@ -198,6 +198,8 @@ namespace Gestion
                 // All adapters share GcConnection (set in Load), so this one Open keeps the
                 // deletes and the adapter updates on the same open connection until Close.
                 GcConnection.Open();
+                try
+                {
                 SoldeEncaissement = Convert.ToDecimal(GridEncais.ActiveRow.Cells["Solde"].Value);
                 MontantTotalAffecte = Convert.ToDecimal(GridFacture.Rows.SummaryValues["afectation"].Value);
                 // The table is emptied first so that the only rows inserted are the ones built
@@ -243,7 +245,9 @@ namespace Gestion
                   catch (Exception ex)
                   {
                       MessageBox.Show(ex.Message);
-
+                      dsLiaisAccompteFact.MvtFactAvrReglEnc.Clear();
+                      GcConnection.Close();
+                      return;
                   }
                  
 
@@ -253,7 +257,11 @@ namespace Gestion
                 // The receipts are reloaded so that Solde and ValAffecteeAcompte show the values
                 // just written.
                 encaisReglTableAdapter.FillBy(dsLiaisAccompteFact.EncaisRegl, CpteComboDeb.Value.ToString(), CpteComboFin.Value.ToString());
-                GcConnection.Close();
+                }
+                finally
+                {
+                    GcConnection.Close();
+                }
                 dsLiaisAccompteFact.FactureAffectable.Clear();
             }
 
@@ -277,7 +285,7 @@ namespace Gestion
             try
             {
                 decimal oldval, newval;
-                oldval = Convert.ToDecimal(e.Cell.Value);
+                oldval = e.Cell.Value == DBNull.Value ? 0 : Convert.ToDecimal(e.Cell.Value);
                 newval = Convert.ToDecimal(e.NewValue);
 
                 //--Totaliser les valeurs affectées pour vérification avec Montant de l'encaissement
@@ -349,6 +357,7 @@ namespace Gestion
             // add row.
             GridEncais.DisplayLayout.Bands[0].Columns["Montant"].CellActivation = Activation.NoEdit; 
             GridEncais.DisplayLayout.Bands[0].Columns["CompteClient"].CellActivation  = Activation.NoEdit; 
+            GridEncais.DisplayLayout.Bands[0].Columns["ValAcompte"].CellActivation = Activation.NoEdit;
             if (GridEncais.ActiveRow.IsAddRow)
             {
                 GridEncais.DisplayLayout.Bands[0].Columns["Montant"].CellActivation = Activation.AllowEdit;
