@@ -527,6 +527,7 @@ namespace Gestion
             }
 
             public decimal ValAffecteeAvoir { get { return (decimal)Valeur(this, this.tableFactureAffectable.ValAffecteeAvoirColumn); } set { this[this.tableFactureAffectable.ValAffecteeAvoirColumn] = value; } }
+            public bool IsValAffecteeAvoirNull() { return this.IsNull(this.tableFactureAffectable.ValAffecteeAvoirColumn); }
             public int idorigine { get { return (int)Valeur(this, this.tableFactureAffectable.idorigineColumn); } set { this[this.tableFactureAffectable.idorigineColumn] = value; } }
             public short origine { get { return (short)Valeur(this, this.tableFactureAffectable.origineColumn); } set { this[this.tableFactureAffectable.origineColumn] = value; } }
             public decimal Solde { get { return (decimal)Valeur(this, this.tableFactureAffectable.SoldeColumn); } set { this[this.tableFactureAffectable.SoldeColumn] = value; } }

@@ -163,8 +163,8 @@ namespace Gestion
                     MontantTotalAffecte = MontantTotalAffecte + MontNouveau - MontAncien;
                     if (MontantTotalAffecte > MontantEncaisse)
                     {
-                        MessageBox.Show("Total Affecté factures Dépasse Montant Avoir ", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         MontantTotalAffecte = MontantTotalAffecte - MontNouveau + MontAncien;
+                        MessageBox.Show("Total Affecté factures Dépasse Montant Avoir ", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         e.Cancel = true;
                         this.ultraGrid2.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                     }

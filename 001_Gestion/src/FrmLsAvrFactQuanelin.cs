@@ -39,13 +39,15 @@ namespace Gestion
             Validate();
             eAvrClientBindingSource.EndEdit();
             GcConnection.Open();
+            try
+            {
             var _cmd = GcConnection.CreateCommand();
             // Emptied so that only the rows built below are sent by Update.
             dsLsAvoirFactQuanelin1.MvtFactAvrReglEnc.Clear();
             foreach (DsLsAvoirFactQuanelin.FactureAffectableRow _fctAff in dsLsAvoirFactQuanelin1.FactureAffectable)
             {
                 // Only invoices with a non-zero amount become allocation rows.
-                if (_fctAff.ValAffecteeAvoir != 0)
+                if (!_fctAff.IsValAffecteeAvoirNull() && _fctAff.ValAffecteeAvoir != 0)
                 {
                     var _mvt = dsLsAvoirFactQuanelin1.MvtFactAvrReglEnc.NewMvtFactAvrReglEncRow();
                     _mvt.IdOrigineAvrReglEnc = Convert.ToInt32(ultraGrid1.ActiveRow.Cells["IdOrigine"].Value);
@@ -72,12 +74,17 @@ namespace Gestion
             catch (Exception excep)
             {
                 MessageBox.Show(excep.Message);
+                return;
             }
             mvtFactAvrReglEncTableAdapter.Update(dsLsAvoirFactQuanelin1.MvtFactAvrReglEnc);
             dsLsAvoirFactQuanelin1.MvtFactAvrReglEnc.Clear();
             // Reloaded so ValAffectee and the Solde formula show the saved allocations.
             eAvrClientTableAdapter.Fill(dsLsAvoirFactQuanelin1.EAvrClient, 34210);
-            GcConnection.Close();
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
             dsLsAvoirFactQuanelin1.FactureAffectable.Clear();
         }
 
@@ -124,8 +131,8 @@ namespace Gestion
                     MontantTotalAffecte = MontantTotalAffecte + _newVal - _ojldVal;
                     if (MontantTotalAffecte > MontantEncaisse)
                     {
-                        MessageBox.Show("Total Affecté factures Dépasse Montant Avoir ", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         MontantTotalAffecte = MontantTotalAffecte - _newVal + _ojldVal;
+                        MessageBox.Show("Total Affecté factures Dépasse Montant Avoir ", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         e.Cancel = true;
                         GridFacture.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
                     }

@@ -82,6 +82,36 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void LiaisonAvoirsFacturesClientsEtFournisseurs_UnMontantRefuseNeFaitPasPasserLeSuivant()
+        {
+            Session.Demo();
+            Vider("T-LR5");
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values ('T-LR5', @p0, '3421000001', 10, 2026, 1000, 1000, 0, 0)", new DateTime(2026, 3, 1));
+                Session.Sql("insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values ('T-LR5', @p0, '3421000001', 30, 2026, 100, 100, 0)", new DateTime(2026, 4, 1));
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-LR5', @p0, '4411000001', 20, 2026, 500, 500, 0, 0, 0)", new DateTime(2026, 3, 1));
+                Session.Sql("insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTt, ValAffectee) values ('T-LR5', @p0, '4411000001', 40, 2026, 100, 100, 0)", new DateTime(2026, 4, 1));
+                using (var boites = new Dialogues())
+                {
+                    foreach (var c in new[] { new { Ecran = (Form)new FrmLsAvrFactQuanelin(), Factures = "GridFacture" }, new { Ecran = (Form)new FrmLsAvrFactFrs(), Factures = "ultraGrid2" } })
+                        using (c.Ecran)
+                        {
+                            c.Ecran.Show();
+                            var avoirs = Session.Champ<GridBase>(c.Ecran, "ultraGrid1");
+                            avoirs.ActiveRow = Ligne(avoirs, "NumAvoir", "T-LR5");
+                            var facture = Ligne(Session.Champ<GridBase>(c.Ecran, c.Factures), "NumFacture", "T-LR5");
+                            // a credit note of 100: 200 is refused, and 150 after it too
+                            facture.Cells["ValAffecteeAvoir"].Value = 200m;
+                            facture.Cells["ValAffecteeAvoir"].Value = 150m;
+                        }
+                    Assert.Equal(4, boites.Textes.Count(t => t == "Total Affecté factures Dépasse Montant Avoir "));
+                }
+            }
+            finally { Vider("T-LR5"); }
+        }
+
+        [Fact]
         public void LiaisonAvoirsFacturesFournisseurs_LeClicSurValeurAvoirMontreLeResteProposeEtLEnregistre()
         {
             Session.Demo();
