@@ -141,6 +141,7 @@ namespace Gestion
                       MontantTotalAffecte = MontantTotalAffecte + j - i;
                       if (MontantTotalAffecte > MontantEncaisse)
                       {
+                          MontantTotalAffecte = MontantTotalAffecte - j + i;
                           MessageBox.Show("Total Affecté factures Dépasse Montant Encaissé", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error); 
                           e.Cancel = true; GridFacture.PerformAction(UltraGridAction.ExitEditMode);
                       }
@@ -173,6 +174,8 @@ namespace Gestion
                 // The connection is opened by hand so that the raw commands and the adapter
                 // updates share it. It must be closed again at the end of this branch.
                 GcConnection.Open();  
+                try
+                {
                 decimal MontantEncaisse = Convert.ToDecimal(GridEncaissement.ActiveRow.Cells["Montant"].Value);
               
                 // The running total is reloaded from the grid footer here because the field kept
@@ -214,12 +217,16 @@ namespace Gestion
                                       + " and origine = @Origine";
                     cmd1.ExecuteNonQuery();
                 }
-                  catch(Exception exp){MessageBox.Show(exp.Message);}
+                  catch(Exception exp){MessageBox.Show(exp.Message); return;}
                 encaisReglTableAdapter.Update(dsReglFrs1.EncaisRegl);
                  mvtFactAvrReglEncTableAdapter.Update(dsReglFrs1.MvtFactAvrReglEnc);
                 dsReglFrs1.MvtFactAvrReglEnc.Clear(); 
                 encaisReglTableAdapter.FillBy(dsReglFrs1.EncaisRegl, Convert.ToInt16(CmbMode.Value));
-                GcConnection.Close();
+                }
+                finally
+                {
+                    GcConnection.Close();
+                }
                 dsReglFrs1.FactureAffectable.Clear(); 
             }
              
@@ -290,7 +297,7 @@ namespace Gestion
                 MessageBox.Show("Date d'écheance ne peut être vide", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Information); 
                     e.Cancel = true; GridEncaissement.PerformAction(UltraGridAction.ExitEditMode);
             }
-             else if (e.Row.Cells["DateEncaisRegl"].Text == "" || Convert.ToDateTime(e.Row.Cells["DateEcheance"].Text) < Convert.ToDateTime(e.Row.Cells["DateEncaisRegl"].Text))
+             else if (e.Row.Cells["DateEncaisRegl"].Text == "" || (e.Row.Cells["DateEcheance"].Text != "" && Convert.ToDateTime(e.Row.Cells["DateEcheance"].Text) < Convert.ToDateTime(e.Row.Cells["DateEncaisRegl"].Text)))
             {
                 MessageBox.Show("Date d'écheance ne peut être supérieure à la date de l'encaissement", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Information); 
                     e.Cancel = true; GridEncaissement.PerformAction(UltraGridAction.ExitEditMode);
