@@ -157,6 +157,7 @@ namespace Gestion
 
                     if (MontantTotalAffecte > MontantEncaisse) 
                     {
+                        MontantTotalAffecte -= newvalue - oldval;
                         MessageBox.Show("Total Affecté factures Dépasse Montant Encaissé", "Erreur"  ,MessageBoxButtons.OK,MessageBoxIcon.Error);
                         e.Cancel = true;
                         GridFacture.PerformAction(UltraGridAction.ExitEditMode);
@@ -199,6 +200,8 @@ namespace Gestion
 
 
                 GcConnection.Open();
+                try
+                {
 
                 Decimal trst = Convert.ToDecimal(GridEncaissement.ActiveRow.Cells["Montant"].Value);
 
@@ -251,6 +254,9 @@ namespace Gestion
                 catch (Exception ex)
                 {
                     MessageBox.Show (ex.Message);
+                    dsReglFrs1.MvtFactAvrReglEnc.Clear();
+                    GcConnection.Close();
+                    return;
                 }
                 
                 encaisReglTableAdapter.Update(dsReglFrs1.EncaisRegl);
@@ -259,7 +265,11 @@ namespace Gestion
                 mvtFactAvrReglEncTableAdapter.Update(dsReglFrs1.MvtFactAvrReglEnc);
                 dsReglFrs1.MvtFactAvrReglEnc.Clear();
                 encaisReglTableAdapter.FillBy(dsReglFrs1.EncaisRegl, Convert.ToInt16(this.CmbMode.Value));
-                GcConnection.Close();
+                }
+                finally
+                {
+                    GcConnection.Close();
+                }
                 dsReglFrs1.FactureAffectable.Clear();
             }
         }
