@@ -128,7 +128,7 @@ namespace Gestion
                 decimal Ht = 0;
                 decimal MontantTtc = 0;
                 decimal TauxTva = 0;
-                TauxTva = Convert.ToDecimal(e.Cell.Row.Cells["TauxTva"].Value);
+                TauxTva = e.Cell.Row.Cells["TauxTva"].Value is DBNull ? 0 : Convert.ToDecimal(e.Cell.Row.Cells["TauxTva"].Value);
                  MontantTtc = Convert.ToDecimal(e.Cell.Row.Cells["MontantTtc"].Value);
                  // Splits a tax-inclusive amount into net and VAT. Example: 120 at a rate of 20
                  // gives 120 / 1.20 = 100 net and 20 VAT. A missing rate converts to 0, so the
@@ -225,7 +225,7 @@ namespace Gestion
                     // before subtracting the new one. Example: balance 100, old amount 30, new 50
                     // gives 100 + 30 - 50 = 80; a new value of 140 gives -10 and the edit is
                     // refused.
-                    Solde=Solde+Convert.ToDecimal(e.Cell.Value)-Convert.ToDecimal(e.NewValue);
+                    Solde=Solde+(e.Cell.Value is DBNull ? 0 : Convert.ToDecimal(e.Cell.Value))-(e.NewValue is DBNull ? 0 : Convert.ToDecimal(e.NewValue));
                     if (Solde < 0)
                     {
                         MessageBox.Show("Accomptes Supérieurs au Montant.", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Error);
