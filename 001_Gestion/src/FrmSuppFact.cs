@@ -68,11 +68,16 @@ namespace Gestion
             if (dr == DialogResult.Cancel) e.Cancel = true;
             else if (dr == DialogResult.OK)
             {
-                // Every statement below runs on one SqlCommand with no transaction. If one delete
-                // fails, the earlier deletes for that invoice and all earlier invoices stay done,
-                // and the connection is left open.
+                // Every statement below runs on one SqlCommand inside one transaction. If one
+                // delete fails, the deletes for all invoices are rolled back, and the connection
+                // is closed.
                 SqlCommand cmd = new SqlCommand("", GcConnection);
+                SqlTransaction tr = null;
+                try
+                {
                 GcConnection.Open();
+                tr = GcConnection.BeginTransaction();
+                cmd.Transaction = tr;
                 int i = 0;
                 foreach (UltraGridRow row in e.Rows)
                 {
@@ -105,7 +110,18 @@ namespace Gestion
                     cmd.ExecuteNonQuery();
                     ++i;
                 }
-                GcConnection.Close();
+                tr.Commit();
+                }
+                catch
+                {
+                    if (tr != null) tr.Rollback();
+                    throw;
+                }
+                finally
+                {
+                    cmd.Dispose();
+                    GcConnection.Close();
+                }
             }
             // This suppresses the grid's own confirmation prompt, since the message box above
             // already asked. On OK the grid then removes the rows from its bound table.
