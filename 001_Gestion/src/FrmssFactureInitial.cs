@@ -40,10 +40,10 @@ namespace Gestion {
         }
 
         private void ultraGrid1_BeforeCellActivate(object sender, Infragistics.Win.UltraWinGrid.CancelableCellEventArgs e) {
-            // The setting is column-wide, so it is reset before each activation to match the row
+            // The setting is per cell, so it is set before each activation to match the row
             // being entered.
-            if (System.Convert.ToBoolean(e.Cell.Row.Cells["Integration"].Value) == false) ultraGrid1.DisplayLayout.Bands[0].Columns["FactureInitiale"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
-            else ultraGrid1.DisplayLayout.Bands[0].Columns["FactureInitiale"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
+            if (System.Convert.ToBoolean(e.Cell.Row.Cells["Integration"].Value) == false) e.Cell.Row.Cells["FactureInitiale"].Activation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
+            else e.Cell.Row.Cells["FactureInitiale"].Activation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
         }
     }
 }
