@@ -72,6 +72,8 @@ namespace Gestion
         {
             // CellActivation is set on the whole column, not the cell, so it is recomputed each
             // time a cell is activated from that row's Integration value.
+            if (e.Cell.Band.Index != 0)
+                return;
             if (!Convert.ToBoolean(e.Cell.Row.Cells["Integration"].Value))
                 ultraGrid1.DisplayLayout.Bands[0].Columns["FactureInitiale"].CellActivation = Activation.AllowEdit;
             else
