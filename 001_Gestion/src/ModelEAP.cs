@@ -65,6 +65,8 @@ namespace Gestion
 
                 Encaisse = 0;
                 GcConnection.Open();
+                try
+                {
                 Encaisse = Convert.ToDecimal(this.GridEncaissement.ActiveRow.Cells["Montant"].Value);
                 Affecte = Convert.ToDecimal(this.GridFacture.Rows.SummaryValues["afectaion"].Value);
                 // The allocation table is emptied so that the later Update inserts only the rows
@@ -87,7 +89,8 @@ namespace Gestion
                     newRow.GenerationTva = Convert.ToBoolean(l.GenerationTva);
                     this.dsModeleEAP.MvtFactAvrReglEnc.AddMvtFactAvrReglEncRow(newRow);
                 }
-                SqlCommand Update = GcConnection.CreateCommand();
+                using (SqlCommand Update = GcConnection.CreateCommand())
+                {
                 try
                 {
                     Update.Parameters.AddWithValue("@IdOrigine", this.GridEncaissement.ActiveRow.Cells["IdEncaisReglNC"].Value);
@@ -103,6 +106,8 @@ namespace Gestion
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return;
+                }
                 }
                 // The Update calls run after the delete, so the rebuilt rows are the only ones
                 // left for this payment.
@@ -110,7 +115,11 @@ namespace Gestion
                 this.mvtFactAvrReglEncTableAdapter.Update(this.dsModeleEAP.MvtFactAvrReglEnc);
                 this.dsModeleEAP.MvtFactAvrReglEnc.Clear();
                 this.encaisReglTableAdapter.FillBy(this.dsModeleEAP.EncaisRegl, 30);
-                GcConnection.Close();
+                }
+                finally
+                {
+                    GcConnection.Close();
+                }
                 this.dsModeleEAP.FactureAffectable.Clear();
             }
         }
@@ -307,6 +316,7 @@ namespace Gestion
                         MontantTotalAffecte = MontantTotalAffecte + Novuveau - Ancien;
                         if (MontantTotalAffecte > MontantEncaisse)
                         {
+                            MontantTotalAffecte = MontantTotalAffecte - Novuveau + Ancien;
                             MessageBox.Show("Total Affecté factures Dépasse Montant Encaissé", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             e.Cancel = true;
                             this.GridFacture.PerformAction(UltraGridAction.UndoRow);
