@@ -66,6 +66,8 @@ namespace Gestion
             {
                 decimal MontantReglt = 0;
                 GcConnection.Open();
+                try
+                {
                 decimal montantEncaissement;
                 montantEncaissement = Convert.ToDecimal(GridEncaissement.ActiveRow.Cells["Montant"].Value);
                 MontantReglt = Convert.ToDecimal(GridFacture.Rows.SummaryValues["afectaion"].Value);
@@ -101,16 +103,21 @@ namespace Gestion
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return;
                 }
                
-                    // The adapter updates run outside the try block, so they run even if the
-                    // delete or reset above failed and its message was shown.
+                    // The adapter updates run after the try block, and only when the delete and
+                    // reset above succeeded.
                     encaisReglTableAdapter.Update(this.dsModeleEAP.EncaisRegl);
                     this.mvtFactAvrReglEncTableAdapter.Update(this.dsModeleEAP.MvtFactAvrReglEnc);
                     this.dsModeleEAP.MvtFactAvrReglEnc.Clear();
 
                     encaisReglTableAdapter.FillBy(this.dsModeleEAP.EncaisRegl, 30);
+                }
+                finally
+                {
                 GcConnection.Close();
+                }
                 this.dsModeleEAP.FactureAffectable.Clear();                
                
             }
@@ -283,6 +290,7 @@ namespace Gestion
                     MontantTotalAffecte = MontantTotalAffecte + MontantApresMAJ - MontantAvantMAJ;
                     if (MontantTotalAffecte > MontantEncaisse)
                     {
+                        MontantTotalAffecte = MontantTotalAffecte - MontantApresMAJ + MontantAvantMAJ;
                         MessageBox.Show("Total Affecté factures Dépasse Montant Encaissé", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         e.Cancel = true;
                         GridFacture.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.CancelCurrentEdit);
