@@ -264,8 +264,8 @@ namespace Gestion
             }
             // The entry is rejected only when both amounts are zero. For example, HT 0 with TVA 18
             // passes.
-            if (Convert.ToDecimal(GridTransit.Rows[0].Cells["MontantHt"].Value) == 0 &
-                Convert.ToDecimal(GridTransit.Rows[0].Cells["MontantTva"].Value) == 0)
+            if (Montant(GridTransit.Rows[0].Cells["MontantHt"].Value) == 0 &
+                Montant(GridTransit.Rows[0].Cells["MontantTva"].Value) == 0)
             {
                 MessageBox.Show("Montant ht ou tva obligatoire", this.Owner.Text + "(" + Dossier + ")", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -273,13 +273,13 @@ namespace Gestion
 
             // An HT account is required only for a positive HT amount. A TVA account is required
             // for any non-zero TVA, including negative values such as credit notes.
-            if (Convert.ToDecimal(this.GridTransit.Rows[0].Cells["MontantHt"].Value) > 0)
+            if (Montant(this.GridTransit.Rows[0].Cells["MontantHt"].Value) > 0)
             {
                 if (CmbCompteHt_Valeur(CmbCompteHt) == false)
                     return;
             }
 
-            if (Convert.ToDecimal(this.GridTransit.Rows[0].Cells["MontantTva"].Value) != 0)
+            if (Montant(this.GridTransit.Rows[0].Cells["MontantTva"].Value) != 0)
             {
                 if (CmbCompteTva_Valeur(CmbCompteTva) == false)
                     return;
@@ -288,6 +288,11 @@ namespace Gestion
             // Locks the grid after a successful validation, until ModifiableOui_Non enables it
             // again.
             GridTransit.Enabled = false;
+        }
+
+        private static decimal Montant(object valeur)
+        {
+            return valeur == DBNull.Value ? 0m : Convert.ToDecimal(valeur);
         }
 
         #region combo
@@ -365,13 +370,19 @@ namespace Gestion
         }
 
         /// <summary>
-        /// Callback run from SaisieDossier. It reselects the file row at the stored ComboRowIndex,
+        /// Callback run from SaisieDossier. It reselects the file row whose number matches DossierName,
         /// updates the header from DossierName, then hides this form rather than closing it.
         /// </summary>
         private void ComboCmbLigneFacTransit_Click(string DossierName)
         {
-            if (this.CmbDossiersTransit.Rows.Count > 0)
-                this.CmbDossiersTransit.SelectedRow = this.CmbDossiersTransit.Rows[ComboRowIndex];
+            for (int i = 0; i < this.CmbDossiersTransit.Rows.Count; i++)
+            {
+                if (this.CmbDossiersTransit.Rows[i].Cells["NumDossier"].Text == DossierName)
+                {
+                    this.CmbDossiersTransit.SelectedRow = this.CmbDossiersTransit.Rows[i];
+                    break;
+                }
+            }
             
             Dossier = DossierName;
             lblNumDossier.Visible = true;
