@@ -91,12 +91,18 @@ namespace AutreEdition
         {
             // The source year's rows are loaded into memory first, so the rows read here are the
             // ones inserted below, whatever the delete does to the current year.
+            if (Convert.ToString(CmbReprendre.Value) == "")
+                return;
             reprendreEtatTableAdapter.Fill(dsEtathonoraire.ReprendreEtat, Convert.ToInt32(CmbReprendre.Value));
             SqlCommand cmd = GcConnection.CreateCommand();
             GcConnection.Open();
+            SqlTransaction tr = GcConnection.BeginTransaction();
+            cmd.Transaction = tr;
+            try
+            {
             // Existing rows of the current year are deleted before any copy is inserted, and every
-            // statement runs on its own with no transaction. If an insert fails, the year is left
-            // with only the rows inserted so far.
+            // statement runs in one transaction. If an insert fails, the delete is rolled back as
+            // well and the year keeps its rows.
             cmd.CommandText = "delete etathonoraire where exercice=@Exercice";
             cmd.Parameters.AddWithValue("@Exercice", ClasseStatic.Exercice);
             cmd.ExecuteNonQuery();
@@ -125,7 +131,17 @@ namespace AutreEdition
                 cmd.Parameters.AddWithValue("@Exercice", ClasseStatic.Exercice);
                 cmd.ExecuteNonQuery();
             }
-            GcConnection.Close();
+            tr.Commit();
+            }
+            catch
+            {
+                tr.Rollback();
+                throw;
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
             // Reloads the grid from the database so that it shows the copied rows instead of the
             // deleted ones.
             etatHonoraireTableAdapter.FillBy(dsEtathonoraire.EtatHonoraire, ClasseStatic.Exercice);

@@ -333,5 +333,27 @@ namespace Cg.Tests.AutreEdition
                 Demo.Sql("CgTest", "delete from EtatHonoraire where Exercice in (2030, 2031)");
             }
         }
+
+        /// <summary>Reprendre clicked with no exercise chosen copies nothing and keeps the current exercise's rows.</summary>
+        [Fact]
+        public void EtatHonoraire_ReprendreSansExerciceChoisiGardeLesLignesDeLExercice()
+        {
+            Demo.Sql("CgTest", "delete from EtatHonoraire where Exercice = 2031");
+            Demo.Sql("CgTest", "insert into EtatHonoraire (Beneficiaire, Nom, NbrActe, Honoraire, Comissions, Rabais, MontantRetenue, Exercice) values ('TSTB2', 'Cabinet', 1, 800, 0, 0, 80, 2031)");
+            try
+            {
+                using (var ecran = new FrmEtatHonoraire())
+                {
+                    ecran.Show();
+                    Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "CmbReprendre").Value = null;
+                    Demo.Champ<Button>(ecran, "BtnReprendre").PerformClick();
+                }
+                Assert.Equal(800m, Convert.ToDecimal(Demo.Sql("CgTest", "select Honoraire from EtatHonoraire where Exercice = 2031 and Beneficiaire = 'TSTB2'")));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from EtatHonoraire where Exercice = 2031");
+            }
+        }
     }
 }
