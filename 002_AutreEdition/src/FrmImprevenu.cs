@@ -144,6 +144,14 @@ namespace AutreEdition
 
 
 
+            // Any other cell takes the three amounts from the active row itself, with a null counted as 0.
+            if (ultraGrid1.ActiveCell.Column.Key != "ChiffreAffaire" && ultraGrid1.ActiveCell.Column.Key != "ProduitFinanciere" && ultraGrid1.ActiveCell.Column.Key != "Subvention")
+            {
+                chiffreAffaire = ultraGrid1.ActiveRow.Cells["ChiffreAffaire"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["ChiffreAffaire"].Value);
+                produitsFinanviers = ultraGrid1.ActiveRow.Cells["ProduitFinanciere"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["ProduitFinanciere"].Value);
+                subvension = ultraGrid1.ActiveRow.Cells["Subvention"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Subvention"].Value);
+            }
+
             // Rounds the base up to the next multiple of 10. For example, a total of 12,345.67
             // gives Ceiling(1,234.567) = 1,235, which becomes 12,350.
             ultraGrid1.ActiveRow.Cells["BaseCotisation"].Value = Math.Ceiling(((chiffreAffaire + produitsFinanviers + subvension) * 100) / 1000) * 1000 / 100;
