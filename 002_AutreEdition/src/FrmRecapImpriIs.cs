@@ -143,7 +143,7 @@ namespace AutreEdition
 
                     // A slip is unique by type, instalment number and year. A match blocks the
                     // entry and keeps focus on the cell.
-                    DataRow RowImpIs = dsRecapImprimIs.ImpIs.FindByTypeImprimeNumACompteExercice
+                    DataRow RowImpIs = dsAvisVersem.ImpIs.FindByTypeImprimeNumACompteExercice
                         (Convert.ToInt16(ultraGrid1.ActiveRow.Cells["TypeImprime"].Value),
                          Convert.ToInt32(ultraGrid1.ActiveCell.Value),
                          Convert.ToInt32(ultraGrid1.ActiveRow.Cells["Exercice"].Value));
@@ -188,6 +188,8 @@ namespace AutreEdition
                 {
                     short moisDiff = 0;
                     DateTime dt1, dt2;
+                    if (Convert.ToString(ultraGrid1.ActiveRow.Cells["DateDebutPenalite"].Value) == "")
+                        return;
                     dt1 = Convert.ToDateTime(ultraGrid1.ActiveCell.Value);
                     dt2 = Convert.ToDateTime(ultraGrid1.ActiveRow.Cells["DateDebutPenalite"].Value);
                     // The month difference uses only year and month and ignores the day. For
