@@ -45,6 +45,8 @@ namespace Canevas_SE
             this.Validate();
             this.eCtrlEtatSynthBindingSource.EndEdit();
             this.mvtCtrlEtatSynthBindingSource.EndEdit();
+            // Deleted details are removed first, so a deleted header no longer has detail rows.
+            this.mvtCtrlEtatSynthTableAdapter.Update(this.cgCommuneDataSet.MvtCtrlEtatSynth.Select(null, null, System.Data.DataViewRowState.Deleted));
             // Headers are saved before details, so a new header row is already in the database
             // when its detail rows are inserted.
             this.eCtrlEtatSynthTableAdapter.Update(this.cgCommuneDataSet.ECtrlEtatSynth);
