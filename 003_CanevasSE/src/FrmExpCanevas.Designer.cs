@@ -196,7 +196,7 @@ namespace Canevas_SE
             this.ultraTabControl1.SharedControlsPage = this.ultraTabSharedControlsPage1;
             this.ultraTabControl1.Size = new System.Drawing.Size(829, 573);
             this.ultraTabControl1.TabIndex = 17;
-            ultraTab1.TabPage = this.ultraTabSharedControlsPage1;
+            ultraTab1.TabPage = this.ultraTabPageControl4;
             ultraTab1.Text = "Etat Synth";
             ultraTab2.TabPage = this.ultraTabPageControl1;
             ultraTab2.Text = "Import TR";
