@@ -285,10 +285,10 @@ namespace Canevas_SE
                         else if (col1.DataType.Name == "Decimal") { filtre += " " + col1.ColumnName + "=" + row1[col1.ColumnName].ToString().Replace(",", "."); }
                         else if (col1.DataType.Name == "Boolean")
                         {
-                            // Booleans are written as 1 or 0 rather than the culture text
-                            // True/False.
-                            if (Convert.ToBoolean(row1[col1.ColumnName])) filtre += " " + col1.ColumnName + "= 1";
-                            else filtre += " " + col1.ColumnName + "= 0";
+                            // Booleans are written as the expression literals true or false
+                            // rather than the culture text True/False.
+                            if (Convert.ToBoolean(row1[col1.ColumnName])) filtre += " " + col1.ColumnName + "= true";
+                            else filtre += " " + col1.ColumnName + "= false";
                         }
                         else
                             filtre += " " + col1.ColumnName + "=" + row1[col1.ColumnName];
