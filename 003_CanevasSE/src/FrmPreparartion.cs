@@ -114,8 +114,8 @@ namespace Canevas_SE
 	        Exercice   = e.Exercice 
             from Mouvement join Exercice e on DateOpr between DateDebut and DateFin";
             // A failure here and in the next four statements is only shown, and preparation
-            // carries on. The statements from the delete onward have no catch, so an error there
-            // ends the handler with the connection still open.
+            // carries on. An error in the statements from the delete onward closes the connection
+            // and ends the handler.
             try
             {
                 cmd.ExecuteNonQuery();
@@ -172,6 +172,8 @@ namespace Canevas_SE
 
             // The cells of this exercice are rebuilt from scratch. Every receiving cell is
             // inserted with Montant 0, and the later steps only add to it.
+            try
+            {
             cmd.CommandText = "delete from EtatsSynthese where Exercice = " + ClasseStatic.Exercice;
             cmd.ExecuteNonQuery();
 
@@ -408,9 +410,16 @@ update EtatControle set Montant0 = @cumDebit99999998,  Montant1 = @totalsoldebal
 where exercice = @exercice and idcontrole = 2949";
 
 
-            // The connection is opened once for the whole preparation, and it is closed only if
-            // every unguarded statement succeeded.
+            // The connection is opened once for the whole preparation, and it is also closed if
+            // a statement fails.
             cmd.ExecuteNonQuery();
+            }
+            catch
+            {
+                GcConnection.Close();
+                Cursor.Current = Cursors.Default;
+                throw;
+            }
             GcConnection.Close();
             FrmEquilibreAvantPrepa frm = new FrmEquilibreAvantPrepa();
             frm.ShowDialog();
@@ -1315,12 +1324,12 @@ Else isnull(m.DebitInitial,0) - isnull(m.CreditInitial,0)  End),0)
         }
 
         /// <summary>
-        /// Known state codes get fixed file numbers. Any other state gets the next number from 28
+        /// Known state codes get fixed file numbers. Any other state gets the next number from 29
         /// (normal) or 24 (simplified), in grid order. A model other than 1 or 2 writes only nr99.
         /// </summary>
         private void PreparerTxt()
         {
-            int i = 28;
+            int i = 29;
             string Nrf ="";
             if (ClasseStatic.ModeleNormalSimplifie == 1)
             {
@@ -1604,7 +1613,7 @@ Else isnull(m.DebitInitial,0) - isnull(m.CreditInitial,0)  End),0)
             foreach (DsPre.EtatMTLOCRow row in DsPre1.EtatMTLOC.Rows)
             {
                 // Each field is written as is, with no padding or truncation.
-                string Ligne = ClasseStatic.Exercice + "}CAPS}  }000}" + row.CodeBien + "}" + row.NatureBien +
+                string Ligne = ClasseStatic.Exercice + "}TLOC}  }000}" + row.CodeBien + "}" + row.NatureBien +
                           "}" + row.Lieu + "}" + row.NomAdresse + "}" + row.DateActe.ToShortDateString() + "}" + row.MontantAnnuel.ToString() + "}" +
                           row.MontantLoyerExercice.ToString() + "}" + row.NatureContrat + "}" +
                           DtDebut + "}" + DtFin + "}" + Identif + "}";
