@@ -431,7 +431,7 @@ namespace CgAdmin
                 try
                 {
                     SqlConnectionStringBuilder Chaine50 = new SqlConnectionStringBuilder();
-                    Chaine50.DataSource = "DorlavoSrv";
+                    Chaine50.DataSource = ClasseStatic.NomServeur;
                     Chaine50.InitialCatalog = AutApplication + "Commune";
                     Chaine50.PersistSecurityInfo = true;
                     Chaine50.UserID = AutApplication + "Admin";
