@@ -225,7 +225,7 @@ namespace CgAdmin
                     {
                         // A failed restore is only reported. Seeding and the Societe insert still
                         // run after it.
-                        MessageBox.Show(appExcpt.InnerException.Message);
+                        MessageBox.Show((appExcpt.InnerException ?? appExcpt).Message);
                     }
                     finally { this.societeTableAdapter.Connection.Close();}
                     
@@ -270,14 +270,14 @@ namespace CgAdmin
                     // brackets.
                     cmd.CommandText = "Drop DATABASE [Cg" + drv["Societe"].ToString().Replace("]", "]]") + "]";
                     cmd.ExecuteNonQuery();
-                    // The row is removed only after the drop succeeds. On any error both steps are
-                    // skipped silently, and the row stays in the table.
+                    // The row is removed only after the drop succeeds. On any error the remaining
+                    // steps are skipped and the error is shown, and the row stays in the table.
                     this.societeTableAdapter.Update(drv.Row);
                     this.societeTableAdapter.Connection.Close();
                 }
                 catch (Exception ex)
                 {
-                    string msg = ex.Message;
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
