@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DllBase;
@@ -47,8 +48,14 @@ namespace CgAdmin
         private void btnValider_Click(object sender, EventArgs e)
         {
             ConnectionCommune.Open();
-            DaAutsoc.Update(dsAutorisation1.AutSoc);
-            ConnectionCommune.Close();
+            try
+            {
+                DaAutsoc.Update(dsAutorisation1.AutSoc);
+            }
+            finally
+            {
+                ConnectionCommune.Close();
+            }
         }
 
         private void btnTout_Click(object sender, EventArgs e)
@@ -100,16 +107,23 @@ namespace CgAdmin
                 cmd.CommandText = "Select auttotal,autselect,autinsert,autupdate,autdelete from motpasse where (NomUtilisateur = @NomUtilisateur) ";
                 cmd.Parameters.AddWithValue("@NomUtilisateur", utilisateur);
                 SqlDataReader reader = cmd.ExecuteReader();
+                bool autTotal, autSelect, autInsert, autUpdate, autDelete;
+                try
+                {
                 // Read() is not checked; a user with no motpasse row makes the reader access
                 // throw, and the outer catch shows the message instead of touching the database
                 // user.
                 reader.Read();
-                bool autTotal = Convert.ToBoolean(reader[0].ToString());
-                bool autSelect = Convert.ToBoolean(reader[1].ToString());
-                bool autInsert = Convert.ToBoolean(reader[2].ToString());
-                bool autUpdate = Convert.ToBoolean(reader[3].ToString());
-                bool autDelete = Convert.ToBoolean(reader[4].ToString());
-                reader.Close();
+                autTotal = Convert.ToBoolean(reader[0].ToString());
+                autSelect = Convert.ToBoolean(reader[1].ToString());
+                autInsert = Convert.ToBoolean(reader[2].ToString());
+                autUpdate = Convert.ToBoolean(reader[3].ToString());
+                autDelete = Convert.ToBoolean(reader[4].ToString());
+                }
+                finally
+                {
+                    reader.Close();
+                }
                 cmd.Parameters.Clear();
                 // Switches the shared connection into the company database named by prefix plus
                 // company code. Every exit path must switch back to the common database before
@@ -140,8 +154,10 @@ namespace CgAdmin
                         cmd.Parameters.AddWithValue("@Membre", ClasseStatic.Application + utilisateur);
                         cmd.ExecuteNonQuery();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
+                        e.Status = UpdateStatus.SkipCurrentRow;
                     }
                 }
                 cmd.Parameters.Clear();
