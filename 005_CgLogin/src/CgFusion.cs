@@ -31,6 +31,7 @@ namespace CgLogin
             {
                 // Only the catalog changes per company: Application followed by that row's Societe
                 // code.
+                SqlCnx.Close();
                 SqlCnx.ConnectionString = "workstation id=" + DllBase.ClasseStatic.NomMachine +
                 ";packet size=4096;user id='" + DllBase.ClasseStatic.Application + DllBase.ClasseStatic.NomUtilisateur + "';data source='" + DllBase.ClasseStatic.NomServeur +
                  "';persist security info=True;" + "initial catalog='" + DllBase.ClasseStatic.Application + drSoc.Societe + "'" +
@@ -41,6 +42,7 @@ namespace CgLogin
                 try
                 {
                     SqlCommand SSC;
+                    SqlCnx.Open();
                     SSC = new SqlCommand("", SqlCnx);
                     SSC.CommandText = @" ";
                     SSC.ExecuteNonQuery();
