@@ -209,7 +209,14 @@ namespace CgLogin
         private void ChSociete_Shown(object sender, EventArgs e)
         {
             dsAutSoc1.Societe.Clear();
-            daSociete.Fill(dsAutSoc1.Societe);
+            try
+            {
+                daSociete.Fill(dsAutSoc1.Societe);
+            }
+            catch (Exception msg)
+            {
+                MessageBox.Show(msg.Message);
+            }
             
         }
 
