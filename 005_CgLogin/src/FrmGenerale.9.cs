@@ -416,6 +416,7 @@ namespace CgLogin
             // the check, but FormOpened is passed only Name and Text.
             Frm.National  = "National";
             Frm.DEDP = "DE";
+            Frm.Text = Frm.Text + " " + Frm.National + " " + Frm.DEDP;
             if (ClasseStatic.FormOpened(this, Frm.Name, Frm.Text)) return;
 
             // MdiParent is set only after the check has passed, so a form that is discarded is
@@ -429,6 +430,7 @@ namespace CgLogin
             Olap.FrmExcel Frm = new Olap.FrmExcel();
             Frm.National = "National";
             Frm.DEDP = "DP";
+            Frm.Text = Frm.Text + " " + Frm.National + " " + Frm.DEDP;
             if (ClasseStatic.FormOpened(this, Frm.Name, Frm.Text)) return;
 
             Frm.MdiParent = this;
@@ -440,6 +442,7 @@ namespace CgLogin
             Olap.FrmExcel Frm = new Olap.FrmExcel();
             Frm.National = "International";
             Frm.DEDP = "DE";
+            Frm.Text = Frm.Text + " " + Frm.National + " " + Frm.DEDP;
             if (ClasseStatic.FormOpened(this, Frm.Name, Frm.Text)) return;
 
             Frm.MdiParent = this;
@@ -451,6 +454,7 @@ namespace CgLogin
             Olap.FrmExcel Frm = new Olap.FrmExcel();
             Frm.National = "International";
             Frm.DEDP = "DP";
+            Frm.Text = Frm.Text + " " + Frm.National + " " + Frm.DEDP;
             if (ClasseStatic.FormOpened(this, Frm.Name, Frm.Text)) return;
 
             Frm.MdiParent = this;
