@@ -559,12 +559,12 @@ where EAvrFournisseur.IdOrigine=m.IdOrigine and EAvrFournisseur.Origine=m.Origin
             }
 
             BarProgression.Text = "Avoirs Clients"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
-            // Plain join, so credit notes with no link rows keep their current ValAffectee.
+            // Left join, so client credit notes with no link rows are reset to 0.
             cmd.CommandText =
 @"update EAvrClient set 
-	ValAffectee = m.ValAffectee
-  from (select sum(isnull(ValAffecteeAvoir,0)) ValAffectee,IdOrigineAvrReglEnc,OrigineAvrReglEnc from MvtFactAvrReglEnc
-group by OrigineAvrReglEnc,IdOrigineAvrReglEnc) m  where EAvrClient.IdOrigine=m.IdOrigineAvrReglEnc and EAvrClient.Origine=m.OrigineAvrReglEnc";
+	ValAffectee = isnull(m.ValAffectee , 0)
+  from EAvrClient left join (select sum(isnull(ValAffecteeAvoir,0)) ValAffectee,IdOrigineAvrReglEnc,OrigineAvrReglEnc from MvtFactAvrReglEnc
+group by OrigineAvrReglEnc,IdOrigineAvrReglEnc) m  on EAvrClient.IdOrigine=m.IdOrigineAvrReglEnc and EAvrClient.Origine=m.OrigineAvrReglEnc";
             try
             {
                 cmd.ExecuteNonQuery();
@@ -704,13 +704,13 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
 
             BarProgression.Text = "Traitement Acquisitions"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
             // Cumulative depreciation is the initial amount plus all dotations, so 1000 initial
-            // with dotations of 200 and 300 gives 1500. The subquery's plain join leaves out
-            // acquisitions with no Amortissement row, and the left join then sets those to 0.
+            // with dotations of 200 and 300 gives 1500. The subquery's left join keeps
+            // acquisitions with no Amortissement row, so those get their initial amount.
             cmd.CommandText =
 @"update Acquisition
             set CumAmrtAcquisition = isnull(Total.Total,0)
             from Acquisition Left join ( select  ac.IdOrigine, isnull(AmrtInitialAcquisition,0)+isnull(sum(Dotation),0) Total
-            from Acquisition ac  join Amortissement am on ac.IdOrigine = am.IdOrigineAcquisition
+            from Acquisition ac  left join Amortissement am on ac.IdOrigine = am.IdOrigineAcquisition
             group by ac.IdOrigine, AmrtInitialAcquisition
             ) as Total on Acquisition.IdOrigine = Total.IdOrigine";
             try
@@ -826,14 +826,16 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
 
             BarProgression.Text = "Traitement Modeles - Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
-            // Every row of a duplicated Modele/Rubrique pair is deleted, and none is kept. If
-            // Modele or Rubrique is null the concatenation is null and never matches, so those
-            // rows stay here. Rows with a null Rubrique are removed at the end of Mouvements.
+            // One row of each duplicated Modele/Rubrique pair, the lowest id, is kept and the others
+            // are deleted. If Modele or Rubrique is null the concatenation is null and never
+            // matches, so those rows stay here. Rows with a null Rubrique are removed at the end of
+            // Mouvements.
             cmd.CommandText =
 @"delete  MvtModeleFactureAvoir where Modele + Rubrique in (select  Modele + Rubrique
                                         FROM         MvtModeleFactureAvoir
                                         group by Modele, Rubrique
-                                        having Count(*) > 1)";
+                                        having Count(*) > 1)
+                                        and IdMvtModeleFacture not in (select min(IdMvtModeleFacture) from MvtModeleFactureAvoir group by Modele, Rubrique)";
             try
             {
                 cmd.ExecuteNonQuery();
@@ -949,9 +951,9 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
 
             BarProgression.Text = "Traitement MvtFactAvrReglEnc"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
-            // There is no origin filter here. Any link whose IdOrigineAvrReglEnc has no matching
-            // EncaisRegl id is deleted, whatever its OrigineAvrReglEnc.
-            cmd.CommandText = "delete MvtFactAvrReglEnc where IdOrigineAvrReglEnc not in (select IdEncaisReglNC from EncaisRegl)";
+            // Only origin 50 links whose IdOrigineAvrReglEnc has no matching EncaisRegl id are
+            // deleted.
+            cmd.CommandText = "delete MvtFactAvrReglEnc where IdOrigineAvrReglEnc not in (select IdEncaisReglNC from EncaisRegl) and OrigineAvrReglEnc = 50";
             try
             {
                 cmd.ExecuteNonQuery();

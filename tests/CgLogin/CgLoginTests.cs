@@ -348,5 +348,46 @@ namespace Cg.Tests.CgLogin
             }
             Assert.True(echecs.Count == 0, string.Join("\n", echecs));
         }
+
+        /// <summary>
+        /// The recalculation with Mouvements and Avoirs ticked: a client credit note's link is kept and
+        /// counted, a credit note with no link is reset to 0, an acquisition with no dotation keeps its
+        /// initial depreciation, and a rubric stored twice in a model keeps one row.
+        /// </summary>
+        [Fact]
+        public void Recalcul_GardeLesLiensDAvoirsLAmortissementInitialEtUneRubrique()
+        {
+            Cg.Tests.SaisiedeBaseSansTva.Demo.Session();
+            const string menage = "delete from MvtFactAvrReglEnc where OrigineAvrReglEnc = 30 and IdOrigineAvrReglEnc in (select IdOrigine from EAvrClient where NumAvoir like 'T-RC%'); "
+                + "delete from EAvrClient where NumAvoir like 'T-RC%'; delete from EFacClient where NumFacture = 'T-RC1'; delete from Acquisition where Reference = 'T-RC1'; delete from MvtModeleFactureAvoir where Modele = 'T-RC1'";
+            Scalaire("CgTest", menage);
+            Scalaire("CgTest", "insert into EFacClient (NumFacture, DateFacture, ValTt) values ('T-RC1', '20260115', 1200); "
+                + "insert into EAvrClient (NumAvoir, DateAvoir, ValAffectee) values ('T-RC1', '20260120', 0); insert into EAvrClient (NumAvoir, DateAvoir, ValAffectee) values ('T-RC2', '20260120', 250); "
+                + "insert into Acquisition (Reference, AmrtInitialAcquisition, CumAmrtAcquisition) values ('T-RC1', 1000, 0); "
+                + "insert into MvtModeleFactureAvoir (Modele, Rubrique) values ('T-RC1', 'R1'); insert into MvtModeleFactureAvoir (Modele, Rubrique) values ('T-RC1', 'R1')");
+            Scalaire("CgTest", "insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAvoir) "
+                + "select a.IdOrigine, 30, f.IdOrigine, 10, 0, 300 from EAvrClient a, EFacClient f where a.NumAvoir = 'T-RC1' and f.NumFacture = 'T-RC1'");
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmRecalcul())
+                {
+                    ecran.Show();
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<CheckBox>(ecran, "CbMouvement").Checked = true;
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<CheckBox>(ecran, "CbOrpAvoirs").Checked = true;
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal("lien 1, avoirs 300 0, cumul 1000, rubriques 1", string.Format("lien {0}, avoirs {1} {2}, cumul {3}, rubriques {4}",
+                    Scalaire("CgTest", "select count(*) from MvtFactAvrReglEnc where OrigineAvrReglEnc = 30 and IdOrigineAvrReglEnc in (select IdOrigine from EAvrClient where NumAvoir = 'T-RC1')"),
+                    Convert.ToInt32(Scalaire("CgTest", "select ValAffectee from EAvrClient where NumAvoir = 'T-RC1'")),
+                    Convert.ToInt32(Scalaire("CgTest", "select ValAffectee from EAvrClient where NumAvoir = 'T-RC2'")),
+                    Convert.ToInt32(Scalaire("CgTest", "select CumAmrtAcquisition from Acquisition where Reference = 'T-RC1'")),
+                    Scalaire("CgTest", "select count(*) from MvtModeleFactureAvoir where Modele = 'T-RC1'")));
+            }
+            finally
+            {
+                Scalaire("CgTest", menage);
+            }
+        }
     }
 }
