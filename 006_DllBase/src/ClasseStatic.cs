@@ -995,6 +995,7 @@ namespace DllBase
                         {
                             e.Handled = true;
                             SendKeys.Send(",");
+                            return;
                         }
                         break;
                     case "int32":
