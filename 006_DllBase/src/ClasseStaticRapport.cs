@@ -29,7 +29,7 @@ namespace DllBase
             {
                 string espace = Recherche.GetValue(i).ToString();
                 if (espace.ToLower() == (Nom.ToLower( ) + ".rpt")) { }
-                else    Compo.Items.Add(espace.Replace(".rpt", ""));
+                else    Compo.Items.Add(Path.GetFileNameWithoutExtension(espace));
                
 
             }
