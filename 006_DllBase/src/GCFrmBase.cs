@@ -39,8 +39,8 @@ namespace DllBase
         int I = 0;
         UltraGrid grd1;
         /// <summary>
-        /// Holds the last combo found during the scan. The F12 handler acts on this field, not on
-        /// the control that raised the event.
+        /// Holds the last combo found during the scan. The F12 handler acts on the control that
+        /// raised the event, not on this field.
         /// </summary>
         UltraCombo cmb1;
         private UltraGridFilterUIProvider filterUIProvider = null;
@@ -143,6 +143,8 @@ namespace DllBase
             ChangeConnection();
             // The provider must exist before the scan, because AjoutContext assigns it to each
             // grid it finds.
+            if (components == null)
+                components = new System.ComponentModel.Container();
             filterUIProvider = new UltraGridFilterUIProvider(components);
             filterUIProvider.OperandListFilterBehavior = OperandListFilterBehavior.ShowAllItems;
 
@@ -411,6 +413,7 @@ private void Recherche3Niveau(Control Pere)
         {
                 if (e.KeyCode == Keys.F12)
                 {
+                    UltraCombo cmb1 = (UltraCombo)sender;
 
                     // Set before and after clearing so the Or combination holds once conditions
                     // are added.
