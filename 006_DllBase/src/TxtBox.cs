@@ -232,10 +232,10 @@ namespace DllBase
 			if (madMag==EnumMadMag.Mag0)
 			{
 				Text=Text.TrimStart('0');
-				Text=Text.PadRight(MaxLength-this.TextLength,'0');
+				Text=Text.PadRight(MaxLength,'0');
 			}
 			// An emptied numeric box gets "0", which TextChanged can then format.
-			if (Text=="")
+			if (Text=="" || Text=="-")
 			{
 				if (this.alphaNumerique==EnumAlphaNumerique.Numeric0 || 
 					this.alphaNumerique==EnumAlphaNumerique.Numeric1 || 

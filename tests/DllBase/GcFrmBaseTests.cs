@@ -83,5 +83,26 @@ namespace Cg.Tests.Base
                 ClasseStatic.AutBtnDroit = false;
             }
         }
+
+        /// <summary>An amount box emptied, given a minus sign alone and left holds 0, which the screen can read.</summary>
+        [Fact]
+        public void Montant_UnSigneMoinsSeulDevientZeroEnSortant()
+        {
+            Session();
+            using (var ecran = new GcFrmBase())
+            {
+                var montant = new TxtBox { AlphaNumerique = EnumAlphaNumerique.Numeric2 };
+                var suivant = new TxtBox();
+                ecran.Controls.Add(montant);
+                ecran.Controls.Add(suivant);
+                ecran.Show();
+                montant.Focus();
+                montant.Text = "";
+                typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(montant, new object[] { new KeyPressEventArgs('-') });
+                suivant.Focus();
+                Application.DoEvents();
+                Assert.Equal("0", montant.TextDecimal);
+            }
+        }
     }
 }
