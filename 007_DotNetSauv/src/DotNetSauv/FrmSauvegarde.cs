@@ -387,7 +387,7 @@ namespace DotNetSauv
                 {
                     // A backup or verify failure is shown, and the run still goes on with the
                     // ticked companies.
-                    MessageBox.Show(exp.InnerException.Message);
+                    MessageBox.Show((exp.InnerException ?? exp).Message);
                 }
             }
 
@@ -454,7 +454,7 @@ namespace DotNetSauv
             }
             catch (Exception exp)
             {
-                MessageBox.Show(exp.InnerException.Message);
+                MessageBox.Show((exp.InnerException ?? exp).Message);
             }
         }
 
