@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DllBase;
+using System.Data;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 
@@ -62,9 +63,11 @@ namespace Ecritures
             {
                 comand.ExecuteNonQuery();
             }
-            catch (Exception  )
+            catch (Exception ex)
             {
-               
+                row["IntegrationDifFacture"] = row["IntegrationDifFacture", DataRowVersion.Original];
+                row["DateIntegrationDifFacture"] = row["DateIntegrationDifFacture", DataRowVersion.Original];
+                MessageBox.Show(ex.Message, "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             
         }
