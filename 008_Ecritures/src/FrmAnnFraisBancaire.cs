@@ -81,8 +81,8 @@ namespace Ecritures
         private void SupIntegration(DsAnnFarisBancaire.EFraisBancaireRow row)
         {
             SqlCommand Cmd = GcConnection.CreateCommand();
-            // The entry row is marked not posted before the delete runs, so if the delete fails
-            // the message shows but the row is still saved as not posted.
+            // The entry row is marked not posted before the delete runs; if the delete fails the
+            // message shows and the row's changes are undone, so it stays posted.
             row["DateIntegration"] = DBNull.Value;
             row.Integration = false;
             row.EndEdit();
@@ -97,6 +97,7 @@ namespace Ecritures
             }
             catch (Exception Exc)
             {
+                row.RejectChanges();
                 MessageBox.Show(Exc.Message);
             }
         }

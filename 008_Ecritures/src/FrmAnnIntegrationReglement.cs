@@ -145,8 +145,10 @@ namespace Ecritures
             {
                 command.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                row.RejectChanges();
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -413,20 +413,22 @@ namespace Ecritures
         {
             SqlCommand command = this.GcConnection.CreateCommand();
             command.Parameters.AddWithValue("@PeriodeTva", row.PeriodeTva);
-            // The table name is built from MensTrimes, so each row is reset in the PeriodeTva
-            // table matching its own periodicity; only the period key goes through a parameter.
-            command.CommandText = "update PeriodeTva" + row.MensTrimes + " set IntegrationTva = 0 where PeriodeTva = @PeriodeTva";
+            // Generated entries are found by IdOrigine equal to the period key with Origine 70.
+            // When their delete fails, the message shows and the period stays integrated.
+            command.CommandText = "delete from mouvement where IdOrigine = @PeriodeTva and Origine = 70";
             try
             {
                 command.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                return;
             }
-            // Reuses the same @PeriodeTva parameter: generated entries are found by IdOrigine
-            // equal to the period key with Origine 70. Each statement swallows its own failure, so
-            // the entries are still deleted when the flag reset fails.
-            command.CommandText = "delete from mouvement where IdOrigine = @PeriodeTva and Origine = 70";
+            // Reuses the same @PeriodeTva parameter. The table name is built from MensTrimes, so
+            // each row is reset in the PeriodeTva table matching its own periodicity; only the
+            // period key goes through a parameter.
+            command.CommandText = "update PeriodeTva" + row.MensTrimes + " set IntegrationTva = 0 where PeriodeTva = @PeriodeTva";
             try
             {
                 command.ExecuteNonQuery();
