@@ -149,16 +149,20 @@ namespace Ecritures
             if (encaisReglChanges != null)
             foreach (DsIntegrationDiffEncais.EncaisReglRow encaisReglRow in encaisReglChanges.Rows)
             {
-               // Only rows whose Integration flag is set are posted; other modified rows are still
-               // saved below.
-               if (!encaisReglRow.Integration)
+               // Only rows whose IntegrationDifEncaisRegl flag is ticked are posted; other modified
+               // rows are still saved below.
+               if (!encaisReglRow.IntegrationDifEncaisRegl)
                    continue;
+                if (this.CmbCompteHt.SelectedRow == null)
+                {
+                    MessageBox.Show("Veuillez sélectionner un compte.");
+                    return;
+                }
                 string strCompte = "";
                 decimal dcdebit = 0, dccredit = 0;
                 if (Client)
                 {
-                    // Requires an account to be selected in CmbCompteHt; SelectedRow is
-                    // dereferenced without a check.
+                    // Requires an account to be selected in CmbCompteHt; it is checked above.
                     strCompte = this.CmbCompteHt.SelectedRow.Cells["Compte"].Text;
                     dcdebit = encaisReglRow.DifEncaisRegl;
                 }
@@ -1130,6 +1134,7 @@ namespace Ecritures
             this.cbDateEncaisRegl.TabIndex = 2;
             this.cbDateEncaisRegl.Text = "Date Integration =  Date Encaissement";
             this.cbDateEncaisRegl.UseVisualStyleBackColor = true;
+            this.cbDateEncaisRegl.CheckedChanged += new System.EventHandler(this.cbDateEncaisRegl_CheckedChanged);
             // 
             // txtDateDebut
             // 

@@ -550,6 +550,10 @@ namespace Cg.Tests.Ecritures
                     ToutIntegrer(ecran);
                     Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifEncaisRegl from EncaisRegl where IdEncaisReglNC = @p0", id)));
                     Session.Sql("update EncaisRegl set Integration = 1 where IdEncaisReglNC = @p0", id);
+                    // a difference left unticked (Rien) is not posted
+                    foreach (string bouton in new[] { "btnRecherche1_Click", "btnRien_Click", "btnValider1_Click" })
+                        Session.Appeler(ecran, bouton);
+                    Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50", id)));
                     ToutIntegrer(ecran);
                 }
                 Assert.Equal(client ? 2m : -2m, Convert.ToDecimal(Session.Sql("select sum(Debit - Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and TypeIntegration = 20 and Compte = @p1", id, compte)));
@@ -913,7 +917,11 @@ namespace Cg.Tests.Ecritures
                     Assert.NotEmpty(Session.Champ<DsIntegrationEncaissement>(integration, "dsIntegrationEncaissement").Impaye.Select("IdEncaisReglNC = " + id)[0]["Intitule"].ToString());
                     Session.Appeler(integration, "BtnTout_Click");
                     Session.Appeler(integration, "btnValider1_Click");
+                    // the unpaid, already integrated, ticked and validated again is not reversed twice
+                    Session.Appeler(integration, "BtnTout_Click");
+                    Session.Appeler(integration, "btnValider1_Click");
                 }
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = @p0 and Origine = 50 and TypeIntegration = 50", id)));
                 Assert.Equal(0m, Convert.ToDecimal(Session.Sql("select sum(Debit - Credit) from Mouvement where IdOrigine = @p0 and Origine = 50 and Compte = @p1", id, compte)));
                 Assert.Equal(-400m, Convert.ToDecimal(Session.Sql("select sum(Credit) from Mouvement where IdOrigine = @p0 and TypeIntegration = 50", id)));
                 Assert.True(Convert.ToBoolean(Session.Sql("select IntegrationImpaye from EncaisRegl where IdEncaisReglNC = @p0", id)));
