@@ -65,6 +65,8 @@ namespace Ecritures
             else
             {
                 btnRecherche1.Enabled = true;
+                if (txtDateIntegration.Enabled)
+                encaisReglBindingSource.Filter = ColonneDateIntegration  + " <= '" + txtDateIntegration.Value.ToShortDateString() + "'";
                 return;
             }
             eModeleChequeEncBindingSource.Filter = "Type =" + cmbTypeCompta.Value;
@@ -236,9 +238,9 @@ namespace Ecritures
         {
             foreach (UltraGridRow ug in GridEncaiss.Rows)
             {
-                // Convert.ToDateTime on DBNull gives DateTime.MinValue, which falls before the
+                // An empty date is read as DateTime.MinValue, which falls before the
                 // year start, so such a row is skipped when cbDateFacture is checked.
-                DateTime date = Convert.ToDateTime(ug.Cells[ColonneDateIntegration].Value);
+                DateTime date = ug.Cells[ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(ug.Cells[ColonneDateIntegration].Value);
                 if (!ug.IsFilteredOut && !Convert.ToBoolean(ug.Cells["JournalInexistant"].Value) && !Convert.ToBoolean(ug.Cells["ModeleInexistant"].Value) && !Convert.ToBoolean(ug.Cells["CompteInexistant"].Value))
                 {
                     if ((date > ClasseStatic.DateFinExercice || date < ClasseStatic.DateDebutExercice) && cbDateFacture.Checked)
@@ -255,7 +257,7 @@ namespace Ecritures
         {
             foreach (UltraGridRow ug in GridEncaiss.Rows)
             {
-                DateTime date = Convert.ToDateTime(ug.Cells[ColonneDateIntegration].Value);
+                DateTime date = ug.Cells[ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(ug.Cells[ColonneDateIntegration].Value);
                 if (!ug.IsFilteredOut)
                 {
                     if ((date > ClasseStatic.DateFinExercice || date < ClasseStatic.DateDebutExercice) && cbDateFacture.Checked)
@@ -544,7 +546,7 @@ namespace Ecritures
         private void GridEncaiss_BeforeCellActivate(object sender, CancelableCellEventArgs e)
         {
             if (e.Cell.Row.Band.Index!=0) return;
-            DateTime date = Convert.ToDateTime(e.Cell.Row.Cells[ColonneDateIntegration].Value);
+            DateTime date = e.Cell.Row.Cells[ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(e.Cell.Row.Cells[ColonneDateIntegration].Value);
             if (!Convert.ToBoolean(e.Cell.Row.Cells["JournalInexistant"].Value) && !Convert.ToBoolean(e.Cell.Row.Cells["CompteInexistant"].Value) && !Convert.ToBoolean(e.Cell.Row.Cells["ModeleInexistant"].Value))
                 GridEncaiss.DisplayLayout.Bands[0].Columns["Integrer"].CellActivation = Activation.AllowEdit;
             else
