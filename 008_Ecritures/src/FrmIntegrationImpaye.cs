@@ -165,14 +165,14 @@ namespace Ecritures
 
             foreach (DsIntegrationEncaissement.ImpayeRow impaye in impayesModifies.Rows)
             {
-                if (impaye.IntegrationImpaye == false)
+                if (impaye.IntegrationImpaye == false || Equals(impaye["IntegrationImpaye", DataRowVersion.Original], true))
                     continue;
 
                 // Each original posting for this payment (Origine 50) gets a mirror row with debit
                 // and credit negated, e.g. a credit of 150.00 becomes -150.00, so the pair nets to
                 // zero in the same account and journal. The new rows are stamped with Origine 50
-                // too, so they match this same filter on later passes; only the Mouvement reload
-                // done by the search keeps them apart from the originals.
+                // too, so they match this same filter on later passes; rows that were already
+                // integrated before this edit are skipped above, so they are not mirrored again.
                 foreach (DataRow mvtCredit in dsIntegrationEncaissement.Mouvement.Select("IdOrigine = " + impaye.IdEncaisReglNC + " and Origine =50"))
                 {
                     DsIntegrationEncaissement.MouvementRow Mouvement = dsIntegrationEncaissement.Mouvement.NewMouvementRow();

@@ -197,14 +197,14 @@ namespace Ecritures
         private void RempEcrituresIntegration()
         {
             // GetChanges(Modified) returns null when no row was edited, so nothing is posted; only
-            // rows ticked or cleared since the last save are seen, and rows left as loaded are
-            // never reposted.
+            // rows ticked or cleared since the last save are seen, and rows left as loaded, or
+            // already integrated before this edit, are never reposted.
             DataTable changes = dsIntegrationEncaissement.Impaye.GetChanges(DataRowState.Modified);
             if (changes == null)
                 return;
             foreach (DsIntegrationEncaissement.ImpayeRow rr in changes.Rows)
             {
-                if (rr.IntegrationImpaye == false)
+                if (rr.IntegrationImpaye == false || Equals(rr["IntegrationImpaye", DataRowVersion.Original], true))
                     continue;
                 // Each picked payment is matched to its existing ledger lines by IdOrigine and
                 // Origine 50; a payment with no such line produces no entry.
