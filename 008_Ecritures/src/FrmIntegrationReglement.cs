@@ -132,9 +132,9 @@ namespace Ecritures
 			UltraGridColumn ultraGridColumn3 = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"];
 			this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationLiquidation"].Hidden = (ultraGridColumn3.Hidden = (ultraGridColumn2.Hidden = (ultraGridColumn.Hidden = true)));
 			this.dsIntegrationReglement.EncaisRegl.Clear();
-			// Types 10, 20 and 50 need a template to search with, and this check returns before
-			// the fills use it. Type 54 does not read the template at search time.
-			if (this.CmbModele.ActiveRow == null && (this.i == 10 || this.i == 20 || this.i == 50))
+			// Types 10, 20, 50 and 54 need a template, and this check returns before the fills
+			// use it. Type 54 reads the template only when rows are ticked and posted.
+			if (this.CmbModele.ActiveRow == null && (this.i == 10 || this.i == 20 || this.i == 50 || this.i == 54))
 			{
 				return;
 			}
@@ -213,7 +213,7 @@ namespace Ecritures
 		{
 			foreach (UltraGridRow ultraGridRow in this.GridEncaiss.Rows)
 			{
-				DateTime dateTime = Convert.ToDateTime(ultraGridRow.Cells[this.ColonneDateIntegration].Value);
+				DateTime dateTime = ultraGridRow.Cells[this.ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(ultraGridRow.Cells[this.ColonneDateIntegration].Value);
 				if (!ultraGridRow.IsFilteredOut)
 				{
 					if (!Convert.ToBoolean(ultraGridRow.Cells["CompteInexistant"].Value))
@@ -236,7 +236,7 @@ namespace Ecritures
 		{
 			foreach (UltraGridRow ultraGridRow in this.GridEncaiss.Rows)
 			{
-				DateTime dateTime = Convert.ToDateTime(ultraGridRow.Cells[this.ColonneDateIntegration].Value);
+				DateTime dateTime = ultraGridRow.Cells[this.ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(ultraGridRow.Cells[this.ColonneDateIntegration].Value);
 				if (!ultraGridRow.IsFilteredOut)
 				{
 					if (!Convert.ToBoolean(ultraGridRow.Cells["CompteInexistant"].Value))
@@ -500,7 +500,7 @@ namespace Ecritures
 			}
 			// Integrer's activation is set on the whole column just before a cell is activated.
 			// This has the effect of enabling or disabling it for the row being entered.
-			DateTime dateTime = Convert.ToDateTime(e.Cell.Row.Cells[this.ColonneDateIntegration].Value);
+			DateTime dateTime = e.Cell.Row.Cells[this.ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(e.Cell.Row.Cells[this.ColonneDateIntegration].Value);
 			if (Convert.ToBoolean(e.Cell.Row.Cells["CompteInexistant"].Value))
 			{
 				this.GridEncaiss.DisplayLayout.Bands[0].Columns["Integrer"].CellActivation = Activation.Disabled;
