@@ -45,8 +45,12 @@ namespace Ecritures
             SqlCommand Cmd = new SqlCommand("", GcConnection);
             // The connection is opened only if it is closed and is closed again after the loop.
             if (GcConnection.State == ConnectionState.Closed) GcConnection.Open();
+            SqlTransaction Trans = GcConnection.BeginTransaction();
+            Cmd.Transaction = Trans;
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow Ligne in ultraGrid1.Rows)
             {
+                try
+                {
                 Cmd.CommandText = " Insert into mouvement( DateOpr, Exercice, Compte, Journal, LibOpr, Debit, Credit, NumPiece) values( @DateOpr, @Exercice, @Compte, @Journal, @LibOpr, @Debit, @Credit, @NumPiece)";
                 // The same command is reused for every row, so its parameters are reset before
                 // each insert.
@@ -69,16 +73,17 @@ namespace Ecritures
                     Cmd.Parameters.AddWithValue("@Credit", Ligne.Cells["Montant"].Value);
                 }
                 Cmd.Parameters.AddWithValue("@NumPiece", Ligne.Cells["NumPiece"].Value.ToString());
-
-                try
-                {
                     Cmd.ExecuteNonQuery();
                 }
                 catch (Exception Err)
                 {
-                    Console.WriteLine(Err.Message);
+                    Trans.Rollback();
+                    GcConnection.Close();
+                    MessageBox.Show(Err.Message, "DORLAVO", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
                 }
             }
+            Trans.Commit();
             GcConnection.Close();
             TbLibelle.Clear();
             TbMontant.Clear();
@@ -190,6 +195,7 @@ namespace Ecritures
             // Left-pads the trimmed code with spaces up to the Modele column's MaxLength. With a
             // MaxLength of 6, " 12" becomes "    12". The padded text is what the MvtModeleLibre
             // fill receives through CmbModele.Text.
+            if (CmbModele.Value == null) return;
             CmbModele.Value = CmbModele.Value.ToString().Trim().PadLeft(dsMouvement.EModeleLibre.ModeleColumn.MaxLength);
         }
 
@@ -197,6 +203,7 @@ namespace Ecritures
         {
             // Applies the same left-padding to the journal code, using the Journal column's
             // MaxLength.
+            if (CmbJournal.Value == null) return;
             CmbJournal.Value = CmbJournal.Value.ToString().Trim().PadLeft(dsMouvement.Journal.JournalColumn.MaxLength);
         }
 
