@@ -14,6 +14,7 @@ namespace Ecritures
         private SqlCommand cmd;
         private string DateDebut;
         private string DateFin;
+        private bool saveCancelled;
 
         public FrmMvtGroupés()
         {
@@ -95,9 +96,9 @@ namespace Ecritures
                 reponse2 = new object();
                 GcConnection.Open();
                 // A movement with Origine 3 for this exercise, journal and period marks the month
-                // as already posted. The period is compared as Exercice*100 plus the month, so
-                // March gives Exercice*100+3.
-                cmd.CommandText = "select numopr from mouvement where Exercice = " + DllBase.ClasseStatic.Exercice + " and journal = @Journal and dbo.periode(dateopr) = (Exercice*100)+" + txtMois.Text.Substring(0, 2) + " and Origine = 3";
+                // as already posted. The period is compared as the year shown in txtMois times 100
+                // plus the month, so March 2026 gives 202603, as the centralisation writes it.
+                cmd.CommandText = "select numopr from mouvement where Exercice = " + DllBase.ClasseStatic.Exercice + " and journal = @Journal and dbo.periode(dateopr) = (" + txtMois.Text.Substring(txtMois.Text.Length - 4, 4) + "*100)+" + txtMois.Text.Substring(0, 2) + " and Origine = 3";
                 cmd.Parameters.Clear();
                 cmd.Parameters.AddWithValue("@Journal", CbJournal.Text);
                 try
@@ -258,6 +259,7 @@ namespace Ecritures
         private void TestValider()
 
         {
+            saveCancelled = false;
             Validate();
             mouvementBindingSource.EndEdit();
             groupeMvtBindingSource.EndEdit();
@@ -279,6 +281,7 @@ namespace Ecritures
                             DialogResult reponse = MessageBox.Show("Groupe " + valeur + " non equilibrées, Continuer ?", "Attention", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                             if (reponse == DialogResult.Cancel)
                             {
+                                saveCancelled = true;
                                 return;
                             }
                         }
@@ -294,6 +297,8 @@ namespace Ecritures
             // Closing the form saves pending changes through the same checks as the Valider
             // button.
             TestValider();
+            if (saveCancelled)
+                e.Cancel = true;
         }
 
         private void CbJournal_Validating(object sender, CancelEventArgs e)
@@ -319,6 +324,14 @@ namespace Ecritures
             ultraGrid1.DisplayLayout.Bands[0].Columns["DateOpr"].MinValue = DateTime.Parse(DateDebut);
 
             TestCentraliser();
+            // A save the user cancelled keeps its edits on screen; they are not reloaded away.
+            if (CbJournal.ActiveRow != null && !saveCancelled)
+            {
+                this.dsMvtGroupes1.Mouvement.Clear();
+                this.dsMvtGroupes1.GroupeMvt.Clear();
+                this.groupeMvtTableAdapter.Fill(this.dsMvtGroupes1.GroupeMvt, Convert.ToInt16(txtMois.Text.Substring(0, 2)), CbJournal.Text);
+                this.mouvementTableAdapter.Fill(this.dsMvtGroupes1.Mouvement, CbJournal.Text, Convert.ToInt16(txtMois.Text.Substring(0, 2)));
+            }
         }
 
         private void ultraGrid1_Error(object sender, ErrorEventArgs e)
@@ -330,8 +343,8 @@ namespace Ecritures
                 if (ultraGrid1.ActiveCell.Text != "")
                 {
                     ultraGrid1.ActiveCell.Value = DllBase.ClasseStatic.MagCompte(ultraGrid1.ActiveCell.Text);
-                    System.Data.DataRow[] found = dsMvtGroupes1.PlanComptable.Select(ultraGrid1.ActiveCell.Value.ToString());
-                    if (found == null)
+                    System.Data.DataRow[] found = dsMvtGroupes1.PlanComptable.Select("Compte = '" + ultraGrid1.ActiveCell.Value.ToString().Replace("'", "''") + "'");
+                    if (found.Length == 0)
                     {
                         MessageBox.Show("Compte Inexistant " + ultraGrid1.ActiveCell.Text);
                         e.Cancel = false;
@@ -449,7 +462,7 @@ namespace Ecritures
 
             // The mirror line swaps sides: a line with no credit becomes a credit of its debit
             // amount, otherwise a debit of its credit amount.
-            if (ultraGrid1.ActiveRow.Cells["Credit"].Value == DBNull.Value)
+            if (ultraGrid1.ActiveRow.Cells["Credit"].Value == DBNull.Value || Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Credit"].Value) == 0)
                 ll.Credit = Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Debit"].Value);
             else
                 ll.Debit = Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Credit"].Value);
