@@ -62,7 +62,10 @@ namespace Ecritures
             string SoldeDebitStr = UR.Cells["SoldeDebiteur"].Value.ToString().Replace(',', '.');
          
 
-            SqlCommand myCommand = new SqlCommand("", GcConnection);
+            SqlTransaction myTransaction = GcConnection.BeginTransaction();
+            try
+            {
+            SqlCommand myCommand = new SqlCommand("", GcConnection, myTransaction);
             myCommand.Parameters.AddWithValue("@DateOpr", DateOpr);
             myCommand.Parameters.AddWithValue("@Exercice", Exercice);
             myCommand.Parameters.AddWithValue("@Compte", Compte);
@@ -85,6 +88,13 @@ namespace Ecritures
 
             myCommand.CommandText = "INSERT INTO DossierClos([CompteInterne],[Cloture])VALUES(@CompteInterneCloture,1)";
             myCommand.ExecuteNonQuery();
+            myTransaction.Commit();
+            }
+            catch
+            {
+                myTransaction.Rollback();
+                throw;
+            }
            
         }
 
