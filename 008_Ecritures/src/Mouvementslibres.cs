@@ -105,16 +105,15 @@ namespace Ecritures
             // bound and default the DateOpr column.
             DateDebut = "01/" + Mois + "/" + txtMois.Text.Substring(txtMois.Text.Length - 4, 4);
             ultraGrid1.DisplayLayout.Bands[0].Columns["DateOpr"].MinValue = DateTime.Parse(DateDebut);
-            if ( (CbJournal.ActiveRow != null) && CbJournal.ActiveRow.Cells["Centralisation"].Value == DBNull.Value) TestCentraliser();
-            if ( (CbJournal.ActiveRow != null)) mouvementTableAdapter.Fill(DsMvtLbr1.Mouvement, Convert.ToDecimal(txtMois.Text.Substring(0, 2)), CbJournal.ActiveRow.Cells["Journal"].Text, ClasseStatic.Exercice);
+            if ( (CbJournal.ActiveRow != null) && TestCentraliser()) mouvementTableAdapter.Fill(DsMvtLbr1.Mouvement, Convert.ToDecimal(txtMois.Text.Substring(0, 2)), CbJournal.ActiveRow.Cells["Journal"].Text, ClasseStatic.Exercice);
         }
 
         private void btnCentraliser_Click(object sender, EventArgs e)
         {
             // Saving first means the sums below come from the database with the grid's rows
-            // included. If the grid is unbalanced the save is refused, and the totals then leave
-            // those rows out.
+            // included. If the grid is unbalanced the save is refused and centralisation stops.
             btnValider_Click(sender, e);
+            if (DsMvtLbr1.HasChanges()) return;
             //Pas d'association d'un journal au compte centralisateur
             if (CbJournal.ActiveRow.Cells["Centralisation"].Text.Trim() == "") return;
 
@@ -124,9 +123,8 @@ namespace Ecritures
                 GcConnection.Open();
                 // Origine = 3 marks the summary lines written by the centralise branch. Removing
                 // them unlocks the month again (see TestCentraliser). Here the period is built
-                // from the row's Exercice column, while the centralise branch uses the year shown
-                // in txtMois.
-                cmd.CommandText = "delete from mouvement where Exercice = " + ClasseStatic.Exercice + " and journal = @Journal and dbo.periode(dateopr) = (Exercice*100)+" + txtMois.Text.Substring(0, 2) + " and Origine = 3";
+                // from the year shown in txtMois, as in the centralise branch.
+                cmd.CommandText = "delete from mouvement where Exercice = " + ClasseStatic.Exercice + " and journal = @Journal and dbo.periode(dateopr) = (" + txtMois.Text.Substring(2, 6) + "*100)+" + txtMois.Text.Substring(0, 2) + " and Origine = 3";
                 cmd.Parameters.Clear();
                 cmd.Parameters.AddWithValue("@Journal", CbJournal.Text);
                 try
@@ -196,21 +194,22 @@ namespace Ecritures
         /// <summary>
         /// Finds out whether this journal and month already hold a summary line (Origine = 3). If
         /// so, the grid becomes read-only and the button switches to undo it. Unsaved edits are
-        /// checked first, so the user can keep them and skip the refresh.
+        /// checked first, so the user can keep them and skip the refresh; false is then returned
+        /// and the callers do not reload the grid.
         /// </summary>
-        private void TestCentraliser()
+        private bool TestCentraliser()
         {
             object Num = new object();
-            if (CbJournal.Text == "") return;
+            if (CbJournal.Text == "") return true;
             // When the user chooses to keep unsaved edits, the button and grid state are left as
             // they were.
-            if (!TestValider()) return;
+            if (!TestValider()) return false;
             //Pas d'association d'un journal au compte centralisateur
             if (CbJournal.ActiveRow.Cells["Centralisation"].Text.Trim() == "") btnCentraliser.Enabled = false; else btnCentraliser.Enabled = true;
 
             Num = new object();
             GcConnection.Open();
-            cmd.CommandText = "select numopr from mouvement where Exercice = " + ClasseStatic.Exercice + " and journal = @Journal and dbo.periode(dateopr) = (Exercice*100)+" + txtMois.Text.Substring(0, 2) + " and Origine = 3";
+            cmd.CommandText = "select numopr from mouvement where Exercice = " + ClasseStatic.Exercice + " and journal = @Journal and dbo.periode(dateopr) = (" + txtMois.Text.Substring(2, 6) + "*100)+" + txtMois.Text.Substring(0, 2) + " and Origine = 3";
             cmd.Parameters.Clear();
             cmd.Parameters.AddWithValue("@Journal", CbJournal.Text);
             try
@@ -240,6 +239,7 @@ namespace Ecritures
                 ultraGrid1.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             }
             GcConnection.Close();
+            return true;
         }
 
         private void btnValider_Click(object sender, EventArgs e)
@@ -351,6 +351,7 @@ namespace Ecritures
                 // help copies from.
                 if (DsMvtLbr1.Mouvement.Select("NumOpr<0").Length > 0 ) Tri = "NumOpr Asc"; else Tri = "NumOpr Desc";
                 DR = (DsMvtLbr.MouvementRow)DsMvtLbr1.Mouvement.Select("", Tri)[0]; 
+            }
                 if (e.Row.Cells["NumLettrage"].Value != DBNull.Value && Convert.ToInt64(e.Row.Cells["NumLettrage"].Value) != 0)
                 {
                     ultraGrid1.DisplayLayout.Bands[0].Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
@@ -358,10 +359,9 @@ namespace Ecritures
                 }
                 else
                 {
-                    ultraGrid1.DisplayLayout.Bands[0].Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
-                    ultraGrid1.DisplayLayout.Bands[0].Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
+                    ultraGrid1.DisplayLayout.Bands[0].Override.AllowDelete = Infragistics.Win.DefaultableBoolean.Default;
+                    ultraGrid1.DisplayLayout.Bands[0].Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.Default;
                 }
-            }
         }
 
         private void ultraGrid1_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
@@ -513,8 +513,7 @@ namespace Ecritures
             {
                 ultraGrid1.DisplayLayout.Bands[0].Columns["Journal"].DefaultCellValue = e.Row.Cells["Journal"].Value;
                 TbxLibJournal.Text = e.Row.Cells["Libelle"].Value.ToString();
-                mouvementTableAdapter.Fill(DsMvtLbr1.Mouvement, Convert.ToDecimal(txtMois.Text.Substring(0, 2)), e.Row.Cells["Journal"].Text, ClasseStatic.Exercice);
-                TestCentraliser();
+                if (TestCentraliser()) mouvementTableAdapter.Fill(DsMvtLbr1.Mouvement, Convert.ToDecimal(txtMois.Text.Substring(0, 2)), e.Row.Cells["Journal"].Text, ClasseStatic.Exercice);
                 ultraGrid1.Enabled = true;
             }
         }
