@@ -136,8 +136,8 @@ namespace Ecritures
         private void ultraGrid1_BeforeRowActivate(object sender, RowEventArgs e)
         {
 
-            if (!e.Row.IsAddRow)return;
-            if (DsMvtLbr1.Mouvement.Select("", "").Length == 0 || !cbDernierMouvement.Checked) return;
+            if (e.Row.IsAddRow && DsMvtLbr1.Mouvement.Select("", "").Length != 0 && cbDernierMouvement.Checked)
+            {
             string Tri;
             // If any row has a negative NumOpr, the rows are sorted ascending so the lowest
             // negative comes first; otherwise they are sorted descending. DR becomes the first row
@@ -146,6 +146,7 @@ namespace Ecritures
                  Tri = "NumOpr Asc" ;
              else Tri = "NumOpr Desc";
             DR = (DsMvtLbr.MouvementRow)DsMvtLbr1.Mouvement.Select("", Tri)[0];
+            }
             
 
             // A row with a non-zero NumLettrage cannot be deleted or updated.
