@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using DllBase;
 using System.Data.SqlClient;
+using System.Globalization;
 using Ecritures;
 
 
@@ -74,6 +75,8 @@ namespace EditionEtatSyntheseNr
             // after the last rule.
             SqlCommand Command = new SqlCommand("", GcConnection);
             GcConnection.Open();
+            try
+            {
             foreach (DsDetailsSynthese.CanevasTRRow row in dsDetailsSynthese.CanevasTR)
             {
                 if (row["Source"].ToString() == "TRAITE")
@@ -83,13 +86,13 @@ namespace EditionEtatSyntheseNr
                     // AjoutSoustraction -1 and Coefficient 2 give -2000. The grid's value lists
                     // show AjoutSoustraction as 1 to add or -1 to subtract.
                     Command.CommandText = " select SUM(ISNULL(bn.Montant* "
-                                    + row.AjoutSoustraction.ToString("########")
+                                    + row.AjoutSoustraction.ToString(CultureInfo.InvariantCulture)
                                     + " * "
-                                    + row.Coefficient.ToString("########")
+                                    + row.Coefficient.ToString(CultureInfo.InvariantCulture)
                                     + ",0)) as Montanttr \r\nFROM balanceNature bn where bn.Exercice = "
                                     + ClasseStatic.Exercice
                                     + " and bn.NatureValeur = "
-                                    + row.NatureValeur.ToString("########")
+                                    + row.NatureValeur.ToString(CultureInfo.InvariantCulture)
                                     + " and bn.Compte between @CompteDebut and @CompteFin ";
                     // The same command is reused for every rule, so the previous rule's account
                     // bounds must be cleared first.
@@ -119,7 +122,7 @@ namespace EditionEtatSyntheseNr
                     // synthesis statement. ExerciceEmetteur is an offset added to the current
                     // exercice: 0 for the current one, -1 for the previous one, so exercice N with
                     // -1 reads N-1.
-                    Command.CommandText = "select  sum(Montant *  1 *  " + row.AjoutSoustraction.ToString("########") + ") from EtatsSynthese where \r\n                IdEtat = "
+                    Command.CommandText = "select  sum(Montant *  1 *  " + row.AjoutSoustraction.ToString(CultureInfo.InvariantCulture) + ") from EtatsSynthese where \r\n                IdEtat = "
                         + row.IdEtatEmetteur + " and Page =  " + row.PageEmettrice
                         + "  and Ligne = " + row.LigneEmettrice + "  and Colonne = " + row.ColonneEmettrice
                         + " and\r\n\t                Exercice =   " + ( ClasseStatic.Exercice+ row.ExerciceEmetteur ) ;
@@ -138,7 +141,12 @@ namespace EditionEtatSyntheseNr
                     row["Montant"] = dec;
                 }
             }
-            GcConnection.Close();
+            }
+            finally
+            {
+                GcConnection.Close();
+                Command.Dispose();
+            }
         }
 
 

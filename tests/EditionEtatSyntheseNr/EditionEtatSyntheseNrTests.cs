@@ -164,5 +164,30 @@ namespace Cg.Tests.EditionEtatSyntheseNr
                 Demo.Sql("CgTest", cellule);
             }
         }
+
+        /// <summary>A rule on balances with a coefficient of 0.5 gives half the balance, not the balance rounded by its coefficient.</summary>
+        [Fact]
+        public void ControleBilan_UneRegleDeCoefficientFractionnaireDonneSaPart()
+        {
+            const string regle = "delete from CanevasTR where IdEtatRecepteur = 1337 and CompteDebut = 'TSTCOEF'";
+            const string balance = "delete from BalanceNature where Compte = 'TSTCOEF'";
+            Demo.Sql("CgCommune", regle + "; insert into CanevasTR (AjoutSoustraction, Coefficient, NatureValeur, CompteDebut, CompteFin, ModeleNormalSimplifie, IdEtatRecepteur, PageReceptrice, LigneReceptrice, ColonneReceptrice) values (1, 0.5, 1, 'TSTCOEF', 'TSTCOEF', 0, 1337, 1, 1, 2)");
+            Demo.Sql("CgTest", balance + "; insert into BalanceNature (Exercice, Compte, NatureValeur, Montant) values (2026, 'TSTCOEF', 1, 100)");
+            try
+            {
+                using (var ecran = new FrmDetailsEtatSynth())
+                {
+                    ecran.Show();
+                    Demo.Champ<DllBase.ComboBase>(ecran, "CmbIdetat").Value = "BLAS";
+                    var ligne = Demo.Champ<DsDetailsSynthese>(ecran, "dsDetailsSynthese").CanevasTR.Single(r => Convert.ToString(r["CompteDebut"]) == "TSTCOEF");
+                    Assert.Equal(50m, ligne["Montant"]);
+                }
+            }
+            finally
+            {
+                Demo.Sql("CgCommune", regle);
+                Demo.Sql("CgTest", balance);
+            }
+        }
     }
 }
