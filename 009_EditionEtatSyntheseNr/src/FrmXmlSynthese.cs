@@ -679,16 +679,16 @@ namespace EditionEtatSyntheseNr
                 decimal AmortissAvantExercice = 0;
                 decimal AmortissExercice = 0;
                 decimal TauxAmortissement = 1;
-                if (soltanoDataSet.Amortissement.Compute("Sum(VOAcquisition)", "") != null)
+                if (soltanoDataSet.Amortissement.Compute("Sum(VOAcquisition)", "") != DBNull.Value)
                     VOAcquisition = Convert.ToDecimal(soltanoDataSet.Amortissement.Compute("Sum(VOAcquisition)", ""));
-                if (soltanoDataSet.Amortissement.Compute("Sum(AmrtInitialAcquisition)", "") != null)
+                if (soltanoDataSet.Amortissement.Compute("Sum(AmrtInitialAcquisition)", "") != DBNull.Value)
                     AmrtInitialAcquisition = Convert.ToDecimal(soltanoDataSet.Amortissement.Compute("Sum(AmrtInitialAcquisition)", ""));
-                if (soltanoDataSet.Amortissement.Compute("Sum(AmortissAvantExercice)", "") != null)
+                if (soltanoDataSet.Amortissement.Compute("Sum(AmortissAvantExercice)", "") != DBNull.Value)
                     AmortissAvantExercice = Convert.ToDecimal(soltanoDataSet.Amortissement.Compute("Sum(AmortissAvantExercice)", ""));
-                if (soltanoDataSet.Amortissement.Compute("Sum(AmortissExercice)", "") != null)
+                if (soltanoDataSet.Amortissement.Compute("Sum(AmortissExercice)", "") != DBNull.Value)
                     AmortissExercice = Convert.ToDecimal(soltanoDataSet.Amortissement.Compute("Sum(AmortissExercice)", ""));
                 // This sum adds the rates of all rows, so it is a sum of rates, not an average.
-                if (soltanoDataSet.Amortissement.Compute("Sum(TauxAmortissement)", "") != null)
+                if (soltanoDataSet.Amortissement.Compute("Sum(TauxAmortissement)", "") != DBNull.Value)
                     TauxAmortissement = Convert.ToDecimal(soltanoDataSet.Amortissement.Compute("Sum(TauxAmortissement)", ""));
 
                 scmd.CommandText = @"INSERT INTO EDICodeValeurCellule(CodeEDITableau,CodeEDICellule,NatureCelluleEDI,Ligne,Colonne,CodeEDIModele,ValeurEDICellule,Etat,ModeleNormalSimplifie,IdEtat,Page)
@@ -763,11 +763,11 @@ namespace EditionEtatSyntheseNr
                 decimal c = 0;
                 decimal d = 0;
 
-                if (soltanoDataSet.Cessions.Compute("Sum(ValeurOrigine)", "") != null)
+                if (soltanoDataSet.Cessions.Compute("Sum(ValeurOrigine)", "") != DBNull.Value)
                     VOAcquisition = Convert.ToDecimal(soltanoDataSet.Cessions.Compute("Sum(ValeurOrigine)", ""));
-                if (soltanoDataSet.Cessions.Compute("Sum(CumulAmortissement)", "") != null)
+                if (soltanoDataSet.Cessions.Compute("Sum(CumulAmortissement)", "") != DBNull.Value)
                     cumulamortissement = Convert.ToDecimal(soltanoDataSet.Cessions.Compute("Sum(CumulAmortissement)", ""));
-                if (soltanoDataSet.Cessions.Compute("Sum(ProduitCession)", "") != null)
+                if (soltanoDataSet.Cessions.Compute("Sum(ProduitCession)", "") != DBNull.Value)
                     produitcession = Convert.ToDecimal(soltanoDataSet.Cessions.Compute("Sum(ProduitCession)", ""));
 
                 if (produitcession - (VOAcquisition - cumulamortissement) > 0)
