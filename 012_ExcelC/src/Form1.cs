@@ -178,9 +178,9 @@ namespace ExcelC
                   {
                       // NumFacture is right-aligned in 12 characters, space-padded on the left, so
                       // it matches numbers stored that way. A number of 12 characters or more
-                      // keeps its length, because replicate with a zero or negative count gives no
-                      // padding.
-                      cmd = new SqlCommand("update ImpMvtFacClient set NumFacture = replicate(' ' , 12- len(ltrim(rtrim(NumFacture)))) + ltrim(rtrim(NumFacture))", GcConnection);
+                      // keeps its length, because isnull turns the padding into an empty string
+                      // when the count is zero or negative.
+                      cmd = new SqlCommand("update ImpMvtFacClient set NumFacture = isnull(replicate(' ' , 12- len(ltrim(rtrim(NumFacture)))), '') + ltrim(rtrim(NumFacture))", GcConnection);
                       cmd.ExecuteNonQuery();
                   }
                   catch (Exception ex)
@@ -192,7 +192,7 @@ namespace ExcelC
                       // ImpFacClient gets the same padding as the lines. The header-to-line joins
                       // used when posting compare NumFacture exactly, so both tables must share
                       // one format.
-                      cmd = new SqlCommand("update ImpFacClient set NumFacture = replicate(' ' , 12- len(ltrim(rtrim(NumFacture)))) + ltrim(rtrim(NumFacture))", GcConnection);
+                      cmd = new SqlCommand("update ImpFacClient set NumFacture = isnull(replicate(' ' , 12- len(ltrim(rtrim(NumFacture)))), '') + ltrim(rtrim(NumFacture))", GcConnection);
                       cmd.ExecuteNonQuery();
                   }
                   catch (Exception ex)
@@ -213,15 +213,15 @@ namespace ExcelC
         {
             if (GcConnection.State != ConnectionState.Open) GcConnection.Open();
 
+            SqlTransaction tran = GcConnection.BeginTransaction();
             try
             {
-                // The five statements run on one connection with no transaction. If one fails, the
-                // message is shown and the following steps do not run, but earlier inserts stay;
-                // posting again can then insert the same invoices a second time.
+                // The five statements run on one connection in one transaction. If one fails, the
+                // message is shown and all earlier steps are rolled back.
                 SqlCommand cmd = new SqlCommand(@"INSERT INTO EFacClient (NumFacture, DateFacture, Compte, Modele,  CompteTimbre, Timbre, CompteDebours, Debours, 
                                 CompteEscompte, Escompte, CompteTaxeRegionale, TaxeRegionale,ExerciceFacture,Origine,LibOpr) 
                         select NumFacture, DateFacture, Compte, Modele,  CompteTimbre, Timbre, CompteDebours, Debours, 
-                                CompteEscompte, Escompte, CompteTaxeRegionale, TaxeRegionale,year(DateFacture),10,Libelle  from ImpFacClient where traitee = 1", GcConnection);
+                                CompteEscompte, Escompte, CompteTaxeRegionale, TaxeRegionale,year(DateFacture),10,Libelle  from ImpFacClient where traitee = 1", GcConnection, tran);
 
                 cmd.ExecuteNonQuery();
                 // Each line's IdOrigine is the one EFacClient gave the invoice inserted just
@@ -255,11 +255,12 @@ in (select distinct NumFacture + CAST (DateFacture AS nvarchar)  from ImpFacClie
                 cmd.ExecuteNonQuery();
                 cmd.CommandText = "delete  ImpFacClient where traitee = 1 ";
                 cmd.ExecuteNonQuery();
+                tran.Commit();
 
             }
             catch (Exception ex)
             {
-
+                if (tran.Connection != null) tran.Rollback();
                 MessageBox.Show(ex.Message);
             }
 
@@ -479,8 +480,8 @@ in (select distinct NumFacture + CAST (DateFacture AS nvarchar)  from ImpFacClie
                     cmd.Parameters.AddWithValue("@TaxeRegionale", Convert.ToDecimal(e.Row.ParentRow.Cells["TaxeRegionale"].Text));
                     cmd.Parameters.AddWithValue("@CompteTaxeRegionale", e.Row.ParentRow.Cells["CompteTaxeRegionale"].Text);
                     cmd.Parameters.AddWithValue("@Traitee", e.Row.ParentRow.Cells["Traitee"].Value.ToString());
-                    // IdImport is read from the line row, not the parent, while all the other
-                    // values come from the parent invoice.
+                    // IdImport is read from the line row: it is the key of the relation to the
+                    // parent invoice, so it is the invoice's own IdImport.
                     cmd.Parameters.AddWithValue("@IdImport", e.Row.Cells["IdImport"].Text);
 
                     cmd.ExecuteNonQuery();

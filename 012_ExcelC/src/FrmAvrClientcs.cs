@@ -150,14 +150,15 @@ namespace ExcelC
         private void btnValider1_Click(object sender, EventArgs e)
         {
             if (GcConnection.State != ConnectionState.Open) GcConnection.Open();
-            // The statements run one after another with no enclosing transaction. If a later step
-            // fails, the earlier steps stay applied.
+            // The statements run in one transaction. If a later step fails, the earlier steps
+            // are rolled back.
+            SqlTransaction tran = GcConnection.BeginTransaction();
             try
             {
 
                 SqlCommand cmd = new SqlCommand
                       (@"INSERT INTO EAvrClient (NumAvoir, DateAvoir, Compte, Modele,ExerciceAvoir,Origine) 
-                        select NumAvoir, DateAvoir, Compte, Modele,ExerciceAvoir,30  from ImpAvrClient where traitee = 1", GcConnection);
+                        select NumAvoir, DateAvoir, Compte, Modele,ExerciceAvoir,30  from ImpAvrClient where traitee = 1", GcConnection, tran);
                 cmd.ExecuteNonQuery();
 
                 cmd.CommandText = "INSERT INTO MvtAvrClient(CompteHt, CompteTva, MontantTva, MontantHt, NatureMarchandise,Origine,IdOrigine,Rubrique,TauxTva) " +
@@ -182,12 +183,12 @@ left join  CgCommune.dbo.ImprimeTva  ImprimeTva  on   planComptable.LigneTva = I
 
                 cmd.CommandText = @"delete  ImpAvrClient where traitee = 1 ";
                 cmd.ExecuteNonQuery();
-
+                tran.Commit();
 
             }
             catch (Exception ex)
             {
-
+                if (tran.Connection != null) tran.Rollback();
                 MessageBox.Show(ex.Message);
 
             }
