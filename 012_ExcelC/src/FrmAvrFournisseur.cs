@@ -169,13 +169,14 @@ namespace ExcelC
         private void btnValider1_Click(object sender, EventArgs e)
         {
             if (GcConnection.State != ConnectionState.Open) GcConnection.Open();
+            System.Data.SqlClient.SqlTransaction tran = GcConnection.BeginTransaction();
             try
             {
                 // Headers must be inserted first, because the line insert looks up each header's
                 // IdOrigine by NumAvoir and DateAvoir. Origine 40 tags these rows, and the
                 // exercise is the year of the note date.
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand
-                    ("INSERT INTO EAvrFournisseur (NumAvoir, DateAvoir, Compte, Modele,ExerciceAvoir,Origine,Commentaire,Prorata) \r\n                        select NumAvoir, DateAvoir, Compte,Modele, year(DateAvoir),40,Commentaire,isnull(Prorata,100)  from ImpAvrFournisseur where traitee = 1", GcConnection);
+                    ("INSERT INTO EAvrFournisseur (NumAvoir, DateAvoir, Compte, Modele,ExerciceAvoir,Origine,Commentaire,Prorata) \r\n                        select NumAvoir, DateAvoir, Compte,Modele, year(DateAvoir),40,Commentaire,isnull(Prorata,100)  from ImpAvrFournisseur where traitee = 1", GcConnection, tran);
                 cmd.ExecuteNonQuery();
                 // TauxTva comes from the VAT account's LigneTva for the current declaration. The
                 // left joins keep a line even when no rate matches, leaving TauxTva empty.
@@ -183,7 +184,7 @@ namespace ExcelC
 "INSERT INTO MvtAvrFournisseur(CompteHt, CompteTva, MontantTva, MontantHt, NatureMarchandise,Origine,IdOrigine,Rubrique,TauxTva) \r\n" +
 "                      SELECT     ImpMvtAvrFournisseur.CompteHt, ImpMvtAvrFournisseur.CompteTva, ImpMvtAvrFournisseur.MontantTva, ImpMvtAvrFournisseur.MontantHt, ImpMvtAvrFournisseur" +
 ".NatureMarchandise,40" +
-"\r\n,(select IdOrigine from EAvrFournisseur where EAvrFournisseur.NumAvoir =ImpAvrFournisseur.NumAvoir and  EAvrFournisseur.DateAvoir = ImpAvrFournisseur.DateAvoir ),'',TauxTva" +
+"\r\n,(select max(IdOrigine) from EAvrFournisseur where EAvrFournisseur.NumAvoir =ImpAvrFournisseur.NumAvoir and  EAvrFournisseur.DateAvoir = ImpAvrFournisseur.DateAvoir ),'',TauxTva" +
 "\r\nFROM         ImpMvtAvrFournisseur INNER JOIN " +
 "                      ImpAvrFournisseur ON ImpMvtAvrFournisseur.NumAvoir = ImpAvrFournisseur.NumAvoir AND ImpMvtAvrFournisseur.DateAvoir = ImpAvrFournisseur.DateAvoir\r\nleft join planComptable on planComptable.Compte = ImpMvtAvrFournisseur.CompteTva\r\nleft join " +" CgCommune.dbo.ImprimeTva "+
  " ImprimeTva  on "+
@@ -212,12 +213,13 @@ namespace ExcelC
             cmd.ExecuteNonQuery();
                cmd.CommandText  = "delete  ImpAvrFournisseur where traitee = 1 ";
             cmd.ExecuteNonQuery();
-
+            tran.Commit();
               }
             catch (Exception ex)
             {
-                // An error stops the remaining statements, and the statements already run are not
-                // undone.
+                // An error stops the remaining statements, and the statements already run are
+                // rolled back.
+                if (tran.Connection != null) tran.Rollback();
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
             GcConnection.Close();
