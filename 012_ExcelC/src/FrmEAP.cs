@@ -244,7 +244,7 @@ m.Montant = e.Montant and m.EAP = 1 ", GcConnection);
             {
                 // A model counts as existing when it appears in EModeleChequeEnc. The value is put
                 // into the filter expression as text.
-                if (dsReglement.EModeleChequeEnc.Select("Modele = '"+r.Modele+"'").Length == 0) r.ModeleInexistant = true; else r.ModeleInexistant = false;
+                if (dsReglement.EModeleChequeEnc.Select("Modele = '"+r.Modele.Replace("'", "''")+"'").Length == 0) r.ModeleInexistant = true; else r.ModeleInexistant = false;
                 if (this.dsReglement.PlanComptable.FindByCompte(r.CompteFournisseur) == null) r["InexisteCompteClient"] = true;
                 else r["InexisteCompteClient"] = false;
                 // The flag column is compared as the string 'True' in the DataTable filter
@@ -261,11 +261,12 @@ m.Montant = e.Montant and m.EAP = 1 ", GcConnection);
         private void btnValider1_Click(object sender, EventArgs e)
         {
             if (GcConnection.State != ConnectionState.Open) GcConnection.Open();
+            SqlTransaction tx = GcConnection.BeginTransaction();
             try
             {
                 SqlCommand c = new SqlCommand("INSERT INTO EncaisRegl ( CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,Origine , TypeComptabilisation,Modele)" +
             @"
-                select CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,50,TypeComptabilisation,Modele from ImpEncaisRegl where traitee = 1 and (EAP = 1)and CompteFournisseur is not null", GcConnection);
+                select CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,50,TypeComptabilisation,Modele from ImpEncaisRegl where traitee = 1 and (EAP = 1)and CompteFournisseur is not null", GcConnection, tx);
                 int count = c.ExecuteNonQuery();
                 try
                 {
@@ -289,10 +290,11 @@ m.Montant = e.Montant and m.EAP = 1 ", GcConnection);
                 catch (Exception f2)
                 {
                     MessageBox.Show(f2.Message);
+                    if (tx.Connection != null) tx.Rollback();
+                    GcConnection.Close();
+                    return;
                 }
 
-                c.CommandText = "delete  ImpEncaisRegl where traitee = 1  and (EAP = 1) and CompteFournisseur is not null";
-                int cnt = c.ExecuteNonQuery();
                 c.CommandText = "delete  ImpMvtEncaisRegl where IdMvt in (select  IdMvt from ImpMvtEncaisRegl " +
                 @"
             join  ImpEncaisRegl  on  ImpEncaisRegl.IdImport = ImpMvtEncaisRegl.IdImport 
@@ -302,10 +304,14 @@ m.Montant = e.Montant and m.EAP = 1 ", GcConnection);
             and EncaisRegl.NumDocument = ImpMvtEncaisRegl.NumDocument 
             where Traitee = 1 and ImpMvtEncaisRegl.EAP = 1 )";
                 int ct = c.ExecuteNonQuery();
+                c.CommandText = "delete  ImpEncaisRegl where traitee = 1  and (EAP = 1) and CompteFournisseur is not null";
+                int cnt = c.ExecuteNonQuery();
+                tx.Commit();
             }
 
             catch (Exception e1)
             {
+                if (tx.Connection != null) tx.Rollback();
                 MessageBox.Show(e1.Message);
 
             }
@@ -390,7 +396,7 @@ m.Montant = e.Montant and m.EAP = 1 ", GcConnection);
                 // row is saved.
                 if (this.dsReglement.PlanComptable.FindByCompte(e.Row.Cells["CompteFournisseur"].Text) == null) e.Row.Cells["InexisteCompteClient"].Value = true;
                 else e.Row.Cells["InexisteCompteClient"].Value = false ;
-                if (dsReglement.EModeleChequeEnc.Select("Modele = '" + e.Row.Cells["Modele"].Text + "'").Length == 0) e.Row.Cells["ModeleInexistant"].Value = true; else e.Row.Cells["ModeleInexistant"].Value = false;
+                if (dsReglement.EModeleChequeEnc.Select("Modele = '" + e.Row.Cells["Modele"].Text.Replace("'", "''") + "'").Length == 0) e.Row.Cells["ModeleInexistant"].Value = true; else e.Row.Cells["ModeleInexistant"].Value = false;
                 if (GcConnection.State != ConnectionState.Open) GcConnection.Open();
                 try
                 {
@@ -430,7 +436,7 @@ m.Montant = e.Montant and m.EAP = 1 ", GcConnection);
                         " , ValAffectee =@ValAffectee" +
                         @"
                      where IdMvt = @IdMvt", GcConnection);
-                    cm.Parameters.AddWithValue("@NumFacture", e.Row.Cells["NumFacture"].Text);
+                    cm.Parameters.AddWithValue("@NumFacture", e.Row.Cells["NumFacture"].Text.Trim().PadLeft(12));
                     cm.Parameters.AddWithValue("@DateFacture", Convert.ToString(e.Row.Cells["DateFacture"].Value));
                     cm.Parameters.AddWithValue("@ValAffectee", e.Row.Cells["ValAffectee"].Value.ToString().Replace(',', '.'));
                     cm.Parameters.AddWithValue("@IdMvt", e.Row.Cells["IdMvt"].Text);
