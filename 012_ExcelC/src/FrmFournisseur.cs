@@ -71,9 +71,9 @@ namespace ExcelC
                     string CptDébours = r["CptDébours"].ToString().PadRight(10, '0');
                     string CptEscompte = r["CptEscompte"].ToString().PadRight(10, '0');              
                     string CptTaxeRégionale = r["CptTaxeRégionale"].ToString().PadRight(10, '0');
-                    // The date is sent as a short date string, so it is formatted with the current
-                    // culture.
-                    string date = Convert.ToDateTime (r["Date"]).ToShortDateString ();
+                    // The date is sent as a date value without its time part, so no culture
+                    // format is involved.
+                    DateTime date = Convert.ToDateTime (r["Date"]).Date;
                     string facture = r["Facture"].ToString();
                     string modele = r["Modèle"].ToString();
                     string libelle = r["Libelle"].ToString();
@@ -173,24 +173,26 @@ namespace ExcelC
         private void btnValider1_Click(object sender, EventArgs e)
         {
            if ( GcConnection.State != ConnectionState.Open ) GcConnection.Open();
+                SqlTransaction tr = null;
                 try
                 {
+                    tr = GcConnection.BeginTransaction();
                     
                     // Copies only headers marked traitee = 1 into EFacFournisseur. Origine is
                     // fixed at 20 and the fiscal year is taken from the invoice date.
                     SqlCommand cmd = new SqlCommand("INSERT INTO EFacFournisseur (NumFacture, DateFacture, Compte, Modele,  CompteTimbre, Timbre, CompteDebours, Debours, \r\n"
 + "                                CompteEscompte, Escompte, CompteTaxeRegionale, TaxeRegionale,ExerciceFacture,Prorata,Origine,Commentaire) \r\n"
 + "                        select NumFacture, DateFacture, Compte, Modele,  CompteTimbre, Timbre, CompteDebours, Debours, \r\n"
-+ "                                CompteEscompte, Escompte, CompteTaxeRegionale, TaxeRegionale,year(DateFacture),Prorata,20,Commentaire  from ImpFacFournisseur where traitee = 1", GcConnection);
++ "                                CompteEscompte, Escompte, CompteTaxeRegionale, TaxeRegionale,year(DateFacture),Prorata,20,Commentaire  from ImpFacFournisseur where traitee = 1", GcConnection, tr);
                     cmd.ExecuteNonQuery();
                     // Runs after the header insert so the subquery can find the new
-                    // EFacFournisseur IdOrigine by NumFacture and DateFacture. Only lines whose
+                    // EFacFournisseur IdOrigine by NumFacture, DateFacture and Compte. Only lines whose
                     // staged header is marked are copied. TauxTva comes from the rate table of the
                     // current declaration, reached through the TVA account's LigneTva. It is null
                     // when there is no match.
                     cmd.CommandText = "INSERT INTO MvtFacFournisseur(CompteHt, CompteTva, MontantTva, MontantHt, NatureMarchandise,Origine,IdOrigine,Rubrique,TauxTva) \r\n "
                     + "                      SELECT     ImpMvtfacFournisseur.CompteHt, ImpMvtfacFournisseur.CompteTva, ImpMvtfacFournisseur.MontantTva, ImpMvtfacFournisseur.MontantHt, ImpMvtfacFournisseur.NatureMarchandise,20\r\n" +
-                       ",(select IdOrigine from EfacFournisseur where EfacFournisseur.NumFacture =ImpFacFournisseur.NumFacture and  EfacFournisseur.DateFacture = ImpFacFournisseur.DateFacture ),'',TauxTva\r\n" +
+                       ",(select IdOrigine from EfacFournisseur where EfacFournisseur.NumFacture =ImpFacFournisseur.NumFacture and  EfacFournisseur.DateFacture = ImpFacFournisseur.DateFacture and EfacFournisseur.Compte = ImpFacFournisseur.Compte ),'',TauxTva\r\n" +
                        "FROM         ImpMvtfacFournisseur INNER JOIN  ImpFacFournisseur ON ImpMvtfacFournisseur.NumFacture = ImpFacFournisseur.NumFacture AND ImpMvtfacFournisseur.DateFacture = ImpFacFournisseur.DateFacture\r\n" +
                        "left join planComptable on planComptable.Compte = ImpMvtfacFournisseur.CompteTva\r\n" +
                        "left join  CgCommune.dbo.ImprimeTva  ImprimeTva  on   planComptable.LigneTva = ImprimeTva.LigneTva   and Declaration = @Declaration" +
@@ -225,10 +227,12 @@ namespace ExcelC
 
                     cmd.CommandText = "delete  ImpFacFournisseur where traitee = 1 ";
                     cmd.ExecuteNonQuery();
+                    tr.Commit();
                 }
 
                 catch (Exception ex)
                 {
+                    if (tr != null && tr.Connection != null) tr.Rollback();
                     MessageBox.Show(ex.Message);
                 }
                 // Tables are refilled after posting so the posted rows drop out of the grid and
