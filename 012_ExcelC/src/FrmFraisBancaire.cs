@@ -111,9 +111,10 @@ namespace ExcelC
         private void btnValider1_Click(object sender, EventArgs e)
         {
             if (GcConnection.State != ConnectionState.Open) GcConnection.Open();
-            // The statements share one connection with no transaction. An exception shows its
-            // message and stops the remaining statements, but the ones already run stay applied.
+            // The statements run in one transaction on the shared connection. An exception shows
+            // its message and rolls back the statements already run.
             // The connection is then closed and the grid is reloaded either way.
+            SqlTransaction tr = GcConnection.BeginTransaction();
             try
             {
                 // Posting must run in this order: headers, then details (which look up the header
@@ -122,7 +123,7 @@ namespace ExcelC
                 SqlCommand cmd = new SqlCommand(@"INSERT INTO EFraisBancaire([PeriodeReleve],[IdCompteBancaire],[ExerciceReleve],[NumDocument],[Libelle],[Modele]
 ,[Integration],[Commentaire],[ValHt],[ValTva],[ValTt],[Origine],[GenerationTva],Prorata)
                         select PeriodeReleve, IdCompteBancaire, ExerciceReleve , NumDocument,  Libelle, Modele, 0, Commentaire, 
-                                0, 0, 0, 250,0,Prorata  from ImpEFraisBancaire where traitee = 1", GcConnection);
+                                0, 0, 0, 250,0,Prorata  from ImpEFraisBancaire where traitee = 1", GcConnection, tr);
 
                 cmd.ExecuteNonQuery();
 
@@ -171,9 +172,11 @@ where EFraisBancaire.IdOrigine=m.IdOrigine and EFraisBancaire.Origine=m.Origine 
                 join CompteBancaire on CompteBancaire.IdCompteBancaire = efraisBancaire.IdCompteBancaire ";
 
                 cmd.ExecuteNonQuery();
+                tr.Commit();
             }
             catch (Exception ex)
             {
+                if (tr.Connection != null) tr.Rollback();
                 MessageBox.Show(ex.Message);
 
             }
@@ -252,7 +255,7 @@ where EFraisBancaire.IdOrigine=m.IdOrigine and EFraisBancaire.Origine=m.Origine 
                 string compthtebc = row["CompteHt"].ToString().PadRight(10,'0');
                 string comptvaebc = row["CompteTva"].ToString().PadRight(10, '0');
                 string cpttebc = row["CptTimbre"].ToString().PadRight(10, '0');
-                string dateebc = Convert.ToDateTime(row["Date"]).ToShortDateString();
+                DateTime dateebc = Convert.ToDateTime(row["Date"]);
                 string modeleebc = row["Modèle"].ToString();
                 string libelleebc = row["Libelle"].ToString();
                 string comebc = row["Commentaire"].ToString();
@@ -412,10 +415,10 @@ where EFraisBancaire.IdOrigine=m.IdOrigine and EFraisBancaire.Origine=m.Origine 
                     cmd.Parameters.AddWithValue("@CompteTva", e.Row.Cells["CompteTva"].Text);
                     // Empty or non-numeric amount or stamp cells make Convert.ToDecimal throw. The
                     // error is shown and this detail row is not saved.
-                    cmd.Parameters.AddWithValue("@MontantTva", Convert.ToDecimal(e.Row.Cells["MontantTva"].Text));
-                    cmd.Parameters.AddWithValue("@MontantHt", Convert.ToDecimal(e.Row.Cells["MontantHt"].Text));
+                    cmd.Parameters.AddWithValue("@MontantTva", Convert.ToDecimal(e.Row.Cells["MontantTva"].Value));
+                    cmd.Parameters.AddWithValue("@MontantHt", Convert.ToDecimal(e.Row.Cells["MontantHt"].Value));
                     cmd.Parameters.AddWithValue("@NatureMarchandise", e.Row.Cells["NatureMarchandise"].Text);
-                    cmd.Parameters.AddWithValue("@Timbre", Convert.ToDecimal(e.Row.Cells["Timbre"].Text));
+                    cmd.Parameters.AddWithValue("@Timbre", Convert.ToDecimal(e.Row.Cells["Timbre"].Value));
                     cmd.Parameters.AddWithValue("@CompteTimbre", e.Row.Cells["CompteTimbre"].Text.Replace(',', '.'));
                     cmd.Parameters.AddWithValue("@IdMvt", e.Row.Cells["IdMvt"].Text);
                     cmd.ExecuteNonQuery();
