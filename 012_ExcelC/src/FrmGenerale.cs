@@ -59,11 +59,10 @@ namespace ExcelC
             // The fiscal year is keyed by its starting year: 2008 covers the twelve months set
             // below.
             DllBase.ClasseStatic.Exercice = 2008;
-            // Both dates are parsed with the current culture, so day/month order follows the
-            // machine settings; under a month-first culture the second string throws
-            // FormatException.
-            DllBase.ClasseStatic.DateDebutExercice = System.Convert.ToDateTime("1/11/2008");
-            DllBase.ClasseStatic.DateFinExercice = System.Convert.ToDateTime("31/10/2009");
+            // Both dates are built from explicit year, month and day, so they do not depend on
+            // the machine culture.
+            DllBase.ClasseStatic.DateDebutExercice = new DateTime(2008, 11, 1);
+            DllBase.ClasseStatic.DateFinExercice = new DateTime(2009, 10, 31);
 
             DllBase.ClasseStatic.AvecTva = true;
             if (Environment.GetEnvironmentVariable("NomMachine") != null)
