@@ -73,7 +73,7 @@ namespace ExcelC
                 // Pads the reference on the left to 10 characters, so "A12" is stored as 7 spaces
                 // then "A12". This matches the form the reference table is expected to hold.
                 string Reference  = row["Reference"].ToString().PadLeft(10, ' ');
-                string DateAcq    = Convert.ToDateTime(row ["Date"]).ToShortDateString();
+                string DateAcq    = row["Date"] != DBNull.Value ? Convert.ToDateTime(row ["Date"]).ToShortDateString() : "01/01/1900";
                 // Decimal commas become points before the values go to SQL as strings, so "1234,5"
                 // is sent as "1234.5".
                 string VoAcq      = row["VO"].ToString().Replace(',','.');
