@@ -42,7 +42,8 @@ namespace ExcelC
                 cmd.ExecuteNonQuery();
                 // The delete runs after the update, so ticked lines are removed only once their
                 // receipts are settled; if the update throws, the delete is skipped.
-                cmd.CommandText = "delete  ImpLiquidationCEP where Traitee = 1 ";
+                cmd.CommandText = @"delete i from ImpLiquidationCEP as i join EncaisRegl e on e.CompteClient =i.CompteClient  and e.Montant =i.Montant  and e.NumDocument =i.NumDocument  and e.DateEncaisRegl =i.DateEncaisRegl 
+                where i.Traitee = 1 and e.Liquidation = 1 ";
                 cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
@@ -105,6 +106,9 @@ namespace ExcelC
 
             string strConnectionString = cs.ConStr + " C:\\CGDOTNET\\Liquidation CEP.xlsx;";
             cs.con = new System.Data.OleDb.OleDbConnection(strConnectionString);
+            int cptlignes = 0;
+            try
+            {
             cs.con.Open();
             string strSQL = " select Compte,Date,Document,Montant,Liquidation,Clients,Modèle from [Feuil1$]";
             cs.daFacli = new System.Data.OleDb.OleDbDataAdapter(strSQL, cs.con);
@@ -116,7 +120,6 @@ namespace ExcelC
             // or ticked since the last import; the prompt above warns of this.
             SqlCommand cmdXls = new SqlCommand("delete  ImpLiquidationCEP", GcConnection);
             cmdXls.ExecuteNonQuery(); 
-            int cptlignes = 0;
 
             foreach (DataRow dr in cs.ds2.Tables[0].Select(""))
             {
@@ -171,9 +174,14 @@ namespace ExcelC
                     MessageBox.Show(Exp.Message);
                 }
             }
-            cs.con.Close();
             cs.ds2.Clear();
-            GcConnection.Close();
+            }
+            catch (Exception ee) { MessageBox.Show(ee.Message); }
+            finally
+            {
+                cs.con.Close();
+                GcConnection.Close();
+            }
             MessageBox.Show(cptlignes + " Lignes Importées", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // The reload and MajInexistant must follow the import so the flags reflect the new
             // lines.

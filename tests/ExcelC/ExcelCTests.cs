@@ -459,6 +459,45 @@ namespace Cg.Tests.ExcelC
             }
         }
 
+        /// <summary>Valider settles the ticked lines' cheques and removes those lines; a ticked line edited away
+        /// from its cheque settles nothing and stays to be corrected.</summary>
+        [Fact]
+        public void LiquidationCEP_LaLigneSansChequeRegleResteAImporter()
+        {
+            Session.Demo();
+            Func<object> nettoyer = () => Session.Sql("delete from ImpLiquidationCEP; delete from EncaisRegl where NumDocument in ('ZL1', 'ZL2')");
+            nettoyer();
+            var date = new DateTime(2026, 4, 2);
+            Session.Sql("insert into EncaisRegl (CompteClient, DateEncaisRegl, Montant, NumDocument, Liquidation) values ('3421000001', @p0, 300, 'ZL1', 0), ('3421000001', @p0, 50, 'ZL2', 0)", date);
+            Classeur.Ecrire("Liquidation CEP.xlsx", new[] { "Compte", "Date", "Document", "Montant", "Liquidation", "Clients", "Modèle" },
+                new object[] { "3421000001", date, "ZL1", 300, new DateTime(2026, 4, 30), "Alpha", "CEP" },
+                new object[] { "3421000001", date, "ZL2", 50, new DateTime(2026, 4, 30), "Alpha", "CEP" });
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmLiquidationCEP())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "BtnActualiser_Click");
+                    foreach (var ligne in Session.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1").Rows)
+                    {
+                        ligne.Cells["Traitee"].Value = "True";
+                        // The second line's amount is then corrected to one that no cheque has.
+                        if (ligne.Cells["NumDocument"].Text == "ZL2") ligne.Cells["Montant"].Value = 55m;
+                        ligne.Update();
+                    }
+                    Session.Appeler(ecran, "btnValider1_Click");
+                }
+                Assert.Equal("1|0", Session.Sql("select cast(sum(case when NumDocument = 'ZL1' then 1 else 0 end) as nvarchar) + '|' + cast(sum(case when NumDocument = 'ZL2' then 1 else 0 end) as nvarchar) from EncaisRegl where Liquidation = 1 and NumDocument in ('ZL1', 'ZL2')"));
+                Assert.Equal("ZL2", Session.Sql("select NumDocument from ImpLiquidationCEP"));
+            }
+            finally
+            {
+                nettoyer();
+                File.Delete(Classeur.Chemin("Liquidation CEP.xlsx"));
+            }
+        }
+
         /// <summary>ExcelC's own start with the launcher's environment: its Excel menu opens the six
         /// screens that CgLogin's InterCom entries open, in the session's exercise and with the company's
         /// VAT declaration (the imported lines' rates are read by it).</summary>
