@@ -78,9 +78,11 @@ namespace ExcelC
                 from EncaisRegl e join ImpLiquidationEAR as i on    e.CompteClient =i.CompteClient  and e.Montant =i.Montant  and e.NumDocument =i.NumDocument  and e.DateEncaisRegl =i.DateEncaisRegl 
                 where Traitee = 1 ", GcConnection);
                 cmd.ExecuteNonQuery();
-                // The delete runs only after the update succeeded; if the update throws, the catch
-                // skips it and the ticked lines stay in the import table.
-                cmd.CommandText = "delete  ImpLiquidationEAR where Traitee = 1 ";
+                // The delete runs only after the update succeeded, and removes only the ticked lines
+                // whose receipt is settled; if the update throws, the catch skips it and the ticked
+                // lines stay in the import table.
+                cmd.CommandText = @"delete i from ImpLiquidationEAR as i join EncaisRegl e on e.CompteClient =i.CompteClient  and e.Montant =i.Montant  and e.NumDocument =i.NumDocument  and e.DateEncaisRegl =i.DateEncaisRegl 
+                where i.Traitee = 1 and e.Liquidation = 1 ";
                 cmd.ExecuteNonQuery();
             }
             catch (Exception ee)
@@ -160,6 +162,9 @@ namespace ExcelC
             // file.
             string ConStr = cs.ConStr + " C:\\CGDOTNET\\Liquidation EAR.xlsx;";
             cs.con = new OleDbConnection(ConStr);
+            int Nbposte = 0;
+            try
+            {
             cs.con.Open();
             string Req = " select Compte,Date,Document,Montant,Liquidation,Clients,Modèle from [Feuil1$]";
             cs.daFacli = new OleDbDataAdapter(Req, cs.con);
@@ -170,7 +175,6 @@ namespace ExcelC
             SqlCommand cmd = new SqlCommand("delete  ImpLiquidationEAR", GcConnection);
             cmd.ExecuteNonQuery();
 
-            int Nbposte = 0;
             // Select with an empty filter returns all rows of the first sheet.
             foreach (DataRow Ligne in cs.ds2.Tables[0].Select(""))
             {
@@ -209,9 +213,14 @@ namespace ExcelC
                 }
                 catch (Exception ee) { MessageBox.Show(ee.Message); }
             }
-            cs.con.Close();
             cs.ds2.Clear();
-            GcConnection.Close();
+            }
+            catch (Exception ee) { MessageBox.Show(ee.Message); }
+            finally
+            {
+                cs.con.Close();
+                GcConnection.Close();
+            }
             MessageBox.Show(Nbposte.ToString() + " Lignes Importées", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             impLiquidationEARTableAdapter.Fill(dsLiquidationEAR.ImpLiquidationEAR);
             MajInexistant();

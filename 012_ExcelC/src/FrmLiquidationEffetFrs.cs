@@ -65,8 +65,9 @@ namespace ExcelC
                  " where Traitee = 1 ", GcConnection);
                 comm.ExecuteNonQuery();
                 // This must run after the update. Deleting first would leave the join with no
-                // ticked rows to match.
-                comm.CommandText = "delete  ImpLiquidationEAP where Traitee = 1 ";
+                // ticked rows to match. Only the ticked rows whose payment is settled are removed.
+                comm.CommandText = @"delete i from ImpLiquidationEAP as i join EncaisRegl e on e.CompteFournisseur =i.CompteFournisseur  and e.Montant =i.Montant  and e.NumDocument =i.NumDocument  and e.DateEncaisRegl =i.DateEncaisRegl 
+                where i.Traitee = 1 and e.Liquidation = 1 ";
                 comm.ExecuteNonQuery();
             }
             catch (Exception ex)
@@ -136,6 +137,9 @@ namespace ExcelC
 
             string strCon = cs.ConStr + @" C:\CGDOTNET\Liquidation EAP.xlsx;";
             cs.con = new OleDbConnection(strCon);
+            int k = 0;
+            try
+            {
             cs.con.Open();
             string sSQL = " select Compte,Date,Document,Montant,Liquidation,Fournisseurs from [Feuil1$]";
             cs.daFacli = new OleDbDataAdapter(sSQL, cs.con);
@@ -151,7 +155,6 @@ namespace ExcelC
             #endregion
             int nbl = cs.ds2.Tables[0].Select("date is not null").Length;
 
-            int k = 0;
             DataTable DTKK = cs.ds2.Tables[0];
             foreach (DataRow dr in cs.ds2.Tables[0].Select(""))
             {
@@ -195,9 +198,14 @@ namespace ExcelC
                 
 
             }
-            cs.con.Close();
             cs.ds2.Clear();
-            GcConnection.Close();
+            }
+            catch (Exception ee) { MessageBox.Show(ee.Message); }
+            finally
+            {
+                cs.con.Close();
+                GcConnection.Close();
+            }
             MessageBox.Show(k.ToString() + " Lignes Importées", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Reload and recompute the flags, because the inserts went straight to the database
             // and not through the dataset.
