@@ -30,6 +30,7 @@ namespace ExcelC
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.btnRien = new Infragistics.Win.Misc.UltraButton();
             this.btnTout = new Infragistics.Win.Misc.UltraButton();
             this.BtnRafraichir = new System.Windows.Forms.Button();
