@@ -28,24 +28,31 @@ namespace ExcelC
             journalTableAdapter.Fill(dsReference.Journal);
             planComptable_ImmobilisationTableAdapter.Fill(dsReference.PlanComptable_Immobilisation);
             // Each pick-list fill gets an account prefix. The adapters clear their table before
-            // filling, so when the same adapter is called again, only the last fill is kept.
+            // filling, so when the same adapter is called again with ClearBeforeFill on, only the
+            // last fill is kept.
             planComptable_DotationTableAdapter.Fill(dsReference.PlanComptable_Dotation,"619");
             planComptableVNATableAdapter.Fill(dsReference.PlanComptableVNA,"651");
             planComptable_produit_cessionTableAdapter.Fill(dsReference.PlanComptable_produit_cession, "751");
-            // With ClearBeforeFill this call replaces the "751" rows, so only the "313" accounts
-            // stay in this list.
+            // ClearBeforeFill is turned off for this call, so the "313" accounts are added to the
+            // "751" rows.
+            planComptable_produit_cessionTableAdapter.ClearBeforeFill = false;
             planComptable_produit_cessionTableAdapter.Fill(dsReference.PlanComptable_produit_cession, "313");
+            planComptable_produit_cessionTableAdapter.ClearBeforeFill = true;
             planComptable_AmortisssementTableAdapter.Fill(dsReference.PlanComptable_Amortisssement,"28");
             planComptable_TresorerieTableAdapter.Fill(dsReference.PlanComptable_Tresorerie, "5141");
-            // Same case: the "5161" fill replaces the "5141" one, and the two FillBy calls below
-            // replace it in turn.
+            // ClearBeforeFill is turned off, so the "5161" fill and the two FillBy calls below
+            // add to the "5141" rows.
+            planComptable_TresorerieTableAdapter.ClearBeforeFill = false;
             planComptable_TresorerieTableAdapter.Fill(dsReference.PlanComptable_Tresorerie, "5161");
             planComptableTvaTableAdapter.Fill(dsReference.PlanComptableTva, "34551" ,DllBase.ClasseStatic.Declaration);
-            // Only the "34755" fill stays in PlanComptableTva.
+            // The "34755" fill adds its rows to the "34551" ones.
+            planComptableTvaTableAdapter.ClearBeforeFill = false;
             planComptableTvaTableAdapter.Fill(dsReference.PlanComptableTva, "34755", DllBase.ClasseStatic.Declaration);
+            planComptableTvaTableAdapter.ClearBeforeFill = true;
             planComptable_TresorerieTableAdapter.FillBy(dsReference.PlanComptable_Tresorerie, "34755");
-            // Only this last FillBy decides what ends up in PlanComptable_Tresorerie.
+            // This last FillBy adds its rows, then ClearBeforeFill is turned back on.
             planComptable_TresorerieTableAdapter.FillBy(dsReference.PlanComptable_Tresorerie, "44755");
+            planComptable_TresorerieTableAdapter.ClearBeforeFill = true;
             planComptableTableAdapter.Fill(dsReference.PlanComptable);
             impReferenceTableAdapter.Fill(dsReference.ImpReference);
             MajInexistant();
@@ -221,7 +228,16 @@ namespace ExcelC
 
         private void BtnActualiser_Click(object sender, EventArgs e)
         {
-            ImportExcel();
+            try
+            {
+                ImportExcel();
+            }
+            catch (Exception ee)
+            {
+                if (cs.con != null) cs.con.Close();
+                GcConnection.Close();
+                MessageBox.Show(ee.Message);
+            }
         }
 
         private void FrmReference_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
