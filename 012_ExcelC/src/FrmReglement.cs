@@ -335,8 +335,8 @@ namespace ExcelC
 
             foreach (DsReglement.ImpEncaisReglRow dd in this.dsReglement.ImpEncaisRegl)
             {
-                DataRow[] drr = dsReglement.EModeleChequeEnc.Select("Modele = '" + dd.Modele + "'");
-                if (dsReglement.EModeleChequeEnc.Select("Modele = '" + dd.Modele + "'").Length == 0)
+                DataRow[] drr = dsReglement.EModeleChequeEnc.Select("Modele = '" + dd.Modele.Replace("'", "''") + "'");
+                if (dsReglement.EModeleChequeEnc.Select("Modele = '" + dd.Modele.Replace("'", "''") + "'").Length == 0)
                     dd.ModeleInexistant = true;
                 else dd.ModeleInexistant = false;
 
@@ -358,12 +358,13 @@ namespace ExcelC
         {
 
             if (!(GcConnection.State == ConnectionState.Open)) GcConnection.Open();
+            SqlTransaction tx = GcConnection.BeginTransaction();
             try
             {
                 // Posts only ticked payments that have an account, tagging them with origin 50.
                 SqlCommand cmd = new SqlCommand("INSERT INTO EncaisRegl ( CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,Origine , TypeComptabilisation,Modele)"
                 + @"
-                select CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,50,TypeComptabilisation,Modele from ImpEncaisRegl where traitee = 1 and CompteFournisseur is not null", GcConnection);
+                select CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,50,TypeComptabilisation,Modele from ImpEncaisRegl where traitee = 1 and CompteFournisseur is not null", GcConnection, tx);
                 cmd.ExecuteNonQuery();
                 try
                 {
@@ -391,12 +392,10 @@ namespace ExcelC
                 catch (Exception eee)
                 {
                     MessageBox.Show(eee.Message);
-
+                    if (tx.Connection != null) tx.Rollback();
+                    GcConnection.Close();
+                    return;
                 }
-                // Removes only posted staging payments of type 10 or 20. Ticked rows of other
-                // types stay in staging.
-                cmd.CommandText = "delete  ImpEncaisRegl where traitee = 1  and (TypeComptabilisation = 10 or TypeComptabilisation =  20 ) and CompteFournisseur is not null";
-                cmd.ExecuteNonQuery();
                 // Removes the staging allocations that the posting join above matched.
                 cmd.CommandText = "delete  ImpMvtEncaisRegl where IdMvt in (select  IdMvt from ImpMvtEncaisRegl "
 + @"            join  ImpEncaisRegl  on  ImpEncaisRegl.IdImport = ImpMvtEncaisRegl.IdImport "
@@ -406,10 +405,15 @@ namespace ExcelC
 + @"            and EncaisRegl.NumDocument = ImpMvtEncaisRegl.NumDocument "
 + @"            where Traitee = 1)";
                 cmd.ExecuteNonQuery();
-
+                // Removes only posted staging payments of type 10 or 20. Ticked rows of other
+                // types stay in staging.
+                cmd.CommandText = "delete  ImpEncaisRegl where traitee = 1  and (TypeComptabilisation = 10 or TypeComptabilisation =  20 ) and CompteFournisseur is not null";
+                cmd.ExecuteNonQuery();
+                tx.Commit();
             }
             catch (Exception eee)
             {
+                if (tx.Connection != null) tx.Rollback();
                 MessageBox.Show(eee.Message);
 
             }
@@ -501,8 +505,8 @@ namespace ExcelC
                 if (dsReglement.PlanComptable.FindByCompte(e.Row.Cells["CompteFournisseur"].Text) == null)
                     e.Row.Cells["InexisteCompteClient"].Value = true; else e.Row.Cells["InexisteCompteClient"].Value = false;
 
-                DataRow[] d = dsReglement.EModeleChequeEnc.Select("Modele = '" + e.Row.Cells["Modele"].Text + "'");
-                if (dsReglement.EModeleChequeEnc.Select("Modele = '" + e.Row.Cells["Modele"].Text + "'").Length == 0)
+                DataRow[] d = dsReglement.EModeleChequeEnc.Select("Modele = '" + e.Row.Cells["Modele"].Text.Replace("'", "''") + "'");
+                if (dsReglement.EModeleChequeEnc.Select("Modele = '" + e.Row.Cells["Modele"].Text.Replace("'", "''") + "'").Length == 0)
                     e.Row.Cells["ModeleInexistant"].Value = true;
                 else e.Row.Cells["ModeleInexistant"].Value = false;
 
@@ -548,7 +552,7 @@ namespace ExcelC
                         @" ,DateFacture =@DateFacture " +
                         @" , ValAffectee =@ValAffectee
                      where IdMvt = @IdMvt", GcConnection);
-                    cmd.Parameters.AddWithValue("@NumFacture", e.Row.Cells["NumFacture"].Text);
+                    cmd.Parameters.AddWithValue("@NumFacture", e.Row.Cells["NumFacture"].Text.Trim().PadLeft(12));
                     cmd.Parameters.AddWithValue("@DateFacture", Convert.ToString(e.Row.Cells["DateFacture"].Value));
                     cmd.Parameters.AddWithValue("@ValAffectee", e.Row.Cells["ValAffectee"].Value.ToString().Replace(",", "."));
                     cmd.Parameters.AddWithValue("@IdMvt", e.Row.Cells["IdMvt"].Text);
