@@ -109,32 +109,34 @@ namespace GestionCabinet
         }
 
         /// <summary>
-        /// Rewrites the MissionRealise table from the grid: every stored row is deleted first, then
-        /// each grid row is inserted again. Grid rows that fail the date check below are not
-        /// re-inserted, so they are lost from the table after validation.
+        /// Rewrites the MissionRealise table from the grid: stored rows that pass the date check are
+        /// deleted first, then each grid row passing the date check below is inserted again. Stored
+        /// rows that fail the date check are left in the table as they are.
         /// </summary>
         private void btnValider_Click(object sender, EventArgs e)
         {
             string date = "01/12/2000";
-            // The delete and the inserts share this open connection with no transaction, so a
-            // failure partway through leaves the table partly rewritten and the connection still
-            // open.
+            // The delete and the inserts share this open connection in one transaction, so a
+            // failure partway through rolls back every change and the connection is closed.
             GcConnection.Open();
-            SqlCommand scDel = new SqlCommand("delete MissionRealise", GcConnection);
+            SqlTransaction tran = GcConnection.BeginTransaction();
+            try
+            {
+            SqlCommand scDel = new SqlCommand("delete MissionRealise where DateDebut > @Cutoff and DateFin > @Cutoff", GcConnection, tran);
+            scDel.Parameters.AddWithValue("@Cutoff", Convert.ToDateTime(date));
             scDel.ExecuteNonQuery();
             foreach (UltraGridRow row in ultraGrid1.Rows)
             {
                 // A row is kept only when both DateDebut and DateFin are later than the cutoff in
-                // date. Convert.ToDateTime turns a null cell into DateTime.MinValue, so a row with
-                // an empty date is dropped.
-                if (Convert.ToDateTime(row.Cells["dateDebut"].Value) > (Convert.ToDateTime(date)) && Convert.ToDateTime(row.Cells["DateFin"].Value) > (Convert.ToDateTime(date))) 
+                // date. A row with an empty date is not inserted (and its stored row is kept).
+                if ((row.Cells["dateDebut"].Value as DateTime?) > (Convert.ToDateTime(date)) && (row.Cells["DateFin"].Value as DateTime?) > (Convert.ToDateTime(date))) 
                 {
 
                     string commant = "insert into MissionRealise" +
                                      "(IdMission,SocieteClient,Matricule,idNatureFrais,DateDebut,DateFin,FacturerForfait," +
                                      "Forfait,Commentaire) values(@IdMission,@SocieteClient,@Matricule,@idNatureFrais," +
                                      "@DateDebut,@DateFin,@FacturerForfait,@Forfait,@Commentaire)";
-                    SqlCommand Sc = new SqlCommand(commant, GcConnection);
+                    SqlCommand Sc = new SqlCommand(commant, GcConnection, tran);
                     Sc.Parameters.AddWithValue("@IdMission", row.Cells["IdMission"].Value ?? DBNull.Value);
                     Sc.Parameters.AddWithValue("@SocieteClient", row.Cells["SocieteClient"].Value ?? DBNull.Value);
                     Sc.Parameters.AddWithValue("@Matricule", row.Cells["Matricule"].Value ?? DBNull.Value);
@@ -143,18 +145,28 @@ namespace GestionCabinet
                     Sc.Parameters.AddWithValue("@DateFin", row.Cells["DateFin"].Value ?? DBNull.Value);
                     // FacturerForfait is stored as 0 or 1. A null cell converts to false and is
                     // stored as 0.
-                    Sc.Parameters.AddWithValue("@FacturerForfait", Convert.ToByte(Convert.ToBoolean(row.Cells["FacturerForfait"].Value)));
+                    Sc.Parameters.AddWithValue("@FacturerForfait", Convert.ToByte(row.Cells["FacturerForfait"].Value as bool? == true));
                     Sc.Parameters.AddWithValue("@Forfait", row.Cells["Forfait"].Value ?? DBNull.Value);
-                    // Commentaire is passed as text rather than falling back to DBNull, so this
-                    // line needs a non-null cell value.
-                    Sc.Parameters.AddWithValue("@Commentaire", row.Cells["Commentaire"].Value.ToString());
+                    // Commentaire is passed as text rather than falling back to DBNull; an empty
+                    // cell is stored as an empty text.
+                    Sc.Parameters.AddWithValue("@Commentaire", Convert.ToString(row.Cells["Commentaire"].Value));
                     Sc.ExecuteNonQuery();
 
                     
                 }
             }
 
-            GcConnection.Close();
+            tran.Commit();
+            }
+            catch
+            {
+                if (tran.Connection != null) tran.Rollback();
+                throw;
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
         }
 
     }

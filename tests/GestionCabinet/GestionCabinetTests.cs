@@ -98,6 +98,36 @@ namespace Cg.Tests.GestionCabinet
             finally { Nettoyer(); }
         }
 
+        /// <summary>Two collaborators selected and deleted together: the one with a time sheet stays, even when
+        /// the active row is the other one.</summary>
+        [Fact]
+        public void Collaborateur_AvecUnTimeSheetResteDansUneSelectionSupprimee()
+        {
+            Demo.Session();
+            Nettoyer();
+            try
+            {
+                Demo.Sql("CgTest", "insert into Personnel (Matricule, Nom, Prenom) values (@p0, 'Alaoui', 'Sara'), (@p1, 'Bennani', 'Omar')", "  T901", "  T902");
+                Demo.Sql("CgTest", "insert into TimeSheetReel (Matricule, SocieteClient) values (@p0, 'Test')", "  T901");
+                using (var d = new Dialogues())
+                using (var ecran = new FrmSasiPersonnel())
+                {
+                    ecran.Show();
+                    Application.DoEvents();
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
+                    var grille = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "ultraGrid1");
+                    grille.ActiveRow = grille.Rows.First(r => r.Cells["Matricule"].Value.ToString() == "  T902");
+                    foreach (var l in vue.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["Matricule"].Value).Trim().StartsWith("T90"))) l.Selected = true;
+                    Saisie.Touche(vue, Keys.Delete);
+                    Application.DoEvents();
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                    Assert.Contains("Impossible de supprimer cet enregistrement", d.Textes);
+                }
+                Assert.Equal("Alaoui", Demo.Sql("CgTest", "select Nom from Personnel where Matricule = @p0", "  T901"));
+            }
+            finally { Nettoyer(); Demo.Sql("CgTest", "delete from Personnel where Matricule = @p0", "  T902"); }
+        }
+
         /// <summary>Tab out of a saved collaborator's last cell passes over the next one's Matricule, which the screen disables on
         /// saved rows (BeforeCellActivate): the next cell is its Nom, and no move says "Matricule Existe Deja".</summary>
         [Fact]
@@ -229,6 +259,31 @@ namespace Cg.Tests.GestionCabinet
                 }
                 Assert.Equal(1, Convert.ToInt32(Demo.Sql("CgTest", "select count(*) from MissionRealise")));
                 Assert.Equal(500m, Convert.ToDecimal(Demo.Sql("CgTest", "select Forfait from MissionRealise where FacturerForfait = 1")));
+            }
+            finally { Demo.Sql("CgTest", "delete from MissionRealise"); }
+        }
+
+        /// <summary>Valider keeps the stored rows dated before the cutoff, and a stored row with no flag
+        /// nor comment is written again.</summary>
+        [Fact]
+        public void MissionRealise_ValiderGardeLesLignesAnciennesEtSansDrapeau()
+        {
+            Demo.Session();
+            Demo.Sql("CgTest", "delete from MissionRealise");
+            try
+            {
+                Demo.Sql("CgTest", "insert into MissionRealise (IdMission, SocieteClient, Matricule, idNatureFrais, DateDebut, DateFin, FacturerForfait, Forfait, Commentaire) values (2, 'Test', '  T901', 1, @p0, @p1, 0, 100, 'ancienne')", new DateTime(1999, 2, 1), new DateTime(1999, 2, 28));
+                Demo.Sql("CgTest", "insert into MissionRealise (IdMission, SocieteClient, Matricule, idNatureFrais, DateDebut, DateFin, FacturerForfait, Forfait, Commentaire) values (3, 'Test', '  T901', 1, @p0, @p1, null, 200, null)", new DateTime(2026, 3, 1), new DateTime(2026, 3, 31));
+                using (var ecran = new FrmMissionRealiséV())
+                {
+                    ecran.Show();
+                    // The grid is filled as the choice of a mission fills it.
+                    var ds = Demo.Champ<DsMissionRealisé>(ecran, "dsMissionRealisé");
+                    Demo.Champ<global::GestionCabinet.DsMissionRealiséTableAdapters.MissionRealiseTableAdapter>(ecran, "missionRealiseTableAdapter").FillBy(ds.MissionRealise);
+                    Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                }
+                Assert.Equal("ancienne", Demo.Sql("CgTest", "select Commentaire from MissionRealise where IdMission = 2"));
+                Assert.Equal(200m, Convert.ToDecimal(Demo.Sql("CgTest", "select Forfait from MissionRealise where IdMission = 3 and FacturerForfait = 0")));
             }
             finally { Demo.Sql("CgTest", "delete from MissionRealise"); }
         }
