@@ -35,8 +35,12 @@ namespace GestionCabinet
 
         private void ultraGrid1_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
-            // Only the active row is checked, even when several rows are selected for deletion.
-            bool flag = this.ultraGrid1.ActiveRow.HasChild();
+            // Every row selected for deletion is checked.
+            bool flag = false;
+            foreach (UltraGridRow row in e.Rows)
+            {
+                flag = flag || row.HasChild();
+            }
             if (flag)
             {
                 MessageBox.Show("Impossible de supprimer cet enregistrement", "DORLAVO", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
