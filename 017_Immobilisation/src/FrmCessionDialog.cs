@@ -33,8 +33,9 @@ namespace Immobilisation
         {
             dsCession.PlanComptable_Tresorerie.Clear();
             planComptable_TresorerieTableAdapter.Connection = GcConnection;
-            // ClearBeforeFill is true in the designer, so whether the treasury accounts from
-            // earlier calls survive each later Fill or FillBy depends on the adapter's queries.
+            // ClearBeforeFill is true in the designer; it is turned off here so the treasury
+            // accounts from earlier calls survive each later Fill or FillBy.
+            planComptable_TresorerieTableAdapter.ClearBeforeFill = false;
             planComptable_TresorerieTableAdapter.Fill(dsCession.PlanComptable_Tresorerie,"5141");
             planComptable_TresorerieTableAdapter.Fill(dsCession.PlanComptable_Tresorerie, "5161");
             planComptable_TresorerieTableAdapter.FillBy(dsCession.PlanComptable_Tresorerie,"34755");
@@ -82,11 +83,10 @@ namespace Immobilisation
             decimal ms = 0;
             requete.CommandText = "select isnull(dbo.DotationLineaire(@IdOrigine, @DateAcquisition, @DateCession, @DateDebutExercice), 0)";
             requete.Parameters.AddWithValue("@IdOrigine", IdOrigine);
-            // Dates are passed as short date strings in the current culture, so the server has to
-            // parse them in that format.
-            requete.Parameters.AddWithValue("@DateAcquisition", DateAcquisition.ToShortDateString());
-            requete.Parameters.AddWithValue("@DateCession", TxtDate.DateTime.ToShortDateString());
-            requete.Parameters.AddWithValue("@DateDebutExercice", ClasseStatic.DateDebutExercice.ToShortDateString());
+            // Dates are passed as date values, so the server does not parse any text format.
+            requete.Parameters.AddWithValue("@DateAcquisition", DateAcquisition.Date);
+            requete.Parameters.AddWithValue("@DateCession", TxtDate.DateTime.Date);
+            requete.Parameters.AddWithValue("@DateDebutExercice", ClasseStatic.DateDebutExercice.Date);
             if (GcConnection.State != ConnectionState.Open)
                 GcConnection.Open();
             // Any failure in the query or the scaling, including division by a zero ValeurOrigine,
@@ -107,17 +107,19 @@ namespace Immobilisation
 
         private void TxtQuantite_Validating(object sender, CancelEventArgs e)
         {
-            // Returning after the message does not set e.Cancel, so focus still leaves the field
-            // and the earlier prorated values remain.
+            // e.Cancel is set after the message, so focus stays in the field and the earlier
+            // prorated values remain.
             if (Convert.ToDecimal(TxtQuantite.TextDecimal ) <= 0)
             {
                 MessageBox.Show("La Quantité de Cession Doit Etre Supérieure a 0", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                e.Cancel = true;
                 return;
             }
 
             if (Convert.ToDecimal(TxtQuantite.TextDecimal) > MaxCession)
             {
                 MessageBox.Show("La Quantité de Cession Maximum Possible est de : " + MaxCession.ToString(), "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                e.Cancel = true;
                 return;
             }
 

@@ -213,5 +213,19 @@ namespace Cg.Tests.Immobilisation
             }
             Nettoyer();
         }
+
+        /// <summary>The treasury list of the disposal dialog offers the bank and the cash accounts together.</summary>
+        [Fact]
+        public void CessionDialogue_ProposeLaBanqueEtLaCaisse()
+        {
+            Demo.Session();
+            using (var f = new FrmCessionDialog { MaxCession = 1 })
+            {
+                f.Show();
+                var comptes = Demo.Champ<DsCession>(f, "dsCession").PlanComptable_Tresorerie.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["Compte"])).ToList();
+                Assert.Contains("5141000000", comptes);
+                Assert.Contains("5161000000", comptes);
+            }
+        }
     }
 }
