@@ -182,9 +182,10 @@ namespace Immobilisation
             // For mode 2 the coefficient must be strictly above 1, so 1 itself is refused. For
             // every mode it may not exceed 10. With mode 2, the accepted range is therefore 1 <
             // coefficient <= 10.
-            if(ultraGrid1.ActiveRow.IsAddRow && ((UltraGrid)ultraGrid1).ActiveCell.Column.Key=="CoefficientFiscal")
+            if(ultraGrid1.ActiveRow.IsAddRow && ((UltraGrid)ultraGrid1).ActiveCell.Column.Key=="CoefficientFiscal" &&
+                ((UltraGrid)ultraGrid1).ActiveRow.Cells["CoefficientFiscal"].Value.ToString() != "")
             {
-                // Convert.ToDecimal on the cell text throws if the cell is empty or not numeric.
+                // An empty cell is not checked here. Convert.ToDecimal on the cell text throws if it is not numeric.
                 if (((UltraGrid)ultraGrid1).ActiveRow.Cells["ModeAmortissement"].Value.ToString() == "2" &&
                     Convert.ToDecimal(((UltraGrid)ultraGrid1).ActiveRow.Cells["CoefficientFiscal"].Value.ToString()) <= 1)
                 {
@@ -198,7 +199,8 @@ namespace Immobilisation
                     e.Cancel = true;
                 }
             }
-            if(ultraGrid1.ActiveRow.IsAddRow && ((UltraGrid)ultraGrid1).ActiveCell.Column.Key=="TauxAmortissement")
+            if(ultraGrid1.ActiveRow.IsAddRow && ((UltraGrid)ultraGrid1).ActiveCell.Column.Key=="TauxAmortissement" &&
+                ((UltraGrid)ultraGrid1).ActiveRow.Cells["TauxAmortissement"].Value.ToString() != "")
             {
                 // A rate of exactly 100 is accepted; only values above 100 are refused.
                 if(Convert.ToDecimal(((UltraGrid)ultraGrid1).ActiveRow.Cells["TauxAmortissement"].Value.ToString()) >100)
@@ -331,19 +333,22 @@ namespace Immobilisation
         }
 
         /// <summary>
-        /// Deletion is refused while the active row has children. Forced mode bypasses this check
+        /// Deletion is refused while any row being deleted has children. Forced mode bypasses this check
         /// entirely.
         /// </summary>
         private void ultraGrid1_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
-            // This check only looks at the active row, even when several rows are selected for
-            // deletion.
+            // This check looks at every row selected for deletion.
             if (AutSuppressForc)
                 return;
-            if (ultraGrid1.ActiveRow.HasChild())
+            foreach (UltraGridRow Ligne in e.Rows)
             {
-                MessageBox.Show("Suppression impossible", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                e.Cancel = true;
+                if (Ligne.HasChild())
+                {
+                    MessageBox.Show("Suppression impossible", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    e.Cancel = true;
+                    return;
+                }
             }
         }
 
@@ -351,10 +356,14 @@ namespace Immobilisation
         {
             if (AutSuppressForc)
                 return;
-            if (ultraGrid2.ActiveRow.HasChild())
+            foreach (UltraGridRow Ligne in e.Rows)
             {
-                MessageBox.Show("Suppression impossible", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                e.Cancel = true;
+                if (Ligne.HasChild())
+                {
+                    MessageBox.Show("Suppression impossible", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    e.Cancel = true;
+                    return;
+                }
             }
         }
 
@@ -362,10 +371,14 @@ namespace Immobilisation
         {
             if (AutSuppressForc)
                 return;
-            if (ultraGrid3.ActiveRow.HasChild())
+            foreach (UltraGridRow Ligne in e.Rows)
             {
-                MessageBox.Show("Suppression impossible", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                e.Cancel = true;
+                if (Ligne.HasChild())
+                {
+                    MessageBox.Show("Suppression impossible", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    e.Cancel = true;
+                    return;
+                }
             }
         }
         
