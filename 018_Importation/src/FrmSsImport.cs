@@ -49,7 +49,16 @@ namespace Importation
                     dsImport.XImportRow rw = dsImport1.XImport.NewXImportRow();
                     // Each record is exactly LongueurFich (120) characters. LectureLigne reads
                     // fixed offsets, so one missing or extra character shifts every later line.
-                    LectureLigne(br.ReadChars(LongueurFich), rw);
+                    try
+                    {
+                        LectureLigne(br.ReadChars(LongueurFich), rw);
+                    }
+                    catch (FormatException fe)
+                    {
+                        Msg = "Ligne " + (i + 1) + " : " + fe.Message;
+                        MessageBox.Show(Msg);
+                        continue;
+                    }
 
                     // LibCompte is never set in this method. It is only read after the row has
                     // joined the table, and it is DBNull when no account matches.
@@ -95,8 +104,8 @@ namespace Importation
         private void LectureLigne(char[] XImportChar, dsImport.XImportRow rw)
         {
             rw.NumFacture = DivisionChar(XImportChar, 0, 12).Trim();
-            // The date is parsed with the current culture, and an unreadable date throws out of
-            // the whole read loop.
+            // The date is parsed with the current culture, and an unreadable date throws, so the
+            // read loop reports and skips the line.
             rw.DateFacture = Convert.ToDateTime(DivisionChar(XImportChar, 13, 10));
             rw.Tiers = DivisionChar(XImportChar, 24, 6).Trim();
             rw.Intitule = DivisionChar(XImportChar, 31, 40).Trim();

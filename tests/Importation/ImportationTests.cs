@@ -235,5 +235,22 @@ namespace Cg.Tests.Importation
             Nettoyer("FX000001");
             File.Delete(@"c:\CgDotNet\XImport.txt");
         }
+
+        /// <summary>A record with an unreadable date is reported and skipped: the records after it are listed.</summary>
+        [Fact]
+        public void SsImport_UneDateIllisibleNArretePasLaLecture()
+        {
+            Func<string, string, string> ligne = (num, date) => (num.PadRight(12) + "|" + date + "|C001  |" + "Client Alpha".PadRight(40) + "|000000100000|0000020000|0000120000|3421000001").PadRight(120);
+            File.WriteAllText(global::Cg.Tests.Helpers.Chemins.Windows(@"c:\CgDotNet\XImport.txt"), ligne("FX000002", "10/03/2026") + ligne("FX000003", "xx/yy/zzzz") + ligne("FX000004", "11/03/2026"));
+            using (var d = new Dialogues())
+            using (var ecran = new FrmSsImport())
+            {
+                ecran.Show();
+                Clic(ecran, "btnRechercher_Click");
+                Assert.Equal(new[] { "FX000002", "FX000004" }, Demo.Champ<dsImport>(ecran, "dsImport1").XImport.Select(r => r.NumFacture).ToArray());
+                Assert.Contains(d.Textes, t => t.StartsWith("Ligne 2"));
+            }
+            File.Delete(@"c:\CgDotNet\XImport.txt");
+        }
     }
 }
