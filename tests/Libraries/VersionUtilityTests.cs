@@ -84,6 +84,89 @@ namespace Cg.Tests.Libraries
             }
         }
 
+        // 019: a site whose web.config holds no suite entry still has its resource files moved,
+        // and the moved value stays the resx "value" element.
+        [Fact]
+        public void SourceChanger_UpgradesResxOfSiteWithoutSuiteWebConfig()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "vu" + Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            try
+            {
+                InstallVolume(dir);
+                File.WriteAllText(Path.Combine(dir, "web.config"), "<?xml version=\"1.0\"?>\n<configuration><system.web /></configuration>\n");
+                string resx = Path.Combine(dir, "Form1.resx");
+                File.WriteAllText(resx, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<root>\n  <data name=\"grid.Type\"><value>Infragistics.Win.UltraWinGrid.UltraGrid, " + OldReference + "</value></data>\n</root>\n");
+
+                SourceChanger changer = new SourceChanger(new Options());
+                Assert.True(changer.Analyze(dir));
+                Assert.True(changer.Upgrade());
+
+                XmlDocument doc = new XmlDocument();
+                doc.Load(resx);
+                XmlNode value = doc.SelectSingleNode("/root/data/value");
+                Assert.NotNull(value);
+                Assert.StartsWith("Infragistics.Win.UltraWinGrid.UltraGrid, Infragistics4.Win.v15.1, Version=15.1.20151.1000", value.InnerText);
+            }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(IGProductManager.ProductsKey + @"\Win151", false);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        // 019: with only SDKs installed, every SDK reference of a project moves to the installed version.
+        [Fact]
+        public void SourceChanger_UpgradesEverySdkReferenceWithOnlySdksInstalled()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "vu" + Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            string[] sdks = { "Infragistics.WinRT", "Infragistics.WinRT.Charts" };
+            try
+            {
+                foreach (string sdk in sdks)
+                {
+                    using (RegistryKey key = Registry.CurrentUser.CreateSubKey(IGProductManager.ProductsKey + @"\" + sdk))
+                    {
+                        key.SetValue("SdkIncludeName", sdk);
+                        key.SetValue("SdkVersion", "15.1");
+                    }
+                }
+                ProductUtilities.ChangeBackupOptionInRegistry(false);
+                string project = Path.Combine(dir, "App.csproj");
+                File.WriteAllText(project,
+                    "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" +
+                    "<Project ToolsVersion=\"12.0\" xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\">\n" +
+                    "  <ItemGroup>\n" +
+                    "    <SDKReference Include=\"" + sdks[0] + ", Version=14.2\"><Name>" + sdks[0] + "</Name></SDKReference>\n" +
+                    "    <SDKReference Include=\"" + sdks[1] + ", Version=14.2\"><Name>" + sdks[1] + "</Name></SDKReference>\n" +
+                    "  </ItemGroup>\n" +
+                    "</Project>\n");
+
+                Options options = new Options();
+                options.GetAvailableProducts();
+                SourceChanger changer = new SourceChanger(options);
+                Assert.True(changer.Analyze(project));
+                Assert.True(changer.Upgrade());
+
+                XmlDocument doc = new XmlDocument();
+                doc.Load(project);
+                XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
+                ns.AddNamespace("n", "http://schemas.microsoft.com/developer/msbuild/2003");
+                List<string> includes = new List<string>();
+                foreach (XmlElement reference in doc.SelectNodes("//n:SDKReference", ns))
+                    includes.Add(reference.GetAttribute("Include"));
+                includes.Sort();
+                Assert.Equal(new List<string> { sdks[0] + ", Version=15.1", sdks[1] + ", Version=15.1" }, includes);
+            }
+            finally
+            {
+                foreach (string sdk in sdks)
+                    Registry.CurrentUser.DeleteSubKeyTree(IGProductManager.ProductsKey + @"\" + sdk, false);
+                Directory.Delete(dir, true);
+            }
+        }
+
         private class ListLogger : IUpgradeMessageLogger
         {
             public readonly List<string> Lines = new List<string>();

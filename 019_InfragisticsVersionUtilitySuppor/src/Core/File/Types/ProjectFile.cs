@@ -506,7 +506,7 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
                     {
                         XmlNode sdkNewNameXmlNode = this.FetchNewSdkNode(sdkReferences);
 
-                        this.UpdateProjectWithNewSdk(this.ProjectSdkReferenceNodes[0], sdkNewNameXmlNode);
+                        this.UpdateProjectWithNewSdk(projectSdkReference, sdkNewNameXmlNode);
                     }
                     else
                     {
@@ -521,6 +521,11 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
                     {
                         var versionNumber = _assemblyVersionPattern.Match(publishfile.Attributes["Include"].Value.ToString());
                         var assemblyNewNameXmlNode = this.FetchNewAssemblyNode(assemblyOldName);
+                        if (assemblyNewNameXmlNode == null)
+                        {
+                            MessageLoggerManager.LogMessage(DiagnosticLoggingLevel.Info, SR.GetString("UU_AssociatingAssemblyCantBeFound", publishfile.Attributes["Include"].Value.ToString()), true, true);
+                            continue;
+                        }
 
                         if (versionNumber.Success)
                         {
@@ -1045,6 +1050,10 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
             else if (arrayOfOldReference[0].ToLower().Contains("infragistics2"))
             {
                 assemblyNewDocumentCoreName = "Infragistics2.Documents.Core" + versionOfOldReference;
+            }
+            else if (arrayOfOldReference[0].ToLower().Contains("infragistics35"))
+            {
+                assemblyNewDocumentCoreName = "Infragistics35.Documents.Core" + versionOfOldReference;
             }
             else if (arrayOfOldReference[0].ToLower().Contains("infragistics3"))
             {
