@@ -124,6 +124,8 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
 					{
 
 						XmlNode newAssemblyValue = SourceChanger.Options.AvailableAssembliesThatCanMoveTo.LocateNewAssembliesNodeforCurrentAssembly( assemblyName );
+						if( newAssemblyValue == null )
+							continue;
 						// The third child of the located node is read as a file path, and the
 						// replacement version is taken from that file's version info.
 						var fileVersion = FileVersionInfo.GetVersionInfo( newAssemblyValue.ChildNodes[2].InnerText );
@@ -134,9 +136,9 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
 						// rebuilt from the new file version.
 						string newValue = oldValuePieces[0] + ", " + AssemblyUtilities.AssemblyCompleteString( fileVersion, false );
 
-						// The old element is swapped for a new element named "Value" that carries
+						// The old element is swapped for a new element named "value" that carries
 						// only the rebuilt text.
-						XmlNode newNode = this.XmlDoc.CreateNode( XmlNodeType.Element, "Value", null );
+						XmlNode newNode = this.XmlDoc.CreateNode( XmlNodeType.Element, "value", null );
 						XmlNode parent = value.ParentNode;
 
 						newNode.InnerText = newValue;
