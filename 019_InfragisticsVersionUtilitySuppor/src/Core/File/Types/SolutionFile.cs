@@ -221,7 +221,18 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
                     {
                         // Only the first folder is looked up in the web server. Later folders are
                         // appended as plain subfolders.
-                        currentDirectoryEntry = iisRoot.Children.Find(folders[index], string.Empty);
+                        try
+                        {
+                            currentDirectoryEntry = iisRoot.Children.Find(folders[index], string.Empty);
+                        }
+                        catch (Exception)
+                        {
+                            fileEntryPath.Append("\\");
+                            fileEntryPath.Append(folders[index]);
+                            // Marks the first folder as handled so later folders are appended as plain subfolders.
+                            currentDirectoryEntry = iisRoot;
+                            continue;
+                        }
 
                         try
                         {
@@ -232,20 +243,31 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
                                 fileEntryPath.Remove(0, fileEntryPath.Length);
                                 fileEntryPath.Append((string)currentDirectoryEntry.Properties["Path"].Value);
                             }
-                            else
+                            else if (currentDirectoryEntry.Properties.Contains("AppFriendlyName"))
                             {
-                                currentDirectoryEntry.Properties.Contains("AppFriendlyName");
                                 fileEntryPath.Append("\\");
                                 fileEntryPath.Append((string)currentDirectoryEntry.Properties["AppFriendlyName"].Value);
+                            }
+                            else
+                            {
+                                fileEntryPath.Append("\\");
+                                fileEntryPath.Append(folders[index]);
                             }
                         }
                         catch (Exception)
                         {
                             try
                             {
-                                currentDirectoryEntry.Properties.Contains("AppFriendlyName");
-                                fileEntryPath.Append("\\");
-                                fileEntryPath.Append((string)currentDirectoryEntry.Properties["AppFriendlyName"].Value);
+                                if (currentDirectoryEntry.Properties.Contains("AppFriendlyName"))
+                                {
+                                    fileEntryPath.Append("\\");
+                                    fileEntryPath.Append((string)currentDirectoryEntry.Properties["AppFriendlyName"].Value);
+                                }
+                                else
+                                {
+                                    fileEntryPath.Append("\\");
+                                    fileEntryPath.Append(folders[index]);
+                                }
                             }
                             catch (Exception)
                             {
