@@ -376,6 +376,11 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
                 if (parentNode == null)
                 {
                     parentNode = XmlDoc.CreateElement("compilation");
+                    XmlNode webSection = XmlDoc.SelectSingleNode("//system.web");
+                    if (webSection != null)
+                    {
+                        webSection.AppendChild(parentNode);
+                    }
                 }
 
                 parentNode.AppendChild(list);
@@ -493,7 +498,7 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
                                 }
                                 else if (pattern.IsMatch(item.OuterXml))
                                 {
-                                    int indexOfControlName = item.OuterXml.IndexOf(controlName);
+                                    int indexOfControlName = item.OuterXml.IndexOf(controlName, StringComparison.OrdinalIgnoreCase);
                                     char valueOfPreviousChar = item.OuterXml[indexOfControlName - 1];
                                     if (valueOfPreviousChar == '.')
                                     {
@@ -780,7 +785,7 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
             {
                 if (n.Attributes["tagPrefix"] != null)
                 {
-                    if (!result && n.Attributes["namespace"].Value.ToLower() == nameSpace.ToLower())
+                    if (!result && n.Attributes["namespace"] != null && n.Attributes["namespace"].Value.ToLower() == nameSpace.ToLower())
                     {
                         if (n.Attributes["assembly"] != null && n.Attributes["assembly"].Value.ToUpper() == assembly.ToUpper())
                         {
