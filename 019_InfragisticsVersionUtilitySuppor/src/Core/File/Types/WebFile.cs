@@ -283,9 +283,7 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
                 {
                     if (retiredControlExpression.IsMatch(fileContent))
                     {
-                        var index = fileContent.IndexOf(retiredControlCheck, StringComparison.InvariantCultureIgnoreCase);
-                        var charBeforeIndex = fileContent[index - 1];
-                        if (charBeforeIndex == ':')
+                        if (Regex.IsMatch(fileContent, ":" + retiredControlCheck + @"( +?|>)", RegexOptions.IgnoreCase))
                         {
                             MessageLoggerManager.LogMessage(DiagnosticLoggingLevel.Error, SR.GetString("UU_RetiredControlFound", fileName), true, true);
                             return true;
