@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using Infragistics.VersionUtilitySupport.Core.File.Utilities;
 
@@ -101,9 +102,9 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
 
             foreach (var file in allFiles)
             {
-                // The assembly list of the first web.config is used for every file, so a site must
-                // have at least one web.config or this throws.
-                if (this.Files.AddFile(file.FullName, this.WebConfigs[0].InfragisticsAssemblies))
+                // The assembly list of the first web.config is used for every file; a site without
+                // one (none, or none with suite entries) passes an empty list.
+                if (this.Files.AddFile(file.FullName, this.WebConfigs.Count > 0 ? this.WebConfigs[0].InfragisticsAssemblies : new List<string>()))
                 {
                     analyze = true;
                 }            
