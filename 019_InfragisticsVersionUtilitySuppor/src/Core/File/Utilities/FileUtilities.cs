@@ -64,11 +64,11 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Utilities
                     if (directory != null)
                     {
                         // remove the extra levels of directories from the relative path.
-                        if (directory.Contains("..\\"))
+                        if ((directory + "\\").Contains("..\\"))
                         {
                             // Each "..\\" is dropped so that the subfolder stays inside the backup
-                            // folder. For example, "..\\Lib" becomes "Lib".
-                            directory = RemoveExtraFolderDepthfromFolderName(directory);
+                            // folder. For example, "..\\Lib" becomes "Lib\\".
+                            directory = RemoveExtraFolderDepthfromFolderName(directory + "\\");
                         }
 
                         // CreateSubdirectory also creates any missing parent folders, the backup
@@ -76,7 +76,10 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Utilities
                         DirectoryInfo di = new DirectoryInfo(BackupFolder);
                         //this creates a folder that matches the original file's relative folder
                         //creates the backup folder if it doesn't exist
-                        di.CreateSubdirectory(directory);
+                        if (directory.Length > 0)
+                        {
+                            di.CreateSubdirectory(directory);
+                        }
                     }
                 }
                 //this makes sure the back up file has exactly the same name as the original
