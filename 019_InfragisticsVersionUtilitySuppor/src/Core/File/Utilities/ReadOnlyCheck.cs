@@ -16,7 +16,7 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Utilities
         /// <summary>
         /// Extensions are compared after lowercasing, so only these exact lowercase values match.
         /// </summary>
-        private static List<string> _supportedTypes = new List<string> { ".csproj", ".vbproj", ".config", ".cs", ".vb", ".xaml", ".licx", ".apsx", ".ascx", ".master", ".skin", ".resx", ".datasource", ".svc" };
+        private static List<string> _supportedTypes = new List<string> { ".csproj", ".vbproj", ".config", ".cs", ".vb", ".xaml", ".licx", ".aspx", ".ascx", ".master", ".skin", ".resx", ".datasource", ".svc" };
 
         /// <summary>
         /// Verifies the file are not read only.
