@@ -103,6 +103,10 @@ namespace Infragistics.VersionUtilitySupport.Core
 			{
 				//Since the 15.1 release we will be using Tuples rather than XML to store the information about the SDK
 				//XSDs to be included and all items we need from the SDK package
+				if ( AvailableAssembliesThatCanMoveTo == null )
+				{
+					AvailableAssembliesThatCanMoveTo = new AssemblyXmlFile();
+				}
 				AvailableAssembliesThatCanMoveTo.SdkProductsCollection = new List<Tuple<string, string>>();
 				foreach ( IGProduct item in CurrentlyInstalledProductVolumes.SdkProducts )
 				{
