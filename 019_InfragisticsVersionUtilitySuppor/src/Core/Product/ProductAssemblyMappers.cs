@@ -42,7 +42,12 @@ namespace Infragistics.VersionUtilitySupport.Core.Product
                 {
                     // Volumes are ordered as strings, so the highest volume is chosen by text
                     // order rather than numeric value.
-                    highestFoundVersion = SourceChanger.Options.CurrentlyInstalledProductVolumes.ProductGroups.FirstOrDefault(pg => pg.GroupName.ToUpper().Equals(assemMap.AssociatedProduct.ToUpper())).Volumes.OrderByDescending(vol => vol.Volume).FirstOrDefault().Volume;
+                    var productGroup = SourceChanger.Options.CurrentlyInstalledProductVolumes.ProductGroups.FirstOrDefault(pg => pg.GroupName.ToUpper().Equals(assemMap.AssociatedProduct.ToUpper()));
+                    if (productGroup == null)
+                    {
+                        productGroup = SourceChanger.Options.CurrentlyInstalledProductVolumes.ProductGroups.FirstOrDefault();
+                    }
+                    highestFoundVersion = productGroup.Volumes.OrderByDescending(vol => vol.Volume).FirstOrDefault().Volume;
                 }
                 else
                 {
@@ -70,7 +75,7 @@ namespace Infragistics.VersionUtilitySupport.Core.Product
                     // is past the mapped volume and the current version is at least 13.2, or when
                     // no downgrade condition exists and the selection is older than the mapped
                     // volume.
-                    if (!String.IsNullOrEmpty(assemMap.DowngradeCondition) && ((Convert.ToInt32(foundUserSpecified) == Convert.ToInt32(highestFoundVersion))) || ((Convert.ToInt32(foundUserSpecified) > Convert.ToInt32(assemMap.Volume.Replace(".", "")) && double.Parse(currentAssemblyVersion) >= 13.2) || (String.IsNullOrEmpty(assemMap.DowngradeCondition) && Convert.ToInt32(foundUserSpecified) < Convert.ToInt32(assemMap.Volume.Replace(".", "")))))
+                    if (!String.IsNullOrEmpty(assemMap.DowngradeCondition) && ((Convert.ToInt32(foundUserSpecified) == Convert.ToInt32(highestFoundVersion))) || ((Convert.ToInt32(foundUserSpecified) > Convert.ToInt32(assemMap.Volume.Replace(".", "")) && !String.IsNullOrEmpty(currentAssemblyVersion) && double.Parse(currentAssemblyVersion) >= 13.2) || (String.IsNullOrEmpty(assemMap.DowngradeCondition) && Convert.ToInt32(foundUserSpecified) < Convert.ToInt32(assemMap.Volume.Replace(".", "")))))
                     {
                         return assemblyName;
                     }
