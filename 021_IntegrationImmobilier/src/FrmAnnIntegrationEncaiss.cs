@@ -81,15 +81,18 @@ namespace IntegrationImmobilier
                 // afterwards, on the second connection.
                 Com2.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                return;
             }
             try
             {
                 Com.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             
         }
