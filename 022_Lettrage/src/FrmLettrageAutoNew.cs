@@ -20,8 +20,8 @@ namespace Lettrage
             questionsortie = MessageBox.Show("Etes-vous sur de vouloir proceder au lettrage Automatique ?", "Dorlavo", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
             if (questionsortie == DialogResult.Cancel) return;
                      
-            // Numlet keeps 0 if reading the maximum fails, since the catch below ignores the
-            // error.
+            // If reading the maximum fails, the catch below stops the procedure before any
+            // numbering.
             Int64 NumOpr1 = 0, NumOpr2 = 0, Numlet = 0;
 
             try
@@ -32,7 +32,11 @@ namespace Lettrage
                 GcConnection.Close();
             }
             catch (Exception)
-            { }
+            {
+                GcConnection.Close();
+                MessageBox.Show("Impossible de lire le dernier numero de lettrage.", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             foreach (DsLettrageAutoNew.MouvementDebitRow deb  in dsLettrageAutoNew.MouvementDebit.Rows)
             {

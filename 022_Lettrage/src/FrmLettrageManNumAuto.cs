@@ -72,14 +72,15 @@ namespace Lettrage
             try
             {
                 ReqResultat = cmd.ExecuteScalar();
-                // On an empty ELettrage table, max() returns DBNull rather than null.
-                // Convert.ToInt64 throws on DBNull, and the catch below turns that into 0, so the
+                // On an empty ELettrage table, max() returns DBNull rather than null, so the
                 // first set gets number 1.
-                if (ReqResultat == null) MaxLettrage = 0; else MaxLettrage = Convert.ToInt64(ReqResultat);
+                if (ReqResultat == null || ReqResultat == DBNull.Value) MaxLettrage = 0; else MaxLettrage = Convert.ToInt64(ReqResultat);
             }
             catch(Exception)
             {
-                MaxLettrage = 0;
+                GcConnection.Close();
+                MessageBox.Show("Impossible de lire le dernier numero de lettrage.", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             // The connection is closed again because the adapters below manage their own opening.
             GcConnection.Close();
