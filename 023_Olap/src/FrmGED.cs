@@ -80,6 +80,7 @@ namespace Olap
             createOptions.ViewContainer = PanViewer;
             createOptions.ThumbnailsContainer = PanThumb;
             createOptions.UseAnnotations = true;
+            if (_documentViewer == null)
             try
             {
                 _documentViewer = DocumentViewerFactory.CreateDocumentViewer(createOptions);
@@ -87,6 +88,7 @@ namespace Olap
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
             _documentViewer.UserName = Environment.UserName;
 
@@ -97,7 +99,9 @@ namespace Olap
             options.UseCache = false;
             try
             {
-                _documentViewer.SetDocument(DocumentFactory.LoadFromFile(@"C:\CgDotNet\" + UCE1.Value, options));
+                var oldDocument = _documentViewer.Document;
+                _documentViewer.SetDocument(DocumentFactory.LoadFromFile(Path.Combine(Application.StartupPath, Convert.ToString(UCE1.Value)), options));
+                if (oldDocument != null) oldDocument.Dispose();
             }
             catch (Exception ex)
             {
