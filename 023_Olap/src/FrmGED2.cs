@@ -44,7 +44,7 @@ namespace Olap
             Aspose.Pdf.Facades.FormEditor pdfForm = new Aspose.Pdf.Facades.FormEditor();
 
             // bind input document 
-            pdfForm.BindPdf(@"C:\CgDotNet\" + UCE1.Value);
+            pdfForm.BindPdf(Path.Combine(Application.StartupPath, Convert.ToString(UCE1.Value)));
             // Adds two text fields on page 1, given as lower-left and upper-right corners: Txt1
             // spans x 100–200 and Txt2 x 200–300, both y 100–150, so they sit side by side. The
             // names must match those filled in button1_Click.
@@ -52,7 +52,7 @@ namespace Olap
             pdfForm.AddField(Aspose.Pdf.Facades.FieldType.Text, "Txt1", 1, 100, 100, 200, 150);
 
             // Save the returned data to output file
-            pdfForm.Save(@"C:\CgDotNet\" + UCE1.Value);
+            pdfForm.Save(Path.Combine(Application.StartupPath, Convert.ToString(UCE1.Value)));
             // The edited file is saved in place, so the redisplay reads it back from disk.
             visualiser();
         }
@@ -63,6 +63,7 @@ namespace Olap
             createOptions.ViewContainer = PanViewer;
             createOptions.ThumbnailsContainer = PanThumb;
             createOptions.UseAnnotations = true;
+            if (_documentViewer == null)
             try
             {
                 _documentViewer = DocumentViewerFactory.CreateDocumentViewer(createOptions);
@@ -70,6 +71,7 @@ namespace Olap
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
             _documentViewer.UserName = Environment.UserName;
 
@@ -81,7 +83,9 @@ namespace Olap
             options.UseCache = false;
             try
             {
-                _documentViewer.SetDocument(DocumentFactory.LoadFromFile(@"C:\CgDotNet\" + UCE1.Value, options));
+                var oldDocument = _documentViewer.Document;
+                _documentViewer.SetDocument(DocumentFactory.LoadFromFile(Path.Combine(Application.StartupPath, Convert.ToString(UCE1.Value)), options));
+                if (oldDocument != null) oldDocument.Dispose();
             }
             catch (Exception ex)
             {
@@ -93,12 +97,12 @@ namespace Olap
     private void button1_Click(object sender, EventArgs e)
         {
             Aspose.Pdf.Facades.Form pdfForm = new Aspose.Pdf.Facades.Form();
-            pdfForm.BindPdf(@"C:\CgDotNet\" + UCE1.Value);
+            pdfForm.BindPdf(Path.Combine(Application.StartupPath, Convert.ToString(UCE1.Value)));
             // The file must already contain fields with these names, as added by button2_Click.
             pdfForm.FillField("Txt1", textBox1.Text);
             pdfForm.FillField("Txt2", textBox2.Text);
             // Save the returned data to output file
-            pdfForm.Save(@"C:\CgDotNet\" + UCE1.Value);
+            pdfForm.Save(Path.Combine(Application.StartupPath, Convert.ToString(UCE1.Value)));
             visualiser();
 
 

@@ -61,8 +61,9 @@ namespace Leadtools.Documents
         public bool UseCache { get; set; }
     }
 
-    public abstract class LEADDocument
+    public abstract class LEADDocument : IDisposable
     {
+        public abstract void Dispose();
     }
 
     public static class DocumentFactory
@@ -102,6 +103,7 @@ namespace Leadtools.Documents.UI
     public abstract class DocumentViewer
     {
         public abstract string UserName { get; set; }
+        public abstract Leadtools.Documents.LEADDocument Document { get; }
         public abstract DocumentViewerView View { get; }
         public abstract DocumentViewerCommands Commands { get; }
         public abstract void SetDocument(Leadtools.Documents.LEADDocument document);

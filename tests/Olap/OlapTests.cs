@@ -142,6 +142,39 @@ namespace Cg.Tests.Olap
         }
 
         [Fact]
+        public void GedPdf_LesBoutonsEditentLeFichierListeAupresDuProgramme()
+        {
+            Demo.Session();
+            string nom = "ged2-t7.pdf", fichier = Path.Combine(Application.StartupPath, nom);
+            using (var flux = new FileStream(fichier, FileMode.Create))
+            {
+                var pdf = new iTextSharp.text.Document();
+                iTextSharp.text.pdf.PdfWriter.GetInstance(pdf, flux);
+                pdf.Open();
+                pdf.Add(new iTextSharp.text.Paragraph("Formulaire"));
+                pdf.Close();
+            }
+            try
+            {
+                using (var d = new Dialogues())
+                using (var ecran = new FrmGED2())
+                {
+                    ecran.Show();
+                    var liste = Demo.Champ<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ecran, "UCE1");
+                    // The user picks the file in the list; button2 adds the two fields to it, button1 fills them (the
+                    // viewer each then opens stops at its licence).
+                    liste.Value = liste.ValueList.ValueListItems.Cast<Infragistics.Win.ValueListItem>().Single(i => i.DataValue.ToString().EndsWith(nom)).DataValue;
+                    Demo.Champ<Button>(ecran, "button2").PerformClick();
+                    Demo.Champ<TextBox>(ecran, "textBox1").Text = "Alpha";
+                    Demo.Champ<Button>(ecran, "button1").PerformClick();
+                }
+                var lu = new iTextSharp.text.pdf.PdfReader(File.ReadAllBytes(fichier));
+                Assert.Equal("Alpha", lu.AcroFields.GetField("Txt1"));
+            }
+            finally { File.Delete(fichier); }
+        }
+
+        [Fact]
         public void ScanFactures_JoindreArchiveLeScanEtLeNoteSurLaFacture()
         {
             Demo.Session();
