@@ -25,14 +25,14 @@ namespace Olap
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            LblDemarrer.Text = DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss");
+            LblDemarrer.Text = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
             demarrage = System.DateTime.Now;
             LblDemarrer.Visible = GbStop.Visible = true;
         }
 
         private void BtnStop_Click(object sender, EventArgs e)
         {
-            LblStop.Text = DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss");
+            LblStop.Text = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
             LblStop.Visible = true;
             arret = System.DateTime.Now;
             TimeSpan lapsTime = arret.Subtract(demarrage);
