@@ -45,7 +45,7 @@ namespace Olap {
                     TxtNom.Text = Text;
                 }
             } else {
-                if(TxtNom.Text=="") {
+                if(TxtNom.Text=="" || TxtNom.Text.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) {
                     MessageBox.Show("Veuillez donner un Titre a cette analyse!", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     TxtNom.Focus();
                     // Returning before the toggle keeps the form in save mode so the user can type

@@ -67,7 +67,7 @@ namespace Olap
             }
             else
             {
-                if (TxtNom.Text == "")
+                if (TxtNom.Text == "" || TxtNom.Text.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) >= 0)
                 {
                     MessageBox.Show("Veuillez donner un Titre a cette analyse!", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     TxtNom.Focus();
