@@ -55,9 +55,10 @@ namespace Olap
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
-            // Runs even when conversion failed, so it opens whatever file is already at the target
-            // path, or throws if there is none.
+            // Runs only when conversion succeeded, and opens the converted file at the target
+            // path.
             Process.Start(targetfile);
         }
 
