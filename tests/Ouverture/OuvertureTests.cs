@@ -107,6 +107,39 @@ namespace Cg.Tests.Ouverture
         }
 
         [Fact]
+        public void ANouveauAuto_LApercuPorteLeResultatSurLeCompteOuLImportLePasse()
+        {
+            Demo.Session();
+            Nettoyer();
+            // 2036: profit of 600 (as above); 2038: purchases of 250 paid by the bank, a loss of 250.
+            Ecritures(2036, "5141000000", 1000m, 0m, "7111000000", 0m, 1000m, "6111000000", 400m, 0m, "5141000000", 0m, 400m);
+            Ecritures(2038, "6111000000", 250m, 0m, "5141000000", 0m, 250m);
+            Demo.Sql("CgTest", "insert into PlanComptable (Compte, Intitule, SensNormal, SaisieAutorisee, Editable, CtrlPosition, Lettrabilite) values ('1199000000', 'Résultat net de l''exercice (solde débiteur)', 0, 1, 1, 0, 0)");
+            try
+            {
+                foreach (short exercice in new short[] { 2037, 2039 })
+                {
+                    ClasseStatic.Exercice = exercice;
+                    ClasseStatic.DateDebutExercice = new DateTime(exercice, 1, 1);
+                    ClasseStatic.DateFinExercice = new DateTime(exercice, 12, 31);
+                    using (new Dialogues())
+                    using (var ecran = new FrmANouveauAuto())
+                    {
+                        ecran.Show();
+                        var balance = Demo.Champ<dsANouveauAuto>(ecran, "dsANouveauAuto1").Balance;
+                        if (exercice == 2037) Assert.Equal(600m, balance.FindByCompte("1191000000").CreditInitialNouv);
+                        else Assert.Equal(250m, balance.FindByCompte("1199000000").DebitInitialNouv);
+                    }
+                }
+            }
+            finally
+            {
+                Nettoyer();
+                Demo.Sql("CgTest", "delete from PlanComptable where Compte = '1199000000'");
+            }
+        }
+
+        [Fact]
         public void ANouveauAuto_EnDetailSeulesLesEcrituresNonLettreesDuCompteLettrableSontReportees()
         {
             Demo.Session();

@@ -218,8 +218,8 @@ namespace Ouverture
                         } 
                         else
                         {
-                            LignePlus.Compte ="1161000000";
-                            LignePlus.Intitule = dsANouveauAuto1.PlanComptable.FindByCompte("1161000000").Intitule;
+                            LignePlus.Compte ="1191000000";
+                            LignePlus.Intitule = dsANouveauAuto1.PlanComptable.FindByCompte("1191000000").Intitule;
                         }
  
                         LignePlus.CreditInitial = 0;
@@ -240,7 +240,7 @@ namespace Ouverture
                 {
                     if ((ResCl7 - ResCl6) < 0)
                     {
-                        dsANouveauAuto.BalanceRow LigneMoins = dsANouveauAuto1.Balance.FindByCompte("1191000000");
+                        dsANouveauAuto.BalanceRow LigneMoins = dsANouveauAuto1.Balance.FindByCompte("1199000000");
                         if (LigneMoins == null)
                         {
                             LigneMoins = dsANouveauAuto1.Balance.NewBalanceRow();
@@ -251,8 +251,8 @@ namespace Ouverture
                             } 
                             else
                             {
-                                LigneMoins.Compte = "1169000000";
-                                LigneMoins.Intitule = dsANouveauAuto1.PlanComptable.FindByCompte("1169000000").Intitule;
+                                LigneMoins.Compte = "1199000000";
+                                LigneMoins.Intitule = dsANouveauAuto1.PlanComptable.FindByCompte("1199000000").Intitule;
                             }
                             LigneMoins.CreditInitial = 0;
                             LigneMoins.DebitInitial = 0;
