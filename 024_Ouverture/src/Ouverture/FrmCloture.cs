@@ -25,8 +25,8 @@ namespace Ouverture
 
         /// <summary>
         /// Deleting the year's earlier closing entries first makes a second run replace the
-        /// previous postings instead of doubling them; each step swallows its own exception, so a
-        /// failed step does not stop the ones after it.
+        /// previous postings instead of doubling them; a failure of that delete or of the flag update
+        /// stops the closing with its message, and each later step swallows its own exception.
         /// </summary>
         private void btnValider_Click(object sender, EventArgs e)
         {
@@ -42,6 +42,9 @@ namespace Ouverture
             catch (Exception exp)
             {
                 String str = exp.Message;
+                this.GcConnection.Close();
+                MessageBox.Show("Erreur lors de la clôture : " + str);
+                return;
             }
 
 
@@ -53,6 +56,9 @@ namespace Ouverture
             catch (Exception exp)
             {
                 String str = exp.Message;
+                this.GcConnection.Close();
+                MessageBox.Show("Erreur lors de la clôture : " + str);
+                return;
             }
 
            

@@ -20,6 +20,7 @@ namespace Ouverture
 
             this.GcConnection.Open();
             System.Data.SqlClient.SqlCommand CmdExec = this.GcConnection.CreateCommand();
+            CmdExec.Transaction = this.GcConnection.BeginTransaction();
             CmdExec.Parameters.AddWithValue("@Exercice", DllBase.ClasseStatic.Exercice.ToString());
             // Only rows in journal '  JC' for this year are deleted, which is the set FrmCloture
             // inserts.
@@ -31,6 +32,9 @@ namespace Ouverture
             catch (Exception exp)
             {
                 String str = exp.Message;
+                this.GcConnection.Close();
+                MessageBox.Show("Erreur lors de la déclôture : " + str);
+                return;
             }
 
 
@@ -38,10 +42,14 @@ namespace Ouverture
             try
             {
                 CmdExec.ExecuteNonQuery();
+                CmdExec.Transaction.Commit();
             }
             catch (Exception exp)
             {
                 String str = exp.Message;
+                this.GcConnection.Close();
+                MessageBox.Show("Erreur lors de la déclôture : " + str);
+                return;
             }
 
             this.GcConnection.Close();
