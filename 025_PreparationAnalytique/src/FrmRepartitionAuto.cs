@@ -117,7 +117,7 @@ namespace PreparationAnalytique
             DataView dv = new DataView(dsRepartitionAuto1.TotalSection, "Compte = '" + Compte + "' and Periode = " + Periode, "Section", DataViewRowState.CurrentRows);
             // With no section quantities the whole amount goes to one entry whose section is a
             // single space.
-            if (dv.Count == 0)
+            if (dv.Count == 0 || TotalSection == 0)
             { 
                 EcritRepartition(Compte, Periode, " ", Debit, Credit, " ", varNumOprCg);
             }
@@ -156,7 +156,7 @@ namespace PreparationAnalytique
             DataView dv = new DataView(dsRepartitionAuto1.Repartition, "Compte = '" + Compte + "' and Periode = " + Periode + " and Section = '" + Section + "'", "Produit", DataViewRowState.CurrentRows);
             // With no product quantities the section's amount is written as one entry whose
             // product is a single space.
-            if (dv.Count == 0)
+            if (dv.Count == 0 || TotalProduit == 0)
             {
                 EcritRepartition(Compte, Periode, Section, Debit, Credit, " ", varNumOprCg);
             } 

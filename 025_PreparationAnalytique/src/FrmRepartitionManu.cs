@@ -84,7 +84,8 @@ namespace PreparationAnalytique
 
         /// <summary>
         /// Spreads an amount over the sections defined for the account and period. With no section
-        /// row, the whole amount is written under a blank section and a blank product.
+        /// row, or a zero total quantity, the whole amount is written under a blank section and a
+        /// blank product.
         /// </summary>
         private void RempSection(string Compte,int Periode,decimal Debit,decimal Credit)
         {
@@ -95,7 +96,7 @@ namespace PreparationAnalytique
             if (Res != System.DBNull.Value) Quantite = System.Convert.ToDecimal(Res);
 
             System.Data.DataView DvSection = new DataView(dsRepartitionManu1.TotalSection, "Compte = '" + Compte + "' and Periode = " + Periode.ToString(), "Section", System.Data.DataViewRowState.CurrentRows);
-            if (DvSection.Count == 0)
+            if (DvSection.Count == 0 || Quantite == 0)
             {
                 EcritRepartition(Compte, Periode, " ", Debit, Credit, " ");
                 return;
@@ -104,8 +105,7 @@ namespace PreparationAnalytique
             foreach (DataRowView DrvSect in DvSection)
             {
                 // Each section gets the entry's amount in proportion to its Quantite over the
-                // total Quantite, e.g. debit 100.00 with quantities 1 and 3 gives 25 and 75. If
-                // the Quantite total is zero while section rows exist, this divides by zero.
+                // total Quantite, e.g. debit 100.00 with quantities 1 and 3 gives 25 and 75.
                 DrvSect["Debit"] = Debit * System.Convert.ToDecimal(DrvSect["Quantite"]) / Quantite;
                 DrvSect["Credit"] = Credit * System.Convert.ToDecimal(DrvSect["Quantite"]) / Quantite;
                 // Each share is rounded to two decimals by formatting and parsing back, so the
@@ -118,8 +118,8 @@ namespace PreparationAnalytique
             }
         }
         /// <summary>
-        /// Spreads a section's amount over its products. With no product row, the whole amount is
-        /// written for the section with a blank product.
+        /// Spreads a section's amount over its products. With no product row, or a zero total
+        /// quantity, the whole amount is written for the section with a blank product.
         /// </summary>
         private void RempProduit(string Compte, int Periode, string Section, decimal Debit, decimal Credit)
         {
@@ -128,7 +128,7 @@ namespace PreparationAnalytique
             if (Res != System.DBNull.Value) Quantite = System.Convert.ToDecimal(Res);
 
             System.Data.DataView DvRepart = new DataView(dsRepartitionManu1.Repartition, "Compte = '" + Compte + "' and Periode = " + Periode.ToString() + " and Section = '" + Section + "'", "Produit", System.Data.DataViewRowState.CurrentRows);
-            if (DvRepart.Count == 0)
+            if (DvRepart.Count == 0 || Quantite == 0)
             {
                 EcritRepartition(Compte, Periode, Section, Debit, Credit, " ");
                 return;

@@ -151,6 +151,35 @@ namespace Cg.Tests.PreparationAnalytique
         }
 
         [Fact]
+        public void Generation_UneGrilleDuMoisAuxQuantitesNullesImputeLeToutSansSection()
+        {
+            Demo.Session();
+            Nettoyer();
+            int numOpr = Achat();
+            try
+            {
+                // The grid of month 3 holds its section with a quantity of 0: nothing to share by, so the
+                // whole amount goes to the blank section, as with no grid.
+                Demo.Sql("CgTest", "update PlanComptable set ModeRepartition = 1 where Compte = '6111000000'");
+                using (var e = new FrmssURPeriode())
+                {
+                    e.Show();
+                    Demo.Champ<DsBasesAnalytique>(e, "dsBasesAnalytique1").RepartitionFixe.AddRepartitionFixeRow(2026, "6111000000", 3, "ZA", "ZP1", "ZM2", 0);
+                    Demo.Champ<Button>(e, "btnValider1").PerformClick();
+                }
+                using (var e = new FrmRepartitionAuto())
+                {
+                    e.Show();
+                    Demo.Champ<Button>(e, "btnLancement").PerformClick();
+                    Demo.Champ<Button>(e, "btnValider").PerformClick();
+                }
+                Assert.Equal(400m, Demo.Sql("CgTest", "select sum(Debit) from MvtAnalytique where NumOprCg = @p0 and Periode = 3", numOpr));
+                Assert.Equal(0, Convert.ToInt32(Demo.Sql("CgTest", "select count(*) from MvtAnalytique where NumOprCg = @p0 and Section = 'ZA'", numOpr)));
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
         public void MouvementsLibres_ValiderEnregistreLeMouvementAnalytiqueSansEcriture()
         {
             Demo.Session();
