@@ -138,7 +138,7 @@ namespace SaisiedeBase
             }
             if (this.ultraGrid1.ActiveCell.Column.Key == "Journal")
             {
-                if (this.ultraGrid1.ActiveCell.Value.ToString() == "")
+                if (this.ultraGrid1.ActiveCell.Value.ToString().Trim() == "")
                 {
                     MessageBox.Show("Journal ne doit pas être nul", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     e.Cancel = true;
@@ -154,7 +154,7 @@ namespace SaisiedeBase
         {
             // A template with entry lines cannot be deleted, so its lines are never left without a
             // parent.
-            if (ultraGrid1.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("La Suppression non autorisée", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 e.Cancel = true;
@@ -165,7 +165,8 @@ namespace SaisiedeBase
         {
             // Padding to the column's MaxLength makes the value match the stored journal keys,
             // which are right-aligned with spaces.
-            CmbJournal.Value = CmbJournal.Value.ToString().Trim().PadLeft(cgModeleLibre1.Journal.JournalColumn.MaxLength, ' ');
+            if (CmbJournal.Value != null)
+                CmbJournal.Value = CmbJournal.Value.ToString().Trim().PadLeft(cgModeleLibre1.Journal.JournalColumn.MaxLength, ' ');
 
             if (e.Row != null)
             {
