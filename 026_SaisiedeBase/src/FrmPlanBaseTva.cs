@@ -120,6 +120,7 @@ namespace SaisiedeBase
                 {
                     MessageBox.Show("compte Invalide", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.ultraGrid1.PerformAction(UltraGridAction.EnterEditMode);
+                    e.Cancel = true;
                     return;
                 }
             }
@@ -131,6 +132,7 @@ namespace SaisiedeBase
             {
                 MessageBox.Show("Compte " + this.ultraGrid1.ActiveCell.Text + " existe déja", "Infos", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.ultraGrid1.PerformAction(UltraGridAction.EnterEditMode);
+                e.Cancel = true;
             }
             else
             {
@@ -138,11 +140,14 @@ namespace SaisiedeBase
                 // value list shows false as Débit and true as Crédit. The connection is opened
                 // just for this scalar call and closed straight after, because the adapters do not
                 // keep it open.
-                System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("select dbo.SensduCompte(@Compte)", sensCompteTableAdapter.Connection);
-                cmd.Parameters.AddWithValue("@Compte", this.ultraGrid1.ActiveCell.Text);
-                sensCompteTableAdapter.Connection.Open();
-                this.ultraGrid1.ActiveRow.Cells["SensNormal"].Value = cmd.ExecuteScalar();
-                sensCompteTableAdapter.Connection.Close();
+                if (this.ultraGrid1.ActiveCell.Column.Key == "Compte")
+                {
+                    System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("select dbo.SensduCompte(@Compte)", sensCompteTableAdapter.Connection);
+                    cmd.Parameters.AddWithValue("@Compte", this.ultraGrid1.ActiveCell.Text);
+                    sensCompteTableAdapter.Connection.Open();
+                    this.ultraGrid1.ActiveRow.Cells["SensNormal"].Value = cmd.ExecuteScalar();
+                    sensCompteTableAdapter.Connection.Close();
+                }
 
 
                 // An empty label is refused, and leaving the cell is cancelled so the row cannot
@@ -200,11 +205,14 @@ namespace SaisiedeBase
             else
             {
                 // Same side lookup as the first grid, run against the shared connection.
-                System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("select dbo.SensduCompte(@Compte)", sensCompteTableAdapter.Connection);
-                cmd.Parameters.AddWithValue("@Compte", this.ultraGrid2.ActiveCell.Text);
-                sensCompteTableAdapter.Connection.Open();
-                this.ultraGrid2.ActiveRow.Cells["SensNormal"].Value = cmd.ExecuteScalar();
-                sensCompteTableAdapter.Connection.Close();
+                if (this.ultraGrid2.ActiveCell.Column.Key == "Compte")
+                {
+                    System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("select dbo.SensduCompte(@Compte)", sensCompteTableAdapter.Connection);
+                    cmd.Parameters.AddWithValue("@Compte", this.ultraGrid2.ActiveCell.Text);
+                    sensCompteTableAdapter.Connection.Open();
+                    this.ultraGrid2.ActiveRow.Cells["SensNormal"].Value = cmd.ExecuteScalar();
+                    sensCompteTableAdapter.Connection.Close();
+                }
             }
 
             if (this.ultraGrid2.ActiveCell.Column.Key == "Intitule")

@@ -64,5 +64,23 @@ namespace Cg.Tests.SaisiedeBase
             }
             finally { Demo.Sql("CgTest", "delete from PlanComptable where Compte = '4411000099'"); }
         }
+
+        [Fact]
+        public void PlanBaseTva_LeSensNormalSuitLeCompteEtNonLIntitule()
+        {
+            Demo.Session();
+            using (new Dialogues())
+            using (var ecran = new FrmPlanBaseTva())
+            {
+                var vue = Saisie.Vue(ecran, "ultraGrid1");
+                int n = vue.Rows.Count - 1;
+                // A credit account (class 4): its normal side stays Crédit once the label is typed and left.
+                Saisie.Taper(vue, n, "Compte", "4455000099");
+                Saisie.Taper(vue, n, "Intitule", "TVA test");
+                Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Compte"].Index, n + 1, false));
+                var ligne = Demo.Champ<DsCmPlBs>(ecran, "DsCmPlBs").PlanBase.Rows.Cast<System.Data.DataRow>().Single(r => "4455000099".Equals(r["Compte"]));
+                Assert.Equal(true, ligne["SensNormal"]);
+            }
+        }
     }
 }
