@@ -459,7 +459,7 @@ namespace SaisiedeBase
         {
             // A row with child rows, such as movements or rubriques linked through the dataset
             // relations, cannot be deleted.
-            if (this.ultraGrid1.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression Non Autorisée", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 e.Cancel = true;
@@ -468,7 +468,7 @@ namespace SaisiedeBase
 
         private void ultraGrid2_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
-            if (this.ultraGrid2.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression Non Autorisée", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 e.Cancel = true;
@@ -477,7 +477,7 @@ namespace SaisiedeBase
 
         private void ultraGrid3_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
-            if (this.ultraGrid3.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression Non Autorisée", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 e.Cancel = true;
@@ -560,6 +560,8 @@ namespace SaisiedeBase
             else if ((tabControl1.SelectedTab.Name == "AutreCompte"))
             {
                 this.planComptableTableAdapter.FillBy(this.DsPlCpte.PlanComptable);
+                this.planComptableTableAdapter.FillTypes(this.DsPlCpte.PlanComptable, 10);
+                this.planComptableTableAdapter.FillTypes(this.DsPlCpte.PlanComptable, 30);
             }
             else if ((tabControl1.SelectedTab.Name == "ConsultationCompte"))
             {
@@ -1024,7 +1026,7 @@ namespace SaisiedeBase
             this.CmpImpTva.Text = "LigneTva";
             this.CmpImpTva.ValueMember = "LigneTva";
             this.CmpImpTva.Visible = false;
-            this.CmpImpTva.RowSelected += new Infragistics.Win.UltraWinGrid.RowSelectedEventHandler(this.CmpImpTva_RowSelected);
+            this.CmpImpTva.RowSelected += new Infragistics.Win.UltraWinGrid.RowSelectedEventHandler(this.ultraCombo1_RowSelected);
             // 
             // imprimeTvaBindingSource2
             // 
