@@ -120,9 +120,16 @@ namespace SaisiedeBase
 			{
 				ultraGrid1.ActiveCell.Value = ClasseStatic.MagCompte(ultraGrid1.ActiveCell.Value.ToString());
 				// After MagCompte an all-zero ten-character value or an empty string counts as no
-				// account; anything else is accepted here without further lookup.
+				// account; anything else must not exceed the end account when one is set.
 				if ((ultraGrid1.ActiveCell.Value.ToString() != "0000000000") && (ultraGrid1.ActiveCell.Value.ToString() != ""))
 				{
+					string compteFin = Convert.ToString(ultraGrid1.ActiveRow.Cells["CompteFin"].Value);
+					if (compteFin != "" && Convert.ToString(ultraGrid1.ActiveCell.Value).CompareTo(compteFin) > 0)
+					{
+						System.Windows.Forms.MessageBox.Show("Compte Fin doit être supérieur au compte Début!", "Erreur", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+						e.Cancel = true;
+						return;
+					}
 				}
 				else
 				{
@@ -215,8 +222,8 @@ namespace SaisiedeBase
 		private void ultraGrid1_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
 		{
 			// A row with child rows, such as a type that still owns ranges, may not be deleted;
-			// the check is on the active row only.
-			if (this.ultraGrid1.ActiveRow.HasChild())
+			// every row being deleted is checked.
+			if (Array.Exists(e.Rows, r => r.HasChild()))
 			{
 				System.Windows.Forms.MessageBox.Show("Suppression Non Autorisée", "Dorlavo", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 				e.Cancel = true;
