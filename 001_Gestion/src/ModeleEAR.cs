@@ -166,7 +166,7 @@ namespace Gestion
         /// </summary>
         private void ultraGrid1_BeforeRowsDeleted(object sender,BeforeRowsDeletedEventArgs e)
         {
-          if(ultraGrid1.ActiveRow.HasChild())
+          if(Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression Impossible", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 e.Cancel = true;

@@ -86,7 +86,7 @@ namespace Gestion
         private void ultraGrid1_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
             // A template that still has lines cannot be deleted. The lines must be removed first.
-            if (ultraGrid1.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression Impossible", "Info", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 e.Cancel = true;

@@ -39,7 +39,7 @@ namespace SaisiedeBase
 
         private void ultraGrid1_BeforeCellActivate(object sender, CancelableCellEventArgs e)
         {
-            if (ultraGrid1.ActiveRow.IsActiveRow)
+            if (ultraGrid1.ActiveRow.IsAddRow)
             {
                 ultraGrid1.DisplayLayout.Bands[0].Columns["CompteTiers"].CellActivation = Activation.AllowEdit;
             }
@@ -123,7 +123,7 @@ namespace SaisiedeBase
         {
             // HasChild reflects the Tiers_Mouvement relation; Mouvement is loaded once in
             // Tiers_Load, so movements added afterwards are not seen.
-            if (ultraGrid1.ActiveRow .HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression Non Autorisée", "DORLAVO", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 e.Cancel = true;

@@ -105,7 +105,7 @@ namespace SaisiedeBase
 
         private void ultraGrid1_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
-            if (ultraGrid1.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression Impossible", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 e.Cancel = true;

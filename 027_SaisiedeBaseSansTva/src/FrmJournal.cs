@@ -93,10 +93,10 @@ namespace SaisiedeBaseSansTva
 
         private void ultraGrid1_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
-          // Deletion is refused when the active row has child rows; the hidden Journal_Mouvement
+          // Deletion is refused when a row being deleted has child rows; the hidden Journal_Mouvement
           // band links each journal to its Mouvement rows, so a journal with entries cannot be
           // removed.
-          if (ultraGrid1.ActiveRow.HasChild())
+          if (Array.Exists(e.Rows, r => r.HasChild()))
           {
             MessageBox.Show("Suppression non autorisée", "Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);             
             e.Cancel = true;
