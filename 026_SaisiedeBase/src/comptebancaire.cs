@@ -168,11 +168,15 @@ namespace SaisiedeBase
         private void ultraGrid1_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
             // A child row in the CompteBancaire_EncaisRegl band means the account is already in
-            // use. Only the active row is checked, and cancelling stops the whole deletion.
-            if (ultraGrid1.ActiveRow.HasChild() == true)
+            // use. Every row being deleted is checked, and cancelling stops the whole deletion.
+            foreach (UltraGridRow row in e.Rows)
             {
-                MessageBox.Show("Suppression Non Autorisée", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                e.Cancel = true;
+                if (row.HasChild() == true)
+                {
+                    MessageBox.Show("Suppression Non Autorisée", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    e.Cancel = true;
+                    return;
+                }
             }
         }
 
