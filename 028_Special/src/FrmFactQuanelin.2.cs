@@ -15,7 +15,8 @@ namespace Special
         private void CmbCompteTva_RowSelected(object sender, RowSelectedEventArgs e)
         {
             if (e.Row == null || ultraGrid2.ActiveRow == null || ultraGrid2.ActiveRow.Band.Index != 1) return;
-            var tauxActuel = Convert.ToDecimal(ultraGrid2.ActiveRow.Cells["TauxTva"].Value);
+            var valeurActuelle = ultraGrid2.ActiveRow.Cells["TauxTva"].Value;
+            var tauxActuel = valeurActuelle == null || valeurActuelle is DBNull ? (decimal?)null : Convert.ToDecimal(valeurActuelle);
             var tauxSelectionne = Convert.ToDecimal(e.Row.Cells["TauxTva"].Value);
             // Amounts are cleared only when the rate actually changes; picking another account
             // with the same rate keeps the amounts already typed.

@@ -10,7 +10,7 @@ namespace Special
 		{
 			if(e.Row != null && ultraGrid1.ActiveRow != null && ultraGrid1.ActiveRow.Band.Index == 1)
 			{
-				decimal TauxOld=Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["TauxTva"].Value);
+				decimal? TauxOld=ultraGrid1.ActiveRow.Cells["TauxTva"].Value == DBNull.Value ? (decimal?)null : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["TauxTva"].Value);
 				decimal TauxNew=Convert.ToDecimal(e.Row.Cells["TauxTva"].Value);
 				
 				if(TauxOld != TauxNew)
