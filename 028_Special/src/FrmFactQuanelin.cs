@@ -338,7 +338,7 @@ namespace Special
                 // The same padding and duplicate check are repeated here because the row can be
                 // committed while the number cell is still active, without leaving the cell first.
                 ultraGrid2.ActiveCell.Value = ultraGrid2.ActiveCell.Text.PadLeft(12);
-                if (ControleExistance(e.Row)) e.Cancel  = true;
+                if (e.Row.Cells["DateFacture"].Value != System.DBNull.Value && ControleExistance(e.Row)) e.Cancel  = true;
             }
             // An amount greater than zero for disbursement, stamp, regional tax or discount
             // requires a matching account. The row is not committed until that account is filled
@@ -409,7 +409,7 @@ namespace Special
         private void ultraGrid2_BeforeRowInsert(object sender, Infragistics.Win.UltraWinGrid.BeforeRowInsertEventArgs e)
         {
             if (e.ParentRow == null || !e.ParentRow.HasChild()) return;
-            if (Convert.ToDecimal(e.ParentRow.GetChild(Infragistics.Win.UltraWinGrid.ChildRow.First).Cells["MontantHt"].Value) == 0)
+            if (e.ParentRow.GetChild(Infragistics.Win.UltraWinGrid.ChildRow.First).Cells["MontantHt"].Value == DBNull.Value || Convert.ToDecimal(e.ParentRow.GetChild(Infragistics.Win.UltraWinGrid.ChildRow.First).Cells["MontantHt"].Value) == 0)
             { e.Cancel = true; 
             e.ParentRow.GetChild(Infragistics.Win.UltraWinGrid.ChildRow.First).Cells["MontantTva"].Activate();
             ultraGrid2.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode, false, false);
