@@ -317,7 +317,7 @@ namespace Special
 
                 // A zero rate cannot carry VAT, so any amount typed with it is reset to zero. This
                 // also keeps the division below from running with a zero rate.
-                if (Convert.ToDecimal(e.Cell.Row.Cells["TauxTva"].Value) == 0 && Convert.ToDecimal(e.Cell.Row.Cells["MontantTva"].Value) != 0)
+                if ((e.Cell.Row.Cells["TauxTva"].Value == DBNull.Value || Convert.ToDecimal(e.Cell.Row.Cells["TauxTva"].Value) == 0) && Convert.ToDecimal(e.Cell.Row.Cells["MontantTva"].Value) != 0)
                 {
                     e.Cell.Row.Cells["MontantTva"].Value = 0;
                 }
@@ -363,7 +363,7 @@ namespace Special
 
                 ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.PadLeft(12);
 
-                if (ControleExistance(e.Row))
+                if (e.Row.Cells["DateFacture"].Value != DBNull.Value && ControleExistance(e.Row))
                     e.Cancel = true;
             }
 
@@ -441,7 +441,7 @@ namespace Special
             // MontantHt. The focus moves to its VAT so the amount can be worked out from it.
             if (e.ParentRow == null || !e.ParentRow.HasChild()) return;
 
-            if (Convert.ToDecimal(e.ParentRow.GetChild(ChildRow.First).Cells["MontantHt"].Value) == 0)
+            if (e.ParentRow.GetChild(ChildRow.First).Cells["MontantHt"].Value == DBNull.Value || Convert.ToDecimal(e.ParentRow.GetChild(ChildRow.First).Cells["MontantHt"].Value) == 0)
             {
                 e.Cancel = true;
                 e.ParentRow.GetChild(ChildRow.First).Cells["MontantTva"].Activate();
