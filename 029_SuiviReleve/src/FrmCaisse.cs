@@ -26,6 +26,7 @@ namespace SuiviReleve
         /// </summary>
         private void CmbCompteBancaire_RowSelected(object sender, RowSelectedEventArgs e)
         {
+            if (e.Row == null) return;
             TxtCompteComptable.Text = e.Row.Cells["CompteCaisse"].Text;
             TxtLibCompte.Text = e.Row.Cells["Libelle"].Text;
             TxtJournal.Text = e.Row.Cells["JournalCaisse"].Text;
