@@ -117,9 +117,9 @@ namespace SuiviReleve
         private void txtMontant_Validated(object sender, EventArgs e)
         {
             dsEncaisRegl.FactureAffectable.Clear();
+            MontantEncaisse = Convert.ToDecimal(txtMontant.TextDecimal);
             if (CmbCompte.Value == null) return;
             int ss= factureAffectableTableAdapter.Fill(dsEncaisRegl.FactureAffectable, CmbCompte.Value.ToString(), TxtDate.Value);            
-            MontantEncaisse = Convert.ToDecimal(txtMontant.TextDecimal);
         }
         decimal a = 0;
         decimal b = 0;
@@ -325,8 +325,8 @@ namespace SuiviReleve
 
             encaisReglTableAdapter.Update(dsEncaisRegl.EncaisRegl);
             // Reads the key of row 0, which relies on Update bringing back the generated id. After
-            // each save the form is replaced by a new instance, so the table holds only this
-            // payment.
+            // each save the form is replaced by a new instance or its tables are emptied, so the
+            // table holds only this payment.
             int idnc = Convert.ToInt32(dsEncaisRegl.EncaisRegl.Rows[0]["IdEncaisReglNC"]);
 
             // Down-payments get the payment id before they are saved, so they point to it.
@@ -387,13 +387,20 @@ namespace SuiviReleve
                 mouvementTableAdapter.Update(dsEncaisRegl.Mouvement);
                 // Opens a blank form for the next entry, with the same journal and bank. If
                 // ClasseStatic.FormOpened reports it already open, the method returns and this
-                // form stays open.
+                // form stays open with its saved rows cleared.
                 FrmEncaissement f = new FrmEncaissement();
                 f.Journal = Journal;
                 f.CompteBanque = CompteBanque;
                 f.IdCompteBancaire = IdCompteBancaire;
                 if (ClasseStatic.FormOpened(this, f.Name, f.Text))
                 {
+                    dsEncaisRegl.DetAffectFact.Clear();
+                    dsEncaisRegl.Mouvement.Clear();
+                    dsEncaisRegl.MvtFactAvrReglEnc.Clear();
+                    dsEncaisRegl.MvtAcompte.Clear();
+                    dsEncaisRegl.EncaisRegl.Clear();
+                    dsEncaisRegl.FactureAffectable.Clear();
+                    MontantTotalAffecte = 0;
                     return;
                 }
                 f.MdiParent = MdiParent;
@@ -472,9 +479,10 @@ namespace SuiviReleve
                             // The line is paid off: TVA is prorated on what remains due. Example:
                             // HT 100, TVA 20, Solde 60 gives Tva = 20 × 60 / 120 = 10, and HT = 60
                             // − floor(100 × 10) / 100 = 50. The HT side uses the TVA truncated to
-                            // cents, while Tva itself is stored as computed.
+                            // cents, and Tva itself is stored truncated the same way.
                             Tva = r.MontantTva * r.Solde / (r.MontantHt + r.MontantTva);
                             Ttc = r.Solde - Decimal.Floor(100 * Tva) / 100;
+                            Tva = Decimal.Floor(100 * Tva) / 100;
 
                         }
                     }
@@ -833,6 +841,10 @@ namespace SuiviReleve
             dsEncaisRegl.PlanComptableTva.Clear();
             dsEncaisRegl.PlanComptable.Clear();
             dsEncaisRegl.EModeleChequeEnc.Clear();
+            if (Espece)
+                eModeleChequeEncTableAdapter.FillCaisse(dsEncaisRegl.EModeleChequeEnc);
+            else
+                eModeleChequeEncTableAdapter.Fill(dsEncaisRegl.EModeleChequeEnc);
 
             planComptableTvaTableAdapter.FillBy(dsEncaisRegl.PlanComptableTva, "44550");
             planComptableTvaTableAdapter.FillBy(dsEncaisRegl.PlanComptableTva, "34550");

@@ -180,6 +180,7 @@ namespace SuiviReleve
 		private void txtMontant_Validated(object sender, EventArgs e)
 		{
 			dsSsModele.FactureAffectable.Clear();
+			MontantEncaisse = Convert.ToDecimal(txtMontant.TextDecimal);
 			// Without an account no invoices are listed. The table stays cleared.
 			if (CmbCompte.Value == null) return;
 			int nbrow = 0;
@@ -187,7 +188,6 @@ namespace SuiviReleve
 			if (CbControl.Checked)
 				nbrow = factureAffectableTableAdapter.Fill(dsSsModele.FactureAffectable, CmbCompte.Value.ToString(), TxtDate.Value);
 			else nbrow = factureAffectableTableAdapter.FillSansDate(dsSsModele.FactureAffectable, CmbCompte.Value.ToString());
-			MontantEncaisse = Convert.ToDecimal(txtMontant.TextDecimal);
 			testAccompte();
 		}
 		private void btnValider1_Click(object sender, EventArgs e)
