@@ -120,7 +120,7 @@ namespace SuiviReleve
                     ultraGrid1.ActiveRow.Cells["Debit"].Value = "0";
                 }
 
-                if (System.Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Credit"].Value) == 0 && System.Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Debit"].Value) == 0)
+                if (System.Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Credit"].Value) == 0 && (ultraGrid1.ActiveRow.Cells["Debit"].Value == System.DBNull.Value || System.Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Debit"].Value) == 0))
                 {
                     System.Windows.Forms.MessageBox.Show("Débit et Crédit ne doivent pas être nuls simultanément !", "DORLAVO", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 }
@@ -134,7 +134,7 @@ namespace SuiviReleve
               
                 ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.Trim().TrimStart('0').PadRight(10, '0');
                 if (ultraGrid1.ActiveCell.Text == "0000000000") ultraGrid1.ActiveCell.Value = "";
-                if (!(e.Cancel)) ultraGrid1.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.UndoCell);
+                if (e.Cancel) ultraGrid1.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.UndoCell);
                 if (ultraGrid1.ActiveRow.Cells["LibOpr"].Value == System.DBNull.Value) ultraGrid1.ActiveRow.Cells["LibOpr"].Value = Intitule;
             }
         }
