@@ -40,10 +40,9 @@ namespace SuiviReleve
                 SqlUpdate.Parameters.AddWithValue("@IdOrigine", row.Cells["IdOrigine"].Text);
                 SqlUpdate.Parameters.AddWithValue("@Origine", row.Cells["Origine"].Text);
                 SqlUpdate.Parameters.AddWithValue("@Compte", TxtCompteComptable.Text);
-                // This has no period or account filter, so it dates every EFraisBancaire row that
-                // has no integration date yet. After the first grid row has run, later rows find
-                // nothing left to update.
-                SqlUpdate.CommandText = "update EFraisBancaire set DateIntegration = @DateIntegration where DateIntegration is null";
+                // This dates the EFraisBancaire rows of this period and account that have no
+                // integration date yet.
+                SqlUpdate.CommandText = "update EFraisBancaire set DateIntegration = @DateIntegration where DateIntegration is null and PeriodeReleve = @PeriodeReleve and IdCompteBancaire = @IdCompteBancaire";
                 SqlUpdate.ExecuteNonQuery();
                 // The flag is cleared and then set again. Any error from either statement is
                 // swallowed, and processing goes on to the next step.
@@ -96,6 +95,16 @@ namespace SuiviReleve
                 (('01/'+substring(str([PeriodeReleve],(6)),(5),(2)))+'/')
                 +substring(str([PeriodeReleve],(6)),(1),(4)),(0))),@Compte,'')
                 where  PeriodeReleve=@PeriodeReleve and   IdCompteBancaire=@IdCompteBancaire";
+                try
+                {
+                    SqlUpdate.ExecuteNonQuery();
+                }
+                catch (Exception)
+                {
+
+                }
+
+                SqlUpdate.CommandText = "update EFraisBancaire set GenerationTva = 1 where IdOrigine = @IdOrigine and Origine = @Origine";
                 try
                 {
                     SqlUpdate.ExecuteNonQuery();
