@@ -222,6 +222,7 @@ namespace SuiviReleve
             dsSsModele.PlanComptable.Clear();
             dsSsModele.EModeleChequeEnc.Clear();
             dsSsModele.CompteBancaire.Clear();
+            eModeleChequeEncTableAdapter.Fill(dsSsModele.EModeleChequeEnc);
             compteBancaireTableAdapter.Fill(dsSsModele.CompteBancaire);
             planComptableTvaTableAdapter.Fill(dsSsModele.PlanComptableTva, 50);
             planComptableTvaTableAdapter.Fill(dsSsModele.PlanComptableTva, 60);
@@ -237,6 +238,7 @@ namespace SuiviReleve
         private void txtMontant_Validated(object sender, EventArgs e)
         {
             dsSsModele.FactureAffectable.Clear();
+            MontantEncaisse = Convert.ToDecimal(txtMontant.TextDecimal);
             if (CmbCompte.Value == null) return;
             int i;
             // When the control box is unchecked, only invoices up to the receipt date are loaded;
@@ -244,7 +246,6 @@ namespace SuiviReleve
             // grid has a first row to focus.
             if(CbControl.Checked == false) i = factureAffectableTableAdapter.Fill(dsSsModele.FactureAffectable, CmbCompte.Value.ToString(), TxtDate.Value);
                 else i = factureAffectableTableAdapter.FillSansDate(dsSsModele.FactureAffectable, CmbCompte.Value.ToString());
-            MontantEncaisse = Convert.ToDecimal(txtMontant.TextDecimal);
             RecalculChampsSolde();
             if (i > 0 )
             {
