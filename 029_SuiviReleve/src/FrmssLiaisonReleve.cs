@@ -129,8 +129,8 @@ namespace SuiviReleve
                     GridFraisBancaire.Visible = true;
                     return;
                 }
-                    // The Mouvement adapter clears before filling, unlike the other two. Only the
-                    // FillByLibre call that follows has to append.
+                    // The Mouvement adapter does not clear before filling either, so the
+                    // FillByLibre call that follows appends to these rows.
                     mouvementTableAdapter.FillBy(dsLiaisonReleve.Mouvement, Convert.ToInt32(ultraGrid1.ActiveRow.Cells["IdMvtReleve"].Value));
                 // A credit on the statement is matched against ledger entries on the opposite side
                 // of the bank account, so FillByLibreDebit is used. A zero or debit amount uses
@@ -2034,7 +2034,7 @@ namespace SuiviReleve
             // 
             // mouvementTableAdapter
             // 
-            this.mouvementTableAdapter.ClearBeforeFill = true;
+            this.mouvementTableAdapter.ClearBeforeFill = false;
             // 
             // compteBancaireTableAdapter
             // 
