@@ -89,7 +89,7 @@ namespace SuiviReleve
             }
             // TypeOperation is parsed as a short and mapped to the radio buttons using the same
             // 10–50 codes that btnValider_Click writes back into TypeOpr. A code outside that set
-            // leaves the current radio choice unchanged.
+            // clears the radio choice and is kept as is in TypeOpr.
             switch (System.Convert.ToInt16(e.Row.Cells["TypeOperation"].Text))
             {
                 case 10:
@@ -106,6 +106,10 @@ namespace SuiviReleve
                     break;
                 case 50:
                     RbAutre.Checked = true;
+                    break;
+                default:
+                    RbEncaissement.Checked = RbReglement.Checked = RbFraisBancaire.Checked = RbVirementFond.Checked = RbAutre.Checked = false;
+                    TypeOpr = System.Convert.ToInt16(e.Row.Cells["TypeOperation"].Text);
                     break;
             }
             cmbCpteDb.Value = e.Row.Cells["Compte"].Text;
