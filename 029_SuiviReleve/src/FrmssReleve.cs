@@ -81,7 +81,7 @@ namespace SuiviReleve
                 }
                 // This is only a warning and the cell still loses focus. The blocking check
                 // happens in ultraGrid1_BeforeRowUpdate.
-                if (Convert.ToDecimal(this.ultraGrid1.ActiveRow.Cells["Credit"].Value) == 0 && Convert.ToDecimal(this.ultraGrid1.ActiveRow.Cells["Debit"].Value) == 0 )
+                if (Convert.ToDecimal(this.ultraGrid1.ActiveRow.Cells["Credit"].Value) == 0 && (this.ultraGrid1.ActiveRow.Cells["Debit"].Value == System.DBNull.Value || Convert.ToDecimal(this.ultraGrid1.ActiveRow.Cells["Debit"].Value) == 0) )
                 {
                     MessageBox.Show("Débit et Crédit ne doivent pas être nuls simultanément !", "DORLAVO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -189,7 +189,7 @@ namespace SuiviReleve
             }else {
                 // Both bounds are inclusive, so an operation dated on the first or last day of the
                 // period is accepted.
-                if ( System.Convert.ToDateTime(e.Row.Cells["DateOpr"].Text) < System.Convert.ToDateTime(e.Row.ParentRow.Cells["DateDebutPeriode"].Text)  || System.Convert.ToDateTime(e.Row.Cells["DateOpr"].Text) > System.Convert.ToDateTime(e.Row.ParentRow.Cells["DateFinPeriode"].Text)) 
+                if ( e.Row.ParentRow.Cells["DateDebutPeriode"].Text == "" || e.Row.ParentRow.Cells["DateFinPeriode"].Text == "" || System.Convert.ToDateTime(e.Row.Cells["DateOpr"].Text) < System.Convert.ToDateTime(e.Row.ParentRow.Cells["DateDebutPeriode"].Text)  || System.Convert.ToDateTime(e.Row.Cells["DateOpr"].Text) > System.Convert.ToDateTime(e.Row.ParentRow.Cells["DateFinPeriode"].Text)) 
                 {
                     MessageBox.Show("Date opération doit etre comprise entre la date de début et la date de fin de periode!", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     e.Cancel = true;
