@@ -176,7 +176,15 @@ namespace TrCgSql
                     {
                         if (CreerTable(row.Cells["Societe"].Text, row.Cells["MoisDebut"].Text, row.Cells["ModeleNormalSimplifie"].Text))
                         {
-                            Transferer(row.Cells["Societe"].Text);
+                            try
+                            {
+                                Transferer(row.Cells["Societe"].Text);
+                            }
+                            catch (Exception exe)
+                            {
+                                MessageBox.Show("société " + row.Cells["Societe"].Text + "  " + exe.Message);
+                                GcConnection.Close();
+                            }
                         }
                     }
                 }
@@ -227,6 +235,8 @@ namespace TrCgSql
             SR = new StreamReader(@"c:\cgdotnet\CgSociete.Txt");
             while ((s = SR.ReadLine()) != null)
             {
+                try
+                {
                 // Lines with a blank company code are skipped.
                 if (s.Substring(0, 4) == "    ")
                     continue;
@@ -328,6 +338,11 @@ namespace TrCgSql
                         System.Windows.Forms.MessageBox.Show("Erreur Ajout Societe " + rowms.Societe + " " + exe.Message);
                     }
 
+                }
+                }
+                catch (Exception exe)
+                {
+                    MessageBox.Show(exe.Message);
                 }
             }
             SR.Close();
@@ -620,7 +635,7 @@ namespace TrCgSql
 
                 string IdCompte = s.Substring(40, 12);
                 string CompteContrepartie = s.Substring(53, 12);
-                Int16 Exercice = System.Convert.ToInt16(s.Substring(66, 4));
+                Int16 Exercice = System.Convert.ToInt16(DivisionCle(s.Substring(66, 4)));
 
                 // Depreciation mode: L gives 1, D gives 2, anything else gives 3.
                 if (s.Substring(149, 1).ToUpper() == "L")
@@ -783,7 +798,7 @@ namespace TrCgSql
                     DsCg.LignesTvaRow rowlistva = DsCg1.LignesTva.NewLignesTvaRow();
                     rowlistva.CompteTva = s.Substring(234, 10);
                     string title = s.Substring(359, 3);
-                    rowlistva.LigneTva = System.Convert.ToInt16(s.Substring(359, 3));
+                    rowlistva.LigneTva = System.Convert.ToInt16(DivisionCle(s.Substring(359, 3)));
                     DsCg1.LignesTva.AddLignesTvaRow(rowlistva);
 
                     if (s.Substring(0, 1) == "C") NouveauClientFac(s);
@@ -799,7 +814,7 @@ namespace TrCgSql
                     DsCg.LignesTvaRow rowlistva = DsCg1.LignesTva.NewLignesTvaRow();
                     rowlistva.CompteTva = s.Substring(234, 10);
                     string title = s.Substring(260, 3);
-                    rowlistva.LigneTva = System.Convert.ToInt16(s.Substring(260, 3));
+                    rowlistva.LigneTva = System.Convert.ToInt16(DivisionCle(s.Substring(260, 3)));
                     DsCg1.LignesTva.AddLignesTvaRow(rowlistva);
 
                     if (s.Substring(96, 1) == "C") NouveauClientFacx(s);
@@ -848,7 +863,7 @@ namespace TrCgSql
         /// <summary>
         /// Creates the Cg&lt;Societe&gt; database from the template backup if its data file does
         /// not exist yet. It then fills VAT periods and fiscal years starting in 2000 from
-        /// MoisDebut. It returns true in both cases.
+        /// MoisDebut. It returns true in both cases, and false when the creation fails.
         /// </summary>
         bool CreerTable(string Societe, string MoisDebut, string ModeleNormalSimplifie)
         {
@@ -981,7 +996,8 @@ namespace TrCgSql
                 catch (Exception exe)
                 {
                     MessageBox.Show(exe.Message);
-
+                    ConnectionCommune.Close();
+                    return false;
                 }
 
                 ConnectionCommune.Close();

@@ -57,6 +57,33 @@ namespace Cg.Tests.TrCgSql
             }
         }
 
+        /// <summary>A line of the company list shorter than its fields is skipped; the companies after it are still added.</summary>
+        [Fact]
+        public void Chargement_UneLigneCourteNArretePasLaListe()
+        {
+            Demo.Session();
+            Demo.Sql("CgCommune", "delete from Societe where Societe = @p0", "ZT03");
+            string connexion = Application.StartupPath + "\\Connection.txt";
+            File.WriteAllText(connexion, Demo.Serveur + Environment.NewLine);
+            File.WriteAllLines(global::Cg.Tests.Helpers.Chemins.Windows(@"c:\cgdotnet\CgSociete.Txt"), new[] { "ZT02 Courte", LigneSociete("ZT03", "Après la courte") });
+            try
+            {
+                using (var dialogues = new Dialogues())
+                using (var ecran = new FrmTr())
+                {
+                    ecran.Show();
+                    Assert.Single(dialogues.Textes);
+                }
+                Assert.Equal("Après la courte", Convert.ToString(Demo.Sql("CgCommune", "select Libelle from Societe where Societe = @p0", "ZT03")).Trim());
+            }
+            finally
+            {
+                Demo.Sql("CgCommune", "delete from Societe where Societe in (@p0, @p1)", "ZT02", "ZT03");
+                File.Delete(@"c:\cgdotnet\CgSociete.Txt");
+                File.Delete(connexion);
+            }
+        }
+
         /// <summary>Lancement on a new company restores the empty company database (C:\CgDotNet\CgDbBase.bak, which the
         /// stand-in ships) as CgTR12, then transfers its chart, journal and entries into it.</summary>
         [Fact]
