@@ -94,6 +94,8 @@ namespace TVA
             // it; the table adapter Update below also uses it and leaves it open because it found
             // it open.
             GcConnection.Open();
+            try
+            {
             // Validate commits any pending cell edit, so a tick the user just made in the grid
             // reaches the Annuler column before the loop reads it.
             Validate();
@@ -106,10 +108,13 @@ namespace TVA
                 }
             }
             // Writes back the cleared GenerationTva flag and months in one batch after all deletes
-            // have run; a row whose deletes failed is still saved as cancelled, because those
-            // failures are swallowed.
+            // have run; a row whose deletes failed has its changes rejected and is left as it was.
             eAvrClientTableAdapter.Update(dsAnnGenTvaAvoir.EAvrClient);
-            GcConnection.Close();
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
             // Reloads the list for the current dates so the grid shows the saved state.
             btnRecherche1_Click(this, new EventArgs());
         }
@@ -126,6 +131,7 @@ namespace TVA
             // so the parameters must be added before the first execution and stay valid for the
             // second.
             var sqlComm = GcConnection.CreateCommand();
+            sqlComm.Transaction = GcConnection.BeginTransaction();
             sqlComm.Parameters.AddWithValue("@IdOrigine", row.IdOrigine);
             sqlComm.Parameters.AddWithValue("@Origine", row.Origine);
             sqlComm.CommandText = "delete from MouvementTva where IdOrigineFacture = @IdOrigine" +
@@ -134,8 +140,12 @@ namespace TVA
             {
                 sqlComm.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                sqlComm.Transaction.Rollback();
+                row.RejectChanges();
+                MessageBox.Show(ex.Message);
+                return;
             }
             sqlComm.CommandText = "delete from DetAffectFact where IdOrigineFacture = @IdOrigine" +
                                   " and OrigineFacture = @Origine";
@@ -143,9 +153,14 @@ namespace TVA
             {
                 sqlComm.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                sqlComm.Transaction.Rollback();
+                row.RejectChanges();
+                MessageBox.Show(ex.Message);
+                return;
             }
+            sqlComm.Transaction.Commit();
             
         }
 
