@@ -58,6 +58,8 @@ namespace TVA
         private void btnValider1_Click(object sender, EventArgs e)
         {
             GcConnection.Open();
+            try
+            {
                 // Validate commits any pending grid edit, so a checkbox ticked just before
                 // clicking is counted.
                 this.Validate();
@@ -71,7 +73,11 @@ namespace TVA
                 // The adapter Update runs after the loop, so the cleared flags and months are
                 // saved in one pass after all the deletes.
                 this.eAvrClientTableAdapter.Update(dsAnnGenTvaAvoirFournisseur.EAvrClient);
-                GcConnection.Close();               
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
                 // Reloads with the current date range so the saved state is shown.
                 btnRecherche1_Click(this, new EventArgs());
         }
@@ -90,17 +96,22 @@ namespace TVA
 
             // Supprimer le Tva
             SqlCommand sqlCommandFac = GcConnection.CreateCommand();
+            sqlCommandFac.Transaction = GcConnection.BeginTransaction();
             sqlCommandFac.CommandText = "delete from MouvementTva where IdOrigineFacture = @IdOrigine and OrigineFacture = @Origine";
             sqlCommandFac.Parameters.AddWithValue("@IdOrigine", row.IdOrigine);
             sqlCommandFac.Parameters.AddWithValue("@Origine", row.Origine);
             try
             {
-                // A failed delete is swallowed, so the row is still saved as cancelled even if its
-                // movements remain.
+                // A failed delete is rolled back and restores the row, so the row is not saved as
+                // cancelled while its movements remain.
                 sqlCommandFac.ExecuteNonQuery();
             }
-            catch
+            catch (Exception ex)
             {
+                sqlCommandFac.Transaction.Rollback();
+                row.RejectChanges();
+                MessageBox.Show(ex.Message);
+                return;
             }
 
             // Supprimer le DetAffect
@@ -111,9 +122,14 @@ namespace TVA
             {
                 sqlCommandFac.ExecuteNonQuery();
             }
-            catch
+            catch (Exception ex)
             {
+                sqlCommandFac.Transaction.Rollback();
+                row.RejectChanges();
+                MessageBox.Show(ex.Message);
+                return;
             }
+            sqlCommandFac.Transaction.Commit();
         }
 
         
