@@ -65,6 +65,8 @@ namespace TVA
         private void btnValider1_Click(object sender, System.EventArgs e)
         {
             GcConnection.Open();
+            try
+            {
             // Validate commits the pending grid edit first, so a tick still being edited reaches
             // the Annuler field before the rows are read.
             this.Validate();
@@ -74,7 +76,11 @@ namespace TVA
                     SupGeneration(Row);
             }
             this.encaisReglTableAdapter.Update(this.dsAnnGenTvaEncaissement.EncaisRegl);
-            GcConnection.Close();
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
             // Reloads with the same dates; ClearBeforeFill drops the old rows.
             btnRecherche1_Click(this, new System.EventArgs());
         }
@@ -87,6 +93,7 @@ namespace TVA
             // EndEdit commits the changes so the adapter Update below writes them.
             row.EndEdit();
             SqlCommand cmd = GcConnection.CreateCommand();
+            cmd.Transaction = GcConnection.BeginTransaction();
             cmd.CommandText = "delete from MouvementTva where IdOrigineEncaisRegl = @IdOrigineEncaisRegl and OrigineEncaisRegl = @OrigineEncaisRegl";
             cmd.Parameters.AddWithValue("@IdOrigineEncaisRegl", row.IdEncaisReglNC);
             cmd.Parameters.AddWithValue("@OrigineEncaisRegl", row.Origine);
@@ -94,8 +101,12 @@ namespace TVA
             {
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                cmd.Transaction.Rollback();
+                row.RejectChanges();
+                MessageBox.Show(ex.Message);
+                return;
             }
 
 
@@ -106,9 +117,14 @@ namespace TVA
             {
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                cmd.Transaction.Rollback();
+                row.RejectChanges();
+                MessageBox.Show(ex.Message);
+                return;
             }
+            cmd.Transaction.Commit();
         }
 
         private void GridEncaiss_BeforeCellActivate(System.Object sender, Infragistics.Win.UltraWinGrid.CancelableCellEventArgs e)
