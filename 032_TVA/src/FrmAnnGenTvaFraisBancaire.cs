@@ -119,6 +119,8 @@ namespace TVA
         {
             //-- Ouvrir la connexion
             this.GcConnection.Open();
+            try
+            {
             //-- Appeler la validation 
             this.Validate();
             TVA.DsAnnGenTvaFraisBancaire.EFraisBancaireRow row;
@@ -140,7 +142,11 @@ namespace TVA
             // Persists GenerationTva and MoisTvaDeclaration for every row changed above, in one
             // pass.
             eFraisBancaireTableAdapter.Update(dsAnnGenTvaFraisBancaire.EFraisBancaire);
-            this.GcConnection.Close();
+            }
+            finally
+            {
+                this.GcConnection.Close();
+            }
             // Reloading clears the ticks and drops entries that no longer match the query.
             btnRecherche1_Click(this, new EventArgs());
         }
@@ -158,6 +164,7 @@ namespace TVA
             row.EndEdit();
             //-- Créer une commande SQL
             System.Data.SqlClient.SqlCommand cmd = GcConnection.CreateCommand();
+            cmd.Transaction = GcConnection.BeginTransaction();
             cmd.CommandText = "delete from MouvementTva where IdOrigineEncaisRegl = @IdOrigine and OrigineEncaisRegl = @Origine";
             cmd.Parameters.AddWithValue("@IdOrigine", row.IdOrigine);
             cmd.Parameters.AddWithValue("@Origine", row.Origine);
@@ -165,7 +172,7 @@ namespace TVA
             {
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { cmd.Transaction.Rollback(); row.RejectChanges(); MessageBox.Show(ex.Message); return; }
             // The command is reused with the same @IdOrigine and @Origine parameters, so both
             // deletes target the same origin.
             cmd.CommandText = "delete from DetAffectFact where IdOrigineEncaisRegl = @IdOrigine and OrigineEncaisRegl = @Origine";
@@ -173,7 +180,8 @@ namespace TVA
             {
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { cmd.Transaction.Rollback(); row.RejectChanges(); MessageBox.Show(ex.Message); return; }
+            cmd.Transaction.Commit();
         }
         #endregion BUTTON EVENT
 
@@ -185,13 +193,13 @@ namespace TVA
                 return;
             
             // CellActivation is set per column, not per cell. It is recomputed each time a cell is
-            // activated, so the row being entered decides whether GenerationTva is editable.
+            // activated, so the row being entered decides whether Annuler is editable.
             if (!Convert.ToBoolean(e.Cell.Row.Cells["PeriodeFermee"].Value) && !Convert.ToBoolean(e.Cell.Row.Cells["IntegrationTva"].Value))
                 //-- alors débloquer la colonne
-                this.GridFacture.DisplayLayout.Bands[0].Columns["GenerationTva"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
+                this.GridFacture.DisplayLayout.Bands[0].Columns["Annuler"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
             else
                 //-- sinon bloquer)
-                this.GridFacture.DisplayLayout.Bands[0].Columns["GenerationTva"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
+                this.GridFacture.DisplayLayout.Bands[0].Columns["Annuler"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
         }
         #region DISPOSE
         /// <summary>
