@@ -106,6 +106,8 @@ namespace TVA
         private void btnValider1_Click(object sender, EventArgs e)
         {
             GcConnection.Open();
+            try
+            {
             // Validate commits a pending edit in the grid, so a box ticked just before clicking is
             // seen as Annuler.
             Validate();
@@ -114,7 +116,11 @@ namespace TVA
                 if (row.Annuler) SupGeneration(row);
             }
             encaisReglTableAdapter.Update(dsAnnGenTvaImpaye.EncaisRegl);
-            GcConnection.Close();
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
             // Reloads the list so undone rows reflect the saved state.
             btnRecherche1_Click(this, new EventArgs());
         }
@@ -131,18 +137,20 @@ namespace TVA
             row["MoisTvaCalculeeImpaye"] = DBNull.Value;
             row.EndEdit();
             SqlCommand cmd = GcConnection.CreateCommand();
+            cmd.Transaction = GcConnection.BeginTransaction();
             cmd.Parameters.AddWithValue("@IdEncaisRegl", row.IdEncaisReglNC);
             cmd.Parameters.AddWithValue("@Origine", row.Origine);
             // Only negative amounts are removed, so positive movements sharing the same origin are
             // kept.
             cmd.CommandText = "delete from MouvementTva where MontantHt < 0 And  IdOrigineEncaisRegl = @IdEncaisRegl and OrigineEncaisRegl = @Origine";
-            // A failed delete is ignored and processing goes on, so the row can still be saved as
-            // not generated while its movements remain.
+            // A failed delete is rolled back and puts the row back to its loaded values, so it is
+            // not saved as not generated while its movements or allocations remain.
             try { cmd.ExecuteNonQuery(); }
-            catch (Exception) { }
+            catch (Exception ex) { cmd.Transaction.Rollback(); row.RejectChanges(); MessageBox.Show(ex.Message); return; }
             cmd.CommandText = "delete from DetAffectFact where ValAffecteeHt < 0 And  IdOrigineEncaisRegl = @IdEncaisRegl and OrigineEncaisRegl = @Origine";
             try { cmd.ExecuteNonQuery(); }
-            catch (Exception) { }
+            catch (Exception ex) { cmd.Transaction.Rollback(); row.RejectChanges(); MessageBox.Show(ex.Message); return; }
+            cmd.Transaction.Commit();
         }
 
         protected override void Dispose(bool disposing)
