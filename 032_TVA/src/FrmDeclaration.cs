@@ -42,8 +42,9 @@ namespace TVA
                         "               when 04 then '02'when 05 then '02'when 06 then '02'when 07 then '03'when 08 then '03'when 09 then '03'when 10 then '04'when 11 then '04'when 12 then '04'end\r\n                from MouvementTva where TypeReleve > 0";
 
                 object DernierePeriodeDecleration = GcCommand.ExecuteScalar();
-                // If no movement has TypeReleve > 0, the scalar is DBNull, this conversion throws,
-                // and the empty catch skips every later step of the block.
+                if (DernierePeriodeDecleration == DBNull.Value) DernierePeriodeDecleration = null;
+                // If no movement has TypeReleve > 0, the scalar is DBNull and is treated as null,
+                // so no row is found here and the fallbacks below apply.
                 DataRow dr = DsDeclTva1.PeriodeReleve.FindByPeriodeTva(Convert.ToInt32(DernierePeriodeDecleration));
                 if (dr != null)
                 {
@@ -54,6 +55,7 @@ namespace TVA
                 GcCommand.CommandText = "select Min(PeriodeTva) from \r\n                (SELECT  PeriodeTva, Fermee FROM         PeriodeTvaMensuelle\r\n                where @Declaration = '1' and isnull(Fermee,0) = 0\r\n                union all\r\n                    SELECT  PeriodeTva, Fermee FROM dbo.PeriodeTvaTrimestrielle\r\n                where  @Declaration = '2' and isnull(Fermee,0) = 0\r\n                ) as Periodes ";
                 GcCommand.Parameters.AddWithValue("@Declaration", ClasseStatic.Declaration);
                 object N1 = GcCommand.ExecuteScalar();
+                if (N1 == DBNull.Value) N1 = null;
                 // The latest declared period is preferred. The first open period and then the
                 // first row are only fallbacks.
                 if (DernierePeriodeDecleration != null)
@@ -145,6 +147,7 @@ namespace TVA
         private void BtnReport_Click(object sender, EventArgs e)
         {
             System.Data.SqlClient.SqlCommand GcCommandReport = new System.Data.SqlClient.SqlCommand("", GcConnection);
+            if (cmbPeriodeDebut.ActiveRow == null) return;
 
             GcConnection.Open();
             object Periode = cmbPeriodeDebut.ActiveRow.Cells["PeriodeTva"].Value;
