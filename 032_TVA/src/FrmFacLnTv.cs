@@ -143,6 +143,18 @@ namespace TVA
             cmd.Parameters.AddWithValue("@ParamExercice", ClasseStatic.Exercice);
             cmd.Parameters.AddWithValue("@ParamDateDebut", this.txtDateDb.Text);
             cmd.Parameters.AddWithValue("@ParamDateFin", this.txtDateFin.Text);
+            if (this.cmbPeriodeDebut.ActiveRow != null)
+            {
+                GcConnection.Open();
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    GcConnection.Close();
+                }
+            }
 
             // Both branches follow the same steps and differ only in the report class: grouped by
             // VAT line or by account.
