@@ -780,8 +780,8 @@ namespace TVA
             {
                 
                 DsGenTvaAvoir.DetAffectFactRow newDetRow = NvlDet(detRow);
-                newDetRow.ValAffecteeTva = Convert.ToDecimal(detRow.Cells["MontantTva"].Text);
-                newDetRow.ValAffecteeHt = Convert.ToDecimal(detRow.Cells["MontantHt"].Text);
+                newDetRow.ValAffecteeTva = detRow.Cells["MontantTva"].Text == "" ? 0m : Convert.ToDecimal(detRow.Cells["MontantTva"].Text);
+                newDetRow.ValAffecteeHt = detRow.Cells["MontantHt"].Text == "" ? 0m : Convert.ToDecimal(detRow.Cells["MontantHt"].Text);
                 newDetRow.Source = 9;
                 dsGenTvaAvoir.DetAffectFact.AddDetAffectFactRow(newDetRow);
             }
