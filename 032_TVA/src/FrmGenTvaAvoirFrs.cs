@@ -191,8 +191,8 @@ namespace TVA
             {
                 DsGenTvaAvoirFournisseur.DetAffectFactRow drDetaffact = NvlDet(rowDet);
                 
-                drDetaffact.ValAffecteeTva = Convert.ToDecimal(rowDet.Cells["MontantTva"].Text);
-                drDetaffact.ValAffecteeHt = Convert.ToDecimal(rowDet.Cells["MontantHt"].Text);
+                drDetaffact.ValAffecteeTva = rowDet.Cells["MontantTva"].Value == DBNull.Value ? 0m : Convert.ToDecimal(rowDet.Cells["MontantTva"].Value);
+                drDetaffact.ValAffecteeHt = rowDet.Cells["MontantHt"].Value == DBNull.Value ? 0m : Convert.ToDecimal(rowDet.Cells["MontantHt"].Value);
                 // The INSERT below selects only Source = 9 rows, so this value ties the two steps
                 // together.
                 drDetaffact.Source = 9;

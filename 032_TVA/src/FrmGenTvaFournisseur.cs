@@ -149,8 +149,8 @@ namespace  TVA
             {
                 var drow = NvlDet(Rowdet);
 
-                drow.ValAffecteeTva = Convert.ToDecimal(Rowdet.Cells["MontantTva"].Text);
-                drow.ValAffecteeHt = Convert.ToDecimal(Rowdet.Cells["MontantHt"].Text);
+                drow.ValAffecteeTva = Rowdet.Cells["MontantTva"].Value == DBNull.Value ? 0m : Convert.ToDecimal(Rowdet.Cells["MontantTva"].Value);
+                drow.ValAffecteeHt = Rowdet.Cells["MontantHt"].Value == DBNull.Value ? 0m : Convert.ToDecimal(Rowdet.Cells["MontantHt"].Value);
                 // Source 9 tags these detail rows so that the INSERT's "Source = 9" filter picks
                 // them up.
                 drow.Source = 9;
