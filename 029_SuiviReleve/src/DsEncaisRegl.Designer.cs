@@ -1252,6 +1252,8 @@ namespace SuiviReleve
             private DataColumn columnSource;
             private DataColumn columnSolde;
             private DataColumn columnTauxTva;
+            private DataColumn columnIdOrigine;
+            private DataColumn columnOrigine;
 
             public MvtAffectableDataTable()
             {
@@ -1279,6 +1281,10 @@ namespace SuiviReleve
 
             public DataColumn TauxTvaColumn { get { return this.columnTauxTva; } }
 
+            public DataColumn IdOrigineColumn { get { return this.columnIdOrigine; } }
+
+            public DataColumn OrigineColumn { get { return this.columnOrigine; } }
+
             [Browsable(false)]
             public int Count
             {
@@ -1295,10 +1301,10 @@ namespace SuiviReleve
                 this.Rows.Add(row);
             }
 
-            public MvtAffectableRow AddMvtAffectableRow(int IdMvtFacClient, decimal MontantHt, decimal MontantTva, short Source, decimal Solde, decimal TauxTva)
+            public MvtAffectableRow AddMvtAffectableRow(int IdMvtFacClient, decimal MontantHt, decimal MontantTva, short Source, decimal Solde, decimal TauxTva, int IdOrigine, short Origine)
             {
                 MvtAffectableRow rowMvtAffectableRow = (MvtAffectableRow)this.NewRow();
-                rowMvtAffectableRow.ItemArray = new object[] { IdMvtFacClient, MontantHt, MontantTva, Source, Solde, TauxTva };
+                rowMvtAffectableRow.ItemArray = new object[] { IdMvtFacClient, MontantHt, MontantTva, Source, Solde, TauxTva, IdOrigine, Origine };
                 this.Rows.Add(rowMvtAffectableRow);
                 return rowMvtAffectableRow;
             }
@@ -1323,6 +1329,8 @@ namespace SuiviReleve
                 this.columnSource = base.Columns["Source"];
                 this.columnSolde = base.Columns["Solde"];
                 this.columnTauxTva = base.Columns["TauxTva"];
+                this.columnIdOrigine = base.Columns["IdOrigine"];
+                this.columnOrigine = base.Columns["Origine"];
             }
 
             private void InitClass()
@@ -1339,6 +1347,10 @@ namespace SuiviReleve
                 base.Columns.Add(this.columnSolde);
                 this.columnTauxTva = new DataColumn("TauxTva", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnTauxTva);
+                this.columnIdOrigine = new DataColumn("IdOrigine", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnIdOrigine);
+                this.columnOrigine = new DataColumn("Origine", typeof(short), null, MappingType.Element);
+                base.Columns.Add(this.columnOrigine);
             }
 
             public MvtAffectableRow NewMvtAffectableRow()
@@ -2118,6 +2130,18 @@ namespace SuiviReleve
             {
                 get { try { return (decimal)this[this.tableMvtAffectable.TauxTvaColumn]; } catch (InvalidCastException e) { throw new StrongTypingException("The value for column 'TauxTva' in table 'MvtAffectable' is DBNull.", e); } }
                 set { this[this.tableMvtAffectable.TauxTvaColumn] = value; }
+            }
+
+            public int IdOrigine
+            {
+                get { try { return (int)this[this.tableMvtAffectable.IdOrigineColumn]; } catch (InvalidCastException e) { throw new StrongTypingException("The value for column 'IdOrigine' in table 'MvtAffectable' is DBNull.", e); } }
+                set { this[this.tableMvtAffectable.IdOrigineColumn] = value; }
+            }
+
+            public short Origine
+            {
+                get { try { return (short)this[this.tableMvtAffectable.OrigineColumn]; } catch (InvalidCastException e) { throw new StrongTypingException("The value for column 'Origine' in table 'MvtAffectable' is DBNull.", e); } }
+                set { this[this.tableMvtAffectable.OrigineColumn] = value; }
             }
 
         }
@@ -2976,6 +3000,8 @@ namespace SuiviReleve.DsEncaisReglTableAdapters
             tableMapping.ColumnMappings.Add("Source", "Source");
             tableMapping.ColumnMappings.Add("Solde", "Solde");
             tableMapping.ColumnMappings.Add("TauxTva", "TauxTva");
+            tableMapping.ColumnMappings.Add("IdOrigine", "IdOrigine");
+            tableMapping.ColumnMappings.Add("Origine", "Origine");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -2984,13 +3010,13 @@ namespace SuiviReleve.DsEncaisReglTableAdapters
             this._commandCollection = new SqlCommand[2];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT T.IdMvtFacClient AS IdMvtFacClient, ISNULL(T.MontantHt, 0) AS MontantHt, ISNULL(T.MontantTva, 0) AS MontantTva, CAST(1 AS smallint) AS Source, ISNULL(T.MontantHt, 0) + ISNULL(T.MontantTva, 0) - ISNULL((SELECT SUM(ISNULL(D.ValAffecteeHt, 0) + ISNULL(D.ValAffecteeTva, 0)) FROM DetAffectFact D WHERE D.IdMvtFacClient = T.IdMvtFacClient AND D.OrigineFacture = T.Origine), 0) AS Solde, ISNULL(T.TauxTva, 0) AS TauxTva FROM MvtFacClient T WHERE (T.Origine = @Origine) AND (T.IdOrigine = @IdOrigine)";
+            this._commandCollection[0].CommandText = "SELECT T.IdMvtFacClient AS IdMvtFacClient, ISNULL(T.MontantHt, 0) AS MontantHt, ISNULL(T.MontantTva, 0) AS MontantTva, CAST(1 AS smallint) AS Source, ISNULL(T.MontantHt, 0) + ISNULL(T.MontantTva, 0) - ISNULL((SELECT SUM(ISNULL(D.ValAffecteeHt, 0) + ISNULL(D.ValAffecteeTva, 0)) FROM DetAffectFact D WHERE D.IdMvtFacClient = T.IdMvtFacClient AND D.OrigineFacture = T.Origine), 0) AS Solde, ISNULL(T.TauxTva, 0) AS TauxTva, T.IdOrigine AS IdOrigine, T.Origine AS Origine FROM MvtFacClient T WHERE (T.Origine = @Origine) AND (T.IdOrigine = @IdOrigine)";
             this._commandCollection[0].CommandType = CommandType.Text;
             this._commandCollection[0].Parameters.Add(new SqlParameter("@Origine", SqlDbType.SmallInt));
             this._commandCollection[0].Parameters.Add(new SqlParameter("@IdOrigine", SqlDbType.Int));
             this._commandCollection[1] = new SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT T.IdMvtFacFournisseur AS IdMvtFacClient, ISNULL(T.MontantHt, 0) AS MontantHt, ISNULL(T.MontantTva, 0) AS MontantTva, CAST(1 AS smallint) AS Source, ISNULL(T.MontantHt, 0) + ISNULL(T.MontantTva, 0) - ISNULL((SELECT SUM(ISNULL(D.ValAffecteeHt, 0) + ISNULL(D.ValAffecteeTva, 0)) FROM DetAffectFact D WHERE D.IdMvtFacClient = T.IdMvtFacFournisseur AND D.OrigineFacture = T.Origine), 0) AS Solde, ISNULL(T.TauxTva, 0) AS TauxTva FROM MvtFacFournisseur T WHERE (T.Origine = @Origine) AND (T.IdOrigine = @IdOrigine)";
+            this._commandCollection[1].CommandText = "SELECT T.IdMvtFacFournisseur AS IdMvtFacClient, ISNULL(T.MontantHt, 0) AS MontantHt, ISNULL(T.MontantTva, 0) AS MontantTva, CAST(1 AS smallint) AS Source, ISNULL(T.MontantHt, 0) + ISNULL(T.MontantTva, 0) - ISNULL((SELECT SUM(ISNULL(D.ValAffecteeHt, 0) + ISNULL(D.ValAffecteeTva, 0)) FROM DetAffectFact D WHERE D.IdMvtFacClient = T.IdMvtFacFournisseur AND D.OrigineFacture = T.Origine), 0) AS Solde, ISNULL(T.TauxTva, 0) AS TauxTva, T.IdOrigine AS IdOrigine, T.Origine AS Origine FROM MvtFacFournisseur T WHERE (T.Origine = @Origine) AND (T.IdOrigine = @IdOrigine)";
             this._commandCollection[1].CommandType = CommandType.Text;
             this._commandCollection[1].Parameters.Add(new SqlParameter("@Origine", SqlDbType.SmallInt));
             this._commandCollection[1].Parameters.Add(new SqlParameter("@IdOrigine", SqlDbType.Int));

@@ -32,6 +32,8 @@ namespace Cg.Tests.SuiviReleve
         private static void Nettoyer(string document, string facture)
         {
             Cg("delete from Mouvement where NumPiece = @p0", document);
+            Cg("delete from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = @p0)", document);
+            Cg("delete from DetAffectFact where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = @p0)", document);
             Cg("delete from MvtFactAvrReglEnc where IdOrigineFacture in (select IdOrigine from EFacClient where NumFacture = @p0)", facture);
             Cg("delete from EncaisRegl where NumDocument = @p0", document);
             Cg("delete from MvtFacClient where IdOrigine in (select IdOrigine from EFacClient where NumFacture = @p0)", facture);
@@ -162,6 +164,41 @@ namespace Cg.Tests.SuiviReleve
             Assert.Equal(120m, Convert.ToDecimal(Cg("select Debit from Mouvement where NumPiece = 'ENCD1' and Compte = '5161000000'")));
             Assert.Equal(120m, Convert.ToDecimal(Cg("select Credit from Mouvement where NumPiece = 'ENCD1' and Compte = '3421000002'")));
             Nettoyer("ENCD1", "ENF1");
+        }
+
+        /// <summary>A receipt allocated to an invoice that has lines: its VAT detail comes from the invoice's line (MvtAffectable).</summary>
+        [Fact]
+        public void Caisses_EncaissementAffecteAUneFactureALignesGenereSaTva()
+        {
+            Nettoyer("ENCD2", "ENF2");
+            Cg("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTva, ValTt, ValAffectee, Integration) values ('ENF2', '2026-04-10', '3421000002', 10, 2026, 1000, 200, 1200, 0, 1)");
+            Cg("insert into MvtFacClient (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva) select IdOrigine, 10, '7111000000', '4455100000', 20, 1000, 200 from EFacClient where NumFacture = 'ENF2'");
+            using (var boites = new Dialogues())
+            using (var caisses = new FrmCaisse())
+            {
+                caisses.Show();
+                Demo.Champ<UltraCombo>(caisses, "CmbCompteBancaire").PerformAction(UltraComboAction.FirstRow);
+                var avant = System.Windows.Forms.Application.OpenForms.OfType<FrmEncaissement>().ToList();
+                Clic(caisses, "BtnEncais_Click");
+                using (var ecran = System.Windows.Forms.Application.OpenForms.OfType<FrmEncaissement>().Except(avant).Single())
+                {
+                    Demo.Champ<UltraCombo>(ecran, "CmbCompte").Value = "3421000002";
+                    Demo.Champ<System.Windows.Forms.Control>(ecran, "txtMontant").Text = "600";
+                    Demo.Champ<System.Windows.Forms.Control>(ecran, "txtNumDocument").Text = "ENCD2";
+                    Clic(ecran, "txtMontant_Validated");
+                    DsEncaisRegl.FactureAffectableRow facture = Demo.Champ<DsEncaisRegl>(ecran, "dsEncaisRegl").FactureAffectable.Single(r => r.NumFacture == "ENF2");
+                    facture.Affectation = 600m;
+                    facture.EndEdit();
+                    Clic(ecran, "btnValider1_Click");
+                }
+                Assert.Empty(boites.Textes);
+            }
+            foreach (var reste in System.Windows.Forms.Application.OpenForms.OfType<FrmEncaissement>().ToList())
+                reste.Dispose();   // the blank screen the save opens for the next receipt
+            // 600 of a line at 20 %: 500 before tax and 100 of VAT, on the line's VAT account
+            Assert.Equal("500.00 100.00", Convert.ToString(Cg("select cast(ValAffecteeHt as varchar) + ' ' + cast(ValAffecteeTva as varchar) from DetAffectFact where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'ENCD2')")));
+            Assert.Equal("500.00 100.00 20.00 4455100000", Convert.ToString(Cg("select cast(MontantHt as varchar) + ' ' + cast(MontantTva as varchar) + ' ' + cast(TauxTva as varchar) + ' ' + CompteTva from MouvementTva where IdOrigineEncaisRegl in (select IdEncaisReglNC from EncaisRegl where NumDocument = 'ENCD2')")));
+            Nettoyer("ENCD2", "ENF2");
         }
 
         [Fact]
