@@ -246,7 +246,6 @@ namespace Gestion
                   {
                       MessageBox.Show(ex.Message);
                       dsLiaisAccompteFact.MvtFactAvrReglEnc.Clear();
-                      GcConnection.Close();
                       return;
                   }
                  

@@ -255,7 +255,6 @@ namespace Gestion
                 {
                     MessageBox.Show (ex.Message);
                     dsReglFrs1.MvtFactAvrReglEnc.Clear();
-                    GcConnection.Close();
                     return;
                 }
                 
