@@ -188,10 +188,9 @@ namespace TVA
                     {
                         if (val < arow.Solde) // reglement partiel analyse proportionelle ht et tva
                         {
-                            // With no digits given, decimal.Round rounds to a whole unit, using
-                            // banker's rounding. For example, TVA 20, val 50 and Solde 120 give
-                            // 8.33, which becomes 8, and HT 42.00.
-                            tnettva = decimal.Round(arow.MontantTva * (val / arow.Solde));
+                            // The TVA share is rounded to cents, using banker's rounding. For
+                            // example, TVA 20, val 50 and Solde 120 give 8.33 and HT 41.67.
+                            tnettva = decimal.Round(arow.MontantTva * (val / arow.Solde), 2);
                             tnetht = decimal.Round(val - tnettva, 2);
                         }
                         else // reglement total analyse proportionelle ht et tva
