@@ -88,9 +88,9 @@ namespace  TVA
 
         private void RempGeneration ( bool Vider,UltraGridRow Row )
         {
-            // Convert.ToInt32 throws on DBNull, so a row without a calculated month fails even
-            // when it is being cleared.
-            int MoisTvaCalculee = Convert.ToInt32(Row.Cells["MoisTvaCalculee"].Value);
+            // Convert.ToInt32 throws on DBNull, so the calculated month is only read when the row
+            // is ticked. Clearing does not need it.
+            int MoisTvaCalculee = Vider ? 0 : Convert.ToInt32(Row.Cells["MoisTvaCalculee"].Value);
 
             if (!Vider)
             {
@@ -161,8 +161,8 @@ namespace  TVA
             // the database, not from the DataSet.
             detAffectFactTableAdapter.Update(dsGenTvaAvoirFournisseur.DetAffectFact);
             // Both the calculated and the declared month are recomputed by dbo.RecupPeriode from
-            // the note's DateAvoir and account. The month shown in the grid is not what gets
-            // stored.
+            // the note's DateAvoir and account. That is the month the grid shows, since
+            // MoisTvaDeclaration cannot be edited and RempGeneration copies MoisTvaCalculee into it.
             cmd.CommandText = "INSERT INTO MouvementTva (IdMvtFacture,IdMvtEncREgFacture,LigneTva,TauxTva,CompteHt,CompteTva,MontantTva\r\n" +
                                "	,MontantHt,NatureMarchandise,IdOrigineFacture,OrigineFacture\r\n" +
                                 "	,Compte,TypeReleve,Intitule,NumId,Source,MoisCalcule,MoisDeclaration)\r\n" +
