@@ -59,6 +59,7 @@ namespace TVA
 
         private void btnRecherche1_Click(object sender, EventArgs e)
         {
+            if (cmbPeriodeDebut.ActiveRow == null) return;
              GcConnection.Open();
             cmd.Parameters.Clear();
             // The dates are sent as the text shown in the read-only boxes, which the period combo
@@ -107,10 +108,10 @@ m.IdMvtFacClient = r.IdMvtFacture and
 m.CompteTva = r.CompteTva
 where e.DateFacture <= @DateFinPeriode ),
 mvtFacclientPlanComptableTmp as
-(select Origine,LigneTva, sum(isnull(difference,0)) MontantTva
+(select LigneTva, sum(isnull(difference,0)) MontantTva
 from mvtFacclientTmp f join PlanComptable p
 on f.CompteTva = p.Compte
-group by Origine,LigneTva)
+group by LigneTva)
 update CtrlLigneTva set Analyse = MontantTva
 from mvtFacclientPlanComptableTmp
 where CtrlLigneTva.LigneTva = mvtFacclientPlanComptableTmp.LigneTva     ;
@@ -133,10 +134,10 @@ m.IdMvtFacFournisseur = r.IdMvtFacture and
 m.CompteTva = r.CompteTva
 where e.DateFacture <= @DateFinPeriode ),
 mvtFacFournisseurPlanComptableTmp as
-(select Origine,LigneTva, sum(isnull(difference,0)) MontantTva
+(select LigneTva, sum(isnull(difference,0)) MontantTva
 from mvtFacFournisseurTmp f join PlanComptable p
 on f.CompteTva = p.Compte
-group by Origine,LigneTva)
+group by LigneTva)
 update CtrlLigneTva set Analyse = MontantTva
 from mvtFacFournisseurPlanComptableTmp
 where CtrlLigneTva.LigneTva = mvtFacFournisseurPlanComptableTmp.LigneTva;
@@ -210,7 +211,12 @@ where	MoisDeclaration =	@MoisFinPeriode and
             {
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                GcConnection.Close();
+                MessageBox.Show(ex.Message);
+                return;
+            }
             GcConnection.Close();
             // The period key comes from the combo's active row, so a period must be selected
             // before searching. The key is expected to equal dbo.Periode of the end date, because
@@ -261,10 +267,10 @@ m.IdMvtFacClient = r.IdMvtFacture and
 m.CompteTva = r.CompteTva
 where e.DateFacture <= @DateFinPeriode ),
 mvtFacclientPlanComptableTmp as
-(select Origine,LigneTva,CompteTva, sum(isnull(difference,0)) MontantTva
+(select LigneTva,CompteTva, sum(isnull(difference,0)) MontantTva
 from mvtFacclientTmp f join PlanComptable p
 on f.CompteTva = p.Compte
-group by Origine,LigneTva,CompteTva)
+group by LigneTva,CompteTva)
 update CtrlLigneTvaParCompte set Analyse = MontantTva
 from mvtFacclientPlanComptableTmp
 where CtrlLigneTvaParCompte.LigneTva = mvtFacclientPlanComptableTmp.LigneTva   and CtrlLigneTvaParCompte.CompteTva = mvtFacclientPlanComptableTmp.CompteTva  ;
@@ -287,10 +293,10 @@ m.IdMvtFacFournisseur = r.IdMvtFacture and
 m.CompteTva = r.CompteTva
 where e.DateFacture <= @DateFinPeriode ),
 mvtFacFournisseurPlanComptableTmp as
-(select Origine,LigneTva,CompteTva, sum(isnull(difference,0)) MontantTva
+(select LigneTva,CompteTva, sum(isnull(difference,0)) MontantTva
 from mvtFacFournisseurTmp f join PlanComptable p
 on f.CompteTva = p.Compte
-group by Origine,LigneTva,CompteTva)
+group by LigneTva,CompteTva)
 update CtrlLigneTvaParCompte set Analyse = MontantTva
 from mvtFacFournisseurPlanComptableTmp
 where CtrlLigneTvaParCompte.LigneTva = mvtFacFournisseurPlanComptableTmp.LigneTva and CtrlLigneTvaParCompte.CompteTva = mvtFacFournisseurPlanComptableTmp.CompteTva ;
@@ -364,7 +370,12 @@ where	MoisDeclaration =	@MoisFinPeriode and
                 {
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception) { }
+                catch (Exception ex)
+                {
+                    GcConnection.Close();
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
                 GcConnection.Close();
                 // The per-account rows are read through FillBy into the same CtrlLigneTva
                 // DataTable. RptSitParCompte therefore binds to the "CtrlLigneTva" table name as

@@ -404,6 +404,33 @@ namespace Cg.Tests.TVA
             }
         }
 
+        /// <summary>Dates shown in a culture the server does not read: the failed rebuild is told, no report is built from the rows left.</summary>
+        [Fact]
+        public void SituationParLigne_RebuildRefuse_LeDitSansRapport()
+        {
+            Demo.Session();
+            ClasseStatic.Declaration = 1;
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try
+            {
+                using (var d = new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmSilinTva())
+                {
+                    ecran.Show();
+                    Demo.Champ<UltraCombo>(ecran, "cmbPeriodeDebut").Value = 202603;
+                    Demo.Champ<RadioButton>(ecran, "RbLigne").Checked = true;
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Assert.NotEmpty(d.Textes);
+                    Assert.Empty(Demo.Champ<DsStLgTva>(ecran, "dsStLgTva1").CtrlLigneTva);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         [Fact]
         public void FacturesLigneTva_DonneAuRapportChaqueLigneDeTvaAvecSonCompte()
         {
