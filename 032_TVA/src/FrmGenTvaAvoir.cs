@@ -719,7 +719,9 @@ namespace TVA
         /// </summary>
         private void RempGeneration(bool Vider,UltraGridRow Row)
         {
-            int MoisProvenance = Convert.ToInt32(Row.Cells["MoisTvaCalculee"].Value);
+            // Convert.ToInt32 throws on DBNull, so the computed month is only read when the row is
+            // ticked. Clearing does not need it.
+            int MoisProvenance = Vider ? 0 : Convert.ToInt32(Row.Cells["MoisTvaCalculee"].Value);
             if (!Vider)
             {
                 Row.Cells["MoisTvaDeclaration"].Value = MoisProvenance;

@@ -280,6 +280,44 @@ namespace Cg.Tests.TVA
         }
 
         [Fact]
+        public void GenerationAvoirClient_RienDecocheAussiUnAvoirSansMoisCalcule()
+        {
+            Demo.Session();
+            Nettoyer("T-TV3N");
+            Nettoyer("T-TV3R");
+            try
+            {
+                // February 2027 has no VAT period, so the first note's calculated month is null.
+                Sql("insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTva, ValTt, ValAffectee, Integration) values ('T-TV3N', @p0, @p1, 30, 2027, 100, 20, 120, 0, 0)",
+                    new DateTime(2027, 2, 15), Client);
+                Sql("insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTva, ValTt, ValAffectee, Integration) values ('T-TV3R', @p0, @p1, 30, 2026, 50, 10, 60, 0, 0)",
+                    new DateTime(2026, 4, 10), Client);
+                int avoir = Convert.ToInt32(Sql("select IdOrigine from EAvrClient where NumAvoir = 'T-TV3R'"));
+                Sql("insert into MvtAvrClient (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva) values (@p0, 30, '7111000000', '4455100000', 20, 50, 10)", avoir);
+
+                using (var d = new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmGenTvaAvoir())
+                {
+                    ecran.Show();
+                    Demo.Champ<DateTimePicker>(ecran, "txtDateDebut").Value = new DateTime(2026, 4, 10);
+                    Demo.Champ<DateTimePicker>(ecran, "txtDateFin").Value = new DateTime(2027, 2, 15);
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Cocher(Demo.Champ<GridBase>(ecran, "GridEncaiss"), "GenerationTva", "NumAvoir", "T-TV3R");
+                    Demo.Champ<Infragistics.Win.Misc.UltraButton>(ecran, "btnRien").PerformClick();
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    Assert.Empty(d.Textes);
+                }
+                // Rien clears every row, so Valider generates nothing.
+                Assert.Equal(0m, Somme("select count(*) from MouvementTva where IdOrigineFacture = @p0 and OrigineFacture = 30", avoir));
+            }
+            finally
+            {
+                Nettoyer("T-TV3N");
+                Nettoyer("T-TV3R");
+            }
+        }
+
+        [Fact]
         public void GenerationFraisBancaires_EcritLaTvaDeduiteDuMoisDuReleve()
         {
             Demo.Session();
