@@ -141,7 +141,9 @@ namespace TVA
         /// </summary>
         private void RempGeneration(bool Vider, UltraGridRow Row)
         {
-            int MoisTvaCalculee = Convert.ToInt32(Row.Cells["MoisTvaCalculee"].Value);
+            // Convert.ToInt32 throws on DBNull, so the calculated month is only read when the row
+            // is ticked. Clearing does not need it.
+            int MoisTvaCalculee = Vider ? 0 : Convert.ToInt32(Row.Cells["MoisTvaCalculee"].Value);
 
             if (!Vider)
             {

@@ -631,5 +631,44 @@ namespace Cg.Tests.TVA
                 Sql("delete from EAvrFournisseur where NumAvoir = 'T-TV10'");
             }
         }
+
+        [Fact]
+        public void GenerationAvoirFournisseur_RienDecocheAussiUnAvoirSansMoisCalcule()
+        {
+            Demo.Session();
+            try
+            {
+                // A supplier note is declared the next month, and December 2025 has no VAT period,
+                // so the first note's calculated month is null.
+                Sql("insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTva, ValTt, ValAffectee, Integration) values ('T-TV12N', @p0, @p1, 31, 2025, 50, 10, 60, 0, 0)",
+                    new DateTime(2025, 11, 15), Fournisseur);
+                Sql("insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTva, ValTt, ValAffectee, Integration) values ('T-TV12R', @p0, @p1, 31, 2026, 50, 10, 60, 0, 0)",
+                    new DateTime(2026, 4, 8), Fournisseur);
+                int avoir = Convert.ToInt32(Sql("select IdOrigine from EAvrFournisseur where NumAvoir = 'T-TV12R'"));
+                Sql("insert into MvtAvrFournisseur (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva) values (@p0, 31, '6111000000', '3455200000', 20, 50, 10)", avoir);
+
+                using (var d = new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmGenTvaAvoirFrs())
+                {
+                    ecran.Show();
+                    Demo.Champ<DateTimePicker>(ecran, "txtDateDebut").Value = new DateTime(2025, 11, 15);
+                    Demo.Champ<DateTimePicker>(ecran, "txtDateFin").Value = new DateTime(2026, 4, 8);
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Cocher(Demo.Champ<GridBase>(ecran, "GridEncaiss"), "GenerationTva", "NumAvoir", "T-TV12R");
+                    Demo.Champ<Infragistics.Win.Misc.UltraButton>(ecran, "btnRien").PerformClick();
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    Assert.Empty(d.Textes);
+                }
+                // Rien clears every row, so Valider generates nothing.
+                Assert.Equal(0m, Somme("select count(*) from MouvementTva where IdOrigineFacture = @p0 and OrigineFacture = 31", avoir));
+            }
+            finally
+            {
+                Sql("delete from MouvementTva where IdOrigineFacture in (select IdOrigine from EAvrFournisseur where NumAvoir in ('T-TV12N', 'T-TV12R')) and OrigineFacture = 31");
+                Sql("delete from DetAffectFact where IdorigineFacture in (select IdOrigine from EAvrFournisseur where NumAvoir in ('T-TV12N', 'T-TV12R')) and OrigineFacture = 31");
+                Sql("delete from MvtAvrFournisseur where IdOrigine in (select IdOrigine from EAvrFournisseur where NumAvoir in ('T-TV12N', 'T-TV12R'))");
+                Sql("delete from EAvrFournisseur where NumAvoir in ('T-TV12N', 'T-TV12R')");
+            }
+        }
     }
 }
