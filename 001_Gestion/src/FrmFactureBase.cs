@@ -24,45 +24,45 @@ namespace Gestion
             // NumFacture is left-padded to 12 characters before the empty and duplicate checks, so
             // the same number is always stored in the same padded form and "123" and "  123" match
             // as one key.
-            if ((((UltraGridBase)ultraGrid2).ActiveRow.IsAddRow) && (((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "NumFacture"))
+            if ((ultraGrid2.ActiveRow.IsAddRow) && (ultraGrid2.ActiveCell.Column.Key == "NumFacture"))
             {
-                ((UltraGrid)ultraGrid2).ActiveCell.Value = ((UltraGrid)ultraGrid2).ActiveCell.Text.PadLeft(12);
-                if (((((UltraGrid)ultraGrid2).ActiveCell.Value).ToString().Trim()) == "")
+                ultraGrid2.ActiveCell.Value = ultraGrid2.ActiveCell.Text.PadLeft(12);
+                if (((ultraGrid2.ActiveCell.Value).ToString().Trim()) == "")
                 {
                     MessageBox.Show("Facture ne doit pas être nulle", "Dorlavo", MessageBoxButtons.OK,
                                    MessageBoxIcon.Asterisk);
                     e.Cancel = true;
-                    ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                    ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                     return;
                 }
 
                 // The duplicate check needs the invoice year from DateFacture, so it is skipped
                 // until a date is set; the same check runs again in BeforeRowUpdate.
-                if (((UltraGridBase)ultraGrid2).ActiveRow.Cells["DateFacture"].Value != System.DBNull.Value)
-                    if (ControleExistance(((UltraGridBase)ultraGrid2).ActiveRow)) e.Cancel = true;
+                if (ultraGrid2.ActiveRow.Cells["DateFacture"].Value != System.DBNull.Value)
+                    if (ControleExistance(ultraGrid2.ActiveRow)) e.Cancel = true;
 
                
             }
 
-            if ((((UltraGridBase)ultraGrid2).ActiveRow.IsAddRow) && (((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "Compte"))
+            if ((ultraGrid2.ActiveRow.IsAddRow) && (ultraGrid2.ActiveCell.Column.Key == "Compte"))
             {
-                if (((UltraGrid)ultraGrid2).ActiveCell.Text.Trim() == "")
+                if (ultraGrid2.ActiveCell.Text.Trim() == "")
                 {
                     MessageBox.Show("Compte ne doit pas être vide", "DORLAVO", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     e.Cancel = true;
-                    ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                    ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                     return;
                 }
 
             }
 
-            if ((((UltraGridBase)ultraGrid2).ActiveRow.IsAddRow) && (((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "DateFacture"))
+            if ((ultraGrid2.ActiveRow.IsAddRow) && (ultraGrid2.ActiveCell.Column.Key == "DateFacture"))
             {
-                if (((UltraGrid)ultraGrid2).ActiveCell.Text.Trim() == "")
+                if (ultraGrid2.ActiveCell.Text.Trim() == "")
                 {
                     MessageBox.Show("Date Facture ne doit pas être vide", "DORLAVO", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     e.Cancel = true;
-                    ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                    ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                     return;
                 }
 
@@ -72,27 +72,27 @@ namespace Gestion
 
             // The CompteHt and CompteTva checks apply to any row, not only new ones, and they read
             // Value, not the edit text.
-            if ((((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "CompteHt"))
+            if ((ultraGrid2.ActiveCell.Column.Key == "CompteHt"))
             {
-                if ((((UltraGrid)ultraGrid2).ActiveCell.Value).ToString().Trim() == "")
+                if ((ultraGrid2.ActiveCell.Value).ToString().Trim() == "")
                 {
                     MessageBox.Show("Compte HT  ne doit pas être nulle", "Dorlavo", MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
                     e.Cancel = true;
-                    ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                    ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                     return;
                 }
             }
 
 
-            if ((((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "CompteTva"))
+            if ((ultraGrid2.ActiveCell.Column.Key == "CompteTva"))
             {
-                if ((((UltraGrid)ultraGrid2).ActiveCell.Value).ToString().Trim() == "")
+                if ((ultraGrid2.ActiveCell.Value).ToString().Trim() == "")
                 {
                     MessageBox.Show("Compte TVA  ne doit pas être nulle", "Dorlavo", MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
                     e.Cancel = true;
-                    ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                    ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                     return;
                 }
             }
@@ -100,11 +100,11 @@ namespace Gestion
 
             // Amounts are only worked out on band 1, the invoice lines; CalculMontants gets the
             // cancel args so it can keep the cell active.
-            if (((((UltraGridBase)ultraGrid2).ActiveRow.Band).Index == 1) &&
-            ((((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "MontantTTC") ||
-            (((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "MontantTva") ||
-            (((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "MontantHt")))
-                CalculMontants(((UltraGridBase)ultraGrid2).ActiveRow, e, ultraGrid2);
+            if (((ultraGrid2.ActiveRow.Band).Index == 1) &&
+            ((ultraGrid2.ActiveCell.Column.Key == "MontantTTC") ||
+            (ultraGrid2.ActiveCell.Column.Key == "MontantTva") ||
+            (ultraGrid2.ActiveCell.Column.Key == "MontantHt")))
+                CalculMontants(ultraGrid2.ActiveRow, e, ultraGrid2);
         
        
        
@@ -197,8 +197,8 @@ namespace Gestion
                 // ExerciceFacture always follows the year of DateFacture; the duplicate key is
                 // number plus this year.
                 DateTime Dt1 =
-                    Convert.ToDateTime(((UltraGridBase)ultraGrid2).ActiveRow.Cells["DateFacture"].Value);
-                ((UltraGridBase)ultraGrid2).ActiveRow.Cells["ExerciceFacture"].Value = Dt1.Year;
+                    Convert.ToDateTime(ultraGrid2.ActiveRow.Cells["DateFacture"].Value);
+                ultraGrid2.ActiveRow.Cells["ExerciceFacture"].Value = Dt1.Year;
 
             }
             else if (e.Cell.Band.Index == 1 && (e.Cell.Column.Key == "MontantTTC"))
@@ -257,7 +257,7 @@ namespace Gestion
             }
 
             else if ((e.Cell.Band.Index == 1) && ((e.Cell.Column.Key == "TauxTva")||(e.Cell.Column.Key == "MontantTva"))
-                && (((UltraGrid)ultraGrid2).ActiveCell.Column.Key != "MontantTTC"))
+                && (ultraGrid2.ActiveCell.Column.Key != "MontantTTC"))
             {
                 if ((((e.Cell.Row.Cells["MontantTva"]).Value) == null))
                     e.Cell.Row.Cells["MontantTva"].Value = 0;
@@ -299,12 +299,12 @@ namespace Gestion
             // while NumFacture is still the active cell, before BeforeCellDeactivate has run, or
             // from another cell; the number is padded only from its own cell.
             if ((e.Row.Band.Index == 0) && ((e.Row.IsAddRow)) &&
-                ((((UltraGrid)ultraGrid2).ActiveCell != null)))
+                ((ultraGrid2.ActiveCell != null)))
             {
-                if (((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "NumFacture")
+                if (ultraGrid2.ActiveCell.Column.Key == "NumFacture")
                 {
-                    ((UltraGrid)ultraGrid2).ActiveCell.Value =
-                        ((UltraGrid)ultraGrid2).ActiveCell.Text.PadLeft(12);
+                    ultraGrid2.ActiveCell.Value =
+                        ultraGrid2.ActiveCell.Text.PadLeft(12);
                 }
                 if (e.Row.Cells["DateFacture"].Value != DBNull.Value && ControleExistance(e.Row)) e.Cancel = true;
 
@@ -319,9 +319,9 @@ namespace Gestion
                     // The default label is "FN " + invoice number + two spaces + account name. If
                     // the account is not in the chart the lookup throws and the label stays empty.
                     e.Row.Cells["LibOpr"].Value = "FN " +
-                       ((UltraGrid)ultraGrid2).ActiveCell.Row.Cells["NumFacture"].Text
+                       ultraGrid2.ActiveCell.Row.Cells["NumFacture"].Text
                        + "  " + dsFacture.PlanComptable.FindByCompte (
-                       ((UltraGrid)ultraGrid2).ActiveCell.Row.Cells["Compte"].Text).Intitule.TrimStart();
+                       ultraGrid2.ActiveCell.Row.Cells["Compte"].Text).Intitule.TrimStart();
                 }
                 catch (Exception ex) { }
 
@@ -337,7 +337,7 @@ namespace Gestion
                 MessageBox.Show("Veuillez selectionner un compte Debours !", "Dorlavo", MessageBoxButtons.OK,
                               MessageBoxIcon.Asterisk);
                 e.Row.Cells["CompteDebours"].Activate();
-                ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                 e.Cancel = true;
                 return;
             }
@@ -349,7 +349,7 @@ namespace Gestion
                 MessageBox.Show("Veuillez selectionner un compte timbre !", "Dorlavo", MessageBoxButtons.OK,
                              MessageBoxIcon.Asterisk);
                 e.Row.Cells["CompteTimbre"].Activate();
-                ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                 e.Cancel = true;
                 return;
             }
@@ -360,7 +360,7 @@ namespace Gestion
                 MessageBox.Show("Veuillez selectionner un compte Taxe Regionale !", "Dorlavo", MessageBoxButtons.OK,
                              MessageBoxIcon.Asterisk);
                 e.Row.Cells["CompteTaxeRegionale"].Activate();
-                ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                 e.Cancel = true;
                 return;
             }
@@ -371,7 +371,7 @@ namespace Gestion
                 MessageBox.Show("Veuillez selectionner un compte Escompte !", "Dorlavo", MessageBoxButtons.OK,
                              MessageBoxIcon.Asterisk);
                 e.Row.Cells["CompteEscompte"].Activate();
-                ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                 e.Cancel = true;
                 return;
             }
@@ -387,31 +387,31 @@ namespace Gestion
                 catch (Exception ex) { }
 
             }
-            else if ((e.Row.Band.Index == 1) && (((UltraGrid)ultraGrid2).ActiveCell != null))
+            else if ((e.Row.Band.Index == 1) && (ultraGrid2.ActiveCell != null))
             {
-                if ((((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "CompteHt"))
+                if ((ultraGrid2.ActiveCell.Column.Key == "CompteHt"))
                 {
-                    if ((((UltraGrid)ultraGrid2).ActiveCell.Value).ToString().Trim() == "")
+                    if ((ultraGrid2.ActiveCell.Value).ToString().Trim() == "")
                     {
                         MessageBox.Show("Compte HT  ne doit pas être nulle", "Dorlavo",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
                         e.Cancel = true;
-                        ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                        ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                         return;
                     }
                 }
 
 
-                if ((((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "CompteTva"))
+                if ((ultraGrid2.ActiveCell.Column.Key == "CompteTva"))
                 {
-                    if ((((UltraGrid)ultraGrid2).ActiveCell.Value).ToString().Trim() == "")
+                    if ((ultraGrid2.ActiveCell.Value).ToString().Trim() == "")
                     {
                         MessageBox.Show("Compte TVA  ne doit pas être nulle", "Dorlavo",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
                         e.Cancel = true;
-                        ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                        ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                     }
 
                 }
@@ -437,7 +437,7 @@ namespace Gestion
             if (drow != null)
             {
                 MessageBox.Show("Facture" + Fac + ",   déja saisie ", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                 return true;
             }
 
@@ -457,7 +457,7 @@ namespace Gestion
                 {
                     e.Cancel = true;
                     e.ParentRow.GetChild(ChildRow.First).Cells["MontantTTC"].Activate();
-                    ((UltraGrid)ultraGrid2).PerformAction(UltraGridAction.EnterEditMode);
+                    ultraGrid2.PerformAction(UltraGridAction.EnterEditMode);
                 } 
             }
            
@@ -465,17 +465,17 @@ namespace Gestion
 
         private void CmbCompteTva_RowSelected(object sender, RowSelectedEventArgs e)
         {
-            if ((e.Row == null) || (((UltraGrid)ultraGrid2).ActiveRow == null) ||
-                ((((UltraGridBase)ultraGrid2).ActiveRow.Band).Index != 1)) return;
+            if ((e.Row == null) || (ultraGrid2.ActiveRow == null) ||
+                ((ultraGrid2.ActiveRow.Band).Index != 1)) return;
             // Changing the tax account to one with a different rate clears tax and net on the
             // line, because they were worked out from the old rate.
-            decimal y = Convert.ToDecimal(((UltraGridBase)ultraGrid2).ActiveRow.Cells["TauxTva"].Value);
+            decimal y = Convert.ToDecimal(ultraGrid2.ActiveRow.Cells["TauxTva"].Value);
             decimal x = Convert.ToDecimal(e.Row.Cells["TauxTva"].Value);
             if (y != x)
             {
-                ((UltraGridBase)ultraGrid2).ActiveRow.Cells["TauxTva"].Value = e.Row.Cells["TauxTva"].Value;
-                ((UltraGridBase)ultraGrid2).ActiveRow.Cells["MontantTva"].Value = 0;
-                ((UltraGridBase)ultraGrid2).ActiveRow.Cells["MontantHt"].Value = 0;
+                ultraGrid2.ActiveRow.Cells["TauxTva"].Value = e.Row.Cells["TauxTva"].Value;
+                ultraGrid2.ActiveRow.Cells["MontantTva"].Value = 0;
+                ultraGrid2.ActiveRow.Cells["MontantHt"].Value = 0;
                 MessageBox.Show("Attention! Remplissez les montants HT TVA !", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -568,11 +568,11 @@ namespace Gestion
             {
                 // Fills an empty label as soon as it is edited, using the same pattern as
                 // BeforeRowUpdate; a failed account lookup leaves it empty.
-                if ((((UltraGrid)ultraGrid2).ActiveCell != null) && (((UltraGrid)ultraGrid2).ActiveCell.Column.Key == "LibOpr")
-                    && (((UltraGrid)ultraGrid2).ActiveCell.Text.Trim() == ""))
+                if ((ultraGrid2.ActiveCell != null) && (ultraGrid2.ActiveCell.Column.Key == "LibOpr")
+                    && (ultraGrid2.ActiveCell.Text.Trim() == ""))
                 {
-                    ((UltraGrid)ultraGrid2).ActiveCell.Value = "FN " + ((UltraGrid)ultraGrid2).ActiveCell.Row.Cells["NumFacture"].Text
-                      + "  " + dsFacture.PlanComptable.FindByCompte(((UltraGrid)ultraGrid2).ActiveCell.Row.Cells["Compte"].Text).Intitule.TrimStart();
+                    ultraGrid2.ActiveCell.Value = "FN " + ultraGrid2.ActiveCell.Row.Cells["NumFacture"].Text
+                      + "  " + dsFacture.PlanComptable.FindByCompte(ultraGrid2.ActiveCell.Row.Cells["Compte"].Text).Intitule.TrimStart();
 
                 }
             }
