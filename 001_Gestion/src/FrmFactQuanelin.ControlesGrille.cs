@@ -24,7 +24,7 @@ namespace Gestion
         /// </summary>
         private void ultraGrid2_BeforeRowUpdate(object sender, Infragistics.Win.UltraWinGrid.CancelableRowEventArgs e)
         {
-            if (e.Row.Band.Index == 0 && e.Row.IsAddRow && ultraGrid2.ActiveCell != null && ((KeyedSubObjectBase)(ultraGrid2.ActiveCell.Column)).Key == "NumFacture")
+            if (e.Row.Band.Index == 0 && e.Row.IsAddRow && ultraGrid2.ActiveCell != null && ultraGrid2.ActiveCell.Column.Key == "NumFacture")
             {
                 // Invoice numbers are right-aligned to 12 characters before the duplicate lookup,
                 // so typed numbers match the padded stored keys.
@@ -91,7 +91,7 @@ namespace Gestion
                             {
                                 // Only the active column is checked, so an empty HT account in a
                                 // column the user never entered passes.
-                                if (((KeyedSubObjectBase)(ultraGrid2.ActiveCell.Column)).Key == "CompteHt")
+                                if (ultraGrid2.ActiveCell.Column.Key == "CompteHt")
                                 {
                                     if (ultraGrid2.ActiveCell.Value.ToString().Trim() == "")
                                     {
@@ -104,7 +104,7 @@ namespace Gestion
                                     }
                                 }
 
-                                if (((KeyedSubObjectBase)(ultraGrid2.ActiveCell.Column)).Key == "CompteTva")
+                                if (ultraGrid2.ActiveCell.Column.Key == "CompteTva")
                                 {
                                     if (ultraGrid2.ActiveCell.Value.ToString().Trim() == "")
                                     {
@@ -162,7 +162,7 @@ namespace Gestion
         /// </summary>
         private void ultraGrid2_ClickCellButton(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
-            if (((KeyedSubObjectBase)(e.Cell.Column)).Key == "AuComptant" && ultraGrid2.ActiveRow != null)
+            if (e.Cell.Column.Key == "AuComptant" && ultraGrid2.ActiveRow != null)
             {
                 DateTime DateRG = Convert.ToDateTime(ultraGrid2.ActiveRow.Cells["DateFacture"].Value);
                 if (DateRG >= ClasseStatic.DateDebutExercice && DateRG <= ClasseStatic.DateFinExercice)
@@ -282,7 +282,7 @@ namespace Gestion
         {
             try
             {
-                if (ultraGrid2.ActiveCell != null && ((KeyedSubObjectBase)(ultraGrid2.ActiveCell.Column)).Key == "LibOpr" && ultraGrid2.ActiveCell.Text.Trim() == "")
+                if (ultraGrid2.ActiveCell != null && ultraGrid2.ActiveCell.Column.Key == "LibOpr" && ultraGrid2.ActiveCell.Text.Trim() == "")
                 {
                     ultraGrid2.ActiveCell.Value = "FN " + ultraGrid2.ActiveCell.Row.Cells["NumFacture"].Text + "  " + this.DsFctQuanelin1.PlanComptable.FindByCompte(ultraGrid2.ActiveCell.Row.Cells["Compte"].Text).Intitule.TrimStart();
 
