@@ -141,7 +141,7 @@ namespace Gestion
 
         private void GridFacture_BeforeCellDeactivate(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (((KeyedSubObjectBase)GridFacture.ActiveCell.Column).Key == "affectation")
+            if (GridFacture.ActiveCell.Column.Key == "affectation")
            {
 
                 if (GridFacture.ActiveCell.Value == DBNull.Value)
@@ -178,7 +178,7 @@ namespace Gestion
 
             // An empty allocation cell is set to 0 before saving so that r.affectation reads a
             // number.
-            if (((GridFacture.ActiveCell != null && ((KeyedSubObjectBase)GridFacture.ActiveCell.Column).Key == "affectation")) && GridFacture.ActiveCell.Value == DBNull.Value)
+            if (((GridFacture.ActiveCell != null && GridFacture.ActiveCell.Column.Key == "affectation")) && GridFacture.ActiveCell.Value == DBNull.Value)
             {
                 GridFacture.ActiveCell.Value = 0;
             }
@@ -288,7 +288,7 @@ namespace Gestion
                 newval = Convert.ToDecimal(e.NewValue);
 
                 //--Totaliser les valeurs affectées pour vérification avec Montant de l'encaissement
-                if (((KeyedSubObjectBase)e.Cell.Column).Key == "affectation")
+                if (e.Cell.Column.Key == "affectation")
                 {
                     // The running total moves by the change in the cell, not by its new value.
                     // With a total of 300, a cell going from 100 to 150 gives 350.
@@ -312,16 +312,16 @@ namespace Gestion
 
         private void GridFacture_BeforeCellActivate(object sender, CancelableCellEventArgs e)
         {
-            if (((KeyedSubObjectBase)e.Cell.Column).Key == "affectation")
+            if (e.Cell.Column.Key == "affectation")
                 e.Cell.Column.CellActivation = Activation.AllowEdit;
             else
-                if (((KeyedSubObjectBase)e.Cell.Column).Key == "affectation" )
+                if (e.Cell.Column.Key == "affectation" )
                     e.Cell.Column.CellActivation = Activation.NoEdit;
 
             // A proposal is made only for an empty cell, or for a zero cell when both the receipt
             // and the invoice still have a positive balance. An amount the user already typed is
             // never overwritten.
-            if (((KeyedSubObjectBase)e.Cell.Column).Key == "affectation")
+            if (e.Cell.Column.Key == "affectation")
                 if ((e.Cell.Value == DBNull.Value) || (Convert.ToDecimal(e.Cell.Value) == 0 && Convert.ToDecimal(GridEncais.ActiveRow.Cells["Solde"].Value) > 0 && Convert.ToDecimal(e.Cell.Row.Cells["Solde"].Value) > 0))
                 {
                     // The proposed allocation is the smaller of the invoice Solde (ValTt -
@@ -413,7 +413,7 @@ namespace Gestion
         private void GridEncais_BeforeCellDeactivate(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // A new receipt cannot leave the account cell empty.
-            if (GridEncais.ActiveRow.IsAddRow && ((KeyedSubObjectBase)GridEncais.ActiveCell.Column).Key == "CompteClient")
+            if (GridEncais.ActiveRow.IsAddRow && GridEncais.ActiveCell.Column.Key == "CompteClient")
             {
 
                 if (GridEncais.ActiveCell.Text.Trim() == "")
@@ -425,7 +425,7 @@ namespace Gestion
                 }
             }
             // Neither date may be left empty, on new or existing rows.
-            if (((KeyedSubObjectBase)GridEncais.ActiveCell.Column).Key == "DateEncaisRegl" || ((KeyedSubObjectBase)GridEncais.ActiveCell.Column).Key == "DateEcheance")
+            if (GridEncais.ActiveCell.Column.Key == "DateEncaisRegl" || GridEncais.ActiveCell.Column.Key == "DateEcheance")
             {
                 if (GridEncais.ActiveCell.Text.Trim() == "")
                 {
@@ -435,7 +435,7 @@ namespace Gestion
                     return;
                 }
             }
-            if ((((KeyedSubObjectBase)GridEncais.ActiveCell.Column).Key == "Montant" && GridEncais.ActiveRow.IsAddRow) && GridEncais.ActiveRow != null)
+            if ((GridEncais.ActiveCell.Column.Key == "Montant" && GridEncais.ActiveRow.IsAddRow) && GridEncais.ActiveRow != null)
             {
 
                 if (GridEncais.ActiveCell.Value == DBNull.Value)
@@ -473,7 +473,7 @@ namespace Gestion
             }
             else
             {
-                if (((KeyedSubObjectBase)e.Cell.Column).Key == "SupprimerLiaison" && GridEncais.ActiveRow != null)
+                if (e.Cell.Column.Key == "SupprimerLiaison" && GridEncais.ActiveRow != null)
                 {
                     DialogResult result = MessageBox.Show("Ceci va supprimer Completement les liaisons avec leurs dependances!", "Dorlavo", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                     if (result == DialogResult.OK)
