@@ -51,7 +51,7 @@ namespace Gestion
                 if (!(ultraGrid1.ActiveRow.Cells["DateFacture"].Value == System.DBNull.Value))
                  {
 
-                    if (ControleExistance((UltraGridRow)ultraGrid1.ActiveRow)) e.Cancel = true;
+                    if (ControleExistance(ultraGrid1.ActiveRow)) e.Cancel = true;
                   
                 }
 
