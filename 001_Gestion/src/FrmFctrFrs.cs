@@ -121,18 +121,18 @@ namespace Gestion
             {
                 // Prorata defaults to 100 when the fiscal year has none. The value is added to the
                 // "Prorata" value list, so every load adds one more item.
-                SqlCommand cd = new SqlCommand("select isnull(Prorata , 100) from Exercice where Exercice = @Exercice", GcConnection);
-                cd.Parameters.AddWithValue("@Exercice", DllBase.ClasseStatic.Exercice);
+                SqlCommand cmd = new SqlCommand("select isnull(Prorata , 100) from Exercice where Exercice = @Exercice", GcConnection);
+                cmd.Parameters.AddWithValue("@Exercice", DllBase.ClasseStatic.Exercice);
                 // The connection is opened by hand here and closed in the finally below.
                 GcConnection.Open();
-                object ob = cd.ExecuteScalar();
-                this.ultraGrid1.DisplayLayout.ValueLists["Prorata"].ValueListItems.Add(ob);
+                object prorata = cmd.ExecuteScalar();
+                this.ultraGrid1.DisplayLayout.ValueLists["Prorata"].ValueListItems.Add(prorata);
                 
                 GcConnection.Close();
 
             }
-            catch (Exception oi)
-            { string oo = oi.Message;
+            catch (Exception ex)
+            { string message = ex.Message;
             }
             finally
             {
@@ -239,10 +239,10 @@ namespace Gestion
             // clears both amounts, so old amounts are never kept at a new rate.
             if (e.Row != null && ultraGrid1.ActiveRow != null && ultraGrid1.ActiveRow.Band.Index == 1)
             {
-                decimal   o= Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["TauxTva"].Value);
-                decimal t = Convert.ToDecimal(e.Row.Cells["TauxTva"].Value);
+                decimal   TauxTvaFrs= Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["TauxTva"].Value);
+                decimal TauxTvaPcom = Convert.ToDecimal(e.Row.Cells["TauxTva"].Value);
                 
-                if ( o != t )
+                if ( TauxTvaFrs != TauxTvaPcom )
                 {
                     ultraGrid1.ActiveRow.Cells["TauxTva"].Value = e.Row.Cells["TauxTva"].Value;
                     ultraGrid1.ActiveRow.Cells["MontantTva"].Value = 0;
@@ -301,40 +301,40 @@ namespace Gestion
                 {
                     if (ultraGrid1.ActiveRow.Band.Index == 0)
                     {
-                        string f = ultraGrid1.ActiveRow.Cells["NumFacture"].Value.ToString();
-                        string d = ultraGrid1.ActiveRow.Cells["Compte"].Value.ToString();
+                        string Facture = ultraGrid1.ActiveRow.Cells["NumFacture"].Value.ToString();
+                        string Compte = ultraGrid1.ActiveRow.Cells["Compte"].Value.ToString();
                         string nom = ultraGrid1.ActiveRow.Cells["Compte"].Value.ToString();
                         // FindByCompte returns null when the account is missing from
                         // PlanComptable, so this line throws in that case.
                         nom = DsFctrFrs1.PlanComptable.FindByCompte(nom)["Intitule"].ToString();
-                        string tid = ultraGrid1.ActiveRow.Cells["IdOrigine"].Value.ToString();
-                        string to = ultraGrid1.ActiveRow.Cells["Origine"].Value.ToString();
-                        string dat = ultraGrid1.ActiveRow.Cells["DateFacture"].Value.ToString();
+                        string Idorigine = ultraGrid1.ActiveRow.Cells["IdOrigine"].Value.ToString();
+                        string Origine = ultraGrid1.ActiveRow.Cells["Origine"].Value.ToString();
+                        string DateFacture = ultraGrid1.ActiveRow.Cells["DateFacture"].Value.ToString();
                         // The amount still due is ValTt minus the amounts already allocated and
                         // credited, with nulls counted as 0. The WHERE clause returns no row when
                         // nothing is due; ExecuteScalar then gives null and the dialog is not
                         // opened. For example, 1000 - 600 - 400 gives 0, so there is no row.
-                        SqlCommand sq = new SqlCommand("select isnull(ValTt,0)-isnull(ValAffectee,0)-isnull(ValAvoir,0)  from efacFournisseur " +
+                        SqlCommand cmd = new SqlCommand("select isnull(ValTt,0)-isnull(ValAffectee,0)-isnull(ValAvoir,0)  from efacFournisseur " +
                         " where isnull(ValTt,0)-isnull(ValAffectee,0)-isnull(ValAvoir,0)> 0 " +
                         " and idorigine=@IdOrigine and Origine =@Origine", GcConnection);
-                        sq.Parameters.AddWithValue("@IdOrigine", tid);
-                        sq.Parameters.AddWithValue("@Origine", to);
+                        cmd.Parameters.AddWithValue("@IdOrigine", Idorigine);
+                        cmd.Parameters.AddWithValue("@Origine", Origine);
                         GcConnection.Open();
-                        object v = sq.ExecuteScalar();
+                        object Value = cmd.ExecuteScalar();
                         GcConnection.Close();
-                        if (v != null)
+                        if (Value != null)
                         {
-                            decimal val = Convert.ToDecimal(v);
-                            FrmssFactureComptant FF = new FrmssFactureComptant();
-                            FF.ValRestant = val;
-                            FF.IdOrigine = tid;
-                            FF.Origine = to;
-                            FF.Fournisseur = d;
-                            FF.lblTiers.Text = "Fournisseur";
-                            FF.Facture = f;
-                            FF.Nom = nom;
-                            FF.DateFacture = dat;
-                            FF.ShowDialog();
+                            decimal ValRestant = Convert.ToDecimal(Value);
+                            FrmssFactureComptant frm = new FrmssFactureComptant();
+                            frm.ValRestant = ValRestant;
+                            frm.IdOrigine = Idorigine;
+                            frm.Origine = Origine;
+                            frm.Fournisseur = Compte;
+                            frm.lblTiers.Text = "Fournisseur";
+                            frm.Facture = Facture;
+                            frm.Nom = nom;
+                            frm.DateFacture = DateFacture;
+                            frm.ShowDialog();
                             // Saving and reloading after the dialog closes refreshes ValAffectee,
                             // so a fully settled invoice drops out of the filtered list.
                             btnValider_Click(sender, new EventArgs());
