@@ -183,8 +183,8 @@ namespace Gestion
                 SqlCommand cmd = new SqlCommand("select isnull(Prorata , 100) from Exercice where Exercice = @Exercice", GcConnection);
                 cmd.Parameters.AddWithValue("@Exercice", ClasseStatic.Exercice);
                 GcConnection.Open();
-                object s = cmd.ExecuteScalar();
-                ultraGrid1.DisplayLayout.ValueLists["Prorata"].ValueListItems.Add(s);
+                object prorata = cmd.ExecuteScalar();
+                ultraGrid1.DisplayLayout.ValueLists["Prorata"].ValueListItems.Add(prorata);
                 GcConnection.Close();
             }
             catch (Exception ex2)
