@@ -60,15 +60,15 @@ namespace Gestion
                 SqlCommand cmd = new SqlCommand("select isnull(Prorata , 100) from Exercice where Exercice = @Exercice", GcConnection);
                 cmd.Parameters.AddWithValue("@Exercice", ClasseStatic.Exercice);
                 GcConnection.Open();
-                object rr = cmd.ExecuteScalar();
+                object prorata = cmd.ExecuteScalar();
                 // The fiscal year's prorata is added as a third choice next to 0 and 100. A null
                 // prorata in the database is read as 100.
-                ultraGrid2.DisplayLayout.ValueLists["Prorata"].ValueListItems.Add(rr);
+                ultraGrid2.DisplayLayout.ValueLists["Prorata"].ValueListItems.Add(prorata);
                 GcConnection.Close();
             }
-            catch (Exception v)
+            catch (Exception ex)
             {
-                string ss = v.Message;
+                string message = ex.Message;
             }
             finally
             {
