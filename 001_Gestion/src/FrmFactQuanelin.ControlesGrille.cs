@@ -186,15 +186,15 @@ namespace Gestion
                         // The connection is opened only around the scalar read. An exception there
                         // would leave it open.
                         GcConnection.Open();
-                        object r = Cmd.ExecuteScalar();
+                        object Value = Cmd.ExecuteScalar();
                         GcConnection.Close();
-                        if (r == null)
+                        if (Value == null)
                         {
                             return;
                         }
                         else
                         {
-                            decimal RGvalRestant = Convert.ToDecimal(r);
+                            decimal RGvalRestant = Convert.ToDecimal(Value);
                             FrmssFactureComptant Frm = new FrmssFactureComptant();
                             Frm.ValRestant = RGvalRestant;
                             Frm.IdOrigine = IdOrigine;
