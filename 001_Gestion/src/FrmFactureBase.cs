@@ -469,9 +469,9 @@ namespace Gestion
                 ((ultraGrid2.ActiveRow.Band).Index != 1)) return;
             // Changing the tax account to one with a different rate clears tax and net on the
             // line, because they were worked out from the old rate.
-            decimal y = Convert.ToDecimal(ultraGrid2.ActiveRow.Cells["TauxTva"].Value);
-            decimal x = Convert.ToDecimal(e.Row.Cells["TauxTva"].Value);
-            if (y != x)
+            decimal TauxTvaLigne = Convert.ToDecimal(ultraGrid2.ActiveRow.Cells["TauxTva"].Value);
+            decimal TauxTvaPcom = Convert.ToDecimal(e.Row.Cells["TauxTva"].Value);
+            if (TauxTvaLigne != TauxTvaPcom)
             {
                 ultraGrid2.ActiveRow.Cells["TauxTva"].Value = e.Row.Cells["TauxTva"].Value;
                 ultraGrid2.ActiveRow.Cells["MontantTva"].Value = 0;
