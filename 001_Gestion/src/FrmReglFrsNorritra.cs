@@ -79,15 +79,15 @@ namespace Gestion
                  // no stored ValAffectee, no pending affectation in the invoice grid, and the
                  // payment is not Integre. Changing the amount afterwards could leave allocations
                  // larger than the payment.
-                 Object r1 = dsReglFrs1.FactureAffectable.Compute("Sum(affectation)", "");
+                 Object ValMontant = dsReglFrs1.FactureAffectable.Compute("Sum(affectation)", "");
                  // A DBNull sum means FactureAffectable is empty. The method returns here, so the
                  // Montant column keeps the NoEdit just set above.
-                 if (r1 == DBNull.Value) return;
+                 if (ValMontant == DBNull.Value) return;
 
-                 decimal r11 = Convert.ToDecimal(r1);
+                 decimal cumaffectations = Convert.ToDecimal(ValMontant);
                  if ((Convert.ToDecimal(GridEncaissement.ActiveRow.Cells["ValAffectee"].Value) == 0) && 
                      (!Convert.ToBoolean(GridEncaissement.ActiveRow.Cells["Integre"].Value)) &&
-                     (r11 == 0))
+                     (cumaffectations == 0))
                 {
                     GridEncaissement.DisplayLayout.Bands[0].Columns["Montant"].CellActivation = Activation.AllowEdit;
                 }
@@ -547,13 +547,13 @@ namespace Gestion
 
             // This applies the same lock as BeforeCellActivate, but here the pending edit in the
             // invoice grid is committed first, so the sum includes it.
-            Object r1 = dsReglFrs1.FactureAffectable.Compute("Sum(affectation)", "");
-            if (r1 == DBNull.Value) return;
+            Object ValMontant = dsReglFrs1.FactureAffectable.Compute("Sum(affectation)", "");
+            if (ValMontant == DBNull.Value) return;
             
-            decimal r11 = Convert.ToDecimal(r1);
+            decimal cumaffectations = Convert.ToDecimal(ValMontant);
             if (
                   (Convert.ToDecimal(GridEncaissement.ActiveRow.Cells["ValAffectee"].Value) != 0)  ||
-                (r11 != 0) ||
+                (cumaffectations != 0) ||
                 (Convert.ToBoolean(GridEncaissement.ActiveRow.Cells["Integre"].Value))
                 )
             {
