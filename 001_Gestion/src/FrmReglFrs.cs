@@ -204,18 +204,18 @@ namespace Gestion
                 // The existing allocations of this payment are deleted and its ValAffectee reset
                 // before the rebuilt rows are saved. Saving first would leave the old rows next to
                 // the new ones and count each allocation twice.
-                SqlCommand cmd1 = GcConnection.CreateCommand();
+                SqlCommand cmd = GcConnection.CreateCommand();
                 try
                 {
-                    cmd1.Parameters.AddWithValue("@IdEncaisReglNC", GridEncaissement.ActiveRow.Cells["IdEncaisReglNC"].Value);
-                    cmd1.Parameters.AddWithValue("@Origine", GridEncaissement.ActiveRow.Cells["Origine"].Text);
-                    cmd1.CommandText = "delete from mvtFactAvrReglEnc where IdOrigineAvrReglEnc  = @IdEncaisReglNC"
+                    cmd.Parameters.AddWithValue("@IdEncaisReglNC", GridEncaissement.ActiveRow.Cells["IdEncaisReglNC"].Value);
+                    cmd.Parameters.AddWithValue("@Origine", GridEncaissement.ActiveRow.Cells["Origine"].Text);
+                    cmd.CommandText = "delete from mvtFactAvrReglEnc where IdOrigineAvrReglEnc  = @IdEncaisReglNC"
                                       + " and OrigineAvrReglEnc = @Origine";
-                    cmd1.ExecuteNonQuery();
+                    cmd.ExecuteNonQuery();
 
-                    cmd1.CommandText = "update EncaisRegl set ValAffectee = 0 where IdEncaisReglNC  = @IdEncaisReglNC"
+                    cmd.CommandText = "update EncaisRegl set ValAffectee = 0 where IdEncaisReglNC  = @IdEncaisReglNC"
                                       + " and origine = @Origine";
-                    cmd1.ExecuteNonQuery();
+                    cmd.ExecuteNonQuery();
                 }
                   catch(Exception exp){MessageBox.Show(exp.Message); return;}
                 encaisReglTableAdapter.Update(dsReglFrs1.EncaisRegl);
