@@ -40,7 +40,7 @@ namespace Ecritures
 		private Ecritures.DsIntegrationReglementTableAdapters.EModeleChequeEncTableAdapter eModeleChequeEncTableAdapter;
 		private BindingSource mouvementBindingSource;
 		private Ecritures.DsIntegrationReglementTableAdapters.MouvementTableAdapter mouvementTableAdapter;
-		private short i = 0;
+		private short typeCompta = 0;
 		
 		private IContainer components = null;
 		
@@ -89,8 +89,8 @@ namespace Ecritures
 			{
 				return;
 			}
-			this.i = Convert.ToInt16(this.cmbTypeCompta.Value);
-			if (this.i == 54)
+			this.typeCompta = Convert.ToInt16(this.cmbTypeCompta.Value);
+			if (this.typeCompta == 54)
 			{
 				// Settled bills are filtered and dated by their liquidation date. The other types
 				// use the payment date.
@@ -127,18 +127,18 @@ namespace Ecritures
 		
 		public void btnRecherche1_Click(object sender, EventArgs e)
 		{
-			UltraGridColumn ultraGridColumn = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
-			UltraGridColumn ultraGridColumn2 = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateLiquidation"];
-			UltraGridColumn ultraGridColumn3 = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"];
-			this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationLiquidation"].Hidden = (ultraGridColumn3.Hidden = (ultraGridColumn2.Hidden = (ultraGridColumn.Hidden = true)));
+			UltraGridColumn colonneDateEncaisRegl = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
+			UltraGridColumn colonneDateLiquidation = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateLiquidation"];
+			UltraGridColumn colonneDateIntegration = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"];
+			this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationLiquidation"].Hidden = (colonneDateIntegration.Hidden = (colonneDateLiquidation.Hidden = (colonneDateEncaisRegl.Hidden = true)));
 			this.dsIntegrationReglement.EncaisRegl.Clear();
 			// Types 10, 20, 50 and 54 need a template, and this check returns before the fills
 			// use it. Type 54 reads the template only when rows are ticked and posted.
-			if (this.CmbModele.ActiveRow == null && (this.i == 10 || this.i == 20 || this.i == 50 || this.i == 54))
+			if (this.CmbModele.ActiveRow == null && (this.typeCompta == 10 || this.typeCompta == 20 || this.typeCompta == 50 || this.typeCompta == 54))
 			{
 				return;
 			}
-			if (this.i == 10)
+			if (this.typeCompta == 10)
 			{
 				// For this one client name the selected template filters the search. For every
 				// other client all pending rows of the type are loaded.
@@ -150,14 +150,14 @@ namespace Ecritures
 				{
 					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, new int?(10));
 				}
-				UltraGridColumn ultraGridColumn4 = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
-				ultraGridColumn4.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false);
+				UltraGridColumn dateEncaisRegl = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
+				dateEncaisRegl.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false);
 			}
 
 			// Type 20 also loads type 23 rows, and type 50 also loads type 54 rows. Both fills add
 			// to the same table because the adapter's ClearBeforeFill is false, so the second call
 			// appends to the first.
-			if (this.i == 20)
+			if (this.typeCompta == 20)
 			{
 				if (ClasseStatic.NomClient == "NORRITRA")
 				{
@@ -175,11 +175,11 @@ namespace Ecritures
 				{
 					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, new int?(23));
 				}
-				UltraGridColumn ultraGridColumn5 = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
-				ultraGridColumn5.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false);
+				UltraGridColumn dateEncaisRegl = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
+				dateEncaisRegl.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false);
 			}
 
-			if (this.i == 50)
+			if (this.typeCompta == 50)
 			{
 				if (ClasseStatic.NomClient == "NORRITRA")
 				{
@@ -197,36 +197,36 @@ namespace Ecritures
 				{
 					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, new int?(54));
 				}
-				UltraGridColumn ultraGridColumn6 = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
-				ultraGridColumn6.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false);
+				UltraGridColumn dateEncaisRegl = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
+				dateEncaisRegl.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false);
 			}
 
-			if (this.i == 54)
+			if (this.typeCompta == 54)
 			{
 				this.encaisReglTableAdapter.FillByLiquidationEAE(this.dsIntegrationReglement.EncaisRegl, new int?(54));
-				UltraGridColumn ultraGridColumn7 = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateLiquidation"];
-				ultraGridColumn7.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationLiquidation"].Hidden = false);
+				UltraGridColumn dateLiquidation = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateLiquidation"];
+				dateLiquidation.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationLiquidation"].Hidden = false);
 			}
 		}
 		
 		public void BtnTout_Click(object sender, EventArgs e)
 		{
-			foreach (UltraGridRow ultraGridRow in this.GridEncaiss.Rows)
+			foreach (UltraGridRow ligne in this.GridEncaiss.Rows)
 			{
-				DateTime dateTime = ultraGridRow.Cells[this.ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(ultraGridRow.Cells[this.ColonneDateIntegration].Value);
-				if (!ultraGridRow.IsFilteredOut)
+				DateTime date = ligne.Cells[this.ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(ligne.Cells[this.ColonneDateIntegration].Value);
+				if (!ligne.IsFilteredOut)
 				{
-					if (!Convert.ToBoolean(ultraGridRow.Cells["CompteInexistant"].Value))
+					if (!Convert.ToBoolean(ligne.Cells["CompteInexistant"].Value))
 					{
 						// When the posting date is the row's own date, rows dated outside the
 						// fiscal year are skipped, so no entry is dated outside it. Rows flagged
 						// CompteInexistant are never touched.
-						if ((dateTime > ClasseStatic.DateFinExercice || dateTime < ClasseStatic.DateDebutExercice) && this.cbDateFacture.Checked)
+						if ((date > ClasseStatic.DateFinExercice || date < ClasseStatic.DateDebutExercice) && this.cbDateFacture.Checked)
 						{
 							continue;
 						}
-						ultraGridRow.Cells["Integrer"].Value = "True";
-						this.RempIntegration(false, ultraGridRow);
+						ligne.Cells["Integrer"].Value = "True";
+						this.RempIntegration(false, ligne);
 					}
 				}
 			}
@@ -234,19 +234,19 @@ namespace Ecritures
 		
 		private void BtnRien_Click(object sender, EventArgs e)
 		{
-			foreach (UltraGridRow ultraGridRow in this.GridEncaiss.Rows)
+			foreach (UltraGridRow ligne in this.GridEncaiss.Rows)
 			{
-				DateTime dateTime = ultraGridRow.Cells[this.ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(ultraGridRow.Cells[this.ColonneDateIntegration].Value);
-				if (!ultraGridRow.IsFilteredOut)
+				DateTime date = ligne.Cells[this.ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(ligne.Cells[this.ColonneDateIntegration].Value);
+				if (!ligne.IsFilteredOut)
 				{
-					if (!Convert.ToBoolean(ultraGridRow.Cells["CompteInexistant"].Value))
+					if (!Convert.ToBoolean(ligne.Cells["CompteInexistant"].Value))
 					{
-						if ((dateTime > ClasseStatic.DateFinExercice || dateTime < ClasseStatic.DateDebutExercice) && this.cbDateFacture.Checked)
+						if ((date > ClasseStatic.DateFinExercice || date < ClasseStatic.DateDebutExercice) && this.cbDateFacture.Checked)
 						{
 							continue;
 						}
-						ultraGridRow.Cells["Integrer"].Value = "False";
-						this.RempIntegration(true, ultraGridRow);
+						ligne.Cells["Integrer"].Value = "False";
+						this.RempIntegration(true, ligne);
 					}
 				}
 			}
@@ -295,47 +295,47 @@ namespace Ecritures
 		{
 			// With the box checked, each row is posted at its own payment or liquidation date.
 			// Otherwise every row uses the free date picked on screen.
-			var dateTime = (!cbDateFacture.Checked) ? Convert.ToDateTime(txtDateIntegration.Value) : Convert.ToDateTime(Row.Cells[ColonneDateIntegration].Value);
+			var date = (!cbDateFacture.Checked) ? Convert.ToDateTime(txtDateIntegration.Value) : Convert.ToDateTime(Row.Cells[ColonneDateIntegration].Value);
 			if (!Vider)
 			{
-				if (i == 10 || i == 20 || i == 50)
+				if (typeCompta == 10 || typeCompta == 20 || typeCompta == 50)
 				{
-					Row.Cells["DateIntegration"].Value = dateTime;
+					Row.Cells["DateIntegration"].Value = date;
 					Row.Cells["Integration"].Value = true;
 				}
-				if (i == 10)
+				if (typeCompta == 10)
 				{
 					// Caisse is trimmed and right-aligned on 6 characters, and Modele on 12. For
 					// example "C1" becomes "    C1".
 					Row.Cells["Caisse"].Value = CmbModele.SelectedRow.Cells["Modele"].Text.Trim().PadLeft(6);
 					Row.Cells["Modele"].Value = CmbModele.SelectedRow.Cells["Modele"].Text.PadLeft(12);
 				}
-				if (i == 20)
+				if (typeCompta == 20)
 				{
 					string modele = CmbModele.SelectedRow.Cells["Modele"].Text.PadLeft(12);
 					Row.Cells["Modele"].Value = modele;
 					Row.Cells["IdCompteBancaire"].Value = modele;
 				}
-				if (i == 50)
+				if (typeCompta == 50)
 				{
 					Row.Cells["Modele"].Value = CmbModele.SelectedRow.Cells["Modele"].Text.PadLeft(12);
 				}
-				if (i == 54)
+				if (typeCompta == 54)
 				{
 					// For settled bills the template code is stored without padding, and only the
 					// liquidation date is written.
 					Row.Cells["IdCompteBancaire"].Value = CmbModele.SelectedRow.Cells["Modele"].Text;
-					Row.Cells["DateIntegrationLiquidation"].Value = dateTime;
+					Row.Cells["DateIntegrationLiquidation"].Value = date;
 				}
 			}
 			else
 			{
-				if (i == 10 || i == 20 || i == 50)
+				if (typeCompta == 10 || typeCompta == 20 || typeCompta == 50)
 				{
 					Row.Cells["DateIntegration"].Value = DBNull.Value;
 					Row.Cells["Integration"].Value = false;
 				}
-				if (i == 54)
+				if (typeCompta == 54)
 				{
 					Row.Cells["DateIntegrationLiquidation"].Value = DBNull.Value;
 				}
@@ -352,37 +352,37 @@ namespace Ecritures
 		private DsIntegrationReglement.MouvementRow NouvelleLigne(DsIntegrationReglement.EncaisReglRow row)
 		{
 			var mouvementRow = this.dsIntegrationReglement.Mouvement.NewMouvementRow();
-			var text = "DateIntegration";
+			var colonneDate = "DateIntegration";
 			// Settled bills take their date from the liquidation posting column. Every other type
 			// uses DateIntegration.
-			if (this.i == 54)
+			if (this.typeCompta == 54)
 			{
-				text = "DateIntegrationLiquidation";
+				colonneDate = "DateIntegrationLiquidation";
 			}
 		
-			if (this.i == 10 || this.i == 20 || this.i == 50)
+			if (this.typeCompta == 10 || this.typeCompta == 20 || this.typeCompta == 50)
 			{
 				mouvementRow.TypeIntegration = 10;
 			}
-			else if (this.i == 54)
+			else if (this.typeCompta == 54)
 			{
 				mouvementRow.TypeIntegration = 60;
 			}
-			mouvementRow.DateOpr = Convert.ToDateTime(row[text]);
+			mouvementRow.DateOpr = Convert.ToDateTime(row[colonneDate]);
 			mouvementRow.Exercice = ClasseStatic.Exercice;
 			mouvementRow.IdOrigine = row.IdEncaisReglNC;
-			var text2 = "";
+			var journal = "";
 			// Types 31, 41 and 42 take their journal from the payment row, and every other type
 			// from the selected template. None of those three types can be chosen in this screen.
-			if (this.i == 31 || this.i == 41 || this.i == 42)
+			if (this.typeCompta == 31 || this.typeCompta == 41 || this.typeCompta == 42)
 			{
-				text2 = row.JournalIntegration;
+				journal = row.JournalIntegration;
 			}
 			else
 			{
-				text2 = this.CmbModele.SelectedRow.Cells["Journal"].Text;
+				journal = this.CmbModele.SelectedRow.Cells["Journal"].Text;
 			}
-			mouvementRow.Journal = text2;
+			mouvementRow.Journal = journal;
 			// If NumDocument or LibOpr is null in the row, the typed accessor throws. The catch
 			// leaves that field of the journal line unset.
 			try
@@ -461,17 +461,17 @@ namespace Ecritures
 			{
 				if (encaisReglRow.Integrer)
 				{
-					var text = "";
-					if (this.i == 54)
+					var compte = "";
+					if (this.typeCompta == 54)
 					{
-						text = encaisReglRow.DernierCompte;
+						compte = encaisReglRow.DernierCompte;
 					}
 					else
 					{
-						text = encaisReglRow.CompteFournisseur;
+						compte = encaisReglRow.CompteFournisseur;
 					}
 					newMouvementRow = this.NouvelleLigne(encaisReglRow);
-					newMouvementRow.Compte = text;
+					newMouvementRow.Compte = compte;
 					newMouvementRow.ContrePartie = CmbModele.SelectedRow.Cells["Compte"].Text;
 					newMouvementRow.Credit = 0m;
 					newMouvementRow.Debit = encaisReglRow.Montant;
@@ -480,11 +480,11 @@ namespace Ecritures
 					newMouvementRow.Compte = this.CmbModele.SelectedRow.Cells["Compte"].Text;
 					// The bank statement link is copied only onto the credit line, on the template
 					// account.
-					if ((this.i == 30 || this.i == 40 || this.i == 50 || this.i == 10 || this.i == 20) && !encaisReglRow.IsIdMvtReleveNull())
+					if ((this.typeCompta == 30 || this.typeCompta == 40 || this.typeCompta == 50 || this.typeCompta == 10 || this.typeCompta == 20) && !encaisReglRow.IsIdMvtReleveNull())
 					{
 						newMouvementRow.IdMvtReleve = encaisReglRow.IdMvtReleve;
 					}
-					newMouvementRow.ContrePartie = text;
+					newMouvementRow.ContrePartie = compte;
 					newMouvementRow.Credit = encaisReglRow.Montant;
 					newMouvementRow.Debit = 0m;
 					this.dsIntegrationReglement.Mouvement.AddMouvementRow(newMouvementRow);
@@ -500,7 +500,7 @@ namespace Ecritures
 			}
 			// Integrer's activation is set on the whole column just before a cell is activated.
 			// This has the effect of enabling or disabling it for the row being entered.
-			DateTime dateTime = e.Cell.Row.Cells[this.ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(e.Cell.Row.Cells[this.ColonneDateIntegration].Value);
+			DateTime date = e.Cell.Row.Cells[this.ColonneDateIntegration].Value is DBNull ? DateTime.MinValue : Convert.ToDateTime(e.Cell.Row.Cells[this.ColonneDateIntegration].Value);
 			if (Convert.ToBoolean(e.Cell.Row.Cells["CompteInexistant"].Value))
 			{
 				this.GridEncaiss.DisplayLayout.Bands[0].Columns["Integrer"].CellActivation = Activation.Disabled;
@@ -511,7 +511,7 @@ namespace Ecritures
 			}
 			// This check comes after the account check so an out-of-year row stays locked even
 			// when its account exists.
-			if (this.cbDateFacture.Checked && (dateTime > ClasseStatic.DateFinExercice || dateTime < ClasseStatic.DateDebutExercice))
+			if (this.cbDateFacture.Checked && (date > ClasseStatic.DateFinExercice || date < ClasseStatic.DateDebutExercice))
 			{
 				this.GridEncaiss.DisplayLayout.Bands[0].Columns["Integrer"].CellActivation = Activation.Disabled;
 			}
