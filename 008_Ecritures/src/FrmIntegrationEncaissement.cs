@@ -10,7 +10,7 @@ namespace Ecritures
 {
     public partial class FrmIntegrationEncaissement : GcFrmBase
     {
-        private short i = 0;
+        private short typeCompta = 0;
         private string ColonneDateIntegration;
 
         public FrmIntegrationEncaissement()
@@ -43,22 +43,22 @@ namespace Ecritures
             CmbModele.Visible = txtModele.Visible = lblModele.Visible = false;
             dsIntegrationEncaissement.EncaisRegl.Clear();
             if (cmbTypeCompta.Value == null) return;
-            // i holds the chosen type code and drives every branch on this screen. It stays at its
+            // typeCompta holds the chosen type code and drives every branch on this screen. It stays at its
             // last value when the selection is cleared.
-            i = Convert.ToInt16(cmbTypeCompta.Value);
+            typeCompta = Convert.ToInt16(cmbTypeCompta.Value);
             // ColonneDateIntegration names the source-date column used for filtering, for the
             // out-of-year checks and for the cbDateFacture date.
-            if (i == 31 || i == 41) ColonneDateIntegration = "DateEncaissement";
+            if (typeCompta == 31 || typeCompta == 41) ColonneDateIntegration = "DateEncaissement";
             else
-                if (i == 34 || i == 44) ColonneDateIntegration = "DateLiquidation";
+                if (typeCompta == 34 || typeCompta == 44) ColonneDateIntegration = "DateLiquidation";
                 else
-                    if (i == 42) ColonneDateIntegration = "DateEscompte";
+                    if (typeCompta == 42) ColonneDateIntegration = "DateEscompte";
                     else ColonneDateIntegration = "DateEncaisRegl";
 
 
             // Only these types use a model. For 31 and 41 the journal and accounts come from each
             // receipt row, so the model controls stay hidden and searching is enabled directly.
-            if (((i == 10) || (i == 20)) || (i == 30) || (i == 40) || (i == 34) || (i == 44) || (i == 42))
+            if (((typeCompta == 10) || (typeCompta == 20)) || (typeCompta == 30) || (typeCompta == 40) || (typeCompta == 34) || (typeCompta == 44) || (typeCompta == 42))
             {
                 CmbModele.Visible = txtModele.Visible = lblModele.Visible = true;
             }
@@ -95,137 +95,137 @@ namespace Ecritures
         public void btnRecherche1_Click(object sender, EventArgs e)
         {
              
-            UltraGridColumn ultraGridColumn9 = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
-            UltraGridColumn ultraGridColumn1 = GridEncaiss.DisplayLayout.Bands[0].Columns["Modele"];
-            UltraGridColumn ultraGridColumn2 = GridEncaiss.DisplayLayout.Bands[0].Columns["JournalInexistant"];
-            UltraGridColumn ultraGridColumn24 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"];
-            UltraGridColumn ultraGridColumn25 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationEncaissement"];
-            UltraGridColumn ultraGridColumn26 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationEscompte"];
-            UltraGridColumn ultraGridColumn27 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationImpaye"];
-            UltraGridColumn ultraGridColumn28 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationLiquidation"];
-            UltraGridColumn ultraGridColumn4 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
-            UltraGridColumn ultraGridColumn5 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaissement"];
-            UltraGridColumn ultraGridColumn6 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEscompte"];
-            UltraGridColumn ultraGridColumn7 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateImpaye"];
+            UltraGridColumn colonneModeleInexistant = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
+            UltraGridColumn colonneModele = GridEncaiss.DisplayLayout.Bands[0].Columns["Modele"];
+            UltraGridColumn colonneJournalInexistant = GridEncaiss.DisplayLayout.Bands[0].Columns["JournalInexistant"];
+            UltraGridColumn colonneDateIntegration = GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"];
+            UltraGridColumn colonneDateIntegrationEncaissement = GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationEncaissement"];
+            UltraGridColumn colonneDateIntegrationEscompte = GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationEscompte"];
+            UltraGridColumn colonneDateIntegrationImpaye = GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationImpaye"];
+            UltraGridColumn colonneDateIntegrationLiquidation = GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationLiquidation"];
+            UltraGridColumn colonneDateEncaisRegl = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
+            UltraGridColumn colonneDateEncaissement = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaissement"];
+            UltraGridColumn colonneDateEscompte = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEscompte"];
+            UltraGridColumn colonneDateImpaye = GridEncaiss.DisplayLayout.Bands[0].Columns["DateImpaye"];
             GridEncaiss.DisplayLayout.Bands[0].Columns["DateLiquidation"].Hidden = true;
-            ultraGridColumn7.Hidden = true;
-            ultraGridColumn6.Hidden = true;
-            ultraGridColumn5.Hidden = true;
-            ultraGridColumn4.Hidden = true;
-            ultraGridColumn28.Hidden = true;
-            ultraGridColumn27.Hidden = true;
-            ultraGridColumn26.Hidden = true;
-            ultraGridColumn25.Hidden = true;
-            ultraGridColumn24.Hidden = true;
-            ultraGridColumn2.Hidden = true;
-            ultraGridColumn1.Hidden = true;
-            ultraGridColumn9.Hidden = true;
+            colonneDateImpaye.Hidden = true;
+            colonneDateEscompte.Hidden = true;
+            colonneDateEncaissement.Hidden = true;
+            colonneDateEncaisRegl.Hidden = true;
+            colonneDateIntegrationLiquidation.Hidden = true;
+            colonneDateIntegrationImpaye.Hidden = true;
+            colonneDateIntegrationEscompte.Hidden = true;
+            colonneDateIntegrationEncaissement.Hidden = true;
+            colonneDateIntegration.Hidden = true;
+            colonneJournalInexistant.Hidden = true;
+            colonneModele.Hidden = true;
+            colonneModeleInexistant.Hidden = true;
              
             dsIntegrationEncaissement.EncaisRegl.Clear();
             // Types that need a model load nothing until one is selected.
-            if (CmbModele.ActiveRow == null && (((i == 10) || (i == 20)) || (i == 30) || (i == 40) || (i == 34) || (i == 44) || (i == 42))) return;
-            if (i == 10)
+            if (CmbModele.ActiveRow == null && (((typeCompta == 10) || (typeCompta == 20)) || (typeCompta == 30) || (typeCompta == 40) || (typeCompta == 34) || (typeCompta == 44) || (typeCompta == 42))) return;
+            if (typeCompta == 10)
             {
                 // ClearBeforeFill is false on this adapter, so the successive fills below append
                 // their status codes into one table. The Clear call above is what prevents rows
                 // from being duplicated.
-                encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, i);
-                UltraGridColumn ultraGridColumn13 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
+                encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, typeCompta);
+                UltraGridColumn dateEncaisRegl = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
                 GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false;
-                ultraGridColumn13.Hidden = false;
+                dateEncaisRegl.Hidden = false;
             }
-            if (i == 20)
+            if (typeCompta == 20)
             {
                 // Type 20 also lists receipts with status 23.
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 20);
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 23);
-                UltraGridColumn ultraGridColumn14 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
+                UltraGridColumn dateEncaisRegl = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
                 GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false;
-                ultraGridColumn14.Hidden = false;
+                dateEncaisRegl.Hidden = false;
             }
-            if (i == 30)
+            if (typeCompta == 30)
             {
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 30);
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 31);
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 34);
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 33);
-                UltraGridColumn ultraGridColumn15 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
+                UltraGridColumn dateEncaisRegl = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
                 GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false;
-                ultraGridColumn15.Hidden = false;
+                dateEncaisRegl.Hidden = false;
             }
-            if (i == 40)
+            if (typeCompta == 40)
             {
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 40);
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 41);
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 42);
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 43);
                 encaisReglTableAdapter.FillByIntegration(dsIntegrationEncaissement.EncaisRegl, 44);
-                UltraGridColumn ultraGridColumn16 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
+                UltraGridColumn dateEncaisRegl = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
                 GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false;
-                ultraGridColumn16.Hidden = false;
+                dateEncaisRegl.Hidden = false;
             }
-            if (i == 31)
+            if (typeCompta == 31)
             {
                 encaisReglTableAdapter.FillByEncaissCEA(dsIntegrationEncaissement.EncaisRegl, 31);
                 encaisReglTableAdapter.FillByEncaissCEA(dsIntegrationEncaissement.EncaisRegl, 33);
                 encaisReglTableAdapter.FillByEncaissCEA(dsIntegrationEncaissement.EncaisRegl, 34);
-                UltraGridColumn ultraGridColumn18 = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
-                UltraGridColumn ultraGridColumn19 = GridEncaiss.DisplayLayout.Bands[0].Columns["JournalInexistant"];
-                UltraGridColumn ultraGridColumn17 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaissement"];
+                UltraGridColumn modeleInexistant = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
+                UltraGridColumn journalInexistant = GridEncaiss.DisplayLayout.Bands[0].Columns["JournalInexistant"];
+                UltraGridColumn dateEncaissement = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaissement"];
                 GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationEncaissement"].Hidden = false;
-                ultraGridColumn17.Hidden = false;
-                ultraGridColumn19.Hidden = false;
-                ultraGridColumn18.Hidden = false;
+                dateEncaissement.Hidden = false;
+                journalInexistant.Hidden = false;
+                modeleInexistant.Hidden = false;
             }
-            if (i == 41)
+            if (typeCompta == 41)
             {
                 encaisReglTableAdapter.FillByEncaissEAE(dsIntegrationEncaissement.EncaisRegl, 41);
                 encaisReglTableAdapter.FillByEncaissEAE(dsIntegrationEncaissement.EncaisRegl, 43);
                 encaisReglTableAdapter.FillByEncaissEAE(dsIntegrationEncaissement.EncaisRegl, 44);
-                UltraGridColumn ultraGridColumn21 = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
-                UltraGridColumn ultraGridColumn22 = GridEncaiss.DisplayLayout.Bands[0].Columns["JournalInexistant"];
-                UltraGridColumn ultraGridColumn20 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaissement"];
+                UltraGridColumn modeleInexistant = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
+                UltraGridColumn journalInexistant = GridEncaiss.DisplayLayout.Bands[0].Columns["JournalInexistant"];
+                UltraGridColumn dateEncaissement = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaissement"];
                 GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationEncaissement"].Hidden = false;
-                ultraGridColumn20.Hidden = false;
-                ultraGridColumn22.Hidden = false;
-                ultraGridColumn21.Hidden = false;
+                dateEncaissement.Hidden = false;
+                journalInexistant.Hidden = false;
+                modeleInexistant.Hidden = false;
             }
-            if (i == 42)
+            if (typeCompta == 42)
             {
                 encaisReglTableAdapter.FillByEscompte(dsIntegrationEncaissement.EncaisRegl, 42);
                 encaisReglTableAdapter.FillByEscompte(dsIntegrationEncaissement.EncaisRegl, 43);
                 encaisReglTableAdapter.FillByEscompte(dsIntegrationEncaissement.EncaisRegl, 44);
-                UltraGridColumn ultraGridColumn30 = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
-                UltraGridColumn ultraGridColumn31 = GridEncaiss.DisplayLayout.Bands[0].Columns["JournalInexistant"];
-                UltraGridColumn ultraGridColumn29 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEscompte"];
+                UltraGridColumn modeleInexistant = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
+                UltraGridColumn journalInexistant = GridEncaiss.DisplayLayout.Bands[0].Columns["JournalInexistant"];
+                UltraGridColumn dateEscompte = GridEncaiss.DisplayLayout.Bands[0].Columns["DateEscompte"];
                 GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationEscompte"].Hidden = false;
-                ultraGridColumn29.Hidden = false;
-                ultraGridColumn31.Hidden = false;
-                ultraGridColumn30.Hidden = false;
+                dateEscompte.Hidden = false;
+                journalInexistant.Hidden = false;
+                modeleInexistant.Hidden = false;
             }
-            if (i == 34)
+            if (typeCompta == 34)
             {
                 encaisReglTableAdapter.FillByLiquidationCAE(dsIntegrationEncaissement.EncaisRegl, 34);
                 encaisReglTableAdapter.FillByLiquidationCAE(dsIntegrationEncaissement.EncaisRegl, 33);
-                UltraGridColumn ultraGridColumn11 = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
-                UltraGridColumn ultraGridColumn10 = GridEncaiss.DisplayLayout.Bands[0].Columns["Modele"];
-                UltraGridColumn ultraGridColumn12 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateLiquidation"];
+                UltraGridColumn modeleInexistant = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
+                UltraGridColumn modele = GridEncaiss.DisplayLayout.Bands[0].Columns["Modele"];
+                UltraGridColumn dateLiquidation = GridEncaiss.DisplayLayout.Bands[0].Columns["DateLiquidation"];
                 GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationLiquidation"].Hidden = false;
-                ultraGridColumn12.Hidden = false;
-                ultraGridColumn10.Hidden = false;
-                ultraGridColumn11.Hidden = false;
+                dateLiquidation.Hidden = false;
+                modele.Hidden = false;
+                modeleInexistant.Hidden = false;
             }
-            if (i == 44)
+            if (typeCompta == 44)
             {
                 encaisReglTableAdapter.FillByLiquidationEAE(dsIntegrationEncaissement.EncaisRegl, 44);
                 encaisReglTableAdapter.FillByLiquidationEAE(dsIntegrationEncaissement.EncaisRegl, 43);
-                UltraGridColumn ultraGridColumn23 = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
-                UltraGridColumn ultraGridColumn3 = GridEncaiss.DisplayLayout.Bands[0].Columns["Modele"];
-                UltraGridColumn ultraGridColumn8 = GridEncaiss.DisplayLayout.Bands[0].Columns["DateLiquidation"];
+                UltraGridColumn modeleInexistant = GridEncaiss.DisplayLayout.Bands[0].Columns["ModeleInexistant"];
+                UltraGridColumn modele = GridEncaiss.DisplayLayout.Bands[0].Columns["Modele"];
+                UltraGridColumn dateLiquidation = GridEncaiss.DisplayLayout.Bands[0].Columns["DateLiquidation"];
                 GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationLiquidation"].Hidden = false;
-                ultraGridColumn8.Hidden = false;
-                ultraGridColumn3.Hidden = false;
-                ultraGridColumn23.Hidden = false;
+                dateLiquidation.Hidden = false;
+                modele.Hidden = false;
+                modeleInexistant.Hidden = false;
             }
         }
 
@@ -313,12 +313,12 @@ namespace Ecritures
                 date = Convert.ToDateTime(txtDateIntegration.Value);  
             if (Vider == false)
             {
-              if (((i == 10) || (i == 20)) || (i == 30) || (i == 40)) 
+              if (((typeCompta == 10) || (typeCompta == 20)) || (typeCompta == 30) || (typeCompta == 40)) 
                 {
                 Row.Cells["DateIntegration"].Value = date;
                 Row.Cells["Integration"].Value = true;
                 }
-                if (i == 10)
+                if (typeCompta == 10)
               {
                     // Caisse is the model code trimmed and right-aligned to 6 characters. Modele
                     // is the untrimmed code right-aligned to 12, so "C1" becomes "    C1" in
@@ -326,22 +326,22 @@ namespace Ecritures
                     Row.Cells["Caisse"].Value = CmbModele.SelectedRow.Cells["Modele"].Text.Trim().PadLeft(6);
                     Row.Cells["Modele"].Value = CmbModele.SelectedRow.Cells["Modele"].Text.PadLeft(12);
               }
-              if (i == 20)
+              if (typeCompta == 20)
               {
                   Row.Cells["IdCompteBancaire"].Value = Row.Cells["Modele"].Value = CmbModele.SelectedRow.Cells["Modele"].Text.PadLeft(12);
               }
-              if ((i == 30) || (i == 40)) 
+              if ((typeCompta == 30) || (typeCompta == 40)) 
                  Row.Cells["Modele"].Value = CmbModele.SelectedRow.Cells["Modele"].Text.PadLeft(12);
-              if ((i == 31) || (i == 41)) 
+              if ((typeCompta == 31) || (typeCompta == 41)) 
               {
                   Row.Cells["DateIntegrationEncaissement"].Value = date;
                }
-                if (i == 42) 
+                if (typeCompta == 42) 
                 {
                     Row.Cells["DateIntegrationEscompte"].Value = date;
                     Row.Cells["IdCompteBancaire"].Value = CmbModele.SelectedRow.Cells["Modele"].Text;
                 }
-              if ((i == 34) || (i == 44)) 
+              if ((typeCompta == 34) || (typeCompta == 44)) 
                {
                    Row.Cells["IdCompteBancaire"].Value = CmbModele.SelectedRow.Cells["Modele"].Text;
                    Row.Cells["DateIntegrationLiquidation"].Value = date;
@@ -349,20 +349,20 @@ namespace Ecritures
             }
             else 
             {
-               if (((i == 10) || (i == 20)) || (i == 30) || (i == 40)) 
+               if (((typeCompta == 10) || (typeCompta == 20)) || (typeCompta == 30) || (typeCompta == 40)) 
                {
                    Row.Cells["DateIntegration"].Value = DBNull.Value;
                 Row.Cells["Integration"].Value = false;
                 }
-                if ((i == 31) || (i == 41)) 
+                if ((typeCompta == 31) || (typeCompta == 41)) 
                 {
                     Row.Cells["DateIntegrationEncaissement"].Value = DBNull.Value;
                 }
-                if (i == 42) 
+                if (typeCompta == 42) 
                 {
                     Row.Cells["DateIntegrationEscompte"].Value = DBNull.Value;
                 }
-                if ((i == 34) || (i == 44)) 
+                if ((typeCompta == 34) || (typeCompta == 44)) 
                 {
                     Row.Cells["DateIntegrationLiquidation"].Value = DBNull.Value;
                 }
@@ -397,7 +397,7 @@ namespace Ecritures
                 // The counter-account comes from the receipt row itself for 31 and 41, and for 44
                 // only when Escompte is set. Every other type takes the Compte of the selected
                 // model row.
-                if ((i == 31) || (i == 41) || ((i == 44) && (escompte == true)))
+                if ((typeCompta == 31) || (typeCompta == 41) || ((typeCompta == 44) && (escompte == true)))
                     comptecontrepartie = row.CompteIntegration;
                 else
                     comptecontrepartie = CmbModele.SelectedRow.Cells["Compte"].Text;
@@ -405,7 +405,7 @@ namespace Ecritures
                 // Types 31, 34, 41, 42 and 44 credit DernierCompte, the account the receipt was
                 // last posted to (for 42 the model's discount account, for a discounted bill at 44
                 // the bills account). The other types credit the customer account.
-                if ((i == 31) || (i == 34) || (i == 41) || (i == 42) || (i == 44))
+                if ((typeCompta == 31) || (typeCompta == 34) || (typeCompta == 41) || (typeCompta == 42) || (typeCompta == 44))
                     compte = row.DernierCompte;
                 else
                     compte = row.CompteClient;
@@ -426,7 +426,7 @@ namespace Ecritures
 
                 // IdMvtReleve is copied onto the debit line only, and only for types 10, 20, 30,
                 // 40 and 50 when the receipt row carries a value.
-                if (((i == 30) || (i == 40) || (i == 50) || (i == 10) || (i == 20)) && (!row.IsIdMvtReleveNull())) 
+                if (((typeCompta == 30) || (typeCompta == 40) || (typeCompta == 50) || (typeCompta == 10) || (typeCompta == 20)) && (!row.IsIdMvtReleveNull())) 
                     newRow.IdMvtReleve = row.IdMvtReleve;
 
                 newRow.ContrePartie = compte;
@@ -444,28 +444,28 @@ namespace Ecritures
         private  DsIntegrationEncaissement.MouvementRow  NouvelleLigne(DsIntegrationEncaissement.EncaisReglRow row)
         {
             DsIntegrationEncaissement.MouvementRow newRow = dsIntegrationEncaissement.Mouvement.NewMouvementRow();
-            if (i == 10 || i == 20 || i == 30 || i == 40) 
+            if (typeCompta == 10 || typeCompta == 20 || typeCompta == 30 || typeCompta == 40) 
                 newRow.TypeIntegration = 10;
             else
-                if (i == 31 || i == 41)
+                if (typeCompta == 31 || typeCompta == 41)
                     newRow.TypeIntegration = 30;
                 else
-                    if (i == 42) 
+                    if (typeCompta == 42) 
                         newRow.TypeIntegration = 40;
                 else
-                        if (i == 34 || i == 44)
+                        if (typeCompta == 34 || typeCompta == 44)
                             newRow.TypeIntegration = 60;
 
             // The operation date is read from the same integration-date column that
             // RempIntegration filled for this type, so a ticked row always has a value here.
             string dateint = "DateIntegration";
-            if (i == 31 || i == 41)
+            if (typeCompta == 31 || typeCompta == 41)
                 dateint = "DateIntegrationEncaissement";
             else
-                if (i == 34 || i == 44)
+                if (typeCompta == 34 || typeCompta == 44)
                     dateint = "DateIntegrationLiquidation";
                 else
-                    if (i == 42)
+                    if (typeCompta == 42)
                         dateint = "DateIntegrationEscompte";
 
             
@@ -477,7 +477,7 @@ namespace Ecritures
             string journal = "";
             // For 31, 41 and 42 the journal comes from the receipt row. The other types use the
             // model's journal, which requires a model row to be selected.
-            if (i == 31 || i == 41 || i == 42)
+            if (typeCompta == 31 || typeCompta == 41 || typeCompta == 42)
                 journal = row.JournalIntegration;
             else
                 journal = CmbModele.SelectedRow.Cells["Journal"].Text;
