@@ -14,7 +14,7 @@ namespace Ecritures
             InitializeComponent();
         }
 
-        short i = 0;
+        short typeCompta = 0;
         private void FrmIntegrationImpaye_Load(object sender, EventArgs e)
         {
             impayeTableAdapter.Connection = mouvementTableAdapter.Connection = journalTableAdapter.Connection = GcConnection;
@@ -38,7 +38,7 @@ namespace Ecritures
 
             // The type is cached in a field because the search reads it rather than the combo; the
             // field keeps its last value when the combo is emptied.
-            i = Convert.ToInt16(cmbTypeCompta.Value);
+            typeCompta = Convert.ToInt16(cmbTypeCompta.Value);
         }
 
         private void txtDateIntegration_ValueChanged(object sender, EventArgs e)
@@ -63,25 +63,25 @@ namespace Ecritures
 
             // Type 23 (direct unpaid) uses its own query; 33 and 43 share the indirect query,
             // which takes the type as its parameter.
-            if (i == 23)
-                impayeTableAdapter.FillByImpaye(dsIntegrationEncaissement.Impaye, i);
+            if (typeCompta == 23)
+                impayeTableAdapter.FillByImpaye(dsIntegrationEncaissement.Impaye, typeCompta);
             else
-                impayeTableAdapter.FillByImpayeIndirect(dsIntegrationEncaissement.Impaye, i);
+                impayeTableAdapter.FillByImpayeIndirect(dsIntegrationEncaissement.Impaye, typeCompta);
         }
 
         private void BtnTout_Click(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ultraGridRow in GridEncaiss.Rows)
+            foreach (UltraGridRow ligne in GridEncaiss.Rows)
             {
-                DateTime DateImpaye = Convert.ToDateTime(ultraGridRow.Cells["DateImpaye"].Value);
-                if (ultraGridRow.IsFilteredOut == false)
+                DateTime DateImpaye = Convert.ToDateTime(ligne.Cells["DateImpaye"].Value);
+                if (ligne.IsFilteredOut == false)
                 {
                     // Rows whose unpaid date lies outside the current fiscal year are never ticked
                     // or cleared in bulk.
                     if ((DateImpaye <= ClasseStatic.DateFinExercice) && (DateImpaye >= ClasseStatic.DateDebutExercice))
                     {
-                        ultraGridRow.Cells["IntegrationImpaye"].Value = "True";
-                        RempIntegration(false, ultraGridRow);
+                        ligne.Cells["IntegrationImpaye"].Value = "True";
+                        RempIntegration(false, ligne);
                     }
                 }
             }
@@ -89,15 +89,15 @@ namespace Ecritures
 
         private void BtnRien_Click(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ultraGridRow in GridEncaiss.Rows)
+            foreach (UltraGridRow ligne in GridEncaiss.Rows)
             {
-                DateTime DateImpaye = Convert.ToDateTime(ultraGridRow.Cells["DateImpaye"].Value);
-                if (ultraGridRow.IsFilteredOut == false)
+                DateTime DateImpaye = Convert.ToDateTime(ligne.Cells["DateImpaye"].Value);
+                if (ligne.IsFilteredOut == false)
                 {
                     if ((DateImpaye <= ClasseStatic.DateFinExercice) && (DateImpaye >= ClasseStatic.DateDebutExercice))
                     {
-                        ultraGridRow.Cells["IntegrationImpaye"].Value = "False";
-                        RempIntegration(true, ultraGridRow);
+                        ligne.Cells["IntegrationImpaye"].Value = "False";
+                        RempIntegration(true, ligne);
                     }
                 }
             }
