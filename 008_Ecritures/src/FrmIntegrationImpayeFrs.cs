@@ -12,7 +12,7 @@ namespace Ecritures
 {
     public partial class FrmIntegrationImpayeFrs : GcFrmBase
     {        
-        short i = 0;
+        short typeCompta = 0;
 
         #region constructeur
         public FrmIntegrationImpayeFrs()
