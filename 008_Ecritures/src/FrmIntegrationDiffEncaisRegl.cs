@@ -106,8 +106,7 @@ namespace Ecritures
             foreach (UltraGridRow row in this.GridEncaiss.Rows)
             {
                 DateTime dateEnc = Convert.ToDateTime(row.Cells["DateEncaisRegl"].Value);
-                Boolean valeur = row.IsFilteredOut;
-                if (!valeur)
+                if (!row.IsFilteredOut)
                 {
                     // With the receipt date used as integration date, rows dated outside the
                     // fiscal year are skipped. This matches the lock in
@@ -130,8 +129,7 @@ namespace Ecritures
         {
             foreach (UltraGridRow row in this.GridEncaiss.Rows)
             {
-                Boolean valeur = row.IsFilteredOut;
-                if (!valeur)
+                if (!row.IsFilteredOut)
                 {
                     row.Cells["IntegrationDifEncaisRegl"].Value = "False";
                     row.Cells["DateIntegrationDifEncaisRegl"].Value = DBNull.Value;
