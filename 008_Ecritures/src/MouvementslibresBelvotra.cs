@@ -203,8 +203,7 @@ namespace Ecritures
         {
             // The account can be edited on a new row at any time. On an existing row it can be
             // edited only while "Modifier Compte" is checked.
-            bool x = (ultraGrid1.ActiveRow.IsAddRow || cbModifCompte.Checked);
-            if (!x)
+            if (!(ultraGrid1.ActiveRow.IsAddRow || cbModifCompte.Checked))
             {
                 ultraGrid1.DisplayLayout.Bands[0].Columns["Compte"].CellActivation = Activation.Disabled;
                 }
