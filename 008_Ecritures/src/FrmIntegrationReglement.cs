@@ -144,11 +144,11 @@ namespace Ecritures
 				// other client all pending rows of the type are loaded.
 				if (ClasseStatic.NomClient == "NORRITRA")
 				{
-					this.encaisReglTableAdapter.FillByIntegration(this.dsIntegrationReglement.EncaisRegl, new int?(10), this.CmbModele.Value.ToString());
+					this.encaisReglTableAdapter.FillByIntegration(this.dsIntegrationReglement.EncaisRegl, 10, this.CmbModele.Value.ToString());
 				}
 				else
 				{
-					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, new int?(10));
+					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, 10);
 				}
 				UltraGridColumn dateEncaisRegl = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
 				dateEncaisRegl.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false);
@@ -161,19 +161,19 @@ namespace Ecritures
 			{
 				if (ClasseStatic.NomClient == "NORRITRA")
 				{
-					this.encaisReglTableAdapter.FillByIntegration(this.dsIntegrationReglement.EncaisRegl, new int?(20), this.CmbModele.Value.ToString());
+					this.encaisReglTableAdapter.FillByIntegration(this.dsIntegrationReglement.EncaisRegl, 20, this.CmbModele.Value.ToString());
 				}
 				else
 				{
-					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, new int?(20));
+					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, 20);
 				}
 				if (ClasseStatic.NomClient == "NORRITRA")
 				{
-					this.encaisReglTableAdapter.FillByIntegration(this.dsIntegrationReglement.EncaisRegl, new int?(23), this.CmbModele.Value.ToString());
+					this.encaisReglTableAdapter.FillByIntegration(this.dsIntegrationReglement.EncaisRegl, 23, this.CmbModele.Value.ToString());
 				}
 				else
 				{
-					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, new int?(23));
+					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, 23);
 				}
 				UltraGridColumn dateEncaisRegl = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
 				dateEncaisRegl.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false);
@@ -183,19 +183,19 @@ namespace Ecritures
 			{
 				if (ClasseStatic.NomClient == "NORRITRA")
 				{
-					this.encaisReglTableAdapter.FillByIntegration(this.dsIntegrationReglement.EncaisRegl, new int?(50), this.CmbModele.Value.ToString());
+					this.encaisReglTableAdapter.FillByIntegration(this.dsIntegrationReglement.EncaisRegl, 50, this.CmbModele.Value.ToString());
 				}
 				else
 				{
-					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, new int?(50));
+					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, 50);
 				}
 				if (ClasseStatic.NomClient == "NORRITRA")
 				{
-					this.encaisReglTableAdapter.FillByIntegration(this.dsIntegrationReglement.EncaisRegl, new int?(54), this.CmbModele.Value.ToString());
+					this.encaisReglTableAdapter.FillByIntegration(this.dsIntegrationReglement.EncaisRegl, 54, this.CmbModele.Value.ToString());
 				}
 				else
 				{
-					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, new int?(54));
+					this.encaisReglTableAdapter.FillByIntegrationSansModele(this.dsIntegrationReglement.EncaisRegl, 54);
 				}
 				UltraGridColumn dateEncaisRegl = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateEncaisRegl"];
 				dateEncaisRegl.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegration"].Hidden = false);
@@ -203,7 +203,7 @@ namespace Ecritures
 
 			if (this.typeCompta == 54)
 			{
-				this.encaisReglTableAdapter.FillByLiquidationEAE(this.dsIntegrationReglement.EncaisRegl, new int?(54));
+				this.encaisReglTableAdapter.FillByLiquidationEAE(this.dsIntegrationReglement.EncaisRegl, 54);
 				UltraGridColumn dateLiquidation = this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateLiquidation"];
 				dateLiquidation.Hidden = (this.GridEncaiss.DisplayLayout.Bands[0].Columns["DateIntegrationLiquidation"].Hidden = false);
 			}
