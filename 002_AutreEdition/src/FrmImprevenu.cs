@@ -192,7 +192,7 @@ namespace AutreEdition
                     Coef = Convert.ToInt16((((dateVersement.Year * 12) + dateVersement.Month) - ((dateDebut.Year * 12) + dateDebut.Month)));
 
                     double somme = 0;
-                    double penalite = 0;
+                    double premiereMajoration = 0;
                     // When the value is negative the loop body never runs, and the surcharge is
                     // still written as 0 after the loop.
                     if (Coef < 0)
@@ -215,26 +215,26 @@ namespace AutreEdition
                         }
                         if (i == 1)
                         {
-                            double x = (Convert.ToDouble(ultraGrid1.ActiveRow.Cells["MontantPrincipal"].Value)) * 0.1;
+                            double montantPenalite = (Convert.ToDouble(ultraGrid1.ActiveRow.Cells["MontantPrincipal"].Value)) * 0.1;
                             // The penalty is stored as formatted text with at most two decimals,
                             // not as a number.
-                            string c = string.Format("{0:##,###.##}", x);
-                            ultraGrid1.ActiveRow.Cells["Penalite"].Value = c;
+                            string penaliteTexte = string.Format("{0:##,###.##}", montantPenalite);
+                            ultraGrid1.ActiveRow.Cells["Penalite"].Value = penaliteTexte;
 
-                            double y = (Convert.ToDouble(ultraGrid1.ActiveRow.Cells["MontantPrincipal"].Value)) * 0.05;
-                            string z = string.Format("{0:##,###.##}", y);
-                            penalite = Convert.ToDouble(z);
+                            double montantMajoration = (Convert.ToDouble(ultraGrid1.ActiveRow.Cells["MontantPrincipal"].Value)) * 0.05;
+                            string majorationTexte = string.Format("{0:##,###.##}", montantMajoration);
+                            premiereMajoration = Convert.ToDouble(majorationTexte);
                         }
                         if (i >= 2)
                         {
-                            double m = (Convert.ToDouble(ultraGrid1.ActiveRow.Cells["MontantPrincipal"].Value)) * 0.005;
-                            string n = string.Format("{0:##,###.##}", m);
-                            somme += Convert.ToDouble(n);
+                            double montantMajorationMois = (Convert.ToDouble(ultraGrid1.ActiveRow.Cells["MontantPrincipal"].Value)) * 0.005;
+                            string majorationMoisTexte = string.Format("{0:##,###.##}", montantMajorationMois);
+                            somme += Convert.ToDouble(majorationMoisTexte);
                         }
                     }
 
 
-                    ultraGrid1.ActiveRow.Cells["Majoration"].Value = penalite + somme;
+                    ultraGrid1.ActiveRow.Cells["Majoration"].Value = premiereMajoration + somme;
                 }
 
             }
