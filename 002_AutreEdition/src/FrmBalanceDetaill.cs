@@ -30,15 +30,15 @@ namespace AutreEdition
             planComptableTableAdapter.Fill(dsBalanceDetaille.PlanComptable);
             // The table must be filled before the report gets it as its data source below.
             Chargement();
-            BalanceDetaille _Form = new BalanceDetaille();
+            BalanceDetaille balanceRapport = new BalanceDetaille();
             {
-                _Form.SetDataSource(dsBalanceDetaille.Tables["BalanceAvecRupture"]);
+                balanceRapport.SetDataSource(dsBalanceDetaille.Tables["BalanceAvecRupture"]);
                 // Parameters 0 and 1 are set by position, so they depend on the parameter order in
                 // the report definition; Societe is set by name.
-                _Form.SetParameterValue(0, DllBase.ClasseStatic.DateDebutExercice);
-                _Form.SetParameterValue(1, DllBase.ClasseStatic.DateFinExercice);
-                _Form.SetParameterValue("Societe", DllBase.ClasseStatic.NomSociete);
-                crystalReportViewer1.ReportSource = _Form;
+                balanceRapport.SetParameterValue(0, DllBase.ClasseStatic.DateDebutExercice);
+                balanceRapport.SetParameterValue(1, DllBase.ClasseStatic.DateFinExercice);
+                balanceRapport.SetParameterValue("Societe", DllBase.ClasseStatic.NomSociete);
+                crystalReportViewer1.ReportSource = balanceRapport;
             }
         }
 
