@@ -168,12 +168,12 @@ namespace Ecritures
             { }
             if (Debit != null)
             {
-                string h = Debit.ToString().Replace(',', '.');
+                string montantSql = Debit.ToString().Replace(',', '.');
                 // The month's debit total goes in as a credit on the journal's control account,
                 // and the next insert posts the credit total as a debit. This offsets the journal
                 // for the month. Replace(',', '.') turns a comma-decimal total such as 1234,56
                 // into the SQL literal 1234.56.
-                cmd.CommandText = "INSERT INTO Mouvement (DateOpr,Exercice,Compte,Journal,LibOpr,Origine,Credit) VALUES ('" + Convert.ToDateTime(ultraGrid1.DisplayLayout.Bands[0].Columns["DateOpr"].MaxValue).ToShortDateString() + "'," + ClasseStatic.Exercice + ",@Compte,@Journal,@LibOpr,3," + h + ")";
+                cmd.CommandText = "INSERT INTO Mouvement (DateOpr,Exercice,Compte,Journal,LibOpr,Origine,Credit) VALUES ('" + Convert.ToDateTime(ultraGrid1.DisplayLayout.Bands[0].Columns["DateOpr"].MaxValue).ToShortDateString() + "'," + ClasseStatic.Exercice + ",@Compte,@Journal,@LibOpr,3," + montantSql + ")";
                 // A zero total inserts no line, so a month with only credits gets a single summary
                 // line.
                 try { if (Convert.ToDecimal(Debit) != 0) cmd.ExecuteNonQuery(); }
@@ -181,8 +181,8 @@ namespace Ecritures
             }
             if (Credit != null)
             {
-                string h = Credit.ToString().Replace(',', '.');
-                cmd.CommandText = "INSERT INTO Mouvement (DateOpr,Exercice,Compte,Journal,LibOpr,Origine,debit) VALUES ('" + Convert.ToDateTime(ultraGrid1.DisplayLayout.Bands[0].Columns["DateOpr"].MaxValue).ToShortDateString() + "'," + ClasseStatic.Exercice + ",@Compte,@Journal,@LibOpr,3," + h + ")";
+                string montantSql = Credit.ToString().Replace(',', '.');
+                cmd.CommandText = "INSERT INTO Mouvement (DateOpr,Exercice,Compte,Journal,LibOpr,Origine,debit) VALUES ('" + Convert.ToDateTime(ultraGrid1.DisplayLayout.Bands[0].Columns["DateOpr"].MaxValue).ToShortDateString() + "'," + ClasseStatic.Exercice + ",@Compte,@Journal,@LibOpr,3," + montantSql + ")";
                 try { if (Convert.ToDecimal(Credit) != 0) cmd.ExecuteNonQuery(); }
                 catch (Exception e1) { MessageBox.Show("Erreur Ecriture Crédit Centralisé " + e1.Message); }
             }
