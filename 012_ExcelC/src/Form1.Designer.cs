@@ -7,7 +7,7 @@ namespace ExcelC
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        // Dispose and InitializeComponent stand twice: Form1.2.cs holds the same Dispose and Form1.3.cs the fuller layout; this copy stays out of the build.
+        // Dispose and InitializeComponent stand twice: Form1.Grille.cs holds the same Dispose and Form1.Layout.Designer.cs the fuller layout; this copy stays out of the build.
 #if false
         /// <summary>
         /// Clean up any resources being used.
