@@ -20,7 +20,7 @@ namespace ExcelC
             base.Dispose(disposing);
         }
 
-        // InitializeComponent stands twice: FrmReference.2.Designer.cs holds the fuller layout; this copy stays out of the build.
+        // InitializeComponent stands twice: FrmReference.Layout.Designer.cs holds the fuller layout; this copy stays out of the build.
 #if false
         #region Code généré par le Concepteur Windows Form
 
