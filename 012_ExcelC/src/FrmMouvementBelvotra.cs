@@ -77,9 +77,8 @@ namespace  ExcelC
                 SqlCommand com;
                 int i;
                 DataTable dt;
-                DataRow dr;
                 DsMouvement.MouvementRow m;
-                String c_date, c_journalo, c_compte, c_piecee, c_designation, c_debit, c_credit;
+                String c_date, c_journalo, c_compte, c_piecee, c_designation, c_creditHt, c_creditTva;
 
 
                 try
@@ -110,9 +109,8 @@ namespace  ExcelC
                 int j = cs.ds2.Tables[0].Select("DATEFACTURE is not null").Length;
                 int k = 0;
                 dt = cs.ds2.Tables[0];
-                foreach (System.Data.DataRow dr_loopVariable in cs.ds2.Tables[0].Select(""))
+                foreach (System.Data.DataRow dr in cs.ds2.Tables[0].Select(""))
                 {
-                    dr = dr_loopVariable;
 
                     m = dsMouvement.Mouvement.NewMouvementRow();
                     // Rows with no invoice date are skipped, so they are counted neither in k nor
@@ -127,27 +125,27 @@ namespace  ExcelC
                     // Spreadsheet decimals may use a comma, so commas are turned into dots for the
                     // server. An empty cell becomes "0" so that every one of the five lines still
                     // gets an amount.
-                    c_debit = dr["MONTANTHT"].ToString().Replace(",", ".");
-                    if (c_debit == "") c_debit = "0";
-                    c_credit = dr["MONTANTTVA"].ToString().Replace(",", ".");
-                    if (c_credit == "") c_credit = "0";
-                    string c_credit1 = dr["MONTANTTF"].ToString().Replace(",", ".");
-                    if (c_credit1 == "") c_credit1 = "0";
-                    string c_credit2 = dr["MONTANTCNEH"].ToString().Replace(",", ".");
-                    if (c_credit2 == "") c_credit2 = "0";
-                    string c_credit3 = dr["MONTANTTTC"].ToString().Replace(",", ".");
-                    if (c_credit3 == "") c_credit3 = "0";
+                    c_creditHt = dr["MONTANTHT"].ToString().Replace(",", ".");
+                    if (c_creditHt == "") c_creditHt = "0";
+                    c_creditTva = dr["MONTANTTVA"].ToString().Replace(",", ".");
+                    if (c_creditTva == "") c_creditTva = "0";
+                    string c_creditTf = dr["MONTANTTF"].ToString().Replace(",", ".");
+                    if (c_creditTf == "") c_creditTf = "0";
+                    string c_creditCneh = dr["MONTANTCNEH"].ToString().Replace(",", ".");
+                    if (c_creditCneh == "") c_creditCneh = "0";
+                    string c_debitTtc = dr["MONTANTTTC"].ToString().Replace(",", ".");
+                    if (c_debitTtc == "") c_debitTtc = "0";
                     // Each spreadsheet row becomes five staging lines: four credits from the HT,
                     // TVA, TF and CNEH amounts, and one debit for the TTC total. For example, HT
                     // 100, TVA 20, TF 0, CNEH 0 and TTC 120 give credits of 100 + 20 + 0 + 0
                     // against a debit of 120.
-                    Mouvement(c_journalo, "7124200000", c_designation, c_piecee, c_date, "0", c_debit);
-                    Mouvement(c_journalo, "4455200000", c_designation, c_piecee, c_date, "0", c_credit);
+                    Mouvement(c_journalo, "7124200000", c_designation, c_piecee, c_date, "0", c_creditHt);
+                    Mouvement(c_journalo, "4455200000", c_designation, c_piecee, c_date, "0", c_creditTva);
 
-                    Mouvement(c_journalo, "7127000000", c_designation, c_piecee, c_date, "0", c_credit1);
-                    Mouvement(c_journalo, "4481000000", c_designation, c_piecee, c_date, "0", c_credit2);
+                    Mouvement(c_journalo, "7127000000", c_designation, c_piecee, c_date, "0", c_creditTf);
+                    Mouvement(c_journalo, "4481000000", c_designation, c_piecee, c_date, "0", c_creditCneh);
 
-                    Mouvement(c_journalo, "3421000000", c_designation, c_piecee, c_date, c_credit3, "0");
+                    Mouvement(c_journalo, "3421000000", c_designation, c_piecee, c_date, c_debitTtc, "0");
 
                     k = k + 1;
                 }
