@@ -90,31 +90,31 @@ namespace ExcelC
                 int j = cs.ds2.Tables[0].Select("date is not null").Length;
                 int t = 0;
                 DataTable cha = cs.ds2.Tables[0];
-                foreach (DataRow g in cs.ds2.Tables[0].Select(""))
+                foreach (DataRow ligne in cs.ds2.Tables[0].Select(""))
                 {
                     DsMouvement.MouvementRow row = dsMouvement.Mouvement.NewMouvementRow();
                     // Rows without a date are skipped and not counted in t, so blank trailing
                     // sheet lines are ignored.
-                    if (g["Date"] == System.DBNull.Value) continue;
-                    string DateOpr = g["Date"].ToString();
+                    if (ligne["Date"] == System.DBNull.Value) continue;
+                    string DateOpr = ligne["Date"].ToString();
                     // Account numbers are right-padded with zeros to ten characters, so "411"
                     // becomes "4110000000". Longer values are kept as they are.
-                    string Compte = g["Compte"].ToString().PadRight(10,'0');
-                    string j_date = Convert.ToDateTime(g["Date"]).ToShortDateString();
+                    string Compte = ligne["Compte"].ToString().PadRight(10,'0');
+                    string j_date = Convert.ToDateTime(ligne["Date"]).ToShortDateString();
                     // Journal codes are right-aligned to four characters, so "JO" becomes "  JO".
                     // This must match the Journal table keys and the '  JO' literal used when
                     // posting.
-                    string Journal = g["Journal"].ToString().PadLeft(4, ' ');
-                    string LibOpr = g["Libelle"].ToString().Replace("'", "_");
-                    string NumPiece = g["NumPiece"].ToString().Replace("'", "_");
+                    string Journal = ligne["Journal"].ToString().PadLeft(4, ' ');
+                    string LibOpr = ligne["Libelle"].ToString().Replace("'", "_");
+                    string NumPiece = ligne["NumPiece"].ToString().Replace("'", "_");
                     // A decimal comma becomes a point, so "12,50" is sent as "12.50". An empty
                     // cell becomes "0", so the staging row never gets a blank amount.
-                    string Debit = g["Debit"].ToString().Replace(',', '.');
+                    string Debit = ligne["Debit"].ToString().Replace(',', '.');
                     if (Debit == "") Debit = "0";
-                    string Credit = g["Credit"].ToString().Replace(',', '.');
+                    string Credit = ligne["Credit"].ToString().Replace(',', '.');
                     if (Credit == "") Credit = "0";
-                    string Tiers = g["Tiers"].ToString().Replace("'", "_");
-                    string LibContrePartie = g["LibContrePartie"].ToString().Replace("'", "_");
+                    string Tiers = ligne["Tiers"].ToString().Replace("'", "_");
+                    string LibContrePartie = ligne["LibContrePartie"].ToString().Replace("'", "_");
                     try
                     {
                         // Text fields are cut by substring to 100 characters (12 for NumPiece)
