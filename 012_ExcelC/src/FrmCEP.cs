@@ -52,30 +52,30 @@ namespace ExcelC
             System.Data.SqlClient.SqlCommand sc = new System.Data.SqlClient.SqlCommand("delete  ImpEncaisRegl where TypeComptabilisation = 30", GcConnection);
             sc.ExecuteNonQuery();
            
-            System.Data.DataRow[] h =  cs.ds2.Tables[0].Select("");
-            for (int i = 0; i < h.Length; i++)
+            System.Data.DataRow[] lignes =  cs.ds2.Tables[0].Select("");
+            for (int i = 0; i < lignes.Length; i++)
             {
                
-                System.Data.DataRow e = h[i];
+                System.Data.DataRow ligne = lignes[i];
 
                 DsEncaissement.ImpEncaisReglRow ImpoRe = dsEncaissement.ImpEncaisRegl.NewImpEncaisReglRow();
                
                 // Pads the account on the right with zeros to 10 characters, e.g. "411" becomes
                 // "4110000000"; longer values are kept as they are.
-                String Compte = e["Compte"].ToString().PadRight(10,'0'); ;
+                String Compte = ligne["Compte"].ToString().PadRight(10,'0'); ;
                 // A line without a date is skipped and never inserted.
-                if (e["Date"] == DBNull.Value) continue;
-                String xDateDoc = Convert.ToDateTime(e["Date"]).ToShortDateString();
-                String xNumPiece = e["Document"].ToString();
-                String xLibellePc = e["Libelle"].ToString();
+                if (ligne["Date"] == DBNull.Value) continue;
+                String xDateDoc = Convert.ToDateTime(ligne["Date"]).ToShortDateString();
+                String xNumPiece = ligne["Document"].ToString();
+                String xLibellePc = ligne["Libelle"].ToString();
                 // Turns a decimal comma into a dot so the invariant-culture parse below reads it,
                 // e.g. "1234,50" becomes "1234.50" and then 1234.50.
-                String xMontant = e["montant"].ToString().Replace(',', '.');
+                String xMontant = ligne["montant"].ToString().Replace(',', '.');
                 String xDateEche = "";
-                if (e["DateEchéance"] != DBNull.Value)
-                xDateEche = Convert.ToDateTime(e["DateEchéance"]).ToShortDateString(); else xDateEche ="01/01/1900" ;
+                if (ligne["DateEchéance"] != DBNull.Value)
+                xDateEche = Convert.ToDateTime(ligne["DateEchéance"]).ToShortDateString(); else xDateEche ="01/01/1900" ;
                 // Apostrophes in the third-party name are replaced with underscores.
-                String NomTiers = e["Tiers"].ToString().Replace("'", "_");
+                String NomTiers = ligne["Tiers"].ToString().Replace("'", "_");
 
                 try
                 {
