@@ -76,7 +76,7 @@ namespace ExcelC
                 // Accounts are right-padded with zeros to 10 characters, for example "4011"
                 // becomes "4011000000". The allocation loop must pad the same way, or the header
                 // join will not match.
-                string Compteclt = r["Compte"].ToString().PadRight(10, '0');
+                string Comptefrs = r["Compte"].ToString().PadRight(10, '0');
                 string dateencais = Convert.ToDateTime(r["Date"]).ToShortDateString();
                 string numdocument = r["Document"].ToString().Replace("'", "_");
                 // A decimal comma is turned into a point before the string goes to SQL, for
@@ -100,18 +100,18 @@ namespace ExcelC
                     // Libelle and Fournisseurs are trimmed and cut to 60 characters in SQL.
                     // TypeComptabilisation is fixed at 50 and EAP = 1 marks the row as belonging
                     // to this screen.
-                    SqlCommand cm3 = new SqlCommand("INSERT INTO ImpEncaisRegl ( CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,Libelle,TypeComptabilisation,Fournisseurs,EAP,Modele)" +
+                    SqlCommand cmInsert = new SqlCommand("INSERT INTO ImpEncaisRegl ( CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,Libelle,TypeComptabilisation,Fournisseurs,EAP,Modele)" +
                         "VALUES(@Compte,@DateEncais," + modereg + ",@NumDocument,@Montant,@DateEcheance,SUBSTRING ( ltrim(rtrim(@Libelle)) ,1 , 60)," +
                     @"50,SUBSTRING ( ltrim(rtrim(@Fournisseurs)),1 , 60),1, @Modele)", GcConnection);
-                    cm3.Parameters.AddWithValue("@Compte", Compteclt);
-                    cm3.Parameters.AddWithValue("@DateEncais", dateencais);
-                    cm3.Parameters.AddWithValue("@NumDocument", numdocument);
-                    cm3.Parameters.AddWithValue("@Montant", montant);
-                    cm3.Parameters.AddWithValue("@DateEcheance", dateecheance);
-                    cm3.Parameters.AddWithValue("@Libelle", libelle);
-                    cm3.Parameters.AddWithValue("@Fournisseurs", Fournisseurs);
-                    cm3.Parameters.AddWithValue("@Modele", Modele);
-                    cm3.ExecuteNonQuery();
+                    cmInsert.Parameters.AddWithValue("@Compte", Comptefrs);
+                    cmInsert.Parameters.AddWithValue("@DateEncais", dateencais);
+                    cmInsert.Parameters.AddWithValue("@NumDocument", numdocument);
+                    cmInsert.Parameters.AddWithValue("@Montant", montant);
+                    cmInsert.Parameters.AddWithValue("@DateEcheance", dateecheance);
+                    cmInsert.Parameters.AddWithValue("@Libelle", libelle);
+                    cmInsert.Parameters.AddWithValue("@Fournisseurs", Fournisseurs);
+                    cmInsert.Parameters.AddWithValue("@Modele", Modele);
+                    cmInsert.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
@@ -129,7 +129,7 @@ namespace ExcelC
 
                 DataRow r = rw[i];
                 if (r["Date"] == System.DBNull.Value) continue;
-                string Compteclt = r["Compte"].ToString().PadRight(10, '0');
+                string Comptefrs = r["Compte"].ToString().PadRight(10, '0');
                 string dateencais = Convert.ToDateTime(r["Date"]).ToShortDateString();
                 string numdocument = r["Document"].ToString().Replace("'", "_");
                 string montant = r["Montant"].ToString().Replace(',', '.');
@@ -140,10 +140,9 @@ namespace ExcelC
                 string libelle = r["Libelle"].ToString().Replace("'", "_");
 
                 string modereg = "30";
-                // Despite its name, this variable holds the invoice date, with 01/01/1900 when the
-                // cell is empty.
-                string numfac = "01/01/1900";
-                if (r["DateFacture"] != System.DBNull.Value) numfac = Convert.ToDateTime(r["DateFacture"]).ToShortDateString();
+                // The invoice date, with 01/01/1900 when the cell is empty.
+                string datefacture = "01/01/1900";
+                if (r["DateFacture"] != System.DBNull.Value) datefacture = Convert.ToDateTime(r["DateFacture"]).ToShortDateString();
 
 
                 string facture = r["Facture"].ToString();
@@ -156,19 +155,19 @@ namespace ExcelC
 
                     // Invoice numbers are trimmed and cut to 12 characters, the width used by the
                     // padding step below.
-                    SqlCommand cm3 = new SqlCommand("INSERT INTO ImpMvtEncaisRegl ( CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,Libelle,TypeComptabilisation,NumFacture,DateFacture,ValAffectee,EAP)" +
+                    SqlCommand cmInsert = new SqlCommand("INSERT INTO ImpMvtEncaisRegl ( CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,Libelle,TypeComptabilisation,NumFacture,DateFacture,ValAffectee,EAP)" +
                         "VALUES(@Compte,@DateEncais," + modereg + ",@NumDocument,@Montant,@DateEcheance,SUBSTRING ( ltrim(rtrim(@Libelle)) ,1 , 60)," +
                      @"50,SUBSTRING ( ltrim(rtrim(@Facture)) ,1 , 12),@DateFacture,@Affectation,1)", GcConnection);
-                    cm3.Parameters.AddWithValue("@Compte", Compteclt);
-                    cm3.Parameters.AddWithValue("@DateEncais", dateencais);
-                    cm3.Parameters.AddWithValue("@NumDocument", numdocument);
-                    cm3.Parameters.AddWithValue("@Montant", montant);
-                    cm3.Parameters.AddWithValue("@DateEcheance", dateecheance);
-                    cm3.Parameters.AddWithValue("@Libelle", libelle);
-                    cm3.Parameters.AddWithValue("@Facture", facture);
-                    cm3.Parameters.AddWithValue("@DateFacture", numfac);
-                    cm3.Parameters.AddWithValue("@Affectation", Affectation);
-                    cm3.ExecuteNonQuery();
+                    cmInsert.Parameters.AddWithValue("@Compte", Comptefrs);
+                    cmInsert.Parameters.AddWithValue("@DateEncais", dateencais);
+                    cmInsert.Parameters.AddWithValue("@NumDocument", numdocument);
+                    cmInsert.Parameters.AddWithValue("@Montant", montant);
+                    cmInsert.Parameters.AddWithValue("@DateEcheance", dateecheance);
+                    cmInsert.Parameters.AddWithValue("@Libelle", libelle);
+                    cmInsert.Parameters.AddWithValue("@Facture", facture);
+                    cmInsert.Parameters.AddWithValue("@DateFacture", datefacture);
+                    cmInsert.Parameters.AddWithValue("@Affectation", Affectation);
+                    cmInsert.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
@@ -182,12 +181,12 @@ namespace ExcelC
                 // Links each allocation to its header by matching account, settlement date, mode,
                 // document and amount. It must run after both insert loops. If two headers share
                 // all five values, the match is ambiguous.
-                SqlCommand cm2 = new SqlCommand("update  ImpMvtEncaisRegl   set IdImport = e.IdImport" +
+                SqlCommand cmMaj = new SqlCommand("update  ImpMvtEncaisRegl   set IdImport = e.IdImport" +
             @"
             from  ImpMvtEncaisRegl m  join  ImpEncaisRegl e  on   m.CompteFournisseur = e.CompteFournisseur  and m.DateEncaisRegl = e.DateEncaisRegl and 
 m.ModeEncaisRegl = e.ModeEncaisRegl  and m.NumDocument = e.NumDocument and 
 m.Montant = e.Montant and m.EAP = 1 ", GcConnection);
-                cm2.ExecuteNonQuery();
+                cmMaj.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -197,8 +196,8 @@ m.Montant = e.Montant and m.EAP = 1 ", GcConnection);
             {
                 // Right-aligns NumFacture in 12 characters with leading spaces, for example "123"
                 // becomes nine spaces then "123". The invoice lookups compare this padded form.
-                SqlCommand cm2 = new SqlCommand("update ImpMvtEncaisRegl set NumFacture = replicate(' ' , 12- len(ltrim(rtrim(NumFacture)))) + ltrim(rtrim(NumFacture))", GcConnection);
-                cm2.ExecuteNonQuery();
+                SqlCommand cmMaj = new SqlCommand("update ImpMvtEncaisRegl set NumFacture = replicate(' ' , 12- len(ltrim(rtrim(NumFacture)))) + ltrim(rtrim(NumFacture))", GcConnection);
+                cmMaj.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -208,8 +207,8 @@ m.Montant = e.Montant and m.EAP = 1 ", GcConnection);
             {
                 // Allocations with a null or zero amount are removed. This runs after linking, so
                 // it does not affect which header a kept line joins.
-                SqlCommand cm2 = new SqlCommand("delete  ImpMvtEncaisRegl where  isnull(ValAffectee, 0 )  = 0", GcConnection);
-                cm2.ExecuteNonQuery();
+                SqlCommand cmMaj = new SqlCommand("delete  ImpMvtEncaisRegl where  isnull(ValAffectee, 0 )  = 0", GcConnection);
+                cmMaj.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
