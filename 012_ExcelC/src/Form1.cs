@@ -90,39 +90,39 @@ namespace ExcelC
            
           
            
-           DataRow[] dr = cs.ds2.Tables[0].Select("");
-            for (int i = 0; i < dr.Length; i++)
+           DataRow[] lignes = cs.ds2.Tables[0].Select("");
+            for (int i = 0; i < lignes.Length; i++)
             {
-                DataRow row1 = dr[i];
+                DataRow ligne = lignes[i];
                 // A spreadsheet row with no date is skipped. Convert.ToDateTime would fail on
                 // DBNull, and the staging key needs a date.
-                if (row1["Date"] == DBNull.Value)
+                if (ligne["Date"] == DBNull.Value)
                     continue;
                 // Account numbers are padded on the right with '0' to 10 characters, so "411"
                 // becomes "4110000000". A longer value is kept as it is.
-                string compte = row1["Compte"].ToString().PadRight(10,'0');
-                string compteHt = row1["CompteHt"].ToString().PadRight(10, '0');
-                string compteTva = row1["CompteTva"].ToString().PadRight(10, '0');
-                string compteTimbre = row1["CptTimbre"].ToString().PadRight(10, '0');
-                string compteDebours = row1["CptDébours"].ToString().PadRight(10, '0');
-                string compteEscompte = row1["CptEscompte"].ToString().PadRight(10, '0');
-                string compteTaxeRegionale = row1["CptTaxeRégionale"].ToString().PadRight(10, '0');
-                string date = Convert.ToDateTime(row1["Date"]).ToShortDateString();
-                string facture = row1["Facture"].ToString();
-                string modele = row1["Modèle"].ToString();
-                string desc = row1["Libelle"].ToString();
-                string nature = row1["Nature"].ToString();
+                string compte = ligne["Compte"].ToString().PadRight(10,'0');
+                string compteHt = ligne["CompteHt"].ToString().PadRight(10, '0');
+                string compteTva = ligne["CompteTva"].ToString().PadRight(10, '0');
+                string compteTimbre = ligne["CptTimbre"].ToString().PadRight(10, '0');
+                string compteDebours = ligne["CptDébours"].ToString().PadRight(10, '0');
+                string compteEscompte = ligne["CptEscompte"].ToString().PadRight(10, '0');
+                string compteTaxeRegionale = ligne["CptTaxeRégionale"].ToString().PadRight(10, '0');
+                string date = Convert.ToDateTime(ligne["Date"]).ToShortDateString();
+                string facture = ligne["Facture"].ToString();
+                string modele = ligne["Modèle"].ToString();
+                string desc = ligne["Libelle"].ToString();
+                string nature = ligne["Nature"].ToString();
                 // Decimal commas become points, so "12,5" is passed as "12.5". An empty cell
                 // becomes "0" below. The values go in as strings and SQL Server converts them.
-                string mtHt = row1["MtHT"].ToString().Replace(',','.');
-                string mtTva = row1["MtTva"].ToString().Replace(',', '.');
-                string timbre = row1["Timbre"].ToString().Replace(',', '.');
-                string debours = row1["Débours"].ToString().Replace(',', '.');
-                string escompte = row1["Escompte"].ToString().Replace(',', '.');
-                string taxeRegionale = row1["TaxeRégionale"].ToString().Replace(',', '.');
+                string mtHt = ligne["MtHT"].ToString().Replace(',','.');
+                string mtTva = ligne["MtTva"].ToString().Replace(',', '.');
+                string timbre = ligne["Timbre"].ToString().Replace(',', '.');
+                string debours = ligne["Débours"].ToString().Replace(',', '.');
+                string escompte = ligne["Escompte"].ToString().Replace(',', '.');
+                string taxeRegionale = ligne["TaxeRégionale"].ToString().Replace(',', '.');
                 // The client name is trimmed and cut to 60 characters in SQL; single quotes are
                 // replaced by '_'.
-                string client = row1["Client"].ToString().Replace("'","_");
+                string client = ligne["Client"].ToString().Replace("'","_");
                 if (mtHt == "") mtHt = "0";
                 if (mtTva == "") mtTva = "0";
                 if (timbre == "") timbre = "0";
