@@ -77,25 +77,25 @@ namespace ExcelC
                 DataRow[] FilterRow = table.Select("date >= '" + ClasseStatic.DateDebutExercice.ToShortDateString() + "' and date <= '" + ClasseStatic.DateFinExercice.ToShortDateString() + "'");
                 for (int i = 0; i < FilterRow.Length; i++)
                 {
-                    var row1 = FilterRow[i];
+                    var ligne = FilterRow[i];
 
                     // Account codes are right-padded with zeros to 10 characters, for example
                     // "411" becomes "4110000000". Codes already 10 characters or longer are kept
                     // as they are.
-                    string text = row1["Compte"].ToString().PadRight(10, '0');
-                    string CompteHt = row1["CompteHt"].ToString().PadRight(10, '0');
-                    string CompteTva = row1["CompteTva"].ToString().PadRight(10, '0');
+                    string compte = ligne["Compte"].ToString().PadRight(10, '0');
+                    string CompteHt = ligne["CompteHt"].ToString().PadRight(10, '0');
+                    string CompteTva = ligne["CompteTva"].ToString().PadRight(10, '0');
 
-                    string Date = Convert.ToDateTime(row1["Date"]).ToShortDateString();
-                    string Avoir = row1["Avoir"].ToString();
-                    string modele = row1["Modèle"].ToString();
+                    string Date = Convert.ToDateTime(ligne["Date"]).ToShortDateString();
+                    string Avoir = ligne["Avoir"].ToString();
+                    string modele = ligne["Modèle"].ToString();
 
 
-                    string nature = row1["Nature"].ToString();
+                    string nature = ligne["Nature"].ToString();
                     // A decimal comma becomes a dot, for example "12,50" becomes "12.50". The
                     // amount is then sent as text and converted by the server.
-                    string MtHT = (row1["MtHT"]).ToString().Replace(',', '.');
-                    string MtTva = (row1["MtTva"]).ToString().Replace(',', '.');
+                    string MtHT = (ligne["MtHT"]).ToString().Replace(',', '.');
+                    string MtTva = (ligne["MtTva"]).ToString().Replace(',', '.');
 
                     // Each row is inserted on its own. A failing row shows its error and the loop
                     // goes on, and rows inserted before it stay in the table.
@@ -115,7 +115,7 @@ namespace ExcelC
                         cmdSQL2.Parameters.AddWithValue("@Nature", nature);
                         cmdSQL2.Parameters.AddWithValue("@Avoir", Avoir);
                         cmdSQL2.Parameters.AddWithValue("@Date", Date);
-                        cmdSQL2.Parameters.AddWithValue("@Compte", text);
+                        cmdSQL2.Parameters.AddWithValue("@Compte", compte);
                         cmdSQL2.Parameters.AddWithValue("@Modele", modele);
                         cmdSQL2.ExecuteNonQuery();
 
@@ -309,13 +309,13 @@ left join  CgCommune.dbo.ImprimeTva  ImprimeTva  on   planComptable.LigneTva = I
                     string ReqComptQuanelin = @"Update  ImpAvrClient set    Compte = @Compte , Traitee = @Traitee
                      where IdImport = @IdImport";
 
-                    SqlCommand cmd4 = new SqlCommand(ReqComptQuanelin, GcConnection);
-                    cmd4.Parameters.AddWithValue("@Compte", e.Row.Cells["Compte"].Text);
+                    SqlCommand cmdQuanelin = new SqlCommand(ReqComptQuanelin, GcConnection);
+                    cmdQuanelin.Parameters.AddWithValue("@Compte", e.Row.Cells["Compte"].Text);
                     // Traitee is stored as the text of the cell value, "True" or "False", as set
                     // by btnTout and btnRien.
-                    cmd4.Parameters.AddWithValue("@Traitee", e.Row.Cells["Traitee"].Value.ToString());
-                    cmd4.Parameters.AddWithValue("@IdImport", e.Row.Cells["IdImport"].Text);
-                    cmd4.ExecuteNonQuery();
+                    cmdQuanelin.Parameters.AddWithValue("@Traitee", e.Row.Cells["Traitee"].Value.ToString());
+                    cmdQuanelin.Parameters.AddWithValue("@IdImport", e.Row.Cells["IdImport"].Text);
+                    cmdQuanelin.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
@@ -346,14 +346,14 @@ left join  CgCommune.dbo.ImprimeTva  ImprimeTva  on   planComptable.LigneTva = I
                     , MontantHt = @MontantHt
                     , NatureMarchandise = @NatureMarchandise 
                      where IdMvt = @IdMvt";
-                    SqlCommand cmd5 = new SqlCommand(ReqArt, GcConnection);
-                    cmd5.Parameters.AddWithValue("@CompteHt", e.Row.Cells["CompteHt"].Text);
-                    cmd5.Parameters.AddWithValue("@CompteTva", e.Row.Cells["CompteTva"].Text);
-                    cmd5.Parameters.AddWithValue("@MontantTva", Convert.ToDecimal(e.Row.Cells["MontantTva"].Text));
-                    cmd5.Parameters.AddWithValue("@MontantHt", Convert.ToDecimal(e.Row.Cells["MontantHt"].Text));
-                    cmd5.Parameters.AddWithValue("@NatureMarchandise", e.Row.Cells["NatureMarchandise"].Text);
-                    cmd5.Parameters.AddWithValue("@IdMvt", e.Row.Cells["IdMvt"].Text);
-                    cmd5.ExecuteNonQuery();
+                    SqlCommand cmdArt = new SqlCommand(ReqArt, GcConnection);
+                    cmdArt.Parameters.AddWithValue("@CompteHt", e.Row.Cells["CompteHt"].Text);
+                    cmdArt.Parameters.AddWithValue("@CompteTva", e.Row.Cells["CompteTva"].Text);
+                    cmdArt.Parameters.AddWithValue("@MontantTva", Convert.ToDecimal(e.Row.Cells["MontantTva"].Text));
+                    cmdArt.Parameters.AddWithValue("@MontantHt", Convert.ToDecimal(e.Row.Cells["MontantHt"].Text));
+                    cmdArt.Parameters.AddWithValue("@NatureMarchandise", e.Row.Cells["NatureMarchandise"].Text);
+                    cmdArt.Parameters.AddWithValue("@IdMvt", e.Row.Cells["IdMvt"].Text);
+                    cmdArt.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
