@@ -47,8 +47,8 @@ namespace ExcelC
             string path = cs.ConStr + " " + @"C:\CGDOTNET\" + "Acquisition.xlsx;";
             cs.con = new OleDbConnection(path);
             cs.con.Open();
-            string str2 = " select Reference,Date,VO,Qte,VOTtc,VOTva,DateAmrtInitial,AmrtInitial,DateVirement,NumInventaire,Departement,Sections from [Feuil1$]";
-            cs.daFacli = new OleDbDataAdapter(str2, cs.con);
+            string requete = " select Reference,Date,VO,Qte,VOTtc,VOTva,DateAmrtInitial,AmrtInitial,DateVirement,NumInventaire,Departement,Sections from [Feuil1$]";
+            cs.daFacli = new OleDbDataAdapter(requete, cs.con);
             cs.ds2 = new DataSet();
             cs.daFacli.Fill(cs.ds2);
             if (GcConnection.State != System.Data.ConnectionState.Open) GcConnection.Open();
