@@ -63,9 +63,9 @@ namespace ExcelC
             // Nothing is deleted or read unless the user answers OK.
             if (MessageBox.Show("Attention , toutes les modifications faites seront annulés par un nouveau transfert , voulez-vous continuer?", "Dorlavo", MessageBoxButtons.OKCancel, MessageBoxIcon.Stop) == DialogResult.OK)
             {
-                string cs2 = "";
-                cs2 = cs.ConStr + @" C:\CGDOTNET\Reference.xlsx;";
-                cs.con = new OleDbConnection(cs2);
+                string chaineConnexion = "";
+                chaineConnexion = cs.ConStr + @" C:\CGDOTNET\Reference.xlsx;";
+                cs.con = new OleDbConnection(chaineConnexion);
                 cs.con.Open();
                 // DISTINCT works on the whole selected row, so two lines that share a reference
                 // but differ in any other column both come through.
