@@ -68,12 +68,12 @@ namespace ExcelC
           SqlCommand cmdC = new SqlCommand("delete  ImpEncaisRegl where TypeComptabilisation = 40",  GcConnection);
                 cmdC.ExecuteNonQuery();
 
-                DataRow[] drs1 = cs.ds2.Tables[0].Select("");
+                DataRow[] lignes = cs.ds2.Tables[0].Select("");
 
 
                 
-            for (int i = 0; i < drs1.Length; i++)
-                {        DataRow rw=   drs1[i];
+            for (int i = 0; i < lignes.Length; i++)
+                {        DataRow rw=   lignes[i];
 
                     DsEncaissement.ImpEncaisReglRow rowImp =  dsEncaissement.ImpEncaisRegl.NewImpEncaisReglRow();
                     
