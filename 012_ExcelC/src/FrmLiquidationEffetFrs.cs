@@ -167,8 +167,8 @@ namespace ExcelC
                     // Pads the account on the right with '0' to at least 10 characters, e.g. "401"
                     // becomes "4010000000". Longer values are kept as they are.
                     string cptC = dr["Compte"].ToString().PadRight(10, '0');
-                    string D1 = Convert.ToDateTime(dr["Date"]).ToShortDateString();
-                    string D2 = Convert.ToDateTime(dr["Liquidation"]).ToShortDateString();
+                    string dateEncais = Convert.ToDateTime(dr["Date"]).ToShortDateString();
+                    string dateLiquidation = Convert.ToDateTime(dr["Liquidation"]).ToShortDateString();
                     // Single quotes become '_' because MajInexistant puts these values inside
                     // quoted DataTable filter literals.
                     string DocC = dr["Document"].ToString().Replace("'", "_");
@@ -182,11 +182,11 @@ namespace ExcelC
                         // The document number is cut to its first 12 characters in SQL. Every
                         // imported row starts with Traitee = 0.
                         SqlCommand com = new SqlCommand(@"INSERT INTO ImpLiquidationEAP ( [DateEncaisRegl],[CompteFournisseur],[NumDocument],[Montant],[DateLiquidation],[Traitee],Fournisseurs)VALUES(@DateEncaisRegl,@CompteFournisseur,substring(@NumDocument,1,12),@Montant,@DateLiquidation,0,@Fournisseurs)", GcConnection);
-                        com.Parameters.AddWithValue("@DateEncaisRegl", D1);
+                        com.Parameters.AddWithValue("@DateEncaisRegl", dateEncais);
                         com.Parameters.AddWithValue("@CompteFournisseur", cptC);
                         com.Parameters.AddWithValue("@NumDocument", DocC);
                         com.Parameters.AddWithValue("@Montant", Mt);
-                        com.Parameters.AddWithValue("@DateLiquidation", D2);
+                        com.Parameters.AddWithValue("@DateLiquidation", dateLiquidation);
                         com.Parameters.AddWithValue("@Fournisseurs", LibAC);
                         com.ExecuteNonQuery();
                         k++;
