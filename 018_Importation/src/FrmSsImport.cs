@@ -133,8 +133,8 @@ namespace Importation
             }
             else
             {
-                dsImport.EFacClientRow row2 = dsImport1.EFacClient.FindByNumFactureExerciceFacture(rw.NumFacture, Convert.ToInt16(rw.DateFacture.Year));
-                if (row2 != null)
+                dsImport.EFacClientRow facture = dsImport1.EFacClient.FindByNumFactureExerciceFacture(rw.NumFacture, Convert.ToInt16(rw.DateFacture.Year));
+                if (facture != null)
                     rw.DejaIntegre = true;
             }
 
