@@ -266,20 +266,20 @@ namespace TrCgSql
                     rowms.Patente = s.Substring(213, 12);
                     rowms.Tva = s.Substring(226, 12);
                     rowms.Cin = s.Substring(239, 8);
-                    string S10;
+                    string cnss;
                     // A blank CNSS field stores 0. A non-numeric one throws, is swallowed, and
                     // leaves the column unset.
-                    S10 = s.Substring(252, 12).Trim();
+                    cnss = s.Substring(252, 12).Trim();
                     try
                     {
-                        if (S10 == "")
+                        if (cnss == "")
                             rowms.Cnss = 0;
                         else
                             rowms.Cnss = System.Convert.ToInt32(s.Substring(252, 12));
                     }
                     catch (Exception exe)
                     {
-                        string S12 = exe.Message;
+                        string message = exe.Message;
                     }
                     rowms.RegistreCommerce = s.Substring(265, 12);
                     // Legal form codes: SA gives 1, SARL gives 2, anything else gives 3.
