@@ -825,12 +825,12 @@ namespace TrCgSql
                 {
                     // Accounts listed more than once end up with the last line number read. Errors
                     // on a single account are ignored.
-                    foreach (DsCg.LignesTvaRow row3 in DsCg1.LignesTva)
+                    foreach (DsCg.LignesTvaRow rowLigneTva in DsCg1.LignesTva)
                     {
                         cmd.CommandText = "Update PlanComptable set LigneTva = @LigneTva where Compte = @Compte";
                         cmd.Parameters.Clear();
-                        cmd.Parameters.AddWithValue("@LigneTva", row3.LigneTva);
-                        cmd.Parameters.AddWithValue("@Compte", row3.CompteTva);
+                        cmd.Parameters.AddWithValue("@LigneTva", rowLigneTva.LigneTva);
+                        cmd.Parameters.AddWithValue("@Compte", rowLigneTva.CompteTva);
                         try
                         {
                             cmd.ExecuteNonQuery();
@@ -1011,12 +1011,12 @@ namespace TrCgSql
         /// </summary>
         private void CreationPeriode(int Per, int Exer, DateTime DatePer, int Mois)
         {
-            object objper;
+            object periodeExistante;
             if (Mois == 3)
             {
                 CommandSociete.CommandText = "select PeriodeTva from dbo.PeriodeTvaTrimestrielle where PeriodeTva = " + Per;
-                objper = CommandSociete.ExecuteScalar();
-                if (objper == null)
+                periodeExistante = CommandSociete.ExecuteScalar();
+                if (periodeExistante == null)
                     CommandSociete.CommandText = "insert into dbo.PeriodeTvaTrimestrielle (PeriodeTva,ExerciceTva,DateDebut,DateFin) values (" + Per + "," + Exer + ",'" + DatePer.ToShortDateString() + "','" + DatePer.AddMonths(Mois).AddDays(-1).ToShortDateString() + "')";
                 else
                     CommandSociete.CommandText = "update dbo.PeriodeTvaTrimestrielle set ExerciceTva = " + Exer + ",DateDebut = '" + DatePer.ToShortDateString() + "',DateFin = '" + DatePer.AddMonths(Mois).AddDays(-1).ToShortDateString() + "' where (PeriodeTva = " + Per + ")";
@@ -1024,8 +1024,8 @@ namespace TrCgSql
             else
             {
                 CommandSociete.CommandText = "select PeriodeTva from dbo.PeriodeTvaMensuelle where PeriodeTva = " + Per;
-                objper = CommandSociete.ExecuteScalar();
-                if (objper == null)
+                periodeExistante = CommandSociete.ExecuteScalar();
+                if (periodeExistante == null)
                     CommandSociete.CommandText = "insert into dbo.PeriodeTvaMensuelle (PeriodeTva,ExerciceTva,DateDebut,DateFin) values (" + Per + "," + Exer + ",'" + DatePer.ToShortDateString() + "','" + DatePer.AddMonths(Mois).AddDays(-1).ToShortDateString() + "')";
                 else
                     CommandSociete.CommandText = "update dbo.PeriodeTvaMensuelle set ExerciceTva = " + Exer + ",DateDebut = '" + DatePer.ToShortDateString() + "',DateFin = '" + DatePer.AddMonths(Mois).AddDays(-1).ToShortDateString() + "' where (PeriodeTva = " + Per + ")";
@@ -1125,8 +1125,8 @@ namespace TrCgSql
         private void NouveauClientFacx(string s)
         {
             string NumFact = s.Substring(0, 12);
-            DateTime dToto = RecupDateaaaammjj(s.Substring(54, 8), s.Substring(26, 4));
-            DsCg.EFacClientRow rowf = DsCg1.EFacClient.FindByNumFactureDateFacture(NumFact, dToto);
+            DateTime dateFacture = RecupDateaaaammjj(s.Substring(54, 8), s.Substring(26, 4));
+            DsCg.EFacClientRow rowf = DsCg1.EFacClient.FindByNumFactureDateFacture(NumFact, dateFacture);
             if (rowf == null) return;
             DsCg.MvtFacClientRow row = DsCg1.MvtFacClient.NewMvtFacClientRow();
             row.DateFacture = rowf.DateFacture;
@@ -1156,10 +1156,10 @@ namespace TrCgSql
         private void NouveauFournisseurFacx(string s)
         {
             string NumFact = s.Substring(0, 12);
-            DateTime dToto = RecupDateaaaammjj(s.Substring(54, 8), s.Substring(26, 4));
-            string CompteToto;
-            CompteToto = s.Substring(85, 10);
-            DsCg.EFacFournisseurRow rowf = DsCg1.EFacFournisseur.FindByNumFactureDateFactureCompte(NumFact, dToto, CompteToto);
+            DateTime dateFacture = RecupDateaaaammjj(s.Substring(54, 8), s.Substring(26, 4));
+            string compte;
+            compte = s.Substring(85, 10);
+            DsCg.EFacFournisseurRow rowf = DsCg1.EFacFournisseur.FindByNumFactureDateFactureCompte(NumFact, dateFacture, compte);
             if (rowf == null) return;
             DsCg.MvtFacFournisseurRow row = DsCg1.MvtFacFournisseur.NewMvtFacFournisseurRow();
             row.DateFacture = rowf.DateFacture;
