@@ -165,8 +165,7 @@ namespace TrCgSql
         private void button1_Click(object sender, EventArgs e)
         {
             UltraGridRow row;
-            var withBlock = ultraGrid1.Rows;
-            var enumerator = withBlock.GetEnumerator();
+            var enumerator = ultraGrid1.Rows.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
