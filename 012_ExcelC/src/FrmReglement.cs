@@ -335,7 +335,6 @@ namespace ExcelC
 
             foreach (DsReglement.ImpEncaisReglRow dd in this.dsReglement.ImpEncaisRegl)
             {
-                DataRow[] drr = dsReglement.EModeleChequeEnc.Select("Modele = '" + dd.Modele.Replace("'", "''") + "'");
                 if (dsReglement.EModeleChequeEnc.Select("Modele = '" + dd.Modele.Replace("'", "''") + "'").Length == 0)
                     dd.ModeleInexistant = true;
                 else dd.ModeleInexistant = false;
@@ -344,7 +343,6 @@ namespace ExcelC
                 if (dsReglement.PlanComptable.FindByCompte(dd.CompteFournisseur) == null)
                     dd["InexisteCompteClient"] = true; else dd["InexisteCompteClient"] = false;
 
-                DataRow[] d = this.dsReglement.ImpMvtEncaisRegl.Select("IdImport = " + dd.IdImport.ToString());
 
 
                 // A payment with no allocations at all ends up with FactureInexistante false.
@@ -505,7 +503,6 @@ namespace ExcelC
                 if (dsReglement.PlanComptable.FindByCompte(e.Row.Cells["CompteFournisseur"].Text) == null)
                     e.Row.Cells["InexisteCompteClient"].Value = true; else e.Row.Cells["InexisteCompteClient"].Value = false;
 
-                DataRow[] d = dsReglement.EModeleChequeEnc.Select("Modele = '" + e.Row.Cells["Modele"].Text.Replace("'", "''") + "'");
                 if (dsReglement.EModeleChequeEnc.Select("Modele = '" + e.Row.Cells["Modele"].Text.Replace("'", "''") + "'").Length == 0)
                     e.Row.Cells["ModeleInexistant"].Value = true;
                 else e.Row.Cells["ModeleInexistant"].Value = false;
