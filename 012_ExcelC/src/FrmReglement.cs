@@ -98,7 +98,7 @@ namespace ExcelC
                 // Account codes are right-filled with zeros to 10 characters, so "401" becomes
                 // "4010000000". This matches the codes that PlanComptable.FindByCompte is checked
                 // against.
-                string np = dr["Compte"].ToString().PadRight(10, '0');
+                string compte = dr["Compte"].ToString().PadRight(10, '0');
 
                 string dat = Convert.ToDateTime(dr["Date"]).ToShortDateString();
                 string doc = dr["Document"].ToString().Replace("'", "_");
@@ -155,7 +155,7 @@ namespace ExcelC
                     cmd.CommandText = "INSERT INTO ImpEncaisRegl ( CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,Libelle,TypeComptabilisation,Fournisseurs,Modele)"
                     + "VALUES(@Compte,@Date," + typm + ",@Document,@Montant,@DateEcheance,SUBSTRING ( ltrim(rtrim(@Libelle)) ,1 , 60)," + typc + ",SUBSTRING ( ltrim(rtrim(@Fournisseurs)),1 , 60), @Modele )";
                     cmd.Parameters.Clear();
-                    cmd.Parameters.AddWithValue("@Compte", np);
+                    cmd.Parameters.AddWithValue("@Compte", compte);
                     cmd.Parameters.AddWithValue("@Date", dat);
                     cmd.Parameters.AddWithValue("@Document", doc);
                     cmd.Parameters.AddWithValue("@Montant", mnt);
@@ -183,7 +183,7 @@ namespace ExcelC
 
 
 
-                string np = dr["Compte"].ToString().PadRight(10, '0');
+                string compte = dr["Compte"].ToString().PadRight(10, '0');
 
 
                 if (dr["Date"] == DBNull.Value) continue;
@@ -235,7 +235,7 @@ namespace ExcelC
                     cmd.CommandText = "INSERT INTO ImpMvtEncaisRegl ( CompteFournisseur, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,Libelle,TypeComptabilisation,NumFacture,DateFacture,ValAffectee)"
                     + "VALUES(@Compte,@Date," + typm + ",@Document,@Montant,@DateEcheance,SUBSTRING ( ltrim(rtrim(@Libelle)) ,1 , 60)," + typc + ",SUBSTRING ( ltrim(rtrim(@NumFacture)) ,1 , 12),@DateFacture,@ValAffectee)";
                     cmd.Parameters.Clear();
-                    cmd.Parameters.AddWithValue("@Compte", np);
+                    cmd.Parameters.AddWithValue("@Compte", compte);
                     cmd.Parameters.AddWithValue("@Date", dat);
                     cmd.Parameters.AddWithValue("@Document", doc);
                     cmd.Parameters.AddWithValue("@Montant", mnt);
@@ -325,30 +325,30 @@ namespace ExcelC
         /// </summary>
         private void MajInexistant()
         {
-            foreach (DsReglement.ImpMvtEncaisReglRow dd in this.dsReglement.ImpMvtEncaisRegl)
+            foreach (DsReglement.ImpMvtEncaisReglRow affectation in this.dsReglement.ImpMvtEncaisRegl)
             {
-                if (dsReglement.EFacFournisseur.FindByNumFactureDateFactureCompte(dd.NumFacture, dd.DateFacture, dd.CompteFournisseur) == null)
-                    dd.FactureInexistante = true;
-                else dd.FactureInexistante = false;
+                if (dsReglement.EFacFournisseur.FindByNumFactureDateFactureCompte(affectation.NumFacture, affectation.DateFacture, affectation.CompteFournisseur) == null)
+                    affectation.FactureInexistante = true;
+                else affectation.FactureInexistante = false;
 
             }
 
-            foreach (DsReglement.ImpEncaisReglRow dd in this.dsReglement.ImpEncaisRegl)
+            foreach (DsReglement.ImpEncaisReglRow reglement in this.dsReglement.ImpEncaisRegl)
             {
-                if (dsReglement.EModeleChequeEnc.Select("Modele = '" + dd.Modele.Replace("'", "''") + "'").Length == 0)
-                    dd.ModeleInexistant = true;
-                else dd.ModeleInexistant = false;
+                if (dsReglement.EModeleChequeEnc.Select("Modele = '" + reglement.Modele.Replace("'", "''") + "'").Length == 0)
+                    reglement.ModeleInexistant = true;
+                else reglement.ModeleInexistant = false;
 
 
-                if (dsReglement.PlanComptable.FindByCompte(dd.CompteFournisseur) == null)
-                    dd["InexisteCompteClient"] = true; else dd["InexisteCompteClient"] = false;
+                if (dsReglement.PlanComptable.FindByCompte(reglement.CompteFournisseur) == null)
+                    reglement["InexisteCompteClient"] = true; else reglement["InexisteCompteClient"] = false;
 
 
 
                 // A payment with no allocations at all ends up with FactureInexistante false.
-                if (dsReglement.ImpMvtEncaisRegl.Select("IdImport = " + dd.IdImport.ToString() + "  and FactureInexistante = 'True'").Length == 0)
-                    dd.FactureInexistante = false;
-                else dd.FactureInexistante = true;
+                if (dsReglement.ImpMvtEncaisRegl.Select("IdImport = " + reglement.IdImport.ToString() + "  and FactureInexistante = 'True'").Length == 0)
+                    reglement.FactureInexistante = false;
+                else reglement.FactureInexistante = true;
             }
         }
 
