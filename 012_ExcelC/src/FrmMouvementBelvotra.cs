@@ -177,16 +177,16 @@ namespace  ExcelC
         {
             try
             {
-                SqlCommand  com1 = new SqlCommand("INSERT INTO ImpMouvement ( Compte, DateOpr, Journal,LibOpr,NumPiece,Debit,Credit,Traitee)" +
+                SqlCommand  commande = new SqlCommand("INSERT INTO ImpMouvement ( Compte, DateOpr, Journal,LibOpr,NumPiece,Debit,Credit,Traitee)" +
                         "VALUES(@Compte,@Date,@Journal,substring(@Libelle,1,100),substring(@NumPiece,1,12),@Debit,@Credit,0)",GcConnection);
-                com1.Parameters.AddWithValue("@Compte", Compte);
-                com1.Parameters.AddWithValue("@Date", Date);
-                com1.Parameters.AddWithValue("@Journal", Journal);
-                com1.Parameters.AddWithValue("@Libelle", Libelle);
-                com1.Parameters.AddWithValue("@NumPiece", NumPiece);
-                com1.Parameters.AddWithValue("@Debit", Debit);
-                com1.Parameters.AddWithValue("@Credit", Credit);
-                com1.ExecuteNonQuery();
+                commande.Parameters.AddWithValue("@Compte", Compte);
+                commande.Parameters.AddWithValue("@Date", Date);
+                commande.Parameters.AddWithValue("@Journal", Journal);
+                commande.Parameters.AddWithValue("@Libelle", Libelle);
+                commande.Parameters.AddWithValue("@NumPiece", NumPiece);
+                commande.Parameters.AddWithValue("@Debit", Debit);
+                commande.Parameters.AddWithValue("@Credit", Credit);
+                commande.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -209,14 +209,14 @@ namespace  ExcelC
         void MajInexistant()
         {
 
-            foreach (DsMouvement.MouvementRow drv in this.dsMouvement.Mouvement)
+            foreach (DsMouvement.MouvementRow mouvement in this.dsMouvement.Mouvement)
             {
-                if (this.dsMouvement.PlanComptable.FindByCompte(drv.Compte) == null)
-                    drv.InexisteCompte = true;
-                else drv.InexisteCompte =false;
-                if (this.dsMouvement.Journal.FindByJournal(drv.Journal) == null)
-                    drv.InexisteJournal = true;
-                else drv.InexisteJournal = false;
+                if (this.dsMouvement.PlanComptable.FindByCompte(mouvement.Compte) == null)
+                    mouvement.InexisteCompte = true;
+                else mouvement.InexisteCompte =false;
+                if (this.dsMouvement.Journal.FindByJournal(mouvement.Journal) == null)
+                    mouvement.InexisteJournal = true;
+                else mouvement.InexisteJournal = false;
 
             }
 
@@ -224,17 +224,17 @@ namespace  ExcelC
         }
         private void btnTout_Click(object sender, EventArgs e)
         {
-            foreach (UltraGridRow dv in this.ultraGrid1.Rows)
+            foreach (UltraGridRow row in this.ultraGrid1.Rows)
             {
-                if (dv.IsFilteredOut == false)
+                if (row.IsFilteredOut == false)
                 {
                     // Only visible rows whose account and journal both exist get ticked. Each
                     // Update call goes through AfterRowUpdate, which saves the change to
                     // ImpMouvement.
-                    if (Convert.ToBoolean(dv.Cells["InexisteCompte"].Value) == false && Convert.ToBoolean(dv.Cells["InexisteJournal"].Value) == false)
+                    if (Convert.ToBoolean(row.Cells["InexisteCompte"].Value) == false && Convert.ToBoolean(row.Cells["InexisteJournal"].Value) == false)
                     {
-                        dv.Cells["Traitee"].Value = "True";
-                        dv.Update();
+                        row.Cells["Traitee"].Value = "True";
+                        row.Update();
                     }
                 }
             }
@@ -242,12 +242,12 @@ namespace  ExcelC
 
         private void btnRien_Click(object sender, EventArgs e)
         {
-            foreach (UltraGridRow dv in this.ultraGrid1.Rows)
+            foreach (UltraGridRow row in this.ultraGrid1.Rows)
             {
-                if (dv.IsFilteredOut == false)
+                if (row.IsFilteredOut == false)
                 {
-                    dv.Cells["Traitee"].Value = "False";
-                    dv.Update();
+                    row.Cells["Traitee"].Value = "False";
+                    row.Update();
                 }
             }
 
@@ -264,22 +264,22 @@ namespace  ExcelC
                 // and Debit with Credit, so a 100 debit on account A against B also writes a 100
                 // credit on B against A. Both halves carry the same NumOpr, and the outer sort
                 // keeps each pair next to each other.
-                SqlCommand com1 = new SqlCommand("INSERT INTO Mouvement (DateOpr,Compte,Journal,LibOpr,Debit,Credit,NumPiece,Exercice,ContrePartie) select DateOpr,Compte,Journal,LibOpr,Debit,Credit,NumPiece,Exercice,ContrePartie\r\n"
+                SqlCommand commande = new SqlCommand("INSERT INTO Mouvement (DateOpr,Compte,Journal,LibOpr,Debit,Credit,NumPiece,Exercice,ContrePartie) select DateOpr,Compte,Journal,LibOpr,Debit,Credit,NumPiece,Exercice,ContrePartie\r\n"
                             + "                            from (\r\n"
                             + "                            select DateOpr,Compte,Journal,LibOpr,Debit,Credit,NumPiece,@Exercice Exercice,ContrePartie, NumOpr   from ImpMouvement where traitee = 1\r\n"
                             + "                            Union all \r\n"
                             + "                            select DateOpr,ContrePartie,Journal,LibOpr,Credit,Debit,NumPiece,@Exercice,Compte ,  NumOpr from ImpMouvement where traitee = 1 and ltrim(rtrim(isnull(ContrePartie,''))) <> ''\r\n"
                             + "                            ) as tab order by NumOpr asc ",GcConnection);
-                com1.Parameters.AddWithValue("@Exercice", ClasseStatic.Exercice);
-                com1.ExecuteNonQuery();
-                com1.Parameters.Clear();
+                commande.Parameters.AddWithValue("@Exercice", ClasseStatic.Exercice);
+                commande.ExecuteNonQuery();
+                commande.Parameters.Clear();
 
 
                 // Runs only after the insert has succeeded, because an exception jumps to the
                 // catch and leaves the ticked staging rows in place. Unticked rows stay in
                 // ImpMouvement for a later pass.
-                com1.CommandText = "delete  ImpMouvement where traitee = 1 ";
-                com1.ExecuteNonQuery();
+                commande.CommandText = "delete  ImpMouvement where traitee = 1 ";
+                commande.ExecuteNonQuery();
 
 
 
@@ -287,11 +287,11 @@ namespace  ExcelC
                 // Lines in journal '  JO' hold opening balances. Their amounts are added to the
                 // Initial columns first and only then set to zero by the next statement, so these
                 // two updates must keep this order.
-                com1.CommandText = "Update Mouvement  set CreditInitial = isnull(Credit,0) +isnull(CreditInitial,0) ,  DebitInitial = isnull(Debit,0) +isnull(DebitInitial,0)  where Journal = '  JO'";
-                com1.ExecuteNonQuery();
+                commande.CommandText = "Update Mouvement  set CreditInitial = isnull(Credit,0) +isnull(CreditInitial,0) ,  DebitInitial = isnull(Debit,0) +isnull(DebitInitial,0)  where Journal = '  JO'";
+                commande.ExecuteNonQuery();
 
-                com1.CommandText = "Update Mouvement  set Credit = 0 ,  Debit = 0  where Journal = '  JO'";
-                com1.ExecuteNonQuery();
+                commande.CommandText = "Update Mouvement  set Credit = 0 ,  Debit = 0  where Journal = '  JO'";
+                commande.ExecuteNonQuery();
 
 
 
@@ -389,14 +389,14 @@ namespace  ExcelC
         {
             if (this.CmbCompteAffect.ActiveRow == null)
                 return;
-            foreach (UltraGridRow dv in this.ultraGrid1.Rows)
+            foreach (UltraGridRow row in this.ultraGrid1.Rows)
             {
-                if (dv.IsFilteredOut == false)
+                if (row.IsFilteredOut == false)
                 {
                     // Sets the account on every visible row, whatever its state, and each Update
                     // saves that row to the database.
-                    dv.Cells["Compte"].Value = this.CmbCompteAffect.Value;
-                    dv.Update();
+                    row.Cells["Compte"].Value = this.CmbCompteAffect.Value;
+                    row.Update();
                 }
             }
         }
@@ -405,12 +405,12 @@ namespace  ExcelC
         {
             if (this.CmbJournalAffect.ActiveRow == null)
                 return;
-            foreach (UltraGridRow dv in this.ultraGrid1.Rows)
+            foreach (UltraGridRow row in this.ultraGrid1.Rows)
             {
-                if (dv.IsFilteredOut == false)
+                if (row.IsFilteredOut == false)
                 {
-                    dv.Cells["Journal"].Value = this.CmbJournalAffect.Value;
-                    dv.Update();
+                    row.Cells["Journal"].Value = this.CmbJournalAffect.Value;
+                    row.Update();
                 }
             }
         }
