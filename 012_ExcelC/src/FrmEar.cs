@@ -53,9 +53,9 @@ namespace ExcelC
                 cs.con.Open();
 
 
-                string qery = " select distinct Compte,Date,Document,montant,DateEchéance,Libelle,Tiers from [Feuil1$]";
+                string requete = " select distinct Compte,Date,Document,montant,DateEchéance,Libelle,Tiers from [Feuil1$]";
 
-                cs.daFacli = new OleDbDataAdapter(qery, cs.con);
+                cs.daFacli = new OleDbDataAdapter(requete, cs.con);
                 cs.ds2 = new DataSet();
                 cs.daFacli.Fill(cs.ds2);
 
@@ -80,7 +80,7 @@ namespace ExcelC
                    // Accounts are right-padded with zeros to 10 characters so they can match the
                    // chart's keys. For example, "4111" becomes "4111000000". An account longer
                    // than 10 characters is left unchanged.
-                   string codeC = rw["Compte"].ToString().PadRight(10, '0');
+                   string compteClient = rw["Compte"].ToString().PadRight(10, '0');
                     
                    // Sheet rows with no Date are skipped. Date is also the fallback due date
                    // below.
@@ -97,11 +97,11 @@ namespace ExcelC
                    string montant = rw["montant"].ToString().Replace(',', '.');
 
 
-                   string di = "";
+                   string dateEcheance = "";
                    if (rw["DateEchéance"] != DBNull.Value)
-                       di = (Convert.ToDateTime(rw["DateEchéance"]).ToShortDateString());
+                       dateEcheance = (Convert.ToDateTime(rw["DateEchéance"]).ToShortDateString());
                    else
-                       di = (Convert.ToDateTime(rw["Date"]).ToShortDateString());
+                       dateEcheance = (Convert.ToDateTime(rw["Date"]).ToShortDateString());
 
                    // Apostrophes in the third-party name are replaced by underscores.
                    string tiers = rw["Tiers"].ToString().Replace("'", "_");
@@ -116,11 +116,11 @@ namespace ExcelC
                         SqlCommand cmd = new SqlCommand("INSERT INTO ImpEncaisRegl ( CompteClient, DateEncaisRegl, ModeEncaisRegl,  NumDocument, Montant,DateEcheance,Libelle,TypeComptabilisation,Fournisseurs)" +
                         "VALUES(@CompteClient,@DateEncaisRegl,30,@NumDocument,@Montant,@DateEcheance" +
                         ",SUBSTRING (@Libelle,1,60),40,SUBSTRING ( ltrim(rtrim(@Fournisseurs)),1 , 60))", GcConnection);
-                        cmd.Parameters.AddWithValue("@CompteClient", codeC);
+                        cmd.Parameters.AddWithValue("@CompteClient", compteClient);
                         cmd.Parameters.AddWithValue("@DateEncaisRegl", dat);
                         cmd.Parameters.AddWithValue("@NumDocument", piece);
                         cmd.Parameters.AddWithValue("@Montant", montant);
-                        cmd.Parameters.AddWithValue("@DateEcheance", di);
+                        cmd.Parameters.AddWithValue("@DateEcheance", dateEcheance);
                         cmd.Parameters.AddWithValue("@Libelle", libelle);
                         cmd.Parameters.AddWithValue("@Fournisseurs", tiers);
 
