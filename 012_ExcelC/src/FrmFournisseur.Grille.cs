@@ -13,12 +13,12 @@ namespace ExcelC
         /// </summary>
         private void btnRien_Click(object sender, EventArgs e)
         {
-            foreach (UltraGridRow U in ultraGrid1.Rows)
+            foreach (UltraGridRow row in ultraGrid1.Rows)
             {
-                if (!U.IsFilteredOut)
+                if (!row.IsFilteredOut)
                 {
-                    U.Cells["Traitee"].Value = "False";
-                    U.Update();
+                    row.Cells["Traitee"].Value = "False";
+                    row.Update();
                 }
 
             }
@@ -50,12 +50,12 @@ namespace ExcelC
         {
             if (CmbxModele.ActiveRow == null)
                 return;
-            foreach (UltraGridRow U in ultraGrid1.Rows)
+            foreach (UltraGridRow row in ultraGrid1.Rows)
             {
-                if (!U.IsFilteredOut)
+                if (!row.IsFilteredOut)
                 {
-                    U.Cells["Modele"].Value = CmbxModele.Value;
-                    U.Update();
+                    row.Cells["Modele"].Value = CmbxModele.Value;
+                    row.Update();
                 }
 
             }
