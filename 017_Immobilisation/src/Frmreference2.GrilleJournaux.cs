@@ -489,7 +489,7 @@ namespace Immobilisation
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.BtnFermerVisible = true;
-            this.ClientSize = new System.Drawing.Size((int)(1284), (int)(481));
+            this.ClientSize = new System.Drawing.Size(1284, 481);
             this.Controls.Add(this.CmbImmo);
             this.Controls.Add(this.CmbCession);
             this.Controls.Add(this.cbJournal);
