@@ -38,8 +38,8 @@ namespace EditionEtatSyntheseNr
             this.cs.daFacli = new System.Data.OleDb.OleDbDataAdapter(selectCommandText, this.cs.con);
             this.cs.ds2 = new DataSet();
             this.cs.daFacli.Fill(this.cs.ds2);
-            string str2 = this.cmbPeriodeDebut.ActiveRow.Cells["DateDebut"].Text;
-            string str3 = this.cmbPeriodeDebut.ActiveRow.Cells["DateFin"].Text;
+            string dateDebut = this.cmbPeriodeDebut.ActiveRow.Cells["DateDebut"].Text;
+            string dateFin = this.cmbPeriodeDebut.ActiveRow.Cells["DateFin"].Text;
             if (this.GcConnection.State != ConnectionState.Open)
             {
                 this.GcConnection.Open();
@@ -49,95 +49,95 @@ namespace EditionEtatSyntheseNr
             // therefore replaces the period, whether the earlier rows came from the sheet or from
             // the accounting data.
             command.CommandText = "delete XmlTva where DateDebutMoisDeclaration between  @DateDebut and @DateFin";
-            command.Parameters.AddWithValue("@DateDebut", str2);
-            command.Parameters.AddWithValue("@DateFin", str3);
+            command.Parameters.AddWithValue("@DateDebut", dateDebut);
+            command.Parameters.AddWithValue("@DateFin", dateFin);
             command.ExecuteNonQuery();
             this.dsEDITVA.ControleSimpl.Clear();
             foreach (DataRow row in this.cs.ds2.Tables[0].Rows)
             {
                 // Apostrophes are turned into underscores. Decimal commas are turned into points
                 // so that the amounts reach SQL as invariant-style numeric strings.
-                string str5 = row["facture"].ToString().Replace("'", "_");
-                string str6 = row["Designation"].ToString().Replace("'", "_");
-                string str7 = row["MontantHt"].ToString().Replace(',', '.');
-                string str8 = row["Taux"].ToString().Replace(',', '.');
-                string str9 = row["MontantTva"].ToString().Replace(',', '.');
-                string str10 = row["IfFournisseur"].ToString();
-                string str11 = row["nom"].ToString().Replace("'", "_");
-                string str12 = row["ICE"].ToString();
-                string str13 = row["ModePaiement"].ToString();
-                string str14 = "";
+                string numFacture = row["facture"].ToString().Replace("'", "_");
+                string designation = row["Designation"].ToString().Replace("'", "_");
+                string montantHt = row["MontantHt"].ToString().Replace(',', '.');
+                string taux = row["Taux"].ToString().Replace(',', '.');
+                string montantTva = row["MontantTva"].ToString().Replace(',', '.');
+                string ifFournisseur = row["IfFournisseur"].ToString();
+                string nom = row["nom"].ToString().Replace("'", "_");
+                string ice = row["ICE"].ToString();
+                string modePaiement = row["ModePaiement"].ToString();
+                string dateEncaissement = "";
                 // Missing dates become 01/01/1900. Those rows then export with a 1900-01-01 date
                 // instead of failing.
                 if (row["DateEncaissement"] != DBNull.Value)
                 {
-                    str14 = Convert.ToDateTime(row["DateEncaissement"]).ToShortDateString();
+                    dateEncaissement = Convert.ToDateTime(row["DateEncaissement"]).ToShortDateString();
                 }
                 else
                 {
-                    str14 = "01/01/1900";
+                    dateEncaissement = "01/01/1900";
                 }
-                string str15 = "";
+                string dateFacture = "";
                 if (row["DateFacture"] != DBNull.Value)
                 {
-                    str15 = Convert.ToDateTime(row["DateFacture"]).ToShortDateString();
+                    dateFacture = Convert.ToDateTime(row["DateFacture"]).ToShortDateString();
                 }
                 else
                 {
-                    str15 = "01/01/1900";
+                    dateFacture = "01/01/1900";
                 }
                 // The field length limits are 12 characters for the invoice number, 8 for the
                 // fiscal id and 15 for the ICE. Every row that breaks a limit is still inserted,
                 // and it is listed in ControleSimpl for the user to check.
-                if (str5.Length > 12)
+                if (numFacture.Length > 12)
                 {
-                    DsEDITVA.ControleSimplRow row2 = this.dsEDITVA.ControleSimpl.NewControleSimplRow();
-                    row2.NumFacture = str5;
-                    row2.Colonne = "facture";
-                    row2.Taille = str5.Length;
-                    row2.TailleMax = 12;
-                    this.dsEDITVA.ControleSimpl.Rows.Add(row2);
+                    DsEDITVA.ControleSimplRow controle = this.dsEDITVA.ControleSimpl.NewControleSimplRow();
+                    controle.NumFacture = numFacture;
+                    controle.Colonne = "facture";
+                    controle.Taille = numFacture.Length;
+                    controle.TailleMax = 12;
+                    this.dsEDITVA.ControleSimpl.Rows.Add(controle);
                 }
-                if (str10.Length > 8)
+                if (ifFournisseur.Length > 8)
                 {
-                    DsEDITVA.ControleSimplRow row3 = this.dsEDITVA.ControleSimpl.NewControleSimplRow();
-                    row3.NumFacture = str5;
-                    row3.Colonne = "IfFournisseur";
-                    row3.Taille = str10.Length;
-                    row3.TailleMax = 8;
-                    this.dsEDITVA.ControleSimpl.Rows.Add(row3);
+                    DsEDITVA.ControleSimplRow controle = this.dsEDITVA.ControleSimpl.NewControleSimplRow();
+                    controle.NumFacture = numFacture;
+                    controle.Colonne = "IfFournisseur";
+                    controle.Taille = ifFournisseur.Length;
+                    controle.TailleMax = 8;
+                    this.dsEDITVA.ControleSimpl.Rows.Add(controle);
                 }
-                if (str12.Length > 15)
+                if (ice.Length > 15)
                 {
-                    DsEDITVA.ControleSimplRow row4 = this.dsEDITVA.ControleSimpl.NewControleSimplRow();
-                    row4.NumFacture = str5;
-                    row4.Colonne = "ICE";
-                    row4.ICE = str12;
-                    row4.Taille = str12.Length;
-                    row4.TailleMax = 15;
-                    this.dsEDITVA.ControleSimpl.Rows.Add(row4);
+                    DsEDITVA.ControleSimplRow controle = this.dsEDITVA.ControleSimpl.NewControleSimplRow();
+                    controle.NumFacture = numFacture;
+                    controle.Colonne = "ICE";
+                    controle.ICE = ice;
+                    controle.Taille = ice.Length;
+                    controle.TailleMax = 15;
+                    this.dsEDITVA.ControleSimpl.Rows.Add(controle);
                 }
                 // A failure on one row is swallowed so that the remaining rows still import. The
                 // failed row is simply missing from the table.
                 try
                 {
-                    SqlCommand command2 = this.GcConnection.CreateCommand();
-                    command2.CommandText = "INSERT INTO [XmlTva]\r\n                                            ([NumId],[Intitule],[TauxTva],[MontantTva],[MontantHt],[NatureMarchandise]\r\n                                            ,[MoisDeclaration],[NumFacture],[ModeEncaisRegl],[DateFacture],[DateEncaissement],IdentifiantCommun)\r\n                                            VALUES(@NumId,@Intitule,@TauxTva,@MontantTva,@MontantHt,@NatureMarchandise\r\n                                            ,dbo.periode(@DateDebut),@NumFacture,@ModeEncaisRegl,@DateFacture\r\n                                             ,@DateEncaissement ,@IdentifiantCommun)";
-                    command2.Parameters.AddWithValue("@NumId", str10);
-                    command2.Parameters.AddWithValue("@Intitule", str11);
-                    command2.Parameters.AddWithValue("@TauxTva", str8);
-                    command2.Parameters.AddWithValue("@MontantTva", str9);
-                    command2.Parameters.AddWithValue("@MontantHt", str7);
-                    command2.Parameters.AddWithValue("@NatureMarchandise", str6);
+                    SqlCommand commandInsert = this.GcConnection.CreateCommand();
+                    commandInsert.CommandText = "INSERT INTO [XmlTva]\r\n                                            ([NumId],[Intitule],[TauxTva],[MontantTva],[MontantHt],[NatureMarchandise]\r\n                                            ,[MoisDeclaration],[NumFacture],[ModeEncaisRegl],[DateFacture],[DateEncaissement],IdentifiantCommun)\r\n                                            VALUES(@NumId,@Intitule,@TauxTva,@MontantTva,@MontantHt,@NatureMarchandise\r\n                                            ,dbo.periode(@DateDebut),@NumFacture,@ModeEncaisRegl,@DateFacture\r\n                                             ,@DateEncaissement ,@IdentifiantCommun)";
+                    commandInsert.Parameters.AddWithValue("@NumId", ifFournisseur);
+                    commandInsert.Parameters.AddWithValue("@Intitule", nom);
+                    commandInsert.Parameters.AddWithValue("@TauxTva", taux);
+                    commandInsert.Parameters.AddWithValue("@MontantTva", montantTva);
+                    commandInsert.Parameters.AddWithValue("@MontantHt", montantHt);
+                    commandInsert.Parameters.AddWithValue("@NatureMarchandise", designation);
                     // The month of declaration is computed by dbo.periode from the period start
                     // date, not from the sheet.
-                    command2.Parameters.AddWithValue("@DateDebut", this.cmbPeriodeDebut.ActiveRow.Cells["DateDebut"].Text);
-                    command2.Parameters.AddWithValue("@NumFacture", str5);
-                    command2.Parameters.AddWithValue("@ModeEncaisRegl", str13);
-                    command2.Parameters.AddWithValue("@DateFacture", str15);
-                    command2.Parameters.AddWithValue("@DateEncaissement", str14);
-                    command2.Parameters.AddWithValue("@IdentifiantCommun", str12);
-                    command2.ExecuteNonQuery();
+                    commandInsert.Parameters.AddWithValue("@DateDebut", this.cmbPeriodeDebut.ActiveRow.Cells["DateDebut"].Text);
+                    commandInsert.Parameters.AddWithValue("@NumFacture", numFacture);
+                    commandInsert.Parameters.AddWithValue("@ModeEncaisRegl", modePaiement);
+                    commandInsert.Parameters.AddWithValue("@DateFacture", dateFacture);
+                    commandInsert.Parameters.AddWithValue("@DateEncaissement", dateEncaissement);
+                    commandInsert.Parameters.AddWithValue("@IdentifiantCommun", ice);
+                    commandInsert.ExecuteNonQuery();
                 }
                 catch (Exception exception)
                 {
@@ -154,9 +154,9 @@ namespace EditionEtatSyntheseNr
             // The control dialog opens only when at least one field was over its length limit.
             if (this.dsEDITVA.ControleSimpl.Rows.Count != 0)
             {
-                FrmCtrlTva tva = new FrmCtrlTva();
-                tva.DT = this.dsEDITVA.ControleSimpl;
-                tva.ShowDialog();
+                FrmCtrlTva controleTva = new FrmCtrlTva();
+                controleTva.DT = this.dsEDITVA.ControleSimpl;
+                controleTva.ShowDialog();
             }
         }
 
@@ -195,7 +195,7 @@ namespace EditionEtatSyntheseNr
         {
             // The timestamp is made safe for a file name: slashes become dashes and colons become
             // dots.
-            string str = DateTime.Now.ToString().Replace('/', '-').Replace(':', '.').Replace(' ', 'à');
+            string horodatage = DateTime.Now.ToString().Replace('/', '-').Replace(':', '.').Replace(' ', 'à');
             if (this.cmbPeriodeDebut.ActiveRow == null)
             {
                 MessageBox.Show("Veuillez choisir une periode Tva !", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -204,7 +204,7 @@ namespace EditionEtatSyntheseNr
             {
                 SaveFileDialog dialog = new SaveFileDialog();
                 dialog.DefaultExt = "Xml";
-                dialog.FileName = "SIMPLTVA_" + ClasseStatic.NomSociete + str;
+                dialog.FileName = "SIMPLTVA_" + ClasseStatic.NomSociete + horodatage;
                 dialog.Filter = "Fichiers XmL (*.Xml)|*.Xml";
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
@@ -292,15 +292,15 @@ namespace EditionEtatSyntheseNr
             {
                 SqlCommand command;
 
-                string text = this.cmbPeriodeDebut.ActiveRow.Cells["DateDebut"].Text;
-                string str2 = this.cmbPeriodeDebut.ActiveRow.Cells["DateFin"].Text;
+                string dateDebut = this.cmbPeriodeDebut.ActiveRow.Cells["DateDebut"].Text;
+                string dateFin = this.cmbPeriodeDebut.ActiveRow.Cells["DateFin"].Text;
                 // The same delete runs again before each import, so importing a period twice
                 // replaces its rows instead of doubling them. A failure here is swallowed and the
                 // insert still runs.
                 command = new SqlCommand("delete XmlTva where DateDebutMoisDeclaration between  @DateDebut and @DateFin", this.GcConnection);
-                command.Parameters.AddWithValue("@DateDebut", text);
-                command.Parameters.AddWithValue("@DateFin", str2);
-                string str3 = ClasseStatic.Declaration.ToString();
+                command.Parameters.AddWithValue("@DateDebut", dateDebut);
+                command.Parameters.AddWithValue("@DateFin", dateFin);
+                string declaration = ClasseStatic.Declaration.ToString();
                 this.GcConnection.Open();
                 try
                 {
@@ -317,17 +317,17 @@ namespace EditionEtatSyntheseNr
                 // TypeReleve filter. Lines of TypeReleve 3 come from settlements and source-7
                 // invoices. The deductible VAT is scaled by Prorata, where NULL counts as 100: a
                 // MontantTva of 200 with a Prorata of 80 gives 160.
-                SqlCommand command2 = new SqlCommand("INSERT INTO [XmlTva]\r\n([NumId],[Intitule],[TauxTva],[MontantTva],[MontantHt],[NatureMarchandise]\r\n,[MoisDeclaration],[NumFacture],[ModeEncaisRegl],[DateFacture],[DateEncaissement],IdentifiantCommun)\r\n\r\nSELECT  p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,m.NatureMarchandise\r\n, m.MoisDeclaration, ISNULL(ltrim(c.NumFacture), 'Acompte') AS NumFacture,case when  e.modeencaisregl = 30 then 50 when e.modeencaisregl = 50 then 70 when e.modeencaisregl = 60 then 30 \r\n when e.modeencaisregl = 70 then 60     else e.modeencaisregl End  as  modeencaisregl,c.DateFacture,e.DateEcheance,p.IdentifiantCommun\r\nFROM         MvtFacFournisseur RIGHT OUTER JOIN\r\nMouvementTva AS m INNER JOIN\r\nEncaisRegl AS e ON m.OrigineEncaisRegl = e.Origine AND m.IdOrigineEncaisRegl = e.IdEncaisReglNC ON \r\nMvtFacFournisseur.IdMvtFacFournisseur = m.IdMvtFacture LEFT OUTER JOIN\r\nEFacFournisseur AS c ON MvtFacFournisseur.IdOrigine = c.IdOrigine AND MvtFacFournisseur.Origine = c.Origine\r\nLEFT OUTER JOIN   CgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nLeft join PlanComptable p   on  p.Compte = m.Compte\r\n\r\nWHERE     (m.DateDebutMoisDeclaration between  @DateDebut and @DateFin ) AND (m.TypeReleve = 2) and declaration=  @Declaration  and source <> 6\r\nUNION ALL\r\nSELECT  p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,'Frais Bancaires' AS NatureMarchandise\r\n, m.MoisDeclaration, isnull(ltrim(EFraisBancaire.NumDocument),' ') AS NumFacture,40,isnull( DateMvt, dateadd ( day , -1 , m.DateDebutMoisDeclaration)) ,isnull( DateMvt, dateadd ( day , -1 , m.DateDebutMoisDeclaration)) ,p.IdentifiantCommun\r\nFROM         MouvementTva AS m LEFT OUTER JOIN\r\nEFraisBancaire ON m.OrigineEncaisRegl = EFraisBancaire.Origine AND m.IdOrigineEncaisRegl = EFraisBancaire.IdOrigine LEFT OUTER JOIN\r\nMvtFraisBancaire mvtfrais ON mvtfrais.IdMvtFraisBancaire = m.IdMvtFraisBancaire \r\nLEFT OUTER JOIN CgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nLeft join PlanComptable p   on  p.Compte = m.Compte\r\n\r\nWHERE     (m.DateDebutMoisDeclaration between  @DateDebut and @DateFin) AND (m.TypeReleve = 2) and declaration= @Declaration and source = 6\r\nUnion All \r\nSELECT    p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,m.NatureMarchandise\r\n, m.MoisDeclaration, ISNULL(ltrim(c.NumFacture), 'Acompte') AS NumFacture,10,c.DateFacture,c.DateFacture,p.IdentifiantCommun\r\nFROM         MouvementTva AS m  LEFT OUTER JOIN\r\nEFacFournisseur AS c ON m.OrigineFacture = c.Origine  AND m.IdOrigineFacture = c.IdOrigine LEFT OUTER JOIN\r\nCgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nLeft join PlanComptable p   on  p.Compte = m.Compte\r\n \r\n\r\nWHERE     (m.DateDebutMoisDeclaration between  @DateDebut and @DateFin) AND (m.TypeReleve = 2) and declaration= @Declaration and source = 7\r\nUnion all \r\nSELECT    p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,m.NatureMarchandise\r\n, m.MoisDeclaration, ISNULL(ltrim(c.NumAvoir), 'Acompte') AS NumFacture,10,c.DateAvoir,c.DateAvoir,p.IdentifiantCommun\r\nFROM         MouvementTva AS m  LEFT OUTER JOIN\r\nEAvrFournisseur AS c ON m.OrigineFacture = c.Origine  AND m.IdOrigineFacture = c.IdOrigine LEFT OUTER JOIN\r\nCgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nLeft join PlanComptable p   on  p.Compte = m.Compte\r\n\r\n\r\nWHERE     (m.DateDebutMoisDeclaration between  @DateDebut and @DateFin)  and declaration= @Declaration and (m.Source = 9)\r\n\r\nUnion all  \r\n\r\nSELECT     p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,m.NatureMarchandise\r\n, m.MoisDeclaration, ISNULL(ltrim(c.NumFacture), 'Acompte') AS NumFacture,case when  e.modeencaisregl = 30 then 50 when e.modeencaisregl = 50 then 70 when e.modeencaisregl = 60 then 30 \r\n when e.modeencaisregl = 70 then 60     else e.modeencaisregl End  as  modeencaisregl,c.DateFacture,e.DateEcheance,p.IdentifiantCommun\r\nFROM         MvtFacFournisseur RIGHT OUTER JOIN\r\nMouvementTva AS m INNER JOIN\r\nEncaisRegl AS e ON m.OrigineEncaisRegl = e.Origine AND m.IdOrigineEncaisRegl = e.IdEncaisReglNC ON \r\nMvtFacFournisseur.IdMvtFacFournisseur = m.IdMvtFacture LEFT OUTER JOIN\r\nEFacFournisseur AS c ON MvtFacFournisseur.IdOrigine = c.IdOrigine AND MvtFacFournisseur.Origine = c.Origine\r\nLEFT OUTER JOIN   CgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nlEFT JOIN PlanComptable p  on p.Compte = m.Compte\r\nWHERE     (CONVERT(datetime, m.DateDebutMoisDeclaration) between  @DateDebut and @DateFin) \r\nAND (m.TypeReleve = 3) and declaration= @Declaration \r\n\r\nUnion all\r\n \r\nSELECT    p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,m.NatureMarchandise\r\n, m.MoisDeclaration, ISNULL(ltrim(c.NumFacture), 'Acompte') AS NumFacture,10,c.DateFacture,c.DateFacture,p.IdentifiantCommun\r\nFROM         MouvementTva AS m  LEFT OUTER JOIN\r\nEFacFournisseur AS c ON m.OrigineFacture = c.Origine  AND m.IdOrigineFacture = c.IdOrigine LEFT OUTER JOIN\r\nCgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nlEFT JOIN PlanComptable p  on p.Compte = m.Compte\r\nWHERE     (CONVERT(datetime, m.DateDebutMoisDeclaration) between  @DateDebut and @DateFin) AND (m.TypeReleve = 3) and declaration= @Declaration and source = 7  \r\n", this.GcConnection);
-                command2.Parameters.AddWithValue("@DateDebut", text);
-                command2.Parameters.AddWithValue("@DateFin", str2);
-                command2.Parameters.AddWithValue("@Declaration", str3);
+                SqlCommand commandInsert = new SqlCommand("INSERT INTO [XmlTva]\r\n([NumId],[Intitule],[TauxTva],[MontantTva],[MontantHt],[NatureMarchandise]\r\n,[MoisDeclaration],[NumFacture],[ModeEncaisRegl],[DateFacture],[DateEncaissement],IdentifiantCommun)\r\n\r\nSELECT  p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,m.NatureMarchandise\r\n, m.MoisDeclaration, ISNULL(ltrim(c.NumFacture), 'Acompte') AS NumFacture,case when  e.modeencaisregl = 30 then 50 when e.modeencaisregl = 50 then 70 when e.modeencaisregl = 60 then 30 \r\n when e.modeencaisregl = 70 then 60     else e.modeencaisregl End  as  modeencaisregl,c.DateFacture,e.DateEcheance,p.IdentifiantCommun\r\nFROM         MvtFacFournisseur RIGHT OUTER JOIN\r\nMouvementTva AS m INNER JOIN\r\nEncaisRegl AS e ON m.OrigineEncaisRegl = e.Origine AND m.IdOrigineEncaisRegl = e.IdEncaisReglNC ON \r\nMvtFacFournisseur.IdMvtFacFournisseur = m.IdMvtFacture LEFT OUTER JOIN\r\nEFacFournisseur AS c ON MvtFacFournisseur.IdOrigine = c.IdOrigine AND MvtFacFournisseur.Origine = c.Origine\r\nLEFT OUTER JOIN   CgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nLeft join PlanComptable p   on  p.Compte = m.Compte\r\n\r\nWHERE     (m.DateDebutMoisDeclaration between  @DateDebut and @DateFin ) AND (m.TypeReleve = 2) and declaration=  @Declaration  and source <> 6\r\nUNION ALL\r\nSELECT  p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,'Frais Bancaires' AS NatureMarchandise\r\n, m.MoisDeclaration, isnull(ltrim(EFraisBancaire.NumDocument),' ') AS NumFacture,40,isnull( DateMvt, dateadd ( day , -1 , m.DateDebutMoisDeclaration)) ,isnull( DateMvt, dateadd ( day , -1 , m.DateDebutMoisDeclaration)) ,p.IdentifiantCommun\r\nFROM         MouvementTva AS m LEFT OUTER JOIN\r\nEFraisBancaire ON m.OrigineEncaisRegl = EFraisBancaire.Origine AND m.IdOrigineEncaisRegl = EFraisBancaire.IdOrigine LEFT OUTER JOIN\r\nMvtFraisBancaire mvtfrais ON mvtfrais.IdMvtFraisBancaire = m.IdMvtFraisBancaire \r\nLEFT OUTER JOIN CgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nLeft join PlanComptable p   on  p.Compte = m.Compte\r\n\r\nWHERE     (m.DateDebutMoisDeclaration between  @DateDebut and @DateFin) AND (m.TypeReleve = 2) and declaration= @Declaration and source = 6\r\nUnion All \r\nSELECT    p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,m.NatureMarchandise\r\n, m.MoisDeclaration, ISNULL(ltrim(c.NumFacture), 'Acompte') AS NumFacture,10,c.DateFacture,c.DateFacture,p.IdentifiantCommun\r\nFROM         MouvementTva AS m  LEFT OUTER JOIN\r\nEFacFournisseur AS c ON m.OrigineFacture = c.Origine  AND m.IdOrigineFacture = c.IdOrigine LEFT OUTER JOIN\r\nCgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nLeft join PlanComptable p   on  p.Compte = m.Compte\r\n \r\n\r\nWHERE     (m.DateDebutMoisDeclaration between  @DateDebut and @DateFin) AND (m.TypeReleve = 2) and declaration= @Declaration and source = 7\r\nUnion all \r\nSELECT    p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,m.NatureMarchandise\r\n, m.MoisDeclaration, ISNULL(ltrim(c.NumAvoir), 'Acompte') AS NumFacture,10,c.DateAvoir,c.DateAvoir,p.IdentifiantCommun\r\nFROM         MouvementTva AS m  LEFT OUTER JOIN\r\nEAvrFournisseur AS c ON m.OrigineFacture = c.Origine  AND m.IdOrigineFacture = c.IdOrigine LEFT OUTER JOIN\r\nCgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nLeft join PlanComptable p   on  p.Compte = m.Compte\r\n\r\n\r\nWHERE     (m.DateDebutMoisDeclaration between  @DateDebut and @DateFin)  and declaration= @Declaration and (m.Source = 9)\r\n\r\nUnion all  \r\n\r\nSELECT     p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,m.NatureMarchandise\r\n, m.MoisDeclaration, ISNULL(ltrim(c.NumFacture), 'Acompte') AS NumFacture,case when  e.modeencaisregl = 30 then 50 when e.modeencaisregl = 50 then 70 when e.modeencaisregl = 60 then 30 \r\n when e.modeencaisregl = 70 then 60     else e.modeencaisregl End  as  modeencaisregl,c.DateFacture,e.DateEcheance,p.IdentifiantCommun\r\nFROM         MvtFacFournisseur RIGHT OUTER JOIN\r\nMouvementTva AS m INNER JOIN\r\nEncaisRegl AS e ON m.OrigineEncaisRegl = e.Origine AND m.IdOrigineEncaisRegl = e.IdEncaisReglNC ON \r\nMvtFacFournisseur.IdMvtFacFournisseur = m.IdMvtFacture LEFT OUTER JOIN\r\nEFacFournisseur AS c ON MvtFacFournisseur.IdOrigine = c.IdOrigine AND MvtFacFournisseur.Origine = c.Origine\r\nLEFT OUTER JOIN   CgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nlEFT JOIN PlanComptable p  on p.Compte = m.Compte\r\nWHERE     (CONVERT(datetime, m.DateDebutMoisDeclaration) between  @DateDebut and @DateFin) \r\nAND (m.TypeReleve = 3) and declaration= @Declaration \r\n\r\nUnion all\r\n \r\nSELECT    p.NumId, p.Intitule,m.TauxTva,isnull(m.Prorata,100)* m.MontantTva/100 as  MontantTva , m.MontantHt,m.NatureMarchandise\r\n, m.MoisDeclaration, ISNULL(ltrim(c.NumFacture), 'Acompte') AS NumFacture,10,c.DateFacture,c.DateFacture,p.IdentifiantCommun\r\nFROM         MouvementTva AS m  LEFT OUTER JOIN\r\nEFacFournisseur AS c ON m.OrigineFacture = c.Origine  AND m.IdOrigineFacture = c.IdOrigine LEFT OUTER JOIN\r\nCgCommune.dbo.ImprimeTva AS i ON m.LigneTva = i.LigneTva\r\nlEFT JOIN PlanComptable p  on p.Compte = m.Compte\r\nWHERE     (CONVERT(datetime, m.DateDebutMoisDeclaration) between  @DateDebut and @DateFin) AND (m.TypeReleve = 3) and declaration= @Declaration and source = 7  \r\n", this.GcConnection);
+                commandInsert.Parameters.AddWithValue("@DateDebut", dateDebut);
+                commandInsert.Parameters.AddWithValue("@DateFin", dateFin);
+                commandInsert.Parameters.AddWithValue("@Declaration", declaration);
                 try
                 {
-                    command2.ExecuteNonQuery();
+                    commandInsert.ExecuteNonQuery();
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
-                    MessageBox.Show(exception2.Message, "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(exception.Message, "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 this.GcConnection.Close();
                 this.xmlTvaTableAdapter.Fill(this.dsEDITVA.XmlTva, new DateTime?(Convert.ToDateTime(this.txtDateDb.Text)), new DateTime?(Convert.ToDateTime(this.txtDateFin.Text)));
