@@ -389,8 +389,7 @@ namespace EditionEtatSyntheseNr
             if (o == null) o = "";
             o = o.ToString().Replace(',', '.');
             o = o.ToString().Replace("'", "_");
-            String s = o as String;
-            return (s);
+            return o;
         }
 
         /// <summary>
@@ -399,9 +398,7 @@ namespace EditionEtatSyntheseNr
         /// </summary>
         private string VirguleEnPoint(decimal o)
         {
-            string s;
-            s = o.ToString("############0.00").Replace(',', '.');
-            return s;
+            return o.ToString("############0.00").Replace(',', '.');
         }
 
         private void EcritXmlPieds()
