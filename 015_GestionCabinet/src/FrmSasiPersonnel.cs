@@ -36,12 +36,12 @@ namespace GestionCabinet
         private void ultraGrid1_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
             // Every row selected for deletion is checked.
-            bool flag = false;
+            bool aDesLignesLiees = false;
             foreach (UltraGridRow row in e.Rows)
             {
-                flag = flag || row.HasChild();
+                aDesLignesLiees = aDesLignesLiees || row.HasChild();
             }
-            if (flag)
+            if (aDesLignesLiees)
             {
                 MessageBox.Show("Impossible de supprimer cet enregistrement", "DORLAVO", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 e.Cancel = true;
