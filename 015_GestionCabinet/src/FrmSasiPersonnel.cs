@@ -52,11 +52,9 @@ namespace GestionCabinet
         {
             // Matricule stays editable only on the add row; for existing rows it is locked so a
             // saved key never changes.
-            bool flag = e.Cell.Column.Key != "Matricule";
-            if (!flag)
+            if (e.Cell.Column.Key == "Matricule")
             {
-                bool isAddRow = this.ultraGrid1.ActiveRow.IsAddRow;
-                if (isAddRow)
+                if (this.ultraGrid1.ActiveRow.IsAddRow)
                 {
                     this.ultraGrid1.DisplayLayout.Bands[0].Columns["Matricule"].CellActivation = Activation.AllowEdit;
                 }
@@ -69,11 +67,9 @@ namespace GestionCabinet
 
         private void ultraGrid1_BeforeCellDeactivate(object sender, CancelEventArgs e)
         {
-            bool flag = this.ultraGrid1.ActiveCell.Column.Key != "Matricule";
-            if (!flag)
+            if (this.ultraGrid1.ActiveCell.Column.Key == "Matricule")
             {
-                bool flag2 = this.ultraGrid1.ActiveCell.Text != "";
-                if (flag2)
+                if (this.ultraGrid1.ActiveCell.Text != "")
                 {
                     // Trim then left-pad to width 6 so typed numbers match stored keys, e.g. "42"
                     // becomes "    42" before the lookup.
@@ -81,8 +77,7 @@ namespace GestionCabinet
                     // Runs after the new value is written into the row, so the key found is the
                     // padded form, not the raw text.
                     DsPersonnel.PersonnelRow personnelRow = this.dsPersonnel.Personnel.FindByMatricule(this.ultraGrid1.ActiveCell.Value.ToString());
-                    flag2 = (personnelRow != null);
-                    if (flag2)
+                    if (personnelRow != null)
                     {
                         MessageBox.Show("Matricule Existe Deja", "Dorlavo");
                         // Cancelling keeps focus in the cell until the number is unique or
@@ -93,39 +88,32 @@ namespace GestionCabinet
                 else
                 {
                     // Always true here, since this branch is only reached when the text is empty.
-                    flag2 = (this.ultraGrid1.ActiveCell.Text == "");
-                    if (flag2)
+                    if (this.ultraGrid1.ActiveCell.Text == "")
                     {
                         MessageBox.Show("Matricule ne doit pas etre null", "Dorlavo");
                         e.Cancel = true;
                     }
                 }
             }
-            bool flag3 = this.ultraGrid1.ActiveCell.Column.Key != "Nom";
-            if (!flag3)
+            if (this.ultraGrid1.ActiveCell.Column.Key == "Nom")
             {
-                bool flag2 = this.ultraGrid1.ActiveCell.Text == "";
-                if (flag2)
+                if (this.ultraGrid1.ActiveCell.Text == "")
                 {
                     MessageBox.Show("Nom ne doit pas etre null", "Dorlavo");
                     e.Cancel = true;
                 }
             }
-            bool flag4 = this.ultraGrid1.ActiveCell.Column.Key != "Prenom";
-            if (!flag4)
+            if (this.ultraGrid1.ActiveCell.Column.Key == "Prenom")
             {
-                bool flag2 = this.ultraGrid1.ActiveCell.Text == "";
-                if (flag2)
+                if (this.ultraGrid1.ActiveCell.Text == "")
                 {
                     MessageBox.Show("Prenom ne doit pas etre null", "Dorlavo");
                     e.Cancel = true;
                 }
             }
-            bool flag5 = this.ultraGrid1.ActiveCell.Column.Key != "Qualification";
-            if (!flag5)
+            if (this.ultraGrid1.ActiveCell.Column.Key == "Qualification")
             {
-                bool flag2 = this.ultraGrid1.ActiveCell.Value != null;
-                if (flag2)
+                if (this.ultraGrid1.ActiveCell.Value != null)
                 {
                     this.ultraGrid1.ActiveCell.Value = this.ultraGrid1.ActiveCell.Value;
                 }
