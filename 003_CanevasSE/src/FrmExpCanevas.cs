@@ -258,45 +258,46 @@ namespace Canevas_SE
         }
 
         /// <summary>
-        /// Marks each row of dt1 with Existe = true when dt2 holds a row equal on every non-empty
-        /// column of dt1, except Existe and the identity columns. Both tables must have an Existe
-        /// column, and every filtered column name must also exist in dt2, or Select throws.
+        /// Marks each row of dtCompare with Existe = true when dtReference holds a row equal on
+        /// every non-empty column of dtCompare, except Existe and the identity columns. Both tables
+        /// must have an Existe column, and every filtered column name must also exist in
+        /// dtReference, or Select throws.
         /// </summary>
-        private void ComparerA(DataTable dt1, DataTable dt2)
+        private void ComparerA(DataTable dtCompare, DataTable dtReference)
         {
-            foreach (DataRow row1 in dt1.Rows)
+            foreach (DataRow row in dtCompare.Rows)
             {
                 string filtre = "";
-                foreach (DataColumn col1 in dt1.Columns)
+                foreach (DataColumn col in dtCompare.Columns)
                 {
                     // Blank values are left out of the filter, so a null or empty column matches
-                    // anything in dt2. A row whose columns are all blank or skipped gives an empty
+                    // anything in dtReference. A row whose columns are all blank or skipped gives an empty
                     // filter, and Select("") returns every row, so it counts as existing whenever
-                    // dt2 is not empty.
-                    if (col1.ColumnName == "Existe" || col1.ColumnName == "IdCanevasTR"
-                        || col1.ColumnName == "IdCanevasCC" || col1.ColumnName == "IdCanevas"
-                        || row1[col1.ColumnName].ToString().Trim() == "") { }
+                    // dtReference is not empty.
+                    if (col.ColumnName == "Existe" || col.ColumnName == "IdCanevasTR"
+                        || col.ColumnName == "IdCanevasCC" || col.ColumnName == "IdCanevas"
+                        || row[col.ColumnName].ToString().Trim() == "") { }
                     else
                     {
                         if (filtre != "") filtre += " and ";
                         // Single quotes are doubled so a label like l'actif stays a valid
                         // DataTable expression literal.
-                        if (col1.DataType.Name == "String") { filtre += " " + col1.ColumnName + "='" + row1[col1.ColumnName].ToString().Replace("'", "''") + "'"; }
-                        else if (col1.DataType.Name == "Decimal") { filtre += " " + col1.ColumnName + "=" + row1[col1.ColumnName].ToString().Replace(",", "."); }
-                        else if (col1.DataType.Name == "Boolean")
+                        if (col.DataType.Name == "String") { filtre += " " + col.ColumnName + "='" + row[col.ColumnName].ToString().Replace("'", "''") + "'"; }
+                        else if (col.DataType.Name == "Decimal") { filtre += " " + col.ColumnName + "=" + row[col.ColumnName].ToString().Replace(",", "."); }
+                        else if (col.DataType.Name == "Boolean")
                         {
                             // Booleans are written as the expression literals true or false
                             // rather than the culture text True/False.
-                            if (Convert.ToBoolean(row1[col1.ColumnName])) filtre += " " + col1.ColumnName + "= true";
-                            else filtre += " " + col1.ColumnName + "= false";
+                            if (Convert.ToBoolean(row[col.ColumnName])) filtre += " " + col.ColumnName + "= true";
+                            else filtre += " " + col.ColumnName + "= false";
                         }
                         else
-                            filtre += " " + col1.ColumnName + "=" + row1[col1.ColumnName];
+                            filtre += " " + col.ColumnName + "=" + row[col.ColumnName];
                     }
                 }
                 // Existe is overwritten on every call, so a row added by hand since the last
                 // comparison keeps whatever the click handler set until the next import.
-                if (dt2.Select(filtre).Length > 0) row1["Existe"] = true; else row1["Existe"] = false;
+                if (dtReference.Select(filtre).Length > 0) row["Existe"] = true; else row["Existe"] = false;
             }
         }
 
