@@ -309,8 +309,7 @@ namespace Canevas_SE
         /// </summary>
         private string Ecrire(Object valeur, short nbrchar)
         {
-            string stValeur = valeur.ToString().PadRight(nbrchar);
-            return stValeur;
+            return valeur.ToString().PadRight(nbrchar);
         }
 
         private void BtnValider_Click(object sender, EventArgs e)
