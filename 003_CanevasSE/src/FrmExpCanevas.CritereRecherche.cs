@@ -11,25 +11,25 @@ namespace Canevas_SE
         private void CmbCompteDebut_ValueChanged(object sender, EventArgs e)
         {
 
-            string str = "";
+            string filtreModele = "";
             if (CmbModele.Value == null)
-                str = "";
+                filtreModele = "";
             else
             {
                 // Only models "1" and "2" add a condition; any other value leaves the lists
                 // unfiltered by model.
                 if (CmbModele.Value.ToString() == "1")
-                    str = " and ModeleNormalSimplifie = 1 ";
+                    filtreModele = " and ModeleNormalSimplifie = 1 ";
                 else
                     if (CmbModele.Value.ToString() == "2")
-                        str = " and ModeleNormalSimplifie = 2 ";
+                        filtreModele = " and ModeleNormalSimplifie = 2 ";
                     else
-                        str = "";
+                        filtreModele = "";
 
             }
 
             string reqstr = "Existe <> 1";
-            reqstr += str;
+            reqstr += filtreModele;
             // All four binding sources always receive the same filter string.
             canevasCCImpBindingSource.Filter = canevasCCBindingSource1.Filter = canevasTRImpBindingSource.Filter = canevasTRBindingSource1.Filter =  reqstr;
 
