@@ -144,10 +144,8 @@ namespace SuiviReleve
         {
             // A new line cannot be added under a header while its first line still has a zero TTC.
             // Focus goes back to that amount instead.
-            bool Test = e.ParentRow != null && e.ParentRow.HasChild();
-            if (!Test) return;
-            Test = Convert.ToDecimal(e.ParentRow.GetChild(0).Cells["MontantTtc"].Value) == 0;
-            if (Test)
+            if (!(e.ParentRow != null && e.ParentRow.HasChild())) return;
+            if (Convert.ToDecimal(e.ParentRow.GetChild(0).Cells["MontantTtc"].Value) == 0)
             {
                 e.Cancel = true;
                 e.ParentRow.GetChild(0).Cells["MontantTtc"].Activate();
@@ -160,14 +158,11 @@ namespace SuiviReleve
         {
             // The duplicate-period check applies only to a new header row being committed from its
             // period cell.
-            bool Test = e.Row.Band.Index == 0 && e.Row.IsAddRow && GrdFrais.ActiveCell != null && GrdFrais.ActiveCell.Column.Key == "PeriodeReleve";
-            if (Test)
+            if (e.Row.Band.Index == 0 && e.Row.IsAddRow && GrdFrais.ActiveCell != null && GrdFrais.ActiveCell.Column.Key == "PeriodeReleve")
             {
-                Test = ControleExistance(e.Row);
-                if(Test) e.Cancel = true;
+                if(ControleExistance(e.Row)) e.Cancel = true;
             }
-            Test = e.Row.Band.Index == 1;
-            if (Test)
+            if (e.Row.Band.Index == 1)
             {
                 try
                 {
@@ -177,8 +172,7 @@ namespace SuiviReleve
                     // The test is exact equality. It holds after automatic calculation because HT
                     // is derived as TTC minus the rounded VAT. Non-numeric values fall into the
                     // catch and block the update the same way.
-                    Test = (TTC != (Ht + TVA));
-                    if (Test)
+                    if (TTC != (Ht + TVA))
                     {
                         MessageBox.Show("Veuillez Controler les montants!", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         e.Cancel = true;
@@ -190,8 +184,7 @@ namespace SuiviReleve
                     e.Cancel = true;
                 }
             }
-            Test = e.Row.Band.Index == 0 && e.Row.Cells["Libelle"].Text.Trim() == "";
-            if (Test)
+            if (e.Row.Band.Index == 0 && e.Row.Cells["Libelle"].Text.Trim() == "")
             {
                 try
                 {
@@ -301,27 +294,22 @@ namespace SuiviReleve
         {
             // A new header cannot leave the period cell while the period is empty or already
             // exists.
-            bool Test = GrdFrais.ActiveRow.IsAddRow && GrdFrais.ActiveCell.Column.Key == "PeriodeReleve";
-            if(Test)
+            if(GrdFrais.ActiveRow.IsAddRow && GrdFrais.ActiveCell.Column.Key == "PeriodeReleve")
             {
-                Test = GrdFrais.ActiveCell.Value.ToString().Trim() == "";
-                if(Test)
+                if(GrdFrais.ActiveCell.Value.ToString().Trim() == "")
                 {
                     MessageBox.Show("Periode ne doit pas être nulle", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     e.Cancel = true;
                     GrdFrais.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                     return;
                 }
-                Test = ControleExistance(GrdFrais.ActiveRow);
-                if (Test) e.Cancel = true;
+                if (ControleExistance(GrdFrais.ActiveRow)) e.Cancel = true;
                 
             }
             // A blank Prorata defaults to 100.
-            Test = GrdFrais.ActiveCell.Column.Key == "Prorata";
-            if(Test)
+            if(GrdFrais.ActiveCell.Column.Key == "Prorata")
             {
-                Test = GrdFrais.ActiveCell.Value.ToString().Trim() == "";
-                if(Test)
+                if(GrdFrais.ActiveCell.Value.ToString().Trim() == "")
                 {
                     GrdFrais.ActiveCell.Value = 100;
                 }
@@ -333,16 +321,14 @@ namespace SuiviReleve
             // Child lines are seeded from the model lines only when the saved header has no lines
             // yet. Model items missing from Rubrique are skipped. Seeded amounts start at zero,
             // and the rate and accounts are copied from the fee item.
-            bool Test = e.Row.Band.Index == 0 && !e.Row.HasChild();
-            if(Test)
+            if(e.Row.Band.Index == 0 && !e.Row.HasChild())
             {
                 try
                 {
                     foreach (DsSsModele.MvtModeleFactureAvoirRow Lignes in dsSsModele.MvtModeleFactureAvoir)
                     {
                         DsSsModele.RubriqueRow RubriqueRow = dsSsModele.Rubrique.FindByRubrique(Lignes.Rubrique);
-                        Test = RubriqueRow == null;
-                        if (Test) continue;
+                        if (RubriqueRow == null) continue;
                         DsSsModele.MvtFraisBancaireRow Mouvement = dsSsModele.MvtFraisBancaire.NewMvtFraisBancaireRow();
                         Mouvement.Rubrique = Lignes.Rubrique;
                         Mouvement.TauxTva = RubriqueRow.TauxTva;
@@ -402,8 +388,7 @@ namespace SuiviReleve
             string Compte = TxtCompteComptable.Text;
             string LibCompte = TxtLibCompte.Text;
             string Numid = "";
-            bool Test = CmbCompteBancaire.ActiveRow != null;
-            if (Test) Numid = CmbCompteBancaire.ActiveRow.Cells["NumId"].Text;
+            if (CmbCompteBancaire.ActiveRow != null) Numid = CmbCompteBancaire.ActiveRow.Cells["NumId"].Text;
             // One DetAffectFact row is built for each fee line of this header, carrying that
             // line's VAT and HT.
             foreach (UltraGridRow Lignes in row.ChildBands[0].Rows)
@@ -474,24 +459,19 @@ namespace SuiviReleve
             }
             catch (Exception) { }
             // The mode code selects the label prefix. An unknown or empty mode adds no prefix.
-            bool Test = Mode == "10";
-            if (Test) str = "ES ";
+            if (Mode == "10") str = "ES ";
             else
             {
-                Test = Mode == "20";
-                if (Test) str = "CQ ";
+                if (Mode == "20") str = "CQ ";
                 else
                 {
-                    Test = Mode == "30";
-                    if (Test) str = "EF ";
+                    if (Mode == "30") str = "EF ";
                     else
                     {
-                        Test = Mode == "40";
-                        if (Test) str = "VR ";
+                        if (Mode == "40") str = "VR ";
                         else
                         {
-                            Test = Mode == "50";
-                            if (Test) str = "AU ";
+                            if (Mode == "50") str = "AU ";
                         }
                     }
                 }
