@@ -219,15 +219,14 @@ namespace SuiviReleve
                     if (Difference == 0)
                         break;
 
-                    DsSsModele.DetAffectFactRow row1 = dsSsModele.DetAffectFact.NewDetAffectFactRow();
-                    row1.IdMvtFacClient = rowMvt.IdMvtFacClient;
-                    row1.IdOrigineEncaisRegl = IdClecompta;
-                    row1.OrigineEncaisRegl = Origine;
-                    row1.IdOrigineFacture = Convert.ToInt32(rowMvt["IdOrigine"]);
-                    row1.OrigineFacture = Convert.ToInt16(rowMvt["Origine"]);
-                    row1.IdMvtEncREgFacture = Convert.ToInt32(rowFac["IdMvtEncREgFacture"]);
-                    row1.ValAffecteeHt = row1.ValAffecteeDebours = row1.ValAffecteeTimbre = row1.ValAffecteeTva = 0;
-                    DsSsModele.DetAffectFactRow row2 = row1;
+                    DsSsModele.DetAffectFactRow rowDetail = dsSsModele.DetAffectFact.NewDetAffectFactRow();
+                    rowDetail.IdMvtFacClient = rowMvt.IdMvtFacClient;
+                    rowDetail.IdOrigineEncaisRegl = IdClecompta;
+                    rowDetail.OrigineEncaisRegl = Origine;
+                    rowDetail.IdOrigineFacture = Convert.ToInt32(rowMvt["IdOrigine"]);
+                    rowDetail.OrigineFacture = Convert.ToInt16(rowMvt["Origine"]);
+                    rowDetail.IdMvtEncREgFacture = Convert.ToInt32(rowFac["IdMvtEncREgFacture"]);
+                    rowDetail.ValAffecteeHt = rowDetail.ValAffecteeDebours = rowDetail.ValAffecteeTimbre = rowDetail.ValAffecteeTva = 0;
                     zMontantHt = rowMvt.MontantHt;
                     zMontantTva = rowMvt.MontantTva;
                     // Lines with Source 8 take the movement's own amounts before tax and VAT
@@ -253,12 +252,12 @@ namespace SuiviReleve
 
                         }
                     }
-                    row2.ValAffecteeTva = zMontantTva;
-                    row2.ValAffecteeHt = zMontantHt;
+                    rowDetail.ValAffecteeTva = zMontantTva;
+                    rowDetail.ValAffecteeHt = zMontantHt;
                     // Subtracting both parts means a later line receives only what this one left.
                     Difference = Difference - zMontantTva - zMontantHt;
-                    row2.Source = Convert.ToInt16(rowMvt.Source);
-                    dsSsModele.DetAffectFact.AddDetAffectFactRow(row2);
+                    rowDetail.Source = Convert.ToInt16(rowMvt.Source);
+                    dsSsModele.DetAffectFact.AddDetAffectFactRow(rowDetail);
 
                 }
             }

@@ -451,7 +451,7 @@ namespace SuiviReleve
         private void libelle()
         {
 
-            string str = "";
+            string LibOpr = "";
             string Mode = "";
             try
             {
@@ -459,19 +459,19 @@ namespace SuiviReleve
             }
             catch (Exception) { }
             // The mode code selects the label prefix. An unknown or empty mode adds no prefix.
-            if (Mode == "10") str = "ES ";
+            if (Mode == "10") LibOpr = "ES ";
             else
             {
-                if (Mode == "20") str = "CQ ";
+                if (Mode == "20") LibOpr = "CQ ";
                 else
                 {
-                    if (Mode == "30") str = "EF ";
+                    if (Mode == "30") LibOpr = "EF ";
                     else
                     {
-                        if (Mode == "40") str = "VR ";
+                        if (Mode == "40") LibOpr = "VR ";
                         else
                         {
-                            if (Mode == "50") str = "AU ";
+                            if (Mode == "50") LibOpr = "AU ";
                         }
                     }
                 }
@@ -479,11 +479,11 @@ namespace SuiviReleve
 
             try
             {
-                str += txtNumDocument.Text.Trim() + " ";
+                LibOpr += txtNumDocument.Text.Trim() + " ";
             }
             catch (Exception) { }
-            str += txtCompte.Text;
-            TxtLibOpr.Text = str;
+            LibOpr += txtCompte.Text;
+            TxtLibOpr.Text = LibOpr;
         }
 
         private void txtNumDocument_TextChanged(object sender, EventArgs e)
