@@ -152,8 +152,7 @@ namespace SuiviReleve
             eModeleChequeEncTableAdapter.Fill(dsSsModele.EModeleChequeEnc);
             // Turning the date into a short string and back drops the time of day, so the receipt
             // date starts at midnight.
-            string AuJour = DateTime.Now.ToShortDateString();
-            TxtDate.Value = Convert.ToDateTime(AuJour);
+            TxtDate.Value = Convert.ToDateTime(DateTime.Now.ToShortDateString());
             // Limits the date to the current fiscal year. If today is outside that year, setting
             // the limits afterwards moves the value into range.
             TxtDate.MinDate = DllBase.ClasseStatic.DateDebutExercice;
