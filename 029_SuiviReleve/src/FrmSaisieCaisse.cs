@@ -113,8 +113,7 @@ namespace SuiviReleve
 			}
 			CmbMode.Text = "Espéce";
 			// Going through a short date string keeps only today's date, at midnight.
-			string Data = DateTime.Now.ToShortDateString();
-			TxtDate.Value =Convert.ToDateTime(Data);
+			TxtDate.Value =Convert.ToDateTime(DateTime.Now.ToShortDateString());
 			// Receipt dates are limited to the current fiscal year.
 			TxtDate.MinDate = DllBase.ClasseStatic.DateDebutExercice;
 			TxtDate.MaxDate = DllBase.ClasseStatic.DateFinExercice;
