@@ -286,8 +286,7 @@ namespace Special
             {
                 // Keeps ExerciceFacture in step with the date. This year is the second half of the
                 // duplicate key.
-                DateTime date1 = Convert.ToDateTime(ultraGrid2.ActiveRow.Cells["DateFacture"].Value);
-                ultraGrid2.ActiveRow.Cells["ExerciceFacture"].Value = date1.Year;
+                ultraGrid2.ActiveRow.Cells["ExerciceFacture"].Value = Convert.ToDateTime(ultraGrid2.ActiveRow.Cells["DateFacture"].Value).Year;
             }
             if (e.Cell.Band.Index == 1 && (e.Cell.Column.Key == "TauxTva" || e.Cell.Column.Key == "MontantTva") && !Calcul)
             {
