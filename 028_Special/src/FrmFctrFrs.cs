@@ -262,17 +262,17 @@ namespace Special
                 {
                     foreach (DsFctrFrs.MvtModeleFactureAvoirRow x in DsFctrFrs1.MvtModeleFactureAvoir)
                     {
-                        DsFctrFrs.RubriqueRow x1 = this.DsFctrFrs1.Rubrique.FindByRubrique(x.Rubrique);
+                        DsFctrFrs.RubriqueRow rubrique = this.DsFctrFrs1.Rubrique.FindByRubrique(x.Rubrique);
 
                         // Model lines whose Rubrique is not in the loaded Rubrique table are
                         // skipped rather than added with no accounts.
-                        if (x1 == null) continue;
+                        if (rubrique == null) continue;
 
                         DsFctrFrs.MvtFacFournisseurRow y = DsFctrFrs1.MvtFacFournisseur.NewMvtFacFournisseurRow();
                         y.Rubrique = x.Rubrique;
-                        y.TauxTva = x1.TauxTva;
-                        y.CompteHt = x1.CompteHt;
-                        y.CompteTva = x1.CompteTva;
+                        y.TauxTva = rubrique.TauxTva;
+                        y.CompteHt = rubrique.CompteHt;
+                        y.CompteTva = rubrique.CompteTva;
                         // IdOrigine and Origine are taken from the header row so the new line
                         // points back to its invoice.
                         y.IdOrigine = Convert.ToInt32(e.Row.Cells["IdOrigine"].Value);
@@ -281,12 +281,12 @@ namespace Special
                         // that case, and the line is then kept without it.
                         try
                         {
-                            y.NatureMarchandise = x1.NatureMarchandise;
+                            y.NatureMarchandise = rubrique.NatureMarchandise;
                         }
                         catch (Exception E)
                         { }
                         
-                        y.Libelle = x1.Libelle;
+                        y.Libelle = rubrique.Libelle;
 
                         DsFctrFrs1.MvtFacFournisseur.AddMvtFacFournisseurRow(y);
                     }
