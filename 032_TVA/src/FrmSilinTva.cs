@@ -27,20 +27,20 @@ namespace TVA
             GcConnection.Open();
             try
             {
-                SqlCommand cmd1 = new SqlCommand("", GcConnection);
+                SqlCommand cmdDernierMois = new SqlCommand("", GcConnection);
                 // Declaration 1 gives the latest declared month as yyyymm. Any other value maps
                 // the month to its quarter number. For example, a maximum MoisDeclaration of
                 // 202305 gives 202305 monthly and 202302 quarterly. This must match the PeriodeTva
                 // key format loaded into PeriodeTvaMensuelle.
                 if (ClasseStatic.Declaration == 1)
-                    cmd1.CommandText = "Select  left(Max(MoisDeclaration),4)+right(Max(MoisDeclaration),2) from MouvementTva where TypeReleve > 0";
+                    cmdDernierMois.CommandText = "Select  left(Max(MoisDeclaration),4)+right(Max(MoisDeclaration),2) from MouvementTva where TypeReleve > 0";
                 else
-                    cmd1.CommandText = " Select  left(Max(MoisDeclaration),4)+ case right(Max(MoisDeclaration),2) when 01 then '01'when 02 then '01'when 03 then '01'\r\n"
+                    cmdDernierMois.CommandText = " Select  left(Max(MoisDeclaration),4)+ case right(Max(MoisDeclaration),2) when 01 then '01'when 02 then '01'when 03 then '01'\r\n"
               + "               when 04 then '02'when 05 then '02'when 06 then '02'when 07 then '03'when 08 then '03'when 09 then '03'when 10 then '04'when 11 then '04'when 12 then '04'end\r\n"
               + "                from MouvementTva where TypeReleve > 0";
 
 
-                object s = cmd1.ExecuteScalar();
+                object s = cmdDernierMois.ExecuteScalar();
             
                 // FindByPeriodeTva returns null when no period row has that key. In that case the
                 // combo keeps no preselected value and the date boxes stay empty. A null scalar,
