@@ -772,7 +772,7 @@ namespace TVA
         {
             int leNumAvoir = Convert.ToInt32(row.Cells["IdOrigine"].Text);
             Int16 Origine = Convert.ToInt16(row.Cells["Origine"].Text);
-            SqlCommand myCommand1 = GcConnection.CreateCommand();
+            SqlCommand cmdMouvementTva = GcConnection.CreateCommand();
             row.Cells["GenerationTva"].Value = true;
             row.Update();
         
@@ -796,7 +796,7 @@ namespace TVA
             // rates become 0. Both months come from the same RecupPeriode call, so MoisCalcule
             // always equals MoisDeclaration here. The filter takes every Source 9 detail joined to
             // this credit note's lines.
-            myCommand1.CommandText = "INSERT INTO MouvementTva (IdMvtFacture,IdMvtEncREgFacture,LigneTva,TauxTva,CompteHt,CompteTva,MontantTva"
+            cmdMouvementTva.CommandText = "INSERT INTO MouvementTva (IdMvtFacture,IdMvtEncREgFacture,LigneTva,TauxTva,CompteHt,CompteTva,MontantTva"
 +"\r\n	,MontantHt,NatureMarchandise,IdOrigineFacture,OrigineFacture"
 +"\r\n	,Compte,TypeReleve,Intitule,NumId,Source,MoisCalcule,MoisDeclaration)"
 +"\r\nSELECT d.IdMvtFacClient,IdMvtEncREgFacture,p.LigneTva,isnull(TauxTva,0),CompteHt,CompteTva,-isnull(ValAffecteeTva,0),-isnull(ValAffecteeHt,0)"
@@ -811,11 +811,11 @@ namespace TVA
 +"\r\nwhere f.IdOrigine = " + leNumAvoir + " and f.Origine = "+ Origine +" and Source = 9  " ;
             // The customer account is the only value passed as a parameter. The credit note id and
             // origin are concatenated into the SQL text as numbers.
-            myCommand1.Parameters.AddWithValue("@Compte", NComptecli);
+            cmdMouvementTva.Parameters.AddWithValue("@Compte", NComptecli);
            
             try
             {
-                myCommand1.ExecuteNonQuery();   
+                cmdMouvementTva.ExecuteNonQuery();   
             }
             catch (Exception e)
             {
