@@ -29,9 +29,8 @@ namespace Infragistics.Win.CodedUITest.UIA.v15_1
         /// Maps the recorder's category to the matching internal phase one to one. Any category not
         /// listed here falls back to PostSimpleToCompoundActionConversion.
         /// </summary>
-        private static ActionFilterPhase CategoryToPhase(UITestActionFilterCategory phase)
+        private static ActionFilterPhase CategoryToPhase(UITestActionFilterCategory category)
         {
-            UITestActionFilterCategory category = phase;
             switch (category)
             {
                 case UITestActionFilterCategory.PostCritical:
@@ -250,8 +249,7 @@ namespace Infragistics.Win.CodedUITest.UIA.v15_1
         /// </summary>
         private static string GetPhaseMethodName(ActionFilterPhase phase)
         {
-            ActionFilterPhase phase2 = phase;
-            switch (phase2)
+            switch (phase)
             {
                 case ActionFilterPhase.PostCritical:
                     return "ProcessPostCriticalPhase";
