@@ -86,8 +86,7 @@ namespace Infragistics.VersionUtilitySupport.Core.File.Types
         /// <returns>True iff analysis successful; True if the assemblies need to be replaced.</returns>
         public override bool Analyze()
         {
-            var result = Info.Exists;
-            if (result)
+            if (Info.Exists)
             {
                 // get text encoding
                 var encoding = FileUtilities.GetStringsEncoding(this.FilePath);
