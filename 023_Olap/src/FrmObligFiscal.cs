@@ -124,7 +124,7 @@ namespace Olap
             this.obligationFiscalTableAdapter.Connection = this.suiviFiscalTableAdapter.Connection = base.GcConnection;
             this.dsObligationFiscal.EnforceConstraints = false;
             this.obligationFiscalTableAdapter.Fill(this.dsObligationFiscal.ObligationFiscal);
-            this.suiviFiscalTableAdapter.FillByExercice(this.dsObligationFiscal.SuiviFiscal, (short)ClasseStatic.Exercice);
+            this.suiviFiscalTableAdapter.FillByExercice(this.dsObligationFiscal.SuiviFiscal, ClasseStatic.Exercice);
             this.CmbObligation.DataSource = this.dsObligationFiscal.ObligationFiscal;
             this.CmbObligation.ValueMember = "IdObligationFiscal";
             this.CmbObligation.DisplayMember = "Libelle";
@@ -137,7 +137,7 @@ namespace Olap
         /// <summary>Adds the deadlines of the exercise that are not followed yet.</summary>
         private void btnGenerer_Click(object sender, EventArgs e)
         {
-            short exercice = (short)ClasseStatic.Exercice;
+            short exercice = ClasseStatic.Exercice;
             foreach (DsObligationFiscal.ObligationFiscalRow obligation in this.dsObligationFiscal.ObligationFiscal)
             {
                 int mois = obligation.Periodicite < 1 ? 12 : obligation.Periodicite;
@@ -157,7 +157,7 @@ namespace Olap
             base.Validate();
             this.ultraGrid1.UpdateData();
             this.suiviFiscalTableAdapter.Update(this.dsObligationFiscal.SuiviFiscal);
-            this.suiviFiscalTableAdapter.FillByExercice(this.dsObligationFiscal.SuiviFiscal, (short)ClasseStatic.Exercice);
+            this.suiviFiscalTableAdapter.FillByExercice(this.dsObligationFiscal.SuiviFiscal, ClasseStatic.Exercice);
         }
     }
 }
