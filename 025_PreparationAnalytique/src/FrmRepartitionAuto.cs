@@ -33,7 +33,7 @@ namespace PreparationAnalytique
             this.planComptableTableAdapter.Fill(dsRepartitionAuto1.PlanComptable);
             // All tables are loaded for the current fiscal year only.
             this.mvtAnalytiqueTableAdapter.Fill(this.dsRepartitionAuto1.MvtAnalytique, ClasseStatic.Exercice.ToString());
-            this.mouvementTableAdapter.Fill(this.dsRepartitionAuto1.Mouvement,(int)ClasseStatic.Exercice,ClasseStatic.Exercice.ToString());
+            this.mouvementTableAdapter.Fill(this.dsRepartitionAuto1.Mouvement,ClasseStatic.Exercice,ClasseStatic.Exercice.ToString());
             this.totalPeriodeTableAdapter.Fill(this.dsRepartitionAuto1.TotalPeriode, ClasseStatic.Exercice.ToString());
             this.totalSectionTableAdapter.Fill(this.dsRepartitionAuto1.TotalSection, ClasseStatic.Exercice.ToString());
             this.repartitionTableAdapter.Fill(this.dsRepartitionAuto1.Repartition, ClasseStatic.Exercice.ToString());
