@@ -61,22 +61,22 @@ namespace Lettrage
         /// </summary>
         private void LettrabiliteTout(bool Checked)
         {
-            var v = new SqlCommand();
-            v.Connection = GcConnection;
+            var Cmd = new SqlCommand();
+            Cmd.Connection = GcConnection;
             // The connection is opened explicitly and stays open through the refill; it is closed
             // only after the fill.
-            v.Connection.Open();
+            Cmd.Connection.Open();
             // BETWEEN includes both ends and compares account codes as text, so the start account
             // must not sort after the end account or no row matches.
-            v.CommandText = "Update PlanComptable set Lettrabilite = @Lettrabilite Where Compte Between @CompteDebut and @CompteFin";
-            v.Parameters.AddWithValue("@Lettrabilite", Checked);
-            v.Parameters.AddWithValue("@CompteDebut", this.CmbCpteDb.Text);
-            v.Parameters.AddWithValue("@CompteFin", this.CmbCpteFn.Text);
+            Cmd.CommandText = "Update PlanComptable set Lettrabilite = @Lettrabilite Where Compte Between @CompteDebut and @CompteFin";
+            Cmd.Parameters.AddWithValue("@Lettrabilite", Checked);
+            Cmd.Parameters.AddWithValue("@CompteDebut", this.CmbCpteDb.Text);
+            Cmd.Parameters.AddWithValue("@CompteFin", this.CmbCpteFn.Text);
             // A failed update is swallowed without notice; the refill below still runs and shows
             // whatever the table holds.
             try
             {
-                v.ExecuteNonQuery();
+                Cmd.ExecuteNonQuery();
             }
             catch (Exception Exp)
             {
