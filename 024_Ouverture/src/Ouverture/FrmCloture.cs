@@ -163,7 +163,7 @@ namespace Ouverture
 
             // The date is sent as short-date text, so the server's date parsing must match the
             // client's culture format.
-            string s = this.txtDateCloture.Value.ToShortDateString();
+            string dateCloture = this.txtDateCloture.Value.ToShortDateString();
 
             var CmdExec = new System.Data.SqlClient.SqlCommand("", this.GcConnection);
             // The two declared variables are computed but never read by the insert; each CASE
@@ -207,7 +207,7 @@ namespace Ouverture
             CmdExec.Parameters.AddWithValue("@Compte7Fin", Compte7Fin);
             CmdExec.Parameters.AddWithValue("@Compte8", Compte8);
             CmdExec.Parameters.AddWithValue("@Libelle", Libelle);
-            CmdExec.Parameters.AddWithValue("@DateCloture", s);
+            CmdExec.Parameters.AddWithValue("@DateCloture", dateCloture);
             CmdExec.Parameters.AddWithValue("@CompteResultat", CompteResultat);
 
             CmdExec.ExecuteNonQuery();
