@@ -95,7 +95,7 @@ namespace SaisiedeBase
             dsTiers.Tiers.Clear();
             if (CmbType.Text == "Client")
             {
-                int z =tiersTableAdapter.FillBy(dsTiers.Tiers,1);
+                tiersTableAdapter.FillBy(dsTiers.Tiers,1);
                 // PlanComptable is filled with ClearBeforeFill off, so each type switch adds that
                 // type's ledger accounts to those already loaded.
                 planComptableTableAdapter.Fill(dsTiers.PlanComptable, "3421");
