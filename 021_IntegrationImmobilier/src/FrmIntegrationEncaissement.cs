@@ -114,12 +114,12 @@ namespace IntegrationImmobilier
 
         private void Cocher(bool valeur)
         {
-            foreach (UltraGridRow i in ultraGrid1.Rows)
+            foreach (UltraGridRow ligne in ultraGrid1.Rows)
             {
-                if (i.IsFilteredOut == false)
+                if (ligne.IsFilteredOut == false)
                 {
-                    i.Cells["Integrer"].Value = valeur;
-                    i.Update();
+                    ligne.Cells["Integrer"].Value = valeur;
+                    ligne.Update();
                 }
             }
         }
