@@ -104,27 +104,27 @@ namespace IntegrationImmobilier
 
         private void btnTout_Click(object sender, EventArgs e)
         {
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow i in ultraGrid1.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ligne in ultraGrid1.Rows)
             {
                 // Only rows the user can see are ticked. Rows hidden by a grid filter keep their
                 // value.
-                if (i.IsFilteredOut == false)
+                if (ligne.IsFilteredOut == false)
                 {
                     // The grid converts the string to the column's boolean type.
-                    i.Cells["Annuler"].Value = "True";
-                    i.Update();
+                    ligne.Cells["Annuler"].Value = "True";
+                    ligne.Update();
                 }
             }
         }
 
         private void btnRien_Click(object sender, EventArgs e)
         {
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow i in ultraGrid1.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ligne in ultraGrid1.Rows)
             {
-                if (i.IsFilteredOut == false)
+                if (ligne.IsFilteredOut == false)
                 {
-                    i.Cells["Annuler"].Value = "False";
-                    i.Update();
+                    ligne.Cells["Annuler"].Value = "False";
+                    ligne.Update();
                 }
             }
         }
