@@ -26,9 +26,9 @@ namespace Lettrage
 
             try
             {
-                System.Data.SqlClient.SqlCommand m = new System.Data.SqlClient.SqlCommand("select isnull(Max(NumLettrage),0) from Elettrage", GcConnection);
+                System.Data.SqlClient.SqlCommand Cmd = new System.Data.SqlClient.SqlCommand("select isnull(Max(NumLettrage),0) from Elettrage", GcConnection);
                 GcConnection.Open();
-                Numlet = Convert.ToInt32(m.ExecuteScalar());
+                Numlet = Convert.ToInt32(Cmd.ExecuteScalar());
                 GcConnection.Close();
             }
             catch (Exception)
