@@ -76,8 +76,8 @@ namespace DotNetSauv
 
         private void btnValider1_Click(object sender, EventArgs e)
         {
-            string str;
-            string str2 = str = " ";
+            string nomLogiqueDonnees;
+            string nomLogiqueJournal = nomLogiqueDonnees = " ";
             if (System.Windows.Forms.MessageBox.Show("La restauration va détruire toutes les données saisies aprés la date de sauvegarde. Etes vous sûr de vouloir continuer?", "DORLAVO", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 Restore restore = new Restore();
@@ -97,20 +97,20 @@ namespace DotNetSauv
                     DataTable table = restore.ReadFileList(srv);
                     // The first row of the file list is taken as the data file and the second as
                     // the log file. Both are moved to C:\CgDotNet under the database name.
-                    str = table.Rows[0].ItemArray[0].ToString();
-                    str2 = table.Rows[1].ItemArray[0].ToString();
-                    RelocateFile item = new RelocateFile
+                    nomLogiqueDonnees = table.Rows[0].ItemArray[0].ToString();
+                    nomLogiqueJournal = table.Rows[1].ItemArray[0].ToString();
+                    RelocateFile fichierDonnees = new RelocateFile
                     {
-                        LogicalFileName = str,
+                        LogicalFileName = nomLogiqueDonnees,
                         PhysicalFileName = "C:\\CgDotNet\\" + this.NomBase + "_Data.Mdf"
                     };
-                    restore.RelocateFiles.Add(item);
-                    RelocateFile file2 = new RelocateFile
+                    restore.RelocateFiles.Add(fichierDonnees);
+                    RelocateFile fichierJournal = new RelocateFile
                     {
-                        LogicalFileName = str2,
+                        LogicalFileName = nomLogiqueJournal,
                         PhysicalFileName = "C:\\CgDotNet\\" + this.NomBase + "_Log.Ldf"
                     };
-                    restore.RelocateFiles.Add(file2);
+                    restore.RelocateFiles.Add(fichierJournal);
                 }
                 catch (Exception exception)
                 {
@@ -121,9 +121,9 @@ namespace DotNetSauv
                     restore.SqlRestore(this.srv);
                     System.Windows.Forms.MessageBox.Show("Restoration terminé avec succés.", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
-                    System.Windows.Forms.MessageBox.Show(exception2.Message + "./." + (exception2.InnerException != null ? exception2.InnerException.Message : string.Empty));
+                    System.Windows.Forms.MessageBox.Show(exception.Message + "./." + (exception.InnerException != null ? exception.InnerException.Message : string.Empty));
                 }
                 finally
                 {
