@@ -304,8 +304,7 @@ namespace DllBase
             cmd.Parameters.AddWithValue("@NomMenu", NomMenu);
             try
             {
-                bool AutMenu = (bool)cmd.ExecuteScalar();
-                return AutMenu;
+                return (bool)cmd.ExecuteScalar();
             }
             catch (Exception er)
             {
@@ -1961,8 +1960,7 @@ namespace DllBase
             cmd.Parameters.AddWithValue("@Libelle", NomEdition);
             try
             {
-                bool AutMenu = (bool)cmd.ExecuteScalar();
-                return AutMenu;
+                return (bool)cmd.ExecuteScalar();
             }
             catch (Exception er)
             {
