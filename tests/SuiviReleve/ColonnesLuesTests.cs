@@ -15,7 +15,7 @@ namespace Cg.Tests.SuiviReleve
             using (var ecran = new FrmSsBanque())
             {
                 ecran.Show();
-                // the bank-charge lines a model seeds take the rubric's rate (FrmSsBanque.3 GrdFrais_AfterRowUpdate)
+                // the bank-charge lines a model seeds take the rubric's rate (FrmSsBanque.FraisBancaires GrdFrais_AfterRowUpdate)
                 var rubrique = Session.Champ<DsSsModele>(ecran, "dsSsModele").Rubrique.Single(r => r.Rubrique == "BNQ20");
                 Assert.Equal(20m, rubrique.TauxTva);
             }
