@@ -234,7 +234,7 @@ namespace Gestion
             mvtFacClientBindingSource.EndEdit();
             mvtFacFournisseurBindingSource.EndEdit();
             // Only lines that pass the amount check are written; a line whose TTC disagrees with
-            // HT + TVA is never sent and is lost by the Clear that follows.
+            // HT + TVA is never sent and stays on the screen to be corrected (below).
             mvtFacClientTableAdapter.Update(dsFacture.MvtFacClient.Select("MontantHt<> 0 and (MontantTTC is  null  or MontantTTC = 0  or MontantTTC = MontantHt + MontantTva ) "));
             // Deletions are sent in a second call because the filtered Select above only returns
             // current rows, never rows in the Deleted state.
@@ -258,8 +258,14 @@ namespace Gestion
                 }
             }
             GcConnection.Close();
-            // The line tables are cleared before the refill so lines left unsaved by the amount
-            // filter do not linger beside the reloaded rows.
+            if (dsFacture.MvtFacClient.Select("MontantHt<> 0", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent).Length
+                + dsFacture.MvtFacFournisseur.Select("MontantHt<> 0", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent).Length > 0)
+            {
+                MessageBox.Show("Lignes non enregistrées : leur TTC ne vaut pas HT + TVA", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            // The line tables are cleared before the refill so lines left unsaved for want of an
+            // HT amount do not linger beside the reloaded rows.
             dsFacture.MvtFacClient.Clear();
             dsFacture.MvtFacFournisseur.Clear();
             eFacClientTableAdapter.FillBy(this.dsFacture.EFacClient);

@@ -231,5 +231,33 @@ namespace Cg.Tests.Gestion
             }
             finally { Vider("TSTEX3"); }
         }
+
+        [Fact]
+        public void FactureClient_LigneNegativeCorrigee_ResteAffichee()
+        {
+            Session.Demo();
+            Vider("TSTEX4");
+            try
+            {
+                SaisirExpert(true, "TSTEX4", 1000, 200);
+                int id = Convert.ToInt32(Session.Sql("select IdOrigine from EFacClient where NumFacture = 'TSTEX4'"));
+                // The saved line turned into a return of -120 gross, then its net corrected: a negative gross is not
+                // brought back to net + VAT (CalculMontants), so the line is not written; it stays, and the user is told.
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmFacture())
+                {
+                    ecran.Show();
+                    var ligne = Session.Champ<DllBase.GridBase>(ecran, "ultraGrid2").Rows.First(f => Convert.ToInt32(f.Cells["IdOrigine"].Value) == id).ChildBands[0].Rows[0];
+                    ligne.Cells["MontantTTC"].Activate();
+                    ligne.Cells["MontantTTC"].Value = -120m;
+                    ligne.Cells["MontantHt"].Activate();
+                    ligne.Cells["MontantHt"].Value = -200m;
+                    Session.Champ<Button>(ecran, "btnValider").PerformClick();
+                    Assert.Equal(-200m, Session.Champ<DsFacture>(ecran, "dsFacture").MvtFacClient.Select("IdOrigine = " + id).Single()["MontantHt"]);
+                    Assert.Contains(boites.Textes, t => t.Contains("non enregistrées"));
+                }
+            }
+            finally { Vider("TSTEX4"); }
+        }
     }
 }
