@@ -41,13 +41,9 @@ namespace Gestion
             }
             catch (Exception ex) { string message = ex.Message; }
             rubrique1TableAdapter.Fill(CmMdlFct1.Rubrique1);
-            // Template lines and headers are copied the same way, keyed on Modele, so user edits
-            // to templates that already exist are never overwritten.
-            cm.CommandText = "INSERT INTO MvtModeleFactureAvoir \r\n" +
-                               "(Modele,Rubrique)\r\n" +
-                                        "select Modelebase,Rubrique from cgcommune.dbo.MvtModeleFactureAvoirbase\r\n" +
-         "where Modelebase not in(select Modele from MvtModeleFactureAvoir)";
-            cm.ExecuteNonQuery();
+            // Headers and template lines are copied the same way, keyed on Modele, so user edits
+            // to templates that already exist are never overwritten. Headers go in before the
+            // lines, which refer to them.
             cm.CommandText = "INSERT INTO EModeleFactureAvoir\r\n" +
                           "([Modele],[TypeModele],[Libelle],[Journal],[Compte],[CompteEscompte],[CompteRemise]\r\n" +
                           ",[CompteTimbre],[Devise],[TauxChange],[TypeFacture],[CompteTaxeRegionale],[CompteDebours])\r\n" +
@@ -56,6 +52,11 @@ namespace Gestion
                           ",CompteTimbre,Devise,TauxChange\r\n" +
                           ",TypeFacture,CompteTaxeRegionale,CompteDebours from cgcommune.dbo.EModeleFactureAvoirBase\r\n" +
                     "where Modelebase not in(select Modele from EModeleFactureAvoir)";
+            cm.ExecuteNonQuery();
+            cm.CommandText = "INSERT INTO MvtModeleFactureAvoir \r\n" +
+                               "(Modele,Rubrique)\r\n" +
+                                        "select Modelebase,Rubrique from cgcommune.dbo.MvtModeleFactureAvoirbase\r\n" +
+         "where Modelebase not in(select Modele from MvtModeleFactureAvoir)";
             cm.ExecuteNonQuery();
             // The local tables are filled only after the copies, so the grid shows the rows just
             // inserted.
