@@ -32,8 +32,8 @@ namespace Gestion {
 
         private void btnRien_Click(object sender, EventArgs e) {
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ultraGrid1.Rows) {
-              if (row.IsFilteredOut) continue;
-              // Unlike "Tout", this also clears integrated rows, as long as they are visible.
+              // As in "Tout", integrated rows are skipped, and so are filtered-out rows.
+              if (row.IsFilteredOut || System.Convert.ToBoolean(row.Cells["Integration"].Value) == true) continue;
               row.Cells["FactureInitiale"].Value = "False";
               row.Update();
             }

@@ -59,9 +59,8 @@ namespace Gestion
         {
             foreach (UltraGridRow row in ultraGrid1.Rows)
             {
-                // Unlike the tick-all handler, this one does not test Integration, so posted
-                // invoices that are visible are unticked too.
-                if (row.IsFilteredOut)
+                // As in the tick-all handler, posted invoices keep their FactureInitiale value.
+                if (row.IsFilteredOut || Convert.ToBoolean(row.Cells["Integration"].Value))
                     continue;
                 row.Cells["FactureInitiale"].Value = "False";
                 row.Update();

@@ -1085,6 +1085,31 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void FacturesInitiales_RienLaisseCocheeLaFactureIntegree()
+        {
+            Session();
+            Nettoyer("T-FI3");
+            try
+            {
+                Demo.Sql("CgTest", "insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration, FactureInitiale) values ('T-FI3', @p0, @p1, 10, 2026, 100, 100, 0, 1, 1)", new DateTime(2026, 3, 1), Client);
+                Demo.Sql("CgTest", "insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration, FactureInitiale) values ('T-FI3', @p0, @p1, 20, 2026, 100, 100, 0, 1, 1)", new DateTime(2026, 3, 1), Fournisseur);
+                foreach (var ecran in new Form[] { new FrmssFactureInitial(), new FrmssFactureInitialFrs() })
+                    using (ecran)
+                    {
+                        ecran.Show();
+                        Demo.Appeler(ecran, "btnRien_Click");
+                        Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    }
+                Assert.True(Convert.ToBoolean(Demo.Sql("CgTest", "select FactureInitiale from EFacClient where NumFacture = 'T-FI3'")));
+                Assert.True(Convert.ToBoolean(Demo.Sql("CgTest", "select FactureInitiale from EFacFournisseur where NumFacture = 'T-FI3'")));
+            }
+            finally
+            {
+                Nettoyer("T-FI3");
+            }
+        }
+
+        [Fact]
         public void AnnulationLiquidationEffets_UnEffetEscompteRevientALEscompte()
         {
             Session();
