@@ -44,9 +44,9 @@ namespace Gestion
                     {
                         // Rows cleared with Rien stay in the Modified set but carry no date; they
                         // are skipped and left unsettled.
-                        if (row.Date.ToString() == "") continue;
+                        if (row["Date"].ToString() == "") continue;
                         // Each row whose Date cell holds a value is flagged as settled with its
-                        // date. Rows whose update fails are skipped silently, so the rest still go
+                        // date. A row whose update fails is reported, and the rest still go
                         // through.
                         cmdUpdate.CommandText = @"update EncaisRegl 
                 set Liquidation = 1 , TypeComptabilisation = 54 , DateLiquidation = @DateLiquidation
@@ -56,8 +56,9 @@ namespace Gestion
                         cmdUpdate.Parameters.AddWithValue("@IdEncaisReglNC", row["IdEncaisReglNC"]);
                         cmdUpdate.ExecuteNonQuery();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }
