@@ -135,13 +135,13 @@ namespace AutreEdition
             #region Cotisation minimal
             // This block runs on every cell deactivation, whatever the column, so
             // CotisationMinimale is recomputed from whatever MontantProduit and TauxCM hold at
-            // that moment. A DBNull in either cell makes Convert.ToDecimal throw here.
-            tauxCM = Convert.ToDecimal(ultraGrid1.ActiveCell.Row.Cells["TauxCM"].Value);
+            // that moment. An empty cell counts as 0.
+            tauxCM = ultraGrid1.ActiveCell.Row.Cells["TauxCM"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveCell.Row.Cells["TauxCM"].Value);
 
             // TauxCM is a percentage. The extra *100/100 pairs cancel out, so this is
             // Ceiling(MontantProduit * TauxCM / 100). Example: 123,460 at 0.5 gives 617.30, which
             // rounds up to 618.
-            cotisationminimal = Math.Ceiling((Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["MontantProduit"].Value)) * tauxCM / 100 * 100 / 100) * 100 / 100;
+            cotisationminimal = Math.Ceiling((ultraGrid1.ActiveRow.Cells["MontantProduit"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["MontantProduit"].Value)) * tauxCM / 100 * 100 / 100) * 100 / 100;
 
             // The contribution is never below 3,000. In the example, 618 is raised to 3,000.
             if (cotisationminimal < 3000)

@@ -112,5 +112,29 @@ namespace Cg.Tests.AutreEdition
                 Demo.Sql("CgCommune", "update Societe set TauxCM = @p0 where Societe = 'Test'", taux);
             }
         }
+
+        /// <summary>Récap Résultat fiscal: the product amount emptied counts as 0 as its cell is left, which brings the minimum
+        /// contribution (0.5 % of 900,000: 4,500) down to its floor.</summary>
+        [Fact]
+        public void RecapResultatFiscal_LeProduitVideCompteZero()
+        {
+            Session.Demo();
+            Demo.Sql("CgTest", "delete from CalculIS where Exercice = 2026");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmCalculIS())
+                {
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
+                    int n = vue.Rows.Count - 1;
+                    Saisie.Taper(vue, n, "ChiffreAffaire", "900000");
+                    Saisie.Taper(vue, n, "MontantProduit", "");
+                    Saisie.Touche(vue, Keys.Tab);
+                    Assert.Equal(3000m, Convert.ToDecimal(vue.Rows[n].Cells["CotisationMinimale"].Value));
+                    Assert.Empty(boites.Textes);
+                }
+            }
+            finally { Demo.Sql("CgTest", "delete from CalculIS where Exercice = 2026"); }
+        }
     }
 }
