@@ -198,29 +198,28 @@ namespace AutreEdition
             #region date versement et montant Sommes verser
             if (ultraGrid1.ActiveCell.Column.Key == "Acompte1Verse")
             {  
-                // Unlike the revenue fields, the instalment cells get no DBNull check, so an empty
-                // instalment cell makes Convert.ToDecimal throw. The same is true of the three
-                // blocks below.
-                ultraGrid1.ActiveRow.Cells["MontantAcompte"].Value = Convert.ToDecimal(ultraGrid1.ActiveCell.Value) + Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte2Verse"].Value) +
-                    Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte3Verse"].Value) + Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte4Verse"].Value);
+                // As in the revenue fields, an empty instalment cell counts as 0. The same is true
+                // of the three blocks below.
+                ultraGrid1.ActiveRow.Cells["MontantAcompte"].Value = (ultraGrid1.ActiveCell.Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveCell.Value)) + (ultraGrid1.ActiveRow.Cells["Acompte2Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte2Verse"].Value)) +
+                    (ultraGrid1.ActiveRow.Cells["Acompte3Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte3Verse"].Value)) + (ultraGrid1.ActiveRow.Cells["Acompte4Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte4Verse"].Value));
             }
 
             if (ultraGrid1.ActiveCell.Column.Key == "Acompte2Verse")
             {
-                ultraGrid1.ActiveRow.Cells["MontantAcompte"].Value = Convert.ToDecimal(ultraGrid1.ActiveCell.Value) + Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte1Verse"].Value) +
-                    Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte3Verse"].Value) + Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte4Verse"].Value);
+                ultraGrid1.ActiveRow.Cells["MontantAcompte"].Value = (ultraGrid1.ActiveCell.Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveCell.Value)) + (ultraGrid1.ActiveRow.Cells["Acompte1Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte1Verse"].Value)) +
+                    (ultraGrid1.ActiveRow.Cells["Acompte3Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte3Verse"].Value)) + (ultraGrid1.ActiveRow.Cells["Acompte4Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte4Verse"].Value));
             }
 
             if (ultraGrid1.ActiveCell.Column.Key == "Acompte3Verse")
             {
-                ultraGrid1.ActiveRow.Cells["MontantAcompte"].Value = Convert.ToDecimal(ultraGrid1.ActiveCell.Value) + Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte2Verse"].Value) +
-                    Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte1Verse"].Value) + Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte4Verse"].Value);
+                ultraGrid1.ActiveRow.Cells["MontantAcompte"].Value = (ultraGrid1.ActiveCell.Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveCell.Value)) + (ultraGrid1.ActiveRow.Cells["Acompte2Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte2Verse"].Value)) +
+                    (ultraGrid1.ActiveRow.Cells["Acompte1Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte1Verse"].Value)) + (ultraGrid1.ActiveRow.Cells["Acompte4Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte4Verse"].Value));
             }
 
             if (ultraGrid1.ActiveCell.Column.Key == "Acompte4Verse")
             {
-                ultraGrid1.ActiveRow.Cells["MontantAcompte"].Value = Convert.ToDecimal(ultraGrid1.ActiveCell.Value) + Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte2Verse"].Value) +
-                    Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte3Verse"].Value) + Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte1Verse"].Value);
+                ultraGrid1.ActiveRow.Cells["MontantAcompte"].Value = (ultraGrid1.ActiveCell.Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveCell.Value)) + (ultraGrid1.ActiveRow.Cells["Acompte2Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte2Verse"].Value)) +
+                    (ultraGrid1.ActiveRow.Cells["Acompte3Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte3Verse"].Value)) + (ultraGrid1.ActiveRow.Cells["Acompte1Verse"].Value == DBNull.Value ? 0 : Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["Acompte1Verse"].Value));
             }
 
             #endregion

@@ -136,5 +136,31 @@ namespace Cg.Tests.AutreEdition
             }
             finally { Demo.Sql("CgTest", "delete from CalculIS where Exercice = 2026"); }
         }
+
+        /// <summary>Récap Résultat fiscal: an instalment emptied counts as 0 in the total of the instalments paid.</summary>
+        [Fact]
+        public void RecapResultatFiscal_UnAcompteVideCompteZero()
+        {
+            Session.Demo();
+            Demo.Sql("CgTest", "delete from CalculIS where Exercice = 2026");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmCalculIS())
+                {
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
+                    int n = vue.Rows.Count - 1;
+                    Saisie.Taper(vue, n, "ChiffreAffaire", "900000");
+                    vue.FirstDisplayedScrollingColumnIndex = vue.Columns["Acompte1Verse"].Index;
+                    Application.DoEvents();
+                    Saisie.Taper(vue, n, "Acompte2Verse", "");
+                    Saisie.Taper(vue, n, "Acompte1Verse", "1000");
+                    Saisie.Touche(vue, Keys.Tab);
+                    Assert.Equal(1000m, Convert.ToDecimal(vue.Rows[n].Cells["MontantAcompte"].Value));
+                    Assert.Empty(boites.Textes);
+                }
+            }
+            finally { Demo.Sql("CgTest", "delete from CalculIS where Exercice = 2026"); }
+        }
     }
 }
