@@ -45,7 +45,7 @@ namespace AutreEdition
             calculMontantTableAdapter.Fill(dsCalculIS.CalculMontant, DllBase.ClasseStatic.Exercice);
 
             // This is null if the company has no Societe row. AfterRowActivate would then fail on
-            // row.TauxCM.
+            // row["TauxCM"].
             row = dsCalculIS.Societe.FindBySociete(DllBase.ClasseStatic.Societe);
 
 
@@ -244,7 +244,8 @@ namespace AutreEdition
             // the first summary row is being created. Existing rows are left as saved.
             if (this.dsCalculIS.Tables["CalculIS"].Rows.Count == 0)
             {
-                ultraGrid1.ActiveRow.Cells["TauxCM"].Value = row.TauxCM;
+                // A company without a rate leaves the cell empty, which the contribution counts as 0.
+                ultraGrid1.ActiveRow.Cells["TauxCM"].Value = row["TauxCM"];
 
                 // A ModeleNormalSimplifie of 1 takes the suggested amounts from MontantNormale.
                 // Any other value takes them from MontantSimplifie. Only the first row of the

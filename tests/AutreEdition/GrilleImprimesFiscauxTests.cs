@@ -162,5 +162,34 @@ namespace Cg.Tests.AutreEdition
             }
             finally { Demo.Sql("CgTest", "delete from CalculIS where Exercice = 2026"); }
         }
+
+        /// <summary>Récap Résultat fiscal for a company whose rate of the minimum contribution is not filled in: the new line
+        /// leaves the rate empty, and Valider saves the row at the contribution's floor.</summary>
+        [Fact]
+        public void RecapResultatFiscal_SansTauxDeLaSocieteSEnregistre()
+        {
+            Session.Demo();
+            var taux = Demo.Sql("CgCommune", "select TauxCM from Societe where Societe = 'Test'");
+            Demo.Sql("CgCommune", "update Societe set TauxCM = null where Societe = 'Test'");
+            Demo.Sql("CgTest", "delete from CalculIS where Exercice = 2026");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmCalculIS())
+                {
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
+                    Saisie.Taper(vue, vue.Rows.Count - 1, "ChiffreAffaire", "900000");
+                    Saisie.Touche(vue, Keys.Tab);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    Assert.Empty(boites.Textes);
+                }
+                Assert.Equal(3000m, Demo.Sql("CgTest", "select CotisationMinimale from CalculIS where Exercice = 2026"));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", "delete from CalculIS where Exercice = 2026");
+                Demo.Sql("CgCommune", "update Societe set TauxCM = @p0 where Societe = 'Test'", taux);
+            }
+        }
     }
 }
