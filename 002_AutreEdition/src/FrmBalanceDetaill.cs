@@ -19,9 +19,9 @@ namespace AutreEdition
             // Seeds a blank row in CompteInterne, which is cleared first so reopening does not add
             // a second blank.
             dsBalanceDetaille.CompteInterne.AddCompteInterneRow(" ", " ");
-            // Appended on every load, so the connection string grows with each opening of this
-            // form on a shared connection; the timeout is raised for the long balance queries.
-            GcConnection.ConnectionString += ";TimeOut = 120";
+            // The wait of the long balance queries is raised (a timeout in the connection string
+            // would only bound the opening of the connection).
+            balanceAvecRuptureTableAdapter.CommandTimeout = 120;
             // All adapters share the form's connection, so they run against the same database as
             // the rest of the screen.
             balanceAvecRuptureTableAdapter.Connection = groupeBalanceTableAdapter.Connection = planComptableTableAdapter.Connection = moisTableAdapter.Connection = compteInterneTableAdapter.Connection = GcConnection;
@@ -91,6 +91,22 @@ namespace AutreEdition
 
         private void fillToolStripButton_Click(object sender, EventArgs e)
         {
+        }
+    }
+}
+
+namespace AutreEdition.DsBalanceDetailleTableAdapters
+{
+    public partial class BalanceAvecRuptureTableAdapter
+    {
+        /// <summary>The wait, in seconds, of each of the adapter's queries.</summary>
+        internal int CommandTimeout
+        {
+            set
+            {
+                foreach (System.Data.SqlClient.SqlCommand commande in this.CommandCollection)
+                    commande.CommandTimeout = value;
+            }
         }
     }
 }
