@@ -376,8 +376,9 @@ namespace CgLogin
           catch (Exception Ex)
           { MessageErreur = Ex.Message; }
           // Destruction de la table ReleveBancaire
-          SSC.CommandText = @"  Drop table ReleveBancaire";
-          // Bank statement lines now live in EReleve and MvtReleve, created above.
+          SSC.CommandText = @"  if not exists (select * from ReleveBancaire) Drop table ReleveBancaire";
+          // Bank statement lines now live in EReleve and MvtReleve, created above. No step copies
+          // the old rows into them, so a table that still holds rows is kept.
           try { SSC.ExecuteNonQuery(); }
           catch (Exception Ex)
           { MessageErreur = Ex.Message; }

@@ -163,6 +163,24 @@ namespace Cg.Tests.CgLogin
         }
 
         [Fact]
+        public void MiseANiveau_GardeLAncienneTableDesRelevesQuiTientDesLignes()
+        {
+            Scalaire("CgTest", "create table ReleveBancaire (IdReleve int, Libelle nvarchar(60))");
+            Scalaire("CgTest", "insert into ReleveBancaire values (1, 'relevé de janvier')");
+            Demarrer("Admin",
+                () =>
+                {
+                    var grille = Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<GridBase>(Ouvert<ChSociete>(), "ultraGrid1");
+                    grille.ActiveRow = grille.Rows[0];
+                    Cg.Tests.SaisiedeBaseSansTva.Demo.Champ<btnValider>(Ouvert<ChSociete>(), "btnValider1").PerformClick();
+                },
+                () => Ouvert<FrmGenerale>().Close(),
+                () => Ouvert<ChSociete>().Close());
+            Assert.Equal(1, Convert.ToInt32(Scalaire("CgTest", "select count(*) from ReleveBancaire")));
+            Scalaire("CgTest", "drop table ReleveBancaire");
+        }
+
+        [Fact]
         public void Fenetre_EtStyle_AgissentSurLesFenetresDuMenu()
         {
             Demarrer("Admin",
