@@ -54,6 +54,22 @@ namespace Cg.Tests.DotNetSauv
             foreach (string f in faites) File.Delete(f);
         }
 
+        [Fact]
+        public void InstallationCabinet_SurUneBaseVide_MissionAIdMissionQueLisentSesForfaits()
+        {
+            Demo.Sql("CgTest", "create database CgCabinetVide");
+            try
+            {
+                using (var con = new System.Data.SqlClient.SqlConnection("Data Source=" + Demo.Serveur + ";Initial Catalog=CgCabinetVide;User ID=CgAdmin;Password=admin"))
+                {
+                    con.Open();
+                    new global::CgDotNet.TimesheetSchemaInstaller(con).Install();
+                }
+                Assert.Equal(1, Convert.ToInt32(Demo.Sql("CgCabinetVide", "insert into Mission (LibelleMission) values ('Audit'); select IdMission from Mission")));
+            }
+            finally { Demo.Sql("CgTest", "drop database CgCabinetVide"); }
+        }
+
         /// <summary>Answers Yes to the restore's question, then OK.</summary>
         internal sealed class Oui : IDisposable
         {

@@ -264,15 +264,16 @@ namespace CgDotNet
                 e = er9;
                 er = e.Message;
             }
-            // IdMision here is not an identity, so the caller must supply the value.
+            // Mission as ForfaitMission and MissionRealise below read it: IdMission, an identity.
+            // MissionsTaches and FraisMission name it IdMision.
             cmd.CommandText = "CREATE TABLE [dbo].[Mission](\r\n" +
-"	            [IdMision] [int] NOT NULL,\r\n" +
-"	            [LibelleMission] [nvarchar](50) NULL,\r\n" +
+"	            [IdMission] [int] IDENTITY(1,1) NOT NULL,\r\n" +
+"	            [LibelleMission] [nvarchar](60) NULL,\r\n" +
 "	            [NomUtilisateur] [nvarchar](60) NULL,\r\n" +
 "	            [DateSaisie] [datetime] NULL CONSTRAINT [DF_Mission_DateSaisie]  DEFAULT (getdate()),\r\n" +
 " CONSTRAINT [PK_Mission] PRIMARY KEY CLUSTERED \r\n" +
 "(\r\n" +
-"	[IdMision] ASC\r\n" +
+"	[IdMission] ASC\r\n" +
 ")WITH (PAD_INDEX  = OFF, STATISTICS_NORECOMPUTE  = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON) ON [PRIMARY]\r\n" +
 ") ON [PRIMARY]";
             try
@@ -433,8 +434,7 @@ namespace CgDotNet
                 er = e.Message;
             }
 
-            // This creates Mission with the IdMission column name and an identity key.
-            // ForfaitMission and MissionRealise below use IdMission.
+            // The same Mission as above: on an existing table this create fails and is swallowed.
             cmd.CommandText = "CREATE TABLE [dbo].[Mission](\r\n" +
 "	            [IdMission] [int] IDENTITY(1,1) NOT NULL,\r\n" +
 "	            [LibelleMission] [nvarchar](60) NULL,\r\n" +
