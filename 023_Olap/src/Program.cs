@@ -34,6 +34,11 @@ namespace Olap
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The session comes from the environment that the launcher sets, as for CgLogin; the
+            // movements' pivot opens on a blank analysis, as Referenciel Mouvement opens it.
+            DllBase.ClasseStatic.RecupEnvironementVariables();
+            DllBase.ClasseStatic.Application = "CG";
+            Application.Run(new FrmOlapMouvement { Text = FrmSelectionBI.Vierge, Type = "Mvt" });
         }
     }
 }

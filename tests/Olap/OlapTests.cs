@@ -23,6 +23,20 @@ namespace Cg.Tests.Olap
         }
 
         [Fact]
+        public void Programme_OuvreLePivotDesMouvementsDeLaSociete()
+        {
+            foreach (var v in new[] { "NomMachine=localhost", "NomServeur=" + Demo.Serveur, "NomUtilisateur=Admin", "MotPasse=admin", "MotPasseAdmin=admin", "Societe=Test" })
+                Environment.SetEnvironmentVariable(v.Split('=')[0], v.Split('=')[1]);
+            FrmOlapMouvement pivot = null;
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += delegate { pivot = Application.OpenForms.OfType<FrmOlapMouvement>().FirstOrDefault(); pivot?.Close(); };
+            timer.Start();
+            typeof(FrmSelectionBI).Assembly.GetType("Olap.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            timer.Dispose();
+            Assert.Equal(Convert.ToInt32(Demo.Sql("CgTest", "select count(*) from Mouvement")), Demo.Champ<DsPivotMvt>(pivot, "dsPivotMvt").Mouvement.Rows.Count);
+        }
+
+        [Fact]
         public void Nomad_DemarrerPuisStopAfficheLeTempsEcoule()
         {
             Demo.Session();
