@@ -70,6 +70,23 @@ namespace Cg.Tests.DotNetSauv
             finally { Demo.Sql("CgTest", "drop database CgCabinetVide"); }
         }
 
+        [Fact]
+        public void InstallationCabinet_GardeLesTachesPrevuesDeGestCabinet()
+        {
+            Demo.Sql("CgTest", "create database CgCabinetAncien");
+            try
+            {
+                Demo.Sql("CgCabinetAncien", "create table TachePrevCabinet (IdTachePrevCabinet int, LibelleTache nvarchar(100)); insert into TachePrevCabinet values (1, 'Bilan')");
+                using (var con = new System.Data.SqlClient.SqlConnection("Data Source=" + Demo.Serveur + ";Initial Catalog=CgCabinetAncien;User ID=CgAdmin;Password=admin"))
+                {
+                    con.Open();
+                    new global::CgDotNet.TimesheetSchemaInstaller(con).Install();
+                }
+                Assert.Equal("Bilan", Demo.Sql("CgCabinetAncien", "select LibelleTache from TachePrevCabinet"));
+            }
+            finally { Demo.Sql("CgTest", "drop database CgCabinetAncien"); }
+        }
+
         /// <summary>Answers Yes to the restore's question, then OK.</summary>
         internal sealed class Oui : IDisposable
         {

@@ -12,10 +12,11 @@ namespace CgDotNet
         /// </summary>
         private void Cabinet()
         {
-            // The three old tables are dropped before anything is created. If a table is already
-            // gone, the DROP throws and the error is caught, so a second run goes on to the
-            // creates.
-            cmd.CommandText = @"Drop Table PersonnelCabinet";
+            // The three old tables are dropped before anything is created, when empty: no step
+            // copies their rows, and GestCabinet's screens still read TachePrevCabinet and
+            // ProductionCabinet. If a table is already gone, the statement throws and the error is
+            // caught, so a second run goes on to the creates.
+            cmd.CommandText = @"if not exists (select * from PersonnelCabinet) Drop Table PersonnelCabinet";
             // e and er only hold the last caught error. Nothing is reported to the caller.
             Exception e; string er; try
             {
@@ -26,7 +27,7 @@ namespace CgDotNet
                 e = er0;
                 er = e.Message;
             }
-            cmd.CommandText = @"Drop Table TachePrevCabinet";
+            cmd.CommandText = @"if not exists (select * from TachePrevCabinet) Drop Table TachePrevCabinet";
             try
             {
                 cmd.ExecuteNonQuery();
@@ -36,7 +37,7 @@ namespace CgDotNet
                 e = er1;
                 er = e.Message;
             }
-            cmd.CommandText = @"Drop Table ProductionCabinet";
+            cmd.CommandText = @"if not exists (select * from ProductionCabinet) Drop Table ProductionCabinet";
             try
             {
                 cmd.ExecuteNonQuery();
