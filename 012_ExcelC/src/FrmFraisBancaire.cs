@@ -128,13 +128,12 @@ namespace ExcelC
                 cmd.ExecuteNonQuery();
 
 
-                // Each detail row gets its IdOrigine from the EFraisBancaire header with the same
-                // period and bank account. This needs exactly one such header; a second posting of
-                // the same period and account would make the subquery return several rows and
-                // fail.
+                // Each detail row gets its IdOrigine from the latest EFraisBancaire header with the
+                // same period and bank account, the one just inserted; an earlier posting of the
+                // same period and account keeps its own lines.
                 cmd.CommandText = @"INSERT INTO MvtFraisBancaire([Origine],[TauxTva],[CompteHt],[CompteTva],[MontantTva],[MontantHt],[MontantTtc],[NatureMarchandise],Rubrique,IdOrigine,Timbre,CompteTimbre) 
                       SELECT     250 , TauxTva, CompteHt, CompteTva, MontantTva,MontantHt,MontantHt + MontantTva ,NatureMarchandise,''
-,(select IdOrigine from EFraisBancaire where ImpMvtFraisBancaire.PeriodeReleve  = EFraisBancaire.PeriodeReleve and ImpMvtFraisBancaire.IdCompteBancaire = EFraisBancaire.IdCompteBancaire ),Timbre,CompteTimbre
+,(select max(IdOrigine) from EFraisBancaire where ImpMvtFraisBancaire.PeriodeReleve  = EFraisBancaire.PeriodeReleve and ImpMvtFraisBancaire.IdCompteBancaire = EFraisBancaire.IdCompteBancaire ),Timbre,CompteTimbre
 FROM         ImpMvtFraisBancaire join  ImpEFraisBancaire on ImpMvtFraisBancaire.PeriodeReleve  = ImpEFraisBancaire.PeriodeReleve   
 and ImpMvtFraisBancaire.IdCompteBancaire = ImpEFraisBancaire.IdCompteBancaire    where traitee = 1";
 

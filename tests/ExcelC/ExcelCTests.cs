@@ -459,6 +459,33 @@ namespace Cg.Tests.ExcelC
             }
         }
 
+        /// <summary>A second statement of the same period and bank account posts under its own header, beside the first.</summary>
+        [Fact]
+        public void FraisBancaires_UnSecondReleveDuMemeMoisEtCompteSePasse()
+        {
+            Session.Demo();
+            Session.Sql("delete from ImpMvtFraisBancaire");
+            Session.Sql("delete from ImpEFraisBancaire");
+            var date = new DateTime(2026, 10, 31);
+            Func<string, object[]> ligne = document => new object[] { date, 1, "6147", "34552", 100, 20, "Frais octobre", "", "FRB", "Frais", document, 20, 100, 0, "" };
+            var colonnes = new[] { "Date", "IdCompte", "CompteHt", "CompteTva", "MtHT", "MtTva", "Libelle", "Commentaire", "Modèle", "Nature", "NumDocument", "TauxTva", "Prorata", "Timbre", "CptTimbre" };
+            try
+            {
+                Classeur.Ecrire("Frais Bancaire.xlsx", colonnes, ligne("ZB2"));
+                Importer(new FrmFraisBancaire());
+                Classeur.Ecrire("Frais Bancaire.xlsx", colonnes, ligne("ZB3"));
+                Importer(new FrmFraisBancaire());
+                foreach (string document in new[] { "ZB2", "ZB3" })
+                    Assert.Equal(1, Convert.ToInt32(Session.Sql("select count(*) from MvtFraisBancaire m join EFraisBancaire e on e.IdOrigine = m.IdOrigine where e.NumDocument = @p0", document)));
+            }
+            finally
+            {
+                Session.Sql("delete from MvtFraisBancaire where IdOrigine in (select IdOrigine from EFraisBancaire where NumDocument in ('ZB2', 'ZB3'))");
+                Session.Sql("delete from EFraisBancaire where NumDocument in ('ZB2', 'ZB3')");
+                File.Delete(Classeur.Chemin("Frais Bancaire.xlsx"));
+            }
+        }
+
         /// <summary>Valider settles the ticked lines' cheques and removes those lines; a ticked line edited away
         /// from its cheque settles nothing and stays to be corrected.</summary>
         [Fact]
