@@ -29,6 +29,11 @@ namespace EditionEtatSyntheseNr
 
         private void BtnActualiser_Click(object sender, EventArgs e)
         {
+            if (this.cmbPeriodeDebut.ActiveRow == null)
+            {
+                MessageBox.Show("Veuillez choisir une periode Tva !", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             string connectionString = this.cs.ConStr + @" C:\CGDOTNET\TVA.xlsx;";
             this.cs.con = new System.Data.OleDb.OleDbConnection(connectionString);
             this.cs.con.Open();

@@ -144,6 +144,30 @@ namespace Cg.Tests.EditionEtatSyntheseNr
             }
         }
 
+        /// <summary>Import Excel with no VAT period chosen asks for one, as Import Appli does.</summary>
+        [Fact]
+        public void SimplTva_ImportExcelSansPeriodeDemandeUnePeriode()
+        {
+            Cg.Tests.Helpers.Session.Demo();
+            Cg.Tests.ExcelC.Classeur.Ecrire("TVA.xlsx", new[] { "facture", "DateFacture", "Designation", "MontantHt", "Taux", "MontantTva", "IfFournisseur", "nom", "ICE", "ModePaiement", "DateEncaissement" },
+                new object[] { "T-XT3", new DateTime(2026, 4, 3), "Achats", 100, 20, 20, "40123454", "Fournisseur", "", 20, new DateTime(2026, 4, 5) });
+            try
+            {
+                using (var d = new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmXmlTva())
+                {
+                    ecran.Show();
+                    Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "cmbPeriodeDebut").Value = null;
+                    Demo.Champ<Button>(ecran, "BtnActualiser").PerformClick();
+                    Assert.Contains("Veuillez choisir une periode Tva !", d.Textes);
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(Cg.Tests.ExcelC.Classeur.Chemin("TVA.xlsx"));
+            }
+        }
+
         [Fact]
         public void ControleBilan_MontreLesMontantsDesLignes()
         {
