@@ -479,9 +479,9 @@ namespace EditionEtatSyntheseNr
                 this.ConnectionCommune.Open();
                 SqlCommand cmd = new SqlCommand("select Numident  from  Societe where societe =@Societe", this.ConnectionCommune);
                 cmd.Parameters.AddWithValue("@Societe", DllBase.ClasseStatic.Societe.ToString());
-                // If the Societe row is missing, ExecuteScalar returns null and ToString throws.
-                // IdFiscal then stays "", so the report and the XML header get an empty fiscal id.
-                IdFiscal = cmd.ExecuteScalar().ToString();
+                // If the Societe row is missing, ExecuteScalar returns null and IdFiscal is "", so
+                // the report and the XML header get an empty fiscal id.
+                IdFiscal = Convert.ToString(cmd.ExecuteScalar());
                 this.ConnectionCommune.Close();
             }
             catch (Exception vv)
@@ -497,7 +497,7 @@ namespace EditionEtatSyntheseNr
                 this.ConnectionCommune.Open();
                 SqlCommand cmd = new SqlCommand("select IdentifiantCommun from societe where societe = @Societe", this.ConnectionCommune);
                 cmd.Parameters.AddWithValue("@Societe", DllBase.ClasseStatic.Societe.ToString());
-                ICE = cmd.ExecuteScalar().ToString();
+                ICE = Convert.ToString(cmd.ExecuteScalar());
                 this.ConnectionCommune.Close();
             }
             catch (Exception v)

@@ -168,6 +168,28 @@ namespace Cg.Tests.EditionEtatSyntheseNr
             }
         }
 
+        /// <summary>With no Societe row for the company, the screen still loads, with an empty fiscal id.</summary>
+        [Fact]
+        public void SimplTva_SansLigneSocieteLEcranSeCharge()
+        {
+            Cg.Tests.Helpers.Session.Demo();
+            Demo.Sql("CgCommune", "update Societe set Societe = 'ZXT' where Societe = 'Test'");
+            try
+            {
+                using (var d = new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmXmlTva())
+                {
+                    ecran.Show();
+                    Assert.Empty(d.Textes);
+                    Assert.Equal("", Demo.Champ<DllBase.TxtBox>(ecran, "txtIdFiscal").Text);
+                }
+            }
+            finally
+            {
+                Demo.Sql("CgCommune", "update Societe set Societe = 'Test' where Societe = 'ZXT'");
+            }
+        }
+
         [Fact]
         public void ControleBilan_MontreLesMontantsDesLignes()
         {
