@@ -132,14 +132,7 @@ namespace Lettrage
             if (DsLtrgeMnl1.HasChanges())
             {
                 if (MessageBox.Show("Il y a des changements non validés, Voulez vous les Valider maintenant ?", "Attention", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
-                {
-                    this.Validate();
-                    eLettrageBindingSource.EndEdit();
-                    mouvementBindingSource.EndEdit();
-                    this.eLettrageTableAdapter.Update(DsLtrgeMnl1.ELettrage);
-                    this.mouvementTableAdapter.Update(DsLtrgeMnl1.Mouvement);
-                    Totaux();
-                }
+                    btnValider1_Click(sender, e);
                 else DsLtrgeMnl1.RejectChanges();
             }
             txtlib.Text = e.Row.Cells["Intitule"].Value.ToString();

@@ -118,6 +118,36 @@ namespace Cg.Tests.Lettrage
         }
 
         [Fact]
+        public void LettrageManuelNumAuto_ChangerDeCompteEnregistreLeLettrageSousLeNumeroSuivant()
+        {
+            Demo.Session();
+            var ops = Ecritures();
+            Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, Debit, NumLettrage) values ('20260316', 2026, '3421000002', '  VT', 'test', 'ZZ-LET', 200, 0)");
+            try
+            {
+                int max = Convert.ToInt32(Demo.Sql("CgTest", "select isnull(max(NumLettrage), 0) from ELettrage"));
+                using (new Dialogues())
+                using (var ecran = new FrmLettrageManNumAuto())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsLtrgeMnl>(ecran, "DsLtrgeMnl1");
+                    var lettrage = ds.ELettrage.NewELettrageRow();
+                    lettrage.NumLettrage = lettrage.NumNegatif;
+                    lettrage.Compte = Client;
+                    lettrage.Exercice = 2026;
+                    ds.ELettrage.AddELettrageRow(lettrage);
+                    foreach (int op in ops)
+                        ds.Mouvement.FindByNumOpr(op).NumLettrage = lettrage.NumLettrage;
+                    // another account picked: the box asks to validate, Yes (its default) saves
+                    Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "cmbcptmvt").Value = "3421000002";
+                }
+                Assert.Equal(max + 1, Convert.ToInt32(Lettre(ops[0])));
+                Assert.Equal(Client, Demo.Sql("CgTest", "select Compte from ELettrage where NumLettrage = @p0", max + 1));
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
         public void LettrageManuel_LeNumeroSaisiResteCeluiDuLettrage()
         {
             Demo.Session();
