@@ -78,14 +78,16 @@ namespace SaisiedeBase
         {
             if (tabControl1.SelectedTab.Name == "CompteTva")
             {
-                // ClearBeforeFill is true, so switching tabs reloads PlanBase and drops any rows
-                // not yet saved.
-                this.planBaseTableAdapter.Fill(this.DsCmPlBs.PlanBase, ClasseStatic.ModeleNormalSimplifie, 99);
+                // ClearBeforeFill is true, so each tab reloads its own table, as Load fills it,
+                // only while that table holds nothing unsaved.
+                if (this.DsCmPlBs.PlanBase.GetChanges() == null)
+                    this.planBaseTableAdapter.Fill(this.DsCmPlBs.PlanBase, ClasseStatic.ModeleNormalSimplifie, 34550);
             }
             else
                 if (tabControl1.SelectedTab.Name == "AutreCompte")
                 {
-                    this.planBaseTableAdapter.Fill(this.DsCmPlBs.PlanBase, ClasseStatic.ModeleNormalSimplifie, 205);
+                    if (this.DsCmPlBs.PlanBase1.GetChanges() == null)
+                        this.planBase1TableAdapter.Fill(this.DsCmPlBs.PlanBase1, ClasseStatic.ModeleNormalSimplifie);
                 }
         }
 

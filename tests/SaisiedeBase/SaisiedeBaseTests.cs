@@ -143,6 +143,25 @@ namespace Cg.Tests.SaisiedeBase
         }
 
         [Fact]
+        public void PlanNormalise_LaLigneSaisieAvantDeChangerDOngletSEnregistre()
+        {
+            Demo.Session();
+            Demo.Sql("CgCommune", "delete from PlanBase where Compte = '4455000098'");
+            try
+            {
+                Saisir(new FrmPlanNormalise(), "btnValider", e =>
+                {
+                    Demo.Champ<DsCmPlBs>(e, "DsCmPlBs").PlanBase.AddPlanBaseRow(0, "4455000098", "TVA onglet", true, true, false, 0, 0);
+                    var onglets = Demo.Champ<TabControl>(e, "tabControl1");
+                    onglets.SelectedIndex = 1;
+                    onglets.SelectedIndex = 0;
+                });
+                Assert.Equal("TVA onglet", Demo.Sql("CgCommune", "select Intitule from PlanBase where Compte = '4455000098'"));
+            }
+            finally { Demo.Sql("CgCommune", "delete from PlanBase where Compte = '4455000098'"); }
+        }
+
+        [Fact]
         public void Listes_ValiderEnregistreChaqueTable()
         {
             Demo.Session();
