@@ -185,6 +185,11 @@ namespace Ecritures
                         dsIntegrationDiffFacture.EFacFournisseur.Rows.Find(row.IdOrigine).RejectChanges();
                         continue;
                     }
+                    if (CmbCompteHt.SelectedRow == null)
+                    {
+                        MessageBox.Show("Veuillez sélectionner un compte.");
+                        return;
+                    }
                     newMouvementRow = NouvelleLigne(row);
                     newMouvementRow.Compte = row.Compte;
                     newMouvementRow.ContrePartie = CmbCompteHt.SelectedRow.Cells["Compte"].Text;

@@ -487,6 +487,28 @@ namespace Cg.Tests.Ecritures
         }
 
         [Fact]
+        public void DifferenceFactureFournisseur_SansCompteDemandeLeCompte()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTDF6'; delete from EFacFournisseur where NumFacture = 'TSTDF6'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF6', @p0, '4411000001', 600, 5, 20, 1)", new DateTime(2026, 4, 8));
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmIntegrationDiffFactureFrs())
+                {
+                    ecran.Show();
+                    ecran.cmbJournal.Value = "  AC";
+                    ToutIntegrer(ecran);
+                    Assert.Contains("Veuillez sélectionner un compte.", boites.Textes);
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTDF6'")));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        [Fact]
         public void DifferenceFactureClient_IntegreePuisAnnulee()
         {
             Session.Demo();
