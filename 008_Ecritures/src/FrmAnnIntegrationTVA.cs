@@ -412,9 +412,11 @@ namespace Ecritures
         private void SupIntegration(DsAnnIntegrationTVA.PeriodeTvaMensuelleRow row)
         {
             SqlCommand command = this.GcConnection.CreateCommand();
+            command.Transaction = this.GcConnection.BeginTransaction();
             command.Parameters.AddWithValue("@PeriodeTva", row.PeriodeTva);
             // Generated entries are found by IdOrigine equal to the period key with Origine 70.
-            // When their delete fails, the message shows and the period stays integrated.
+            // When their delete or the flag reset fails, it is rolled back, the message shows and
+            // the period stays integrated with its entries.
             command.CommandText = "delete from mouvement where IdOrigine = @PeriodeTva and Origine = 70";
             try
             {
@@ -422,6 +424,7 @@ namespace Ecritures
             }
             catch (Exception ex)
             {
+                command.Transaction.Rollback();
                 MessageBox.Show(ex.Message);
                 return;
             }
@@ -433,9 +436,13 @@ namespace Ecritures
             {
                 command.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                command.Transaction.Rollback();
+                MessageBox.Show(ex.Message);
+                return;
             }
+            command.Transaction.Commit();
         }
     }
 }
