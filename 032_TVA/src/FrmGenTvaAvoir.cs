@@ -773,6 +773,8 @@ namespace TVA
             int leNumAvoir = Convert.ToInt32(row.Cells["IdOrigine"].Text);
             Int16 Origine = Convert.ToInt16(row.Cells["Origine"].Text);
             SqlCommand cmdMouvementTva = GcConnection.CreateCommand();
+            cmdMouvementTva.Transaction = GcConnection.BeginTransaction();
+            detAffectFactTableAdapter.Transaction = cmdMouvementTva.Transaction;
             row.Cells["GenerationTva"].Value = true;
             row.Update();
         
@@ -819,10 +821,15 @@ namespace TVA
             }
             catch (Exception e)
             {
-                // A failure here is only shown to the user. The DetAffectFact rows saved above
-                // stay in the database.
+                // A failure here rolls back the DetAffectFact rows saved above and unticks the
+                // credit note again, so it stays to be generated.
+                cmdMouvementTva.Transaction.Rollback();
+                RempGeneration(true, row);
+                eAvrClientTableAdapter.Update(dsGenTvaAvoir.EAvrClient);
                 MessageBox.Show("err/Tva " + e.Message);
+                return;
             }
+            cmdMouvementTva.Transaction.Commit();
         }
 
         /// <summary>

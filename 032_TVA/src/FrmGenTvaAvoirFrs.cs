@@ -176,13 +176,15 @@ namespace TVA
         /// <summary>
         /// Saves one DetAffectFact row per line of the note, then builds the MouvementTva entries
         /// by reading those rows back. The save must come first because the INSERT joins on
-        /// DetAffectFact and filters on Source = 9.
+        /// DetAffectFact and filters on Source = 9. Both run in one transaction per note.
         /// </summary>
         private void GenererTva(UltraGridRow row)
         {
             int IdOrigine = Convert.ToInt32(row.Cells["IdOrigine"].Text);
             short Origine = Convert.ToInt16(row.Cells["Origine"].Text);
             SqlCommand cmd = GcConnection.CreateCommand();
+            cmd.Transaction = GcConnection.BeginTransaction();
+            detAffectFactTableAdapter.Transaction = cmd.Transaction;
             row.Cells["GenerationTva"].Value = true;
             row.Update();
             string MoisCalcule = Convert.ToDateTime(row.Cells["DateAvoir"].Value).ToShortDateString();
@@ -223,16 +225,21 @@ namespace TVA
                 "\r\n                        where f.IdOrigine = " + IdOrigine + " and f.Origine = " + Origine + " and Source = 9  ";
             cmd.Parameters.AddWithValue("@Compte", Compte);
 
-            // On failure the message box is the only report. The DetAffectFact rows saved above
-            // stay in the database.
+            // On failure the DetAffectFact rows saved above are rolled back and the note is
+            // unticked again, so it stays to be generated.
             try
             {
                 cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
+                cmd.Transaction.Rollback();
+                RempGeneration(true, row);
+                eAvrFournisseurTableAdapter.Update(dsGenTvaAvoirFournisseur.EAvrFournisseur);
                 MessageBox.Show("err/Tva " + ex.Message);
+                return;
             }
+            cmd.Transaction.Commit();
         }
  
         /// <summary>

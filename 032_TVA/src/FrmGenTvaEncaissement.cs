@@ -135,8 +135,8 @@ namespace TVA
             int idEnc = Convert.ToInt32(row.Cells["IdEncaisReglNC"].Text);
             int origi = Convert.ToInt16(row.Cells["Origine"].Text);
             SqlCommand cmdscript = GcConnection.CreateCommand();
-            // Marks the row as generated before any insert, so the flag is set even if the SQL
-            // below fails.
+            // Marks the row as generated before any insert; a failing insert below clears it
+            // again.
             row.Cells["GenerationTva"].Value = true;
             row.Update();
             string strdte = Convert.ToDateTime(row.Cells["DateEncaisRegl"].Value).ToShortDateString();
@@ -229,7 +229,9 @@ namespace TVA
 
 
             // Writes every new detail row in one pass. The INSERTs below read them back by
-            // IdOrigineEncaisRegl and OrigineEncaisRegl.
+            // IdOrigineEncaisRegl and OrigineEncaisRegl, in the same transaction.
+            cmdscript.Transaction = GcConnection.BeginTransaction();
+            detAffectFactTableAdapter.Transaction = cmdscript.Transaction;
             detAffectFactTableAdapter.Update(dsGenTvaEncaissement.DetAffectFact);
 
             string strMois = "";
@@ -282,15 +284,18 @@ namespace TVA
                         " and OrigineEncaisRegl = " + origi + " " +
                     "\r\n                and Source <> 2 and Source <> 6 and isnull(Fac.TypeFacture,0) <> 2 ";
             }
-            // A failure is only shown to the user. The deposit INSERT below still runs, and the
-            // detail rows saved above remain.
+            // A failure rolls back the detail rows saved above and unticks the row again.
             try
             {
                 cmdscript.ExecuteNonQuery();
             }
             catch (Exception err)
             {
+                cmdscript.Transaction.Rollback();
+                RempGeneration(true, row);
+                encaisReglTableAdapter.Update(dsGenTvaEncaissement.EncaisRegl);
                 MessageBox.Show("err/Tva " + err.Message);
+                return;
             }
 
             cmdscript.CommandText = "INSERT INTO MouvementTva (IdMvtAcompte,IdMvtEncREgFacture,LigneTva,TauxTva,CompteTva,MontantTva" +
@@ -314,8 +319,13 @@ namespace TVA
             }
             catch (Exception err)
             {
+                cmdscript.Transaction.Rollback();
+                RempGeneration(true, row);
+                encaisReglTableAdapter.Update(dsGenTvaEncaissement.EncaisRegl);
                 MessageBox.Show("err/Tva " + err.Message);
+                return;
             }
+            cmdscript.Transaction.Commit();
 
         }
 

@@ -137,6 +137,8 @@ namespace  TVA
             short origine = Convert.ToInt16(row.Cells["Origine"].Text);
 
             SqlCommand cmd = GcConnection.CreateCommand();
+            cmd.Transaction = GcConnection.BeginTransaction();
+            detAffectFactTableAdapter.Transaction = cmd.Transaction;
 
             // The row is marked as generated before the insert runs.
             row.Cells["GenerationTva"].Value = true;
@@ -180,14 +182,19 @@ namespace  TVA
 
             try
             {
-                // A failure is only shown to the user. The DetAffectFact rows already saved for
-                // this note stay, and the loop goes on to the next note.
+                // On failure the DetAffectFact rows already saved for this note are rolled back and
+                // the note is unticked again; the loop goes on to the next note.
                 cmd.ExecuteNonQuery();
             }
             catch (Exception e)
             {
+                cmd.Transaction.Rollback();
+                RempGeneration(true, row);
+                eAvrFournisseurTableAdapter.Update(this.dsGenTvaAvoirFournisseur.EAvrFournisseur);
                 MessageBox.Show("err/Tva " + e.Message);
+                return;
             }
+            cmd.Transaction.Commit();
 
             return;
 
