@@ -179,6 +179,8 @@ namespace Ecritures
             if (lignesModifiees != null)
                 foreach (DsIntegrationDiffFacture.EFacFournisseurRow row in lignesModifiees.Rows)
                 {
+                    // A row ticked then unticked is changed but not to be posted.
+                    if (!row.IntegrationDifFacture) continue;
                     if (!row.Integration)
                     {
                         // A difference of an invoice not posted yet gets no entries: its tick is not saved.

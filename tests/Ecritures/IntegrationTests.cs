@@ -509,6 +509,28 @@ namespace Cg.Tests.Ecritures
         }
 
         [Fact]
+        public void DifferenceFactureFournisseur_CocheePuisDecocheeNEstPasIntegree()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece = 'TSTDF7'; delete from EFacFournisseur where NumFacture = 'TSTDF7'";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF7', @p0, '4411000001', 600, 5, 20, 1)", new DateTime(2026, 4, 8));
+                using (var ecran = new FrmIntegrationDiffFactureFrs())
+                {
+                    ecran.Show();
+                    ecran.cmbJournal.Value = "  AC";
+                    Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "6111000000";
+                    foreach (string bouton in new[] { "btnRecherche1_Click", "btnTout_Click", "btnRien_Click", "btnValider1_Click" })
+                        Session.Appeler(ecran, bouton);
+                }
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTDF7'")));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        [Fact]
         public void DifferenceFactureClient_IntegreePuisAnnulee()
         {
             Session.Demo();
