@@ -155,7 +155,8 @@ namespace AutreEdition
             // Rounds the base up to the next multiple of 10. For example, a total of 12,345.67
             // gives Ceiling(1,234.567) = 1,235, which becomes 12,350.
             ultraGrid1.ActiveRow.Cells["BaseCotisation"].Value = Math.Ceiling(((chiffreAffaire + produitsFinanviers + subvension) * 100) / 1000) * 1000 / 100;
-            ultraGrid1.ActiveRow.Cells["CotisCorrespondante"].Value = (Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["BaseCotisation"].Value) * row.TauxCM) / 100;
+            // A company without a rate counts it as 0, which leaves the contribution at its floor.
+            ultraGrid1.ActiveRow.Cells["CotisCorrespondante"].Value = (Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["BaseCotisation"].Value) * (row["TauxCM"] == DBNull.Value ? 0 : row.TauxCM)) / 100;
             CotisCorrespondante = Convert.ToDecimal(ultraGrid1.ActiveRow.Cells["CotisCorrespondante"].Value);
 
             // The contribution is never less than 1,500, whatever rate and base apply.

@@ -191,5 +191,29 @@ namespace Cg.Tests.AutreEdition
                 Demo.Sql("CgCommune", "update Societe set TauxCM = @p0 where Societe = 'Test'", taux);
             }
         }
+
+        /// <summary>Récap impot sur Revenu for a company whose rate of the minimum contribution is not filled in: the amount
+        /// typed, the contribution counts the rate as 0 and takes its floor.</summary>
+        [Fact]
+        public void RecapImpotRevenu_SansTauxDeLaSocietePrendLePlancher()
+        {
+            Session.Demo();
+            var taux = Demo.Sql("CgCommune", "select TauxCM from Societe where Societe = 'Test'");
+            Demo.Sql("CgCommune", "update Societe set TauxCM = null where Societe = 'Test'");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmImprevenu())
+                {
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
+                    int n = vue.Rows.Count - 1;
+                    Saisie.Taper(vue, n, "ChiffreAffaire", "100000");
+                    Saisie.Touche(vue, Keys.Tab);
+                    Assert.Equal(1500m, Convert.ToDecimal(vue.Rows[n].Cells["MontantCotisation"].Value));
+                    Assert.Empty(boites.Textes);
+                }
+            }
+            finally { Demo.Sql("CgCommune", "update Societe set TauxCM = @p0 where Societe = 'Test'", taux); }
+        }
     }
 }
