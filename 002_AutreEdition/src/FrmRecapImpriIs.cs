@@ -87,12 +87,13 @@ namespace AutreEdition
                                 decimal ciffreAffaire = Convert.ToDecimal(dsRecapImprimIs.Tables["CalculMontant"].Rows[0]["ciffreAffaire"]);
                                 decimal montantProduits = Convert.ToDecimal(dsRecapImprimIs.Tables["CalculMontant"].Rows[0]["Montantproduits"]);
                                 decimal subvention = Convert.ToDecimal(dsRecapImprimIs.Tables["CalculMontant"].Rows[0]["subvention"]);
-                                decimal calCotMin = ((ciffreAffaire + montantProduits + subvention) * row.TauxCM) / 100;
+                                // A company without a rate counts it as 0.
+                                decimal calCotMin = ((ciffreAffaire + montantProduits + subvention) * (row["TauxCM"] == DBNull.Value ? 0 : row.TauxCM)) / 100;
                                 // The base is rounded up to the next multiple of 10 before the
                                 // rate is applied, since *100/1000 divides by 10 and *1000/100
                                 // multiplies back. For example, 12345 becomes 12350, which is then
                                 // multiplied by TauxCM / 100.
-                                decimal calCotMinArr = (Math.Ceiling((ciffreAffaire + montantProduits + subvention) * 100 / 1000) * 1000 / 100) * row.TauxCM / 100;
+                                decimal calCotMinArr = (Math.Ceiling((ciffreAffaire + montantProduits + subvention) * 100 / 1000) * 1000 / 100) * (row["TauxCM"] == DBNull.Value ? 0 : row.TauxCM) / 100;
                                 if (row.PhysiqueMorale == 1)
                                 {
                                   ultraGrid1.ActiveRow.Cells["DateDebutPenalite"].Value = "31/03/" + exercice;

@@ -215,5 +215,29 @@ namespace Cg.Tests.AutreEdition
             }
             finally { Demo.Sql("CgCommune", "update Societe set TauxCM = @p0 where Societe = 'Test'", taux); }
         }
+
+        /// <summary>Récap Avis Versement for a company whose rate of the minimum contribution is not filled in: the minimum
+        /// contribution typed in the new line proposes its floor.</summary>
+        [Fact]
+        public void RecapAvisVersement_CotisationMinimaleSansTauxDeLaSocieteProposeLePlancher()
+        {
+            Session.Demo();
+            var taux = Demo.Sql("CgCommune", "select TauxCM from Societe where Societe = 'Test'");
+            Demo.Sql("CgCommune", "update Societe set TauxCM = null where Societe = 'Test'");
+            try
+            {
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmRecapImpriIs())
+                {
+                    var vue = Saisie.Vue(ecran, "ultraGrid1");
+                    int n = vue.Rows.Count - 1;
+                    Saisie.Taper(vue, n, "TypeImprime", "30");
+                    Saisie.Touche(vue, Keys.Tab);
+                    Assert.Equal(3000m, Convert.ToDecimal(vue.Rows[n].Cells["Propose"].Value));
+                    Assert.Empty(boites.Textes);
+                }
+            }
+            finally { Demo.Sql("CgCommune", "update Societe set TauxCM = @p0 where Societe = 'Test'", taux); }
+        }
     }
 }
