@@ -92,10 +92,9 @@ namespace Gestion
 
 		private void FrmRapprFactureTVA_Load(object sender, System.EventArgs e)
         {
-            mouvementTvaTableAdapter1.Fill(dsRappFactureTVA1.MouvementTva);
-            // All three adapters share the form's GcConnection, which must be set before any Fill
-            // that should read from it.
+            // All three adapters share the form's GcConnection, which must be set before any Fill.
             this.mouvementTvaTableAdapter.Connection = planComptableTableAdapter.Connection = eFacClientTableAdapter.Connection = GcConnection;
+            mouvementTvaTableAdapter1.Fill(dsRappFactureTVA1.MouvementTva);
             // The numeric argument chosen here filters which accounts fill both account combos,
             // depending on the customer or supplier mode.
             if (client) planComptableTableAdapter.Fill(dsRappFactureTVA.PlanComptable, 34210);

@@ -221,5 +221,19 @@ namespace Cg.Tests.Gestion
                 Assert.Equal("Facture d'achat local", Session.Champ<Control>(ecran, "txtlib").Text);
             }
         }
+
+        /// <summary>Rapprochement Facture/TVA opens on the company's database and takes its accounts: its Load read the VAT entries before it gave the adapters the screen's connection.</summary>
+        [Fact]
+        public void RapprochementFactureTva_LEcranSOuvreSurLaSociete()
+        {
+            Session.Demo();
+            using (new Dialogues())
+            using (var ecran = new FrmRapprFactureTVA())
+            {
+                ecran.Show();
+                Assert.Equal(Convert.ToInt32(Session.Sql("select count(*) from PlanComptable where Compte like '34210%'")), Session.Champ<DsRappFactureTVA>(ecran, "dsRappFactureTVA1").PlanComptable.Count);
+                Assert.Equal("3421000000", Session.Champ<ComboBase>(ecran, "cmbCpteDb").Value);
+            }
+        }
     }
 }
