@@ -322,7 +322,7 @@ namespace Gestion
             ultraGridColumn1,
             ultraGridColumn2});
             this.cmbCpteDb.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
-            this.cmbCpteDb.DisplayMember = "Intitule";
+            this.cmbCpteDb.DisplayMember = "Compte";
             this.cmbCpteDb.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbCpteDb.Location = new System.Drawing.Point(97, 6);
             this.cmbCpteDb.MajDroite = ((short)(0));
@@ -424,7 +424,7 @@ namespace Gestion
             // 
             this.CmbCptefin.CheckedListSettings.CheckStateMember = "";
             this.CmbCptefin.DataSource = this.planComptableBindingSource1;
-            this.CmbCptefin.DisplayMember = "Intitule";
+            this.CmbCptefin.DisplayMember = "Compte";
             this.CmbCptefin.Location = new System.Drawing.Point(97, 34);
             this.CmbCptefin.MajDroite = ((short)(0));
             this.CmbCptefin.MaxLength = 10;

@@ -222,6 +222,8 @@ namespace Cg.Tests.Gestion
             }
         }
 
+        private static void ViderRapprochementTva() { Session.Sql("delete from EFacClient where NumFacture in ('T-RT1', 'T-RT2')"); }
+
         /// <summary>Rapprochement Facture/TVA opens on the company's database and takes its accounts: its Load read the VAT entries before it gave the adapters the screen's connection.</summary>
         [Fact]
         public void RapprochementFactureTva_LEcranSOuvreSurLaSociete()
@@ -234,6 +236,29 @@ namespace Cg.Tests.Gestion
                 Assert.Equal(Convert.ToInt32(Session.Sql("select count(*) from PlanComptable where Compte like '34210%'")), Session.Champ<DsRappFactureTVA>(ecran, "dsRappFactureTVA1").PlanComptable.Count);
                 Assert.Equal("3421000000", Session.Champ<ComboBase>(ecran, "cmbCpteDb").Value);
             }
+        }
+
+        /// <summary>Rapprochement Facture/TVA: the account chosen in the start combo bounds the invoices searched by its number.</summary>
+        [Fact]
+        public void RapprochementFactureTva_LaRechercheBorneParLeNumeroDeCompte()
+        {
+            Session.Demo();
+            ViderRapprochementTva();
+            try
+            {
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values ('T-RT1', @p0, '3421000001', 10, 2026, 100, 100, 0, 0)", new DateTime(2026, 3, 1));
+                Session.Sql("insert into EFacClient (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, Integration) values ('T-RT2', @p0, '3421000002', 10, 2026, 200, 200, 0, 0)", new DateTime(2026, 3, 1));
+                using (new Dialogues())
+                using (var ecran = new FrmRapprFactureTVA())
+                {
+                    ecran.Show();
+                    Session.Champ<ComboBase>(ecran, "cmbCpteDb").Value = "3421000002";
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    var factures = Session.Champ<DsRappFactureTVA>(ecran, "dsRappFactureTVA1").EFacClient.Select(f => f.NumFacture.Trim()).Where(n => n.StartsWith("T-RT")).ToArray();
+                    Assert.Equal(new[] { "T-RT2" }, factures);
+                }
+            }
+            finally { ViderRapprochementTva(); }
         }
     }
 }
