@@ -440,6 +440,7 @@ namespace Gestion
             // planComptableBindingSource1
             // 
             this.planComptableBindingSource1.DataMember = "PlanComptable";
+            this.planComptableBindingSource1.DataSource = this.dsRappFactureTVA1;
             // 
             // txtInt2
             // 

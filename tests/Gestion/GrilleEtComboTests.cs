@@ -260,5 +260,20 @@ namespace Cg.Tests.Gestion
             }
             finally { ViderRapprochementTva(); }
         }
+
+        /// <summary>Rapprochement Facture/TVA: the end-account combo lists the accounts, and the default range ends at the last one.</summary>
+        [Fact]
+        public void RapprochementFactureTva_LeComboDeFinListeLesComptes()
+        {
+            Session.Demo();
+            using (new Dialogues())
+            using (var ecran = new FrmRapprFactureTVA())
+            {
+                ecran.Show();
+                var fin = Session.Champ<ComboBase>(ecran, "CmbCptefin");
+                Assert.Equal(Convert.ToInt32(Session.Sql("select count(*) from PlanComptable where Compte like '34210%'")), fin.Rows.Count);
+                Assert.Equal(Session.Sql("select max(Compte) from PlanComptable where Compte like '34210%'"), fin.Value);
+            }
+        }
     }
 }
