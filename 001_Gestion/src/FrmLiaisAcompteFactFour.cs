@@ -166,6 +166,8 @@ GridEncais.ActiveRow.Cells["CompteFournisseur"].Text);
 
             decimal un = 0;
             GcConnection.Open();
+            try
+            {
             decimal solde = Convert.ToDecimal(GridEncais.ActiveRow.Cells["Solde"].Value);
             un = Convert.ToDecimal( GridFacture.Rows.SummaryValues["afectation"].Value);
             dsLiaisonAccompteFactFour.MvtFactAvrReglEnc.Clear();
@@ -220,7 +222,11 @@ GridEncais.ActiveRow.Cells["CompteFournisseur"].Text);
             // The payments are reloaded after the save so that Solde Acompte reflects the new
             // ValAffecteeAcompte from the server.
             encaisReglTableAdapter.FillBy(dsLiaisonAccompteFactFour.EncaisRegl, CpteComboDeb.Value.ToString(),CpteComboFin.Value.ToString());
-            GcConnection.Close();
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
             dsLiaisonAccompteFactFour.FactureAffectable.Clear();
         }
 

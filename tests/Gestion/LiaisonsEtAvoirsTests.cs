@@ -168,6 +168,39 @@ namespace Cg.Tests.Gestion
             finally { Vider("T-LR2"); }
         }
 
+        /// <summary>Liaison Acompte Facture (suppliers): a save that fails (the payment changed here was deleted meanwhile
+        /// from Réglements) leaves the screen's connection closed, so the next payment's links are saved.</summary>
+        [Fact]
+        public void LiaisonAcompteFactureFournisseur_UnEnregistrementEchoueNeBloquePasLeSuivant()
+        {
+            Session.Demo();
+            Vider("T-LR6");
+            Vider("T-LR7");
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-LR6', @p0, '4411000001', 20, 2026, 900, 900, 0, 0, 0)", new DateTime(2026, 3, 1));
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '4411000001', 20, 'T-LR6', 300, 50, 300)", new DateTime(2026, 3, 15));
+                Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '4411000001', 20, 'T-LR7', 300, 50, 300)", new DateTime(2026, 3, 16));
+                using (new Dialogues())
+                using (var ecran = new FrmLiaisAcompteFactFour())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    var reglements = Session.Champ<UltraGrid>(ecran, "GridEncais");
+                    reglements.ActiveRow = Ligne(reglements, "NumDocument", "T-LR6");
+                    reglements.ActiveRow.Cells["ModeEncaisRegl"].Value = (short)40;
+                    Session.Sql("delete from EncaisRegl where NumDocument = 'T-LR6'");
+                    Assert.ThrowsAny<Exception>(() => Session.Appeler(ecran, "btnValider_Click"));
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    reglements.ActiveRow = Ligne(reglements, "NumDocument", "T-LR7");
+                    Ligne(Session.Champ<UltraGrid>(ecran, "GridFacture"), "NumFacture", "T-LR6").Cells["affectation"].Value = 300m;
+                    Session.Appeler(ecran, "btnValider_Click");
+                }
+                Assert.Equal(300m, Convert.ToDecimal(Session.Sql("select ValAffecteeAcompte from EncaisRegl where NumDocument = 'T-LR7'")));
+            }
+            finally { Vider("T-LR6"); Vider("T-LR7"); }
+        }
+
         [Fact]
         public void LiaisonAcompteFactureFournisseur_LeReglementDirectDuReglementActifCompteDansLeSolde()
         {
