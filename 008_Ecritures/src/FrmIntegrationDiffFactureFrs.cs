@@ -39,7 +39,7 @@ namespace Ecritures
         /// <summary>
         /// Only rows left visible by the grid filter are ticked. When the invoice date is used,
         /// invoices outside the fiscal year are skipped, because their entries would fall outside
-        /// it.
+        /// it. Invoices whose account does not exist are skipped, as a click cannot tick them.
         /// </summary>
         public void btnTout_Click(object sender, EventArgs e)
         {
@@ -47,6 +47,7 @@ namespace Ecritures
             {
                 var date = Convert.ToDateTime(row.Cells["DateFacture"].Value);
                 if (row.IsFilteredOut) continue;
+                if (Convert.ToBoolean(row.Cells["CompteInexistant"].Value)) continue;
                 if (cbDateFacture.Checked && (date > DllBase.ClasseStatic.DateFinExercice || date < DllBase.ClasseStatic.DateDebutExercice)) continue;
                 row.Cells["IntegrationDifFacture"].Value = "True";
                 if (cbDateFacture.Checked)

@@ -531,6 +531,31 @@ namespace Cg.Tests.Ecritures
         }
 
         [Fact]
+        public void DifferenceFactureFournisseur_ToutLaisseUnCompteInexistant()
+        {
+            Session.Demo();
+            const string vider = "delete from Mouvement where NumPiece in ('TSTDF8', 'TSTDF9'); delete from EFacFournisseur where NumFacture in ('TSTDF8', 'TSTDF9')";
+            Session.Sql(vider);
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF8', @p0, '4411000001', 600, 5, 20, 1)", new DateTime(2026, 4, 8));
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, ValTt, DifFacture, Origine, Integration) values ('TSTDF9', @p0, '4411999999', 300, 7, 20, 1)", new DateTime(2026, 4, 9));
+                using (var ecran = new FrmIntegrationDiffFactureFrs())
+                {
+                    ecran.Show();
+                    ecran.cmbJournal.Value = "  AC";
+                    Session.Champ<DllBase.ComboBase>(ecran, "CmbCompteHt").Value = "6111000000";
+                    ToutIntegrer(ecran);
+                }
+                // the invoice whose account is not in the chart cannot be ticked by hand, nor by Tout
+                Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTDF8'")));
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where NumPiece = 'TSTDF9'")));
+                Assert.False(Convert.ToBoolean(Session.Sql("select IntegrationDifFacture from EFacFournisseur where NumFacture = 'TSTDF9'")));
+            }
+            finally { Session.Sql(vider); }
+        }
+
+        [Fact]
         public void DifferenceFactureClient_IntegreePuisAnnulee()
         {
             Session.Demo();
