@@ -796,8 +796,8 @@ namespace TVA
             // Amounts are negated because a credit note reduces VAT. For example, a line with
             // MontantTva 20.00 and MontantHt 100.00 gives -20.00 and -100.00. Null amounts and
             // rates become 0. Both months come from the same RecupPeriode call, so MoisCalcule
-            // always equals MoisDeclaration here. The filter takes every Source 9 detail joined to
-            // this credit note's lines.
+            // always equals MoisDeclaration here. The filter takes the Source 9 details of this
+            // credit note's lines, not those of an invoice or a supplier note with the same line id.
             cmdMouvementTva.CommandText = "INSERT INTO MouvementTva (IdMvtFacture,IdMvtEncREgFacture,LigneTva,TauxTva,CompteHt,CompteTva,MontantTva"
 +"\r\n	,MontantHt,NatureMarchandise,IdOrigineFacture,OrigineFacture"
 +"\r\n	,Compte,TypeReleve,Intitule,NumId,Source,MoisCalcule,MoisDeclaration)"
@@ -810,7 +810,7 @@ namespace TVA
 +"\r\n                      MvtAvrClient AS f ON EAvrClient.IdOrigine = f.IdOrigine AND EAvrClient.Origine = f.Origine RIGHT OUTER JOIN"
 +"\r\n                      DetAffectFact AS d ON f.IdMvtAvrClient = d.IdMvtFacClient LEFT OUTER JOIN"
 +"\r\n                      PlanComptable AS p ON f.CompteTva = p.Compte"
-+"\r\nwhere f.IdOrigine = " + leNumAvoir + " and f.Origine = "+ Origine +" and Source = 9  " ;
++"\r\nwhere f.IdOrigine = " + leNumAvoir + " and f.Origine = "+ Origine +" and Source = 9  and d.IdOrigineFacture = f.IdOrigine and d.OrigineFacture = f.Origine" ;
             // The customer account is the only value passed as a parameter. The credit note id and
             // origin are concatenated into the SQL text as numbers.
             cmdMouvementTva.Parameters.AddWithValue("@Compte", NComptecli);

@@ -222,7 +222,7 @@ namespace TVA
                 "\r\n                      MvtAvrFournisseur AS f ON EAvrFournisseur.IdOrigine = f.IdOrigine AND EAvrFournisseur.Origine = f.Origine RIGHT OUTER JOIN" +
                 "\r\n                      DetAffectFact AS d ON f.IdMvtAvrFournisseur = d.IdMvtFacClient LEFT OUTER JOIN" +
                 "\r\n                      PlanComptable AS p ON f.CompteTva = p.Compte" +
-                "\r\n                        where f.IdOrigine = " + IdOrigine + " and f.Origine = " + Origine + " and Source = 9  ";
+                "\r\n                        where f.IdOrigine = " + IdOrigine + " and f.Origine = " + Origine + " and Source = 9  and d.IdOrigineFacture = f.IdOrigine and d.OrigineFacture = f.Origine";
             cmd.Parameters.AddWithValue("@Compte", Compte);
 
             // On failure the DetAffectFact rows saved above are rolled back and the note is

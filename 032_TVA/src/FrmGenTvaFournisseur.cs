@@ -177,7 +177,7 @@ namespace  TVA
             "                      MvtAvrFournisseur AS f ON EAvrFournisseur.IdOrigine = f.IdOrigine AND EAvrFournisseur.Origine = f.Origine RIGHT OUTER JOIN\r\n" +
             "                      DetAffectFact AS d ON f.IdMvtAvrFournisseur = d.IdMvtFacClient LEFT OUTER JOIN\r\n" +
             "                      PlanComptable AS p ON f.CompteTva = p.Compte\r\n" +
-            "where f.IdOrigine = " + Id + " and f.Origine = " + origine + " and Source = 9  ";
+            "where f.IdOrigine = " + Id + " and f.Origine = " + origine + " and Source = 9  and d.IdOrigineFacture = f.IdOrigine and d.OrigineFacture = f.Origine";
             cmd.Parameters.AddWithValue("@Compte", Compte);
 
             try

@@ -279,6 +279,75 @@ namespace Cg.Tests.TVA
             }
         }
 
+        /// <summary>
+        /// DetAffectFact keeps the details of invoices and of client and supplier credit notes
+        /// (all Source 9) side by side, each holding its own line's id in IdMvtFacClient: a credit
+        /// note whose line id is that of an invoice's generated detail takes only its own.
+        /// </summary>
+        [Fact]
+        public void GenerationAvoirs_NePrennentQueLesDetailsDeLeurAvoir()
+        {
+            Demo.Session();
+            Nettoyer("T-TV13");
+            Nettoyer("T-TV13F");
+            try
+            {
+                int facture = Facture("T-TV13F");
+                Sql("insert into EAvrClient (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTva, ValTt, ValAffectee, Integration) values ('T-TV13', @p0, @p1, 30, 2026, 100, 20, 120, 0, 0)",
+                    new DateTime(2026, 4, 6), Client);
+                int avoir = Convert.ToInt32(Sql("select IdOrigine from EAvrClient where NumAvoir = 'T-TV13'"));
+                Sql("insert into MvtAvrClient (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva) values (@p0, 30, '7111000000', '4455100000', 20, 100, 20)", avoir);
+                int ligne = Convert.ToInt32(Sql("select IdMvtAvrClient from MvtAvrClient where IdOrigine = @p0 and Origine = 30", avoir));
+                // The invoice's generated detail, as Génération Clients writes it, whose invoice line
+                // bears the credit note line's id.
+                Sql("insert into DetAffectFact (IdOrigineFacture, OrigineFacture, IdMvtEncREgFacture, IdMvtFacClient, ValAffecteeDebours, ValAffecteeTimbre, ValAffecteeHt, ValAffecteeTva, IdOrigineEncaisRegl, OrigineEncaisRegl, Source) values (@p0, 10, 0, @p1, 0, 0, 1000, 200, 0, 0, 9)",
+                    facture, ligne);
+
+                Sql("insert into EAvrFournisseur (NumAvoir, DateAvoir, Compte, Origine, ExerciceAvoir, ValHt, ValTva, ValTt, ValAffectee, Integration) values ('T-TV13', @p0, @p1, 31, 2026, 50, 10, 60, 0, 0)",
+                    new DateTime(2026, 4, 6), Fournisseur);
+                int avoirFrs = Convert.ToInt32(Sql("select IdOrigine from EAvrFournisseur where NumAvoir = 'T-TV13'"));
+                Sql("insert into MvtAvrFournisseur (IdOrigine, Origine, CompteHt, CompteTva, TauxTva, MontantHt, MontantTva) values (@p0, 31, '6111000000', '3455200000', 20, 50, 10)", avoirFrs);
+                int ligneFrs = Convert.ToInt32(Sql("select IdMvtAvrFournisseur from MvtAvrFournisseur where IdOrigine = @p0 and Origine = 31", avoirFrs));
+                // The same for the supplier note's line.
+                Sql("insert into DetAffectFact (IdOrigineFacture, OrigineFacture, IdMvtEncREgFacture, IdMvtFacClient, ValAffecteeDebours, ValAffecteeTimbre, ValAffecteeHt, ValAffecteeTva, IdOrigineEncaisRegl, OrigineEncaisRegl, Source) values (@p0, 10, 0, @p1, 0, 0, 1000, 200, 0, 0, 9)",
+                    facture, ligneFrs);
+
+                using (var d = new Cg.Tests.Helpers.Dialogues())
+                {
+                    using (var ecran = new FrmGenTvaAvoir())
+                    {
+                        ecran.Show();
+                        Demo.Champ<DateTimePicker>(ecran, "txtDateDebut").Value = Demo.Champ<DateTimePicker>(ecran, "txtDateFin").Value = new DateTime(2026, 4, 6);
+                        Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                        Cocher(Demo.Champ<GridBase>(ecran, "GridEncaiss"), "GenerationTva", "NumAvoir", "T-TV13");
+                        Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    }
+                    using (var ecran = new FrmGenTvaAvoirFrs())
+                    {
+                        ecran.Show();
+                        Demo.Champ<DateTimePicker>(ecran, "txtDateDebut").Value = Demo.Champ<DateTimePicker>(ecran, "txtDateFin").Value = new DateTime(2026, 4, 6);
+                        Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                        Cocher(Demo.Champ<GridBase>(ecran, "GridEncaiss"), "GenerationTva", "NumAvoir", "T-TV13");
+                        Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    }
+                    Assert.Empty(d.Textes);
+                }
+                Assert.Equal(1m, Somme("select count(*) from MouvementTva where IdOrigineFacture = @p0 and OrigineFacture = 30", avoir));
+                Assert.Equal(-20m, Somme("select sum(MontantTva) from MouvementTva where IdOrigineFacture = @p0 and OrigineFacture = 30", avoir));
+                Assert.Equal(1m, Somme("select count(*) from MouvementTva where IdOrigineFacture = @p0 and OrigineFacture = 31", avoirFrs));
+                Assert.Equal(-10m, Somme("select sum(MontantTva) from MouvementTva where IdOrigineFacture = @p0 and OrigineFacture = 31", avoirFrs));
+            }
+            finally
+            {
+                Sql("delete from MouvementTva where IdOrigineFacture in (select IdOrigine from EAvrFournisseur where NumAvoir = 'T-TV13') and OrigineFacture = 31");
+                Sql("delete from DetAffectFact where IdorigineFacture in (select IdOrigine from EAvrFournisseur where NumAvoir = 'T-TV13') and OrigineFacture = 31");
+                Sql("delete from MvtAvrFournisseur where IdOrigine in (select IdOrigine from EAvrFournisseur where NumAvoir = 'T-TV13')");
+                Sql("delete from EAvrFournisseur where NumAvoir = 'T-TV13'");
+                Nettoyer("T-TV13");
+                Nettoyer("T-TV13F");
+            }
+        }
+
         [Fact]
         public void GenerationAvoirClient_RienDecocheAussiUnAvoirSansMoisCalcule()
         {
