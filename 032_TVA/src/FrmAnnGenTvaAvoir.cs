@@ -107,8 +107,8 @@ namespace TVA
                     SupGeneration(row);
                 }
             }
-            // Writes back the cleared GenerationTva flag and months in one batch after all deletes
-            // have run; a row whose deletes failed has its changes rejected and is left as it was.
+            // Writes back the rows still changed; those cancelled above were saved with their
+            // deletes, and a row whose deletes failed has its changes rejected and is left as it was.
             eAvrClientTableAdapter.Update(dsAnnGenTvaAvoir.EAvrClient);
             }
             finally
@@ -125,7 +125,7 @@ namespace TVA
             row.GenerationTva = false;
             row["MoisTvaDeclaration"] = DBNull.Value;
             row["MoisTvaCalculee"] = DBNull.Value;
-            // EndEdit leaves the row Modified so the later Update persists the three changes.
+            // EndEdit leaves the row Modified so the Update after the deletes persists the three changes.
             row.EndEdit();
             // Both deletes reuse this one command and its two parameters; only the text changes,
             // so the parameters must be added before the first execution and stay valid for the
@@ -152,6 +152,8 @@ namespace TVA
             try
             {
                 sqlComm.ExecuteNonQuery();
+                eAvrClientTableAdapter.Transaction = sqlComm.Transaction;
+                eAvrClientTableAdapter.Update(row);
             }
             catch (Exception ex)
             {

@@ -70,8 +70,8 @@ namespace TVA
                         SupGeneration(row);
                 }
                
-                // The adapter Update runs after the loop, so the cleared flags and months are
-                // saved in one pass after all the deletes.
+                // SupGeneration saved each cancelled note with its deletes; this saves the rows
+                // still changed.
                 this.eAvrClientTableAdapter.Update(dsAnnGenTvaAvoirFournisseur.EAvrClient);
             }
             finally
@@ -84,8 +84,8 @@ namespace TVA
 
         /// <summary>
         /// Clears the VAT flag and both VAT months on the in-memory row, then deletes the row's VAT
-        /// movements and allocation details by its IdOrigine and Origine. The row changes reach the
-        /// database only when the caller runs the adapter Update.
+        /// movements and allocation details by its IdOrigine and Origine. The row changes are saved
+        /// in the same transaction as the deletes.
         /// </summary>
         private void SupGeneration(DsAnnGenTvaAvoirFournisseur.EAvrClientRow row)
         {
@@ -121,6 +121,8 @@ namespace TVA
             try
             {
                 sqlCommandFac.ExecuteNonQuery();
+                eAvrClientTableAdapter.Transaction = sqlCommandFac.Transaction;
+                eAvrClientTableAdapter.Update(row);
             }
             catch (Exception ex)
             {

@@ -90,7 +90,7 @@ namespace TVA
             row.GenerationTva = false;
             row["MoisTvaDeclaration"] = DBNull.Value;
             row["MoisTvaCalculee"] = DBNull.Value;
-            // EndEdit commits the changes so the adapter Update below writes them.
+            // EndEdit commits the changes so the adapter Update after the deletes writes them.
             row.EndEdit();
             SqlCommand cmd = GcConnection.CreateCommand();
             cmd.Transaction = GcConnection.BeginTransaction();
@@ -116,6 +116,8 @@ namespace TVA
             try
             {
                 cmd.ExecuteNonQuery();
+                encaisReglTableAdapter.Transaction = cmd.Transaction;
+                encaisReglTableAdapter.Update(row);
             }
             catch (Exception ex)
             {

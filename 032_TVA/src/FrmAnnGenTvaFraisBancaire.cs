@@ -133,14 +133,14 @@ namespace TVA
                 row = (TVA.DsAnnGenTvaFraisBancaire.EFraisBancaireRow)(myEnumerator.Current);
                 if (row.Annuler)
                 {
-                    // The deletes in SupGeneration run at once on the open connection. The row
-                    // changes are only written later by Update.
+                    // SupGeneration deletes and saves the row's changes in one transaction on the
+                    // open connection.
                     SupGeneration(row);
                 }
             }
 
-            // Persists GenerationTva and MoisTvaDeclaration for every row changed above, in one
-            // pass.
+            // Persists the rows still changed; those cancelled above were saved with their
+            // deletes.
             eFraisBancaireTableAdapter.Update(dsAnnGenTvaFraisBancaire.EFraisBancaire);
             }
             finally
@@ -156,8 +156,7 @@ namespace TVA
         /// <param name="row"></param>
         private void SupGeneration(DsAnnGenTvaFraisBancaire.EFraisBancaireRow row)
         {
-            // These edits stay in the data table until the adapter update in the validation
-            // handler.
+            // These edits are saved after the deletes below, in their transaction.
             row.GenerationTva = false;
             row["MoisTvaDeclaration"] = DBNull.Value;
             //-- Terminer la modif 
@@ -179,6 +178,8 @@ namespace TVA
             try
             {
                 cmd.ExecuteNonQuery();
+                eFraisBancaireTableAdapter.Transaction = cmd.Transaction;
+                eFraisBancaireTableAdapter.Update(row);
             }
             catch (Exception ex) { cmd.Transaction.Rollback(); row.RejectChanges(); MessageBox.Show(ex.Message); return; }
             cmd.Transaction.Commit();

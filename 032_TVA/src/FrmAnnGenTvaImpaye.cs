@@ -127,8 +127,8 @@ namespace TVA
 
         /// <summary>
         /// Clears the unpaid-VAT generation of one payment: the row flags are reset here and saved
-        /// later by the adapter Update, while the negative VAT movements and negative allocations
-        /// linked by id and origin are deleted at once on the open connection.
+        /// by the adapter Update in the same transaction as the deletes of the negative VAT
+        /// movements and negative allocations linked by id and origin.
         /// </summary>
         private void SupGeneration(DsAnnGenTvaImpaye.EncaisReglRow row)
         {
@@ -148,7 +148,7 @@ namespace TVA
             try { cmd.ExecuteNonQuery(); }
             catch (Exception ex) { cmd.Transaction.Rollback(); row.RejectChanges(); MessageBox.Show(ex.Message); return; }
             cmd.CommandText = "delete from DetAffectFact where ValAffecteeHt < 0 And  IdOrigineEncaisRegl = @IdEncaisRegl and OrigineEncaisRegl = @Origine";
-            try { cmd.ExecuteNonQuery(); }
+            try { cmd.ExecuteNonQuery(); encaisReglTableAdapter.Transaction = cmd.Transaction; encaisReglTableAdapter.Update(row); }
             catch (Exception ex) { cmd.Transaction.Rollback(); row.RejectChanges(); MessageBox.Show(ex.Message); return; }
             cmd.Transaction.Commit();
         }

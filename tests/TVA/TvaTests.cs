@@ -413,6 +413,52 @@ namespace Cg.Tests.TVA
             }
         }
 
+        /// <summary>
+        /// Annulation Frais Bancaires clears each ticked entry's flag with its VAT lines: when that
+        /// flag cannot be saved (here the first entry was removed meanwhile by another user), no
+        /// entry is left showing VAT generated without its VAT lines.
+        /// </summary>
+        [Fact]
+        public void AnnulationFraisBancaires_UnFlagNonEnregistreNeLaissePasDeFraisSansTva()
+        {
+            Demo.Session();
+            Nettoyer("T-TV14A");
+            Nettoyer("T-TV14B");
+            int[] frais = new int[2];
+            try
+            {
+                string[] numeros = { "T-TV14A", "T-TV14B" };
+                for (int i = 0; i < 2; i++)
+                {
+                    Sql("insert into EFraisBancaire (NumDocument, Libelle, PeriodeReleve, ExerciceReleve, MoisTvaCalcule, MoisTvaDeclaration, Origine, ValHt, ValTva, ValTt, Integration, GenerationTva) values (@p0, 'Frais de tenue', 202605, 2026, 202605, 202605, 50, 40, 4, 44, 0, 1)", numeros[i]);
+                    frais[i] = Convert.ToInt32(Sql("select IdOrigine from EFraisBancaire where NumDocument = @p0", numeros[i]));
+                    Sql("insert into MouvementTva (IdOrigineEncaisRegl, OrigineEncaisRegl, TypeReleve, LigneTva, TauxTva, CompteHt, CompteTva, MontantHt, MontantTva, MoisDeclaration, MoisCalcule, Source) values (@p0, 50, 2, 10, 10, '6147000000', '3455200000', 40, 4, 202605, 202605, 6)", frais[i]);
+                }
+
+                using (var d = new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmAnnGenTvaFraisBancaire())
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    var grille = Demo.Champ<GridBase>(ecran, "GridFacture");
+                    Cocher(grille, "Annuler", "NumDocument", "T-TV14A");
+                    Cocher(grille, "Annuler", "NumDocument", "T-TV14B");
+                    Sql("delete from EFraisBancaire where IdOrigine = @p0", frais[0]);
+                    try { Demo.Champ<Button>(ecran, "btnValider1").PerformClick(); }
+                    catch (System.Data.DBConcurrencyException) { }
+                }
+                // The second entry's flag says whether it still has its VAT lines.
+                Assert.Equal(Somme("select count(*) from MouvementTva where IdOrigineEncaisRegl = @p0 and OrigineEncaisRegl = 50", frais[1]) > 0,
+                    Convert.ToBoolean(Sql("select isnull(GenerationTva, 0) from EFraisBancaire where IdOrigine = @p0", frais[1])));
+            }
+            finally
+            {
+                Nettoyer("T-TV14A");
+                Nettoyer("T-TV14B");
+                Sql("delete from MouvementTva where IdOrigineEncaisRegl = @p0 and OrigineEncaisRegl = 50", frais[0]);
+            }
+        }
+
         /// <summary>VAT lines of a receipt already generated: 500 HT and 100 of VAT declared in March.</summary>
         private static int ReglementGenere(string numero, bool impaye)
         {
