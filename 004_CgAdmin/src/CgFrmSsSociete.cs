@@ -372,24 +372,27 @@ namespace CgAdmin
                      dtPer.Year + ",0,'" + dtPer.ToShortDateString() + "','" +
                      dtPer.AddYears(1).AddDays(-1).ToShortDateString() + "')";
                 try { CommandSociete.ExecuteNonQuery(); }
-                catch (Exception exp)
+                catch (Exception)
                 {
-                    string strMsg = exp.Message;
+                    cn.Close();
+                    throw;
                 }
                 dtPer = dtDebut.AddYears(k);
             }
             // creation des journaux d'ouverture et de cloture
             CommandSociete.CommandText = "insert into dbo.Journal (Journal,Libelle,TypeJournal) values ('  JO','Journal d''ouverture',1000)";
             try { CommandSociete.ExecuteNonQuery(); }
-            catch (Exception exp)
+            catch (Exception)
             {
-                string strMsg = exp.Message;
+                cn.Close();
+                throw;
             }
             CommandSociete.CommandText = "insert into dbo.Journal (Journal,Libelle,TypeJournal) values ('  JC','Journal de clôture',1000)";
             try { CommandSociete.ExecuteNonQuery(); }
-            catch (Exception exp)
+            catch (Exception)
             {
-                string strMsg = exp.Message;
+                cn.Close();
+                throw;
             }
             // creation du plan comptable
             CommandSociete.CommandText =
@@ -398,9 +401,10 @@ namespace CgAdmin
                 "from cgcommune.dbo.planbase\r\n" +
                 "WHERE     (ModeleNormalSimplifie = " + dr.ModeleNormalSimplifie + ")";
             try { CommandSociete.ExecuteNonQuery(); }
-            catch (Exception exp)
+            catch (Exception)
             {
-                string strMsg = exp.Message;
+                cn.Close();
+                throw;
             }
             cn.Close();
         }

@@ -97,6 +97,39 @@ namespace Cg.Tests.CgAdmin
         }
 
         [Fact]
+        public void Societes_CreationDontLesExercicesNeSEcriventPas_NEnregistrePasLaSociete()
+        {
+            // Dates are sent to the server as short date strings: in a month-first culture the
+            // new company's exercises (ending 12/31) are refused by the server, which reads them day first.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            SessionAdmin();
+            try
+            {
+                using (var dialogues = new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new CgFrmSsSociete())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<cgcommuneDataSet>(ecran, "cgcommuneDataSet1");
+                    var ligne = ds.Societe.NewSocieteRow();
+                    ligne.Societe = "0098";
+                    ligne.Libelle = "Société nouvelle";
+                    ligne.MoisDebut = 1;
+                    ligne.ModeleNormalSimplifie = 0;
+                    ds.Societe.AddSocieteRow(ligne);
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                }
+                Assert.Equal(0, Convert.ToInt32(Demo.Sql("CgCommune", "select count(*) from Societe where Societe = '0098'")));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                Demo.Sql("CgCommune", "delete from Societe where Societe = '0098'");
+                try { Demo.Sql("CgCommune", "drop database Cg0098"); } catch (System.Data.SqlClient.SqlException) { }
+            }
+        }
+
+        [Fact]
         public void AccesEDI_UnCodeErroneRetireLAcces()
         {
             SessionAdmin();
