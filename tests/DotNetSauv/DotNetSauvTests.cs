@@ -55,6 +55,29 @@ namespace Cg.Tests.DotNetSauv
         }
 
         [Fact]
+        public void Restauration_ListeDesFichiersIllisible_NeLancePasLaRestauration()
+        {
+            Demo.Session();
+            Directory.CreateDirectory(Dossier);
+            string illisible = Path.Combine(Dossier, "CgTest_01-01-2026à10.00.00.bak");
+            File.WriteAllText(illisible, "pas une sauvegarde");
+            try
+            {
+                using (var oui = new Oui())
+                using (var ecran = new FrmRestoration())
+                {
+                    ecran.Show();
+                    using (new Cg.Tests.Helpers.Fichiers(illisible))
+                        Demo.Champ<Button>(ecran, "btnRecherche1").PerformClick();
+                    Demo.Champ<Button>(ecran, "btnValider1").PerformClick();
+                    Assert.Contains(oui.Textes, t => t.StartsWith("Read file list failed"));
+                    Assert.DoesNotContain(oui.Textes, t => t.StartsWith("Restore failed"));
+                }
+            }
+            finally { File.Delete(illisible); }
+        }
+
+        [Fact]
         public void InstallationCabinet_SurUneBaseVide_MissionAIdMissionQueLisentSesForfaits()
         {
             Demo.Sql("CgTest", "create database CgCabinetVide");

@@ -115,6 +115,8 @@ namespace DotNetSauv
                 catch (Exception exception)
                 {
                     System.Windows.Forms.MessageBox.Show(exception.Message + ". . " + (exception.InnerException != null ? exception.InnerException.Message : string.Empty));
+                    this.ConnectionCommune.Close();
+                    return;
                 }
                 try
                 {
