@@ -55,6 +55,19 @@ namespace Cg.Tests.DotNetSauv
         }
 
         [Fact]
+        public void Restauration_ValiderSansFichierChoisi_NeLancePasLaRestauration()
+        {
+            Demo.Session();
+            using (var oui = new Oui())
+            using (var ecran = new FrmRestoration())
+            {
+                ecran.Show();
+                Assert.Null(Record.Exception(() => Demo.Champ<Button>(ecran, "btnValider1").PerformClick()));
+                Assert.Empty(oui.Textes);
+            }
+        }
+
+        [Fact]
         public void Restauration_ListeDesFichiersIllisible_NeLancePasLaRestauration()
         {
             Demo.Session();

@@ -76,6 +76,8 @@ namespace DotNetSauv
 
         private void btnValider1_Click(object sender, EventArgs e)
         {
+            // No backup chosen yet: nothing to restore.
+            if (this.NomBase == null) return;
             string nomLogiqueDonnees;
             string nomLogiqueJournal = nomLogiqueDonnees = " ";
             if (System.Windows.Forms.MessageBox.Show("La restauration va détruire toutes les données saisies aprés la date de sauvegarde. Etes vous sûr de vouloir continuer?", "DORLAVO", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
