@@ -173,7 +173,7 @@ namespace Cg.Tests.Ouverture
         public void ClotureEtDecloture()
         {
             Demo.Session();
-            // The closing date goes to the server as short-date text: a French workstation's, as the stand-in reads it.
+            // A French workstation, as the README starts the program.
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
             Nettoyer();
             Ecritures(2026, "5141000000", 1000m, 0m, "7111000000", 0m, 1000m, "6111000000", 400m, 0m, "5141000000", 0m, 400m);
@@ -197,6 +197,51 @@ namespace Cg.Tests.Ouverture
             }
             finally
             {
+                Nettoyer();
+            }
+        }
+
+        /// <summary>A workstation whose culture writes dates month first (en-US) against a server that reads them day
+        /// first: the closing is posted on the day chosen, the exercise's last day as the screen opens or 5 March, and
+        /// the A Nouveaux of an exercise opened on 1 July on that day.</summary>
+        [Fact]
+        public void ClotureEtANouveaux_DUnPosteEnAnglaisPassentLeursEcrituresAuJourChoisi()
+        {
+            Demo.Session();
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            Nettoyer();
+            Ecritures(2026, "5141000000", 1000m, 0m, "7111000000", 0m, 1000m, "6111000000", 400m, 0m, "5141000000", 0m, 400m);
+            try
+            {
+                foreach (DateTime jour in new[] { new DateTime(2026, 12, 31), new DateTime(2026, 3, 5) })
+                {
+                    using (new Dialogues())
+                    using (var ecran = new FrmCloture())
+                    {
+                        ecran.Show();
+                        Demo.Champ<DateTimePicker>(ecran, "txtDateCloture").Value = jour;
+                        Demo.Champ<Button>(ecran, "btnValider").PerformClick();
+                    }
+                    Assert.Equal(600m, Demo.Sql("CgTest", "select sum(Credit) - sum(Debit) from Mouvement where Journal = '  JC' and Compte = '1191000000'"));
+                    Assert.Equal(0, Convert.ToInt32(Demo.Sql("CgTest", "select count(*) from Mouvement where Journal = '  JC' and DateOpr <> @p0", jour)));
+                }
+                Nettoyer();
+                Ecritures(2036, "5141000000", 1000m, 0m, "7111000000", 0m, 1000m);
+                ClasseStatic.Exercice = 2037;
+                ClasseStatic.DateDebutExercice = new DateTime(2037, 7, 1);
+                ClasseStatic.DateFinExercice = new DateTime(2038, 6, 30);
+                using (new Dialogues())
+                using (var ecran = new FrmANouveauAuto())
+                {
+                    ecran.Show();
+                    Demo.Champ<Button>(ecran, "btnImport").PerformClick();
+                }
+                Assert.Equal(new DateTime(2037, 7, 1), Demo.Sql("CgTest", "select DateOpr from Mouvement where Journal = '  JO' and Exercice = 2037 and Compte = '5141000000'"));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
                 Nettoyer();
             }
         }

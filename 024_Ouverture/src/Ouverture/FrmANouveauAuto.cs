@@ -27,7 +27,7 @@ namespace Ouverture
             string DatOperation = DllBase.ClasseStatic.DateDebutExercice.ToShortDateString();
             Cmd.Parameters.AddWithValue("@Exercice", DllBase.ClasseStatic.Exercice);
             Cmd.Parameters.AddWithValue("@ExercicePrec", DllBase.ClasseStatic.Exercice - 1);
-            Cmd.Parameters.AddWithValue("@DateOpr", DatOperation);
+            Cmd.Parameters.AddWithValue("@DateOpr", DllBase.ClasseStatic.DateDebutExercice.Date);
             Cmd.Parameters.AddWithValue("@LibANouveau", "A Nouveau Au " + DatOperation);
             // This text is spliced into the SQL. It is either the @LibANouveau parameter (one
             // shared label) or the m.LibOpr column (each entry keeps its own label), so it must

@@ -161,9 +161,9 @@ namespace Ouverture
             ((Compte between @Compte6Debut and @Compte6Fin) or (Compte between @Compte7Debut 
                             And @Compte7Fin) or ( Compte = @Compte8) )";
 
-            // The date is sent as short-date text, so the server's date parsing must match the
-            // client's culture format.
-            string dateCloture = this.txtDateCloture.Value.ToShortDateString();
+            // The date is sent as a date value, so the server parses no text in the client's
+            // culture format.
+            DateTime dateCloture = this.txtDateCloture.Value.Date;
 
             var CmdExec = new System.Data.SqlClient.SqlCommand("", this.GcConnection);
             // The two declared variables are computed but never read by the insert; each CASE
