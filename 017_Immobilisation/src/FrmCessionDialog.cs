@@ -89,8 +89,9 @@ namespace Immobilisation
             requete.Parameters.AddWithValue("@DateDebutExercice", ClasseStatic.DateDebutExercice.Date);
             if (GcConnection.State != ConnectionState.Open)
                 GcConnection.Open();
-            // Any failure in the query or the scaling, including division by a zero ValeurOrigine,
-            // is swallowed, and the dotation field then shows 0.
+            // A failure of the query is shown, and the dotation field then shows 0; a zero
+            // ValeurOrigine (nothing left to depreciate, the function gives 0) fails only the
+            // division, silently.
             try
             {
                 ms = Convert.ToDecimal(requete.ExecuteScalar());
@@ -99,8 +100,11 @@ namespace Immobilisation
                 // 10000, gives 300.
                 ms = (ms * Convert.ToDecimal (VoCession))/ValeurOrigine;
             }
-            catch (Exception )
-            {}
+            catch (Exception exp)
+            {
+                if (ValeurOrigine != 0)
+                    MessageBox.Show(exp.Message, "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
             GcConnection.Close();
             TxtDotationCession.Text = ms.ToString();
         }
