@@ -122,8 +122,8 @@ namespace EditionEtatSyntheseNr
                     controle.TailleMax = 15;
                     this.dsEDITVA.ControleSimpl.Rows.Add(controle);
                 }
-                // A failure on one row is swallowed so that the remaining rows still import. The
-                // failed row is simply missing from the table.
+                // A failure on one row is shown to the user, and the remaining rows still import.
+                // The failed row is missing from the table.
                 try
                 {
                     SqlCommand commandInsert = this.GcConnection.CreateCommand();
@@ -146,7 +146,7 @@ namespace EditionEtatSyntheseNr
                 }
                 catch (Exception exception)
                 {
-                    string message = exception.Message;
+                    MessageBox.Show(exception.Message, "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             this.cs.con.Close();

@@ -168,6 +168,36 @@ namespace Cg.Tests.EditionEtatSyntheseNr
             }
         }
 
+        /// <summary>Import Excel: a row whose amount the server cannot read (typed as text with a space between
+        /// thousands) is not stored; the user is told so, and the other rows are stored.</summary>
+        [Fact]
+        public void SimplTva_ImportExcelSignaleLaLigneNonEnregistree()
+        {
+            Cg.Tests.Helpers.Session.Demo();
+            const string nettoyer = "delete from XmlTva where NumFacture in ('T-XT4', 'T-XT5')";
+            Demo.Sql("CgTest", nettoyer);
+            Cg.Tests.ExcelC.Classeur.Ecrire("TVA.xlsx", new[] { "facture", "DateFacture", "Designation", "MontantHt", "Taux", "MontantTva", "IfFournisseur", "nom", "ICE", "ModePaiement", "DateEncaissement" },
+                new object[] { "T-XT4", new DateTime(2026, 4, 3), "Achats", 100, 20, 20, "40123454", "Fournisseur", "", 20, new DateTime(2026, 4, 5) },
+                new object[] { "T-XT5", new DateTime(2026, 4, 6), "Achats", "1 200,00", 20, "240,00", "40123454", "Fournisseur", "", 20, new DateTime(2026, 4, 8) });
+            try
+            {
+                using (var d = new Cg.Tests.Helpers.Dialogues())
+                using (var ecran = new FrmXmlTva())
+                {
+                    ecran.Show();
+                    Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "cmbPeriodeDebut").Value = 202604;
+                    Demo.Champ<Button>(ecran, "BtnActualiser").PerformClick();
+                    Assert.NotEmpty(d.Textes);
+                }
+                Assert.Equal("T-XT4", Demo.Sql("CgTest", "select NumFacture from XmlTva where NumFacture in ('T-XT4', 'T-XT5')"));
+            }
+            finally
+            {
+                Demo.Sql("CgTest", nettoyer);
+                System.IO.File.Delete(Cg.Tests.ExcelC.Classeur.Chemin("TVA.xlsx"));
+            }
+        }
+
         /// <summary>With no Societe row for the company, the screen still loads, with an empty fiscal id.</summary>
         [Fact]
         public void SimplTva_SansLigneSocieteLEcranSeCharge()
