@@ -132,6 +132,29 @@ namespace Cg.Tests.ExcelC
             }
         }
 
+        /// <summary>The references' VAT account list holds the accounts of both prefixes it is filled with (34551 and 34755).</summary>
+        [Fact]
+        public void Reference_ListeTvaReprendLesDeuxPrefixes()
+        {
+            Session.Demo();
+            Session.Sql("delete from PlanComptable where Compte = '3475500009'; insert into PlanComptable (Compte, Intitule, LigneTva) values ('3475500009', 'Etat TVA récupérable sur immobilisations', 30)");
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmReference())
+                {
+                    ecran.Show();
+                    var tva = Session.Champ<DsReference>(ecran, "dsReference").PlanComptableTva;
+                    Assert.Single(tva.Select("Compte = '3455100000'"));
+                    Assert.Single(tva.Select("Compte = '3475500009'"));
+                }
+            }
+            finally
+            {
+                Session.Sql("delete from PlanComptable where Compte = '3475500009'");
+            }
+        }
+
         [Fact]
         public void Immobilisation_ImporteLesAcquisitions()
         {
