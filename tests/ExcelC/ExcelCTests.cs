@@ -356,6 +356,7 @@ namespace Cg.Tests.ExcelC
                 Assert.Equal("3421000002|AVV|2026", Session.Sql("select Compte + '|' + Modele + '|' + cast(ExerciceAvoir as nvarchar) from EAvrClient where NumAvoir = 'ZA1'"));
                 Assert.Equal(140m, Convert.ToDecimal(Session.Sql("select sum(m.MontantHt) from MvtAvrClient m join EAvrClient e on e.IdOrigine = m.IdOrigine and e.Origine = m.Origine where e.NumAvoir = 'ZA1' and m.TauxTva = 20")));
                 Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from EAvrClient where NumAvoir = 'ZA2'")) + Convert.ToInt32(Session.Sql("select count(*) from ImpAvrClient")));
+                Assert.Equal(0, Convert.ToInt32(Session.Sql("select count(*) from ImpMvtAvrClient")));
             }
             finally
             {
