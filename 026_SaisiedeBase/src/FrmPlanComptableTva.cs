@@ -527,12 +527,16 @@ namespace SaisiedeBase
 
         /// <summary>
         /// F5 reloads the reference tables and the current tab's accounts. The account table is
-        /// cleared first because its adapter appends.
+        /// cleared first because its adapter appends, once its pending edits are saved.
         /// </summary>
         private void FrmParamètredecompte_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if ((e.KeyCode != Keys.F5))
                 return;
+            // Pending edits are written to the database before Clear, as on a change of tab.
+            this.Validate();
+            this.planComptableBindingSource.EndEdit();
+            this.planComptableTableAdapter.Update(this.DsPlCpte.PlanComptable);
             this.DsPlCpte.Rubrique.Clear();
             this.DsPlCpte.ImprimeTva.Clear();
             this.DsPlCpte.Mouvement.Clear();

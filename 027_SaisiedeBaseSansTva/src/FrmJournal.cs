@@ -112,8 +112,11 @@ namespace SaisiedeBaseSansTva
         {
             if (e.KeyCode == Keys.F5)
             {
-                // All three tables are cleared before refilling so that no stale rows are left
-                // behind. Unsaved grid edits are lost.
+                // Pending edits are written as Valider does; then all three tables are cleared
+                // before refilling so that no stale rows are left behind.
+                Validate();
+                journalBindingSource.EndEdit();
+                journalTableAdapter.Update(dsJournal1.Journal);
                 dsJournal1.Journal.Clear();
                 dsJournal1.Mouvement.Clear();
                 dsJournal1.PlanComptable.Clear();

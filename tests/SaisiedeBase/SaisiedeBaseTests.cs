@@ -51,6 +51,26 @@ namespace Cg.Tests.SaisiedeBase
         }
 
         [Fact]
+        public void PlanComptableTva_F5EnregistreLeCompteSaisiAvantDeRecharger()
+        {
+            Demo.Session();
+            Nettoyer();
+            try
+            {
+                using (var ecran = new FrmPlanComptableTva())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<DsPlCpte>(ecran, "DsPlCpte");
+                    ds.PlanComptable.AddPlanComptableRow("4411000099", "Fournisseur test", true, true, true, false, "", 0, 0, null);
+                    Saisie.Touche(ecran, Keys.F5);
+                    Assert.NotNull(ds.PlanComptable.FindByCompte("4411000099"));
+                }
+                Assert.Equal("Fournisseur test", Demo.Sql("CgTest", "select Intitule from PlanComptable where Compte = '4411000099'"));
+            }
+            finally { Nettoyer(); }
+        }
+
+        [Fact]
         public void Tiers_LeTypeChoisiChargeSesTiersEtValiderEnregistre()
         {
             Demo.Session();

@@ -26,6 +26,26 @@ namespace Cg.Tests.SaisiedeBaseSansTva
         }
 
         [Fact]
+        public void Journal_F5EnregistreLeJournalSaisiAvantDeRecharger()
+        {
+            Demo.Session();
+            Demo.Sql("CgTest", "delete from Journal where Journal = @p0", "ZT");
+            try
+            {
+                using (var ecran = new FrmJournal())
+                {
+                    ecran.Show();
+                    var ds = Demo.Champ<dsJournal>(ecran, "dsJournal1");
+                    ds.Journal.AddJournalRow("ZT", "Journal de test", 50);
+                    Cg.Tests.Helpers.Saisie.Touche(ecran, Keys.F5);
+                    Assert.NotNull(ds.Journal.FindByJournal("ZT"));
+                }
+                Assert.Equal("Journal de test", Demo.Sql("CgTest", "select Libelle from Journal where Journal = @p0", "ZT"));
+            }
+            finally { Demo.Sql("CgTest", "delete from Journal where Journal = @p0", "ZT"); }
+        }
+
+        [Fact]
         public void Journal_UnJournalMouvementeNeSeSupprimePas()
         {
             Demo.Session();
