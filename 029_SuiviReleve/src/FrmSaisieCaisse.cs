@@ -134,10 +134,11 @@ namespace SuiviReleve
 			PnlEncaisRegl.Visible = false;
 			if (CmbCompteBancaire.ActiveRow == null)
 				return;
-			// The cash account and journal are kept here so the postings use the cash desk chosen
-			// when the panel was opened.
+			// The cash account, journal and desk are kept here so the receipt and its postings use
+			// the cash desk chosen when the panel was opened.
 			CompteBanque = CmbCompteBancaire.ActiveRow.Cells["CompteCaisse"].Text;
 			Journal = CmbCompteBancaire.ActiveRow.Cells["JournalCaisse"].Text;
+			Caisse = CmbCompteBancaire.ActiveRow.Cells["Caisse"].Text;
 			ReinitialiserEncaissemeent();
 			PnlEncaisRegl.Visible = true;
 		}
@@ -250,7 +251,7 @@ namespace SuiviReleve
 			}
 			short OrigineOpr = 20;
 
-			string Caisse = CmbCompteBancaire.ActiveRow.Cells["Caisse"].Text;
+			string Caisse = this.Caisse;
 
 			// The saved amount is MontantEncaisse, which is set when txtMontant is validated, not
 			// re-read from the box.
@@ -782,7 +783,7 @@ namespace SuiviReleve
 			rw.DateOpr = System.Convert.ToDateTime(TxtDate.Value.ToShortDateString());
 			rw.Exercice = DllBase.ClasseStatic.Exercice;
 			rw.IdOrigine = row.IdEncaisReglNC;
-			rw.Journal = TxtJournal.Text;
+			rw.Journal = Journal;
 			// Read inside try, so a null NumDocument leaves NumPiece and LibOpr unset instead of
 			// stopping the posting.
 			try

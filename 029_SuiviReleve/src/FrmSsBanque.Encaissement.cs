@@ -433,7 +433,7 @@ namespace SuiviReleve
             RowMvt.DateOpr = Convert.ToDateTime(TxtDate.Value.ToShortDateString());
             RowMvt.Exercice = ClasseStatic.Exercice;
             RowMvt.IdOrigine = row.IdEncaisReglNC;
-            RowMvt.Journal = TxtJournal.Text;
+            RowMvt.Journal = Journal;
             try
             {
                 RowMvt.NumPiece = row.NumDocument;

@@ -108,6 +108,45 @@ namespace Cg.Tests.SuiviReleve
             finally { Nettoyer(); }
         }
 
+        [Fact]
+        public void BanqueEtCaisse_UnAutreComptePrisPendantLEncaissementNeChangePasSonJournal()
+        {
+            Session.Demo();
+            Nettoyer();
+            Session.Sql("delete from Caisse where Libelle = 'Caisse T-EX'; delete from CompteBancaire where IdCompteBancaire = 8");
+            Session.Sql("insert into Caisse (Libelle, CompteCaisse, JournalCaisse, Adresse, Ville) values ('Caisse T-EX', '5111000000', '  OD', '', 'Rabat')");
+            Session.Sql("insert into CompteBancaire (IdCompteBancaire, Libelle, CompteBanque, JournalBanque, NumCompteBancaire) values (8, 'Banque T-EX', '5113000000', '  OD', '0000000000888')");
+            try
+            {
+                Facture("T-EXF1", new DateTime(2026, 2, 1));
+                foreach (Form ecran in new Form[] { new FrmSsBanque(), new FrmSaisieCaisse() })
+                    using (new Dialogues())
+                    using (ecran)
+                    {
+                        Encaisser(ecran);
+                        string journal = Session.Champ<Control>(ecran, "TxtJournal").Text, compte = Session.Champ<Control>(ecran, "TxtCompteComptable").Text;
+                        object caisse = Session.Champ<UltraCombo>(ecran, "CmbCompteBancaire").Value;
+                        // another cash desk or bank account picked while the receipt is open, then Valider
+                        var comptes = Session.Champ<UltraCombo>(ecran, "CmbCompteBancaire");
+                        comptes.ActiveRow = comptes.Rows.First(r => r.Cells[ecran is FrmSsBanque ? "JournalBanque" : "JournalCaisse"].Text != journal);
+                        Assert.NotEqual(journal, Session.Champ<Control>(ecran, "TxtJournal").Text);
+                        var facture = Session.Champ<DsSsModele>(ecran, "dsSsModele").FactureAffectable.Single(r => r.NumFacture.Trim() == "T-EXF1");
+                        facture.Affectation = 600m;
+                        facture.EndEdit();
+                        Session.Appeler(ecran, "btnValider1_Click");
+                        const string recu = "(select max(IdEncaisReglNC) from EncaisRegl where NumDocument = 'T-EX3')";
+                        Assert.Equal(2, Convert.ToInt32(Session.Sql("select count(*) from Mouvement where IdOrigine = " + recu + " and Origine = 50 and Journal = @p0 and (Compte = @p1 or ContrePartie = @p1)", journal, compte)));
+                        if (ecran is FrmSaisieCaisse)
+                            Assert.Equal(Convert.ToString(caisse), Convert.ToString(Session.Sql("select Caisse from EncaisRegl where IdEncaisReglNC = " + recu)));
+                    }
+            }
+            finally
+            {
+                Nettoyer();
+                Session.Sql("delete from Caisse where Libelle = 'Caisse T-EX'; delete from CompteBancaire where IdCompteBancaire = 8");
+            }
+        }
+
         /// <summary>The amount (600 unless given) typed, allocated to the invoice and saved.</summary>
         private static void Affecter(Form ecran, string compte, string numero, decimal montant = 600m)
         {
