@@ -137,9 +137,9 @@ namespace Lettrage
             }
             txtlib.Text = e.Row.Cells["Intitule"].Value.ToString();
             // The normal row colour is taken from the grid so a balanced set can be restored to
-            // it. It is read only when more than one row exists, so it is never taken from a lone
-            // row that may still be red.
-            if(GridLettrage.Rows.Count >1 ) InitColor = GridLettrage.Rows[0].Appearance.BackColor;
+            // it. It is read only when more than one row exists and the first is not painted red,
+            // so an unbalanced set's red is never taken for it.
+            if(GridLettrage.Rows.Count >1 && GridLettrage.Rows[0].Appearance.BackColor != Color.Red) InitColor = GridLettrage.Rows[0].Appearance.BackColor;
             eLettrageBindingSource.Filter = "Compte = '" + cmbcptmvt.Text + "'";
             // Only entries not yet in a set are listed, and an entry counts as free when its
             // NumLettrage is null or 0.

@@ -147,6 +147,50 @@ namespace Cg.Tests.Lettrage
             finally { Nettoyer(); }
         }
 
+        /// <summary>Lettrage Manuel N° Automatique: the first set listed left unbalanced by Supprimer (red), another account
+        /// picked, and a set balanced there by Supprimer: it takes the grid's normal colour, not that red.</summary>
+        [Fact]
+        public void LettrageManuelNumAuto_UnLettrageEquilibreNePrendPasLeRougeDuPremierEnsemble()
+        {
+            Demo.Session();
+            var ops = Ecritures();
+            const string Autre = "3421000002";
+            foreach (var ligne in new[] { "Debit, 200", "Credit, 200", "Debit, 50" })
+                Demo.Sql("CgTest", "insert into Mouvement (DateOpr, Exercice, Compte, Journal, LibOpr, NumPiece, " + ligne.Split(',')[0] + ", NumLettrage) values ('20260316', 2026, @p0, '  VT', 'test', 'ZZ-LET', " + ligne.Split(',')[1] + ", 9903)", Autre);
+            Demo.Sql("CgTest", "insert into ELettrage (NumLettrage, Exercice, Compte, TypeLettrage, Debit, Credit) values (9901, 2026, @p0, 1, 500, 500), (9902, 2026, @p0, 1, 0, 0), (9903, 2026, @p1, 1, 250, 200)", Client, Autre);
+            Demo.Sql("CgTest", "update Mouvement set NumLettrage = 9901 where NumPiece = 'ZZ-LET' and Compte = @p0", Client);
+            try
+            {
+                using (new Dialogues())
+                using (var ecran = new FrmLettrageManNumAuto())
+                {
+                    ecran.Show();
+                    var grille = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraGrid>(ecran, "GridLettrage");
+                    var comptes = Demo.Champ<Infragistics.Win.UltraWinGrid.UltraCombo>(ecran, "cmbcptmvt");
+                    Action<long, Func<Infragistics.Win.UltraWinGrid.UltraGridRow, bool>> supprimer = (numero, quelle) =>
+                    {
+                        grille.ActiveRow = grille.Rows.Single(r => Convert.ToInt64(r.Cells["NumLettrage"].Value) == numero);
+                        Application.DoEvents();
+                        var vue = grille.Controls.OfType<DataGridView>().ElementAt(1);
+                        var ligne = vue.Rows.Cast<DataGridViewRow>().First(r => r.Tag is Infragistics.Win.UltraWinGrid.UltraGridRow && quelle((Infragistics.Win.UltraWinGrid.UltraGridRow)r.Tag));
+                        Saisie.Cliquer(vue, vue.GetCellDisplayRectangle(vue.Columns["Attribuer"].Index, ligne.Index, false));
+                    };
+                    comptes.Value = Client;
+                    // the first set listed, its credit taken out: unbalanced, painted red
+                    Assert.Equal(9901, Convert.ToInt64(grille.Rows[0].Cells["NumLettrage"].Value));
+                    supprimer(9901, r => r.Cells["NumOpr"].Value.Equals(ops[1]));
+                    Assert.Equal(System.Drawing.Color.Red, grille.Rows[0].Appearance.BackColor);
+                    // another account picked (Yes: the change is saved), its set's extra 50 taken out: balanced
+                    comptes.Value = Autre;
+                    supprimer(9903, r => Convert.ToDecimal(r.Cells["Debit"].Value) == 50m);
+                    var equilibre = grille.Rows.Single(r => Convert.ToInt64(r.Cells["NumLettrage"].Value) == 9903);
+                    Assert.Equal(Convert.ToDecimal(equilibre.ChildBands[0].Rows.SummaryValues["TotalDebit"].Value), Convert.ToDecimal(equilibre.ChildBands[0].Rows.SummaryValues["TotalCredit"].Value));
+                    Assert.NotEqual(System.Drawing.Color.Red, equilibre.Appearance.BackColor);
+                }
+            }
+            finally { Nettoyer(); }
+        }
+
         [Fact]
         public void LettrageManuel_LeNumeroSaisiResteCeluiDuLettrage()
         {
