@@ -533,10 +533,8 @@ namespace SaisiedeBase
         {
             if ((e.KeyCode != Keys.F5))
                 return;
-            // Pending edits are written to the database before Clear, as on a change of tab.
-            this.Validate();
-            this.planComptableBindingSource.EndEdit();
-            this.planComptableTableAdapter.Update(this.DsPlCpte.PlanComptable);
+            // Pending edits are written to the database before Clear, as Valider writes them.
+            btnValider_Click(sender, e);
             this.DsPlCpte.Rubrique.Clear();
             this.DsPlCpte.ImprimeTva.Clear();
             this.DsPlCpte.Mouvement.Clear();

@@ -114,9 +114,7 @@ namespace SaisiedeBaseSansTva
             {
                 // Pending edits are written as Valider does; then all three tables are cleared
                 // before refilling so that no stale rows are left behind.
-                Validate();
-                journalBindingSource.EndEdit();
-                journalTableAdapter.Update(dsJournal1.Journal);
+                btnValider1_Click(sender, e);
                 dsJournal1.Journal.Clear();
                 dsJournal1.Mouvement.Clear();
                 dsJournal1.PlanComptable.Clear();
