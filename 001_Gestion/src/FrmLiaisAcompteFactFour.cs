@@ -263,9 +263,10 @@ GridEncais.ActiveRow.Cells["CompteFournisseur"].Text);
         private void GridEncais_BeforeCellActivate(object sender, CancelableCellEventArgs e)
         {
             // Montant and CompteFournisseur are locked for every row except the add row, where a
-            // new payment is entered.
+            // new payment is entered. ValAcompte is locked until the checks below open it.
             GridEncais.DisplayLayout.Bands[0].Columns["Montant"].CellActivation = Activation.NoEdit;
             GridEncais.DisplayLayout.Bands[0].Columns["CompteFournisseur"].CellActivation = Activation.NoEdit;
+            GridEncais.DisplayLayout.Bands[0].Columns["ValAcompte"].CellActivation = Activation.NoEdit;
             if (GridEncais.ActiveRow.IsAddRow)
             {
                 GridEncais.DisplayLayout.Bands[0].Columns["Montant"].CellActivation = Activation.AllowEdit;
@@ -282,7 +283,7 @@ GridEncais.ActiveRow.Cells["CompteFournisseur"].Text);
             decimal somme = Convert.ToDecimal(val);
             // ValAcompte becomes editable only when nothing is affected yet: no settled value, the
             // row is not Integre, and the invoice amounts sum to zero. An empty invoice table
-            // returns early with DBNull, so the column keeps its previous activation.
+            // returns early with DBNull, so the column stays locked.
             if (Convert.ToDecimal(GridEncais.ActiveRow.Cells["ValAffectee"].Value) == 0 &&
                   !Convert.ToBoolean(GridEncais.ActiveRow.Cells["Integre"].Value)
                   && somme == 0)

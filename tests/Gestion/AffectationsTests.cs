@@ -172,6 +172,34 @@ namespace Cg.Tests.Gestion
         }
 
         [Fact]
+        public void LiaisonAcompteFactureFournisseurs_UnReglementAffecteNeGardePasValAcompteOuvert()
+        {
+            Session.Demo();
+            Vider("T-AL5");
+            try
+            {
+                Session.Sql("insert into EFacFournisseur (NumFacture, DateFacture, Compte, Origine, ExerciceFacture, ValHt, ValTt, ValAffectee, DifFacture, Integration) values ('T-AL5', @p0, '4411000001', 20, 2026, 1800, 1800, 0, 0, 0)", new DateTime(2026, 3, 1));
+                // two deposits of 1000 made by payment: the second has 400 of it linked to the invoice
+                foreach (int montant in new[] { 1000, 1001 })
+                    Session.Sql("insert into EncaisRegl (DateEncaisRegl, CompteFournisseur, ModeEncaisRegl, NumDocument, Montant, Origine, ValAcompte) values (@p0, '4411000001', 20, 'T-AL5', @p1, 50, 1000)", new DateTime(2026, 3, 15), montant);
+                Session.Sql("insert into MvtFactAvrReglEnc (IdOrigineAvrReglEnc, OrigineAvrReglEnc, IdOrigineFacture, OrigineFacture, ValAffectee, ValAffecteeAcompte) select e.IdEncaisReglNC, 50, f.IdOrigine, 20, 0, 400 from EncaisRegl e, EFacFournisseur f where e.NumDocument = 'T-AL5' and e.Montant = 1001 and f.NumFacture = 'T-AL5'");
+                using (var boites = new Dialogues())
+                using (var ecran = new FrmLiaisAcompteFactFour())
+                {
+                    ecran.Show();
+                    Session.Appeler(ecran, "btnRecherche1_Click");
+                    var reglements = Session.Champ<UltraGrid>(ecran, "GridEncais");
+                    reglements.ActiveCell = reglements.Rows.First(x => x.Cells["NumDocument"].Text == "T-AL5" && Convert.ToDecimal(x.Cells["Montant"].Value) == 1000m).Cells["ValAcompte"];
+                    Assert.Equal(Activation.AllowEdit, reglements.DisplayLayout.Bands[0].Columns["ValAcompte"].CellActivation);
+                    reglements.ActiveCell = reglements.Rows.First(x => x.Cells["NumDocument"].Text == "T-AL5" && Convert.ToDecimal(x.Cells["Montant"].Value) == 1001m).Cells["ValAcompte"];
+                    Assert.Equal(Activation.NoEdit, reglements.DisplayLayout.Bands[0].Columns["ValAcompte"].CellActivation);
+                    Assert.Empty(boites.Textes);
+                }
+            }
+            finally { Vider("T-AL5"); }
+        }
+
+        [Fact]
         public void ReleveAchats_LaFactureLIdentifiantEtLeModeDuReglementTape()
         {
             Session.Demo();
