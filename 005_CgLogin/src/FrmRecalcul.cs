@@ -14,6 +14,8 @@ namespace CgLogin
         /// </summary>
         SqlCommand cmd = new SqlCommand();
         SqlCommand CmdClient = new SqlCommand();
+        // The steps whose statement failed in this run, one line each with the server's message.
+        string Erreurs = "";
 
         public FrmRecalcul()
         {
@@ -195,7 +197,7 @@ namespace CgLogin
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
 
@@ -212,7 +214,7 @@ namespace CgLogin
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
 
@@ -229,7 +231,7 @@ namespace CgLogin
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Correction Taux Tva Avoir Client"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -245,7 +247,7 @@ namespace CgLogin
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             // One batch of six updates with no isnull. It also covers MvtFraisBancaire and
@@ -285,7 +287,7 @@ CgCommune.dbo.ImprimeTva  i on p.LigneTva = i.LigneTva";
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Totaux Factures Clients"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -304,7 +306,7 @@ where EFacClient.IdOrigine=m.IdOrigine and EFacClient.Origine=m.Origine";
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
 
@@ -321,7 +323,7 @@ where EFacClient.IdOrigine=m.IdOrigine and EFacClient.Origine=m.Origine";
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
             
             BarProgression.Text = "Avoirs sur Factures Clients"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -336,7 +338,7 @@ where EFacClient.IdOrigine=m.IdOrigine and EFacClient.Origine=m.Origine";
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Totaux Factures Fournisseurs"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -352,7 +354,7 @@ where EFacClient.IdOrigine=m.IdOrigine and EFacClient.Origine=m.Origine";
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
              
@@ -362,6 +364,7 @@ where EFacClient.IdOrigine=m.IdOrigine and EFacClient.Origine=m.Origine";
   from (select sum(isnull(Montantht,0)) Valht,sum(isnull(MontantTva,0)) Valtva,
   IdOrigine,Origine from MvtFacFournisseur group by Origine,IdOrigine) m
   where EFacFournisseur.IdOrigine=m.IdOrigine and EFacFournisseur.Origine=m.Origine";
+            // This statement has no step of its own, and its failure is not listed in Erreurs.
             try
             {
                 cmd.ExecuteNonQuery();
@@ -385,7 +388,7 @@ where EFacClient.IdOrigine=m.IdOrigine and EFacClient.Origine=m.Origine";
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Avoirs sur Factures Fournisseurs"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -400,7 +403,7 @@ where EFacClient.IdOrigine=m.IdOrigine and EFacClient.Origine=m.Origine";
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Correction TVA Encaissement  Client"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -417,7 +420,7 @@ where m.tauxtva = 0 and MontantTva > 0
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Correction TVA Reglement  Fournisseur"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -433,7 +436,7 @@ where m.tauxtva = 0 and MontantTva > 0
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Correction Libelle Facture Client"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -451,7 +454,7 @@ where LibOpr ='' or LibOpr is null
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Correction Libelle Mouvements Client"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -469,7 +472,7 @@ where Mouvement.Origine = 10 and  isnull(Mouvement.LibOpr,'') =''
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
            
 
@@ -485,7 +488,7 @@ where LibOpr ='' or LibOpr is null
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Correction Libelle Mouvements  Fournisseur"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -501,7 +504,7 @@ where Mouvement.Origine = 20 and  isnull(Mouvement.LibOpr,'') =''
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
 
@@ -539,7 +542,7 @@ where EAvrClient.IdOrigine=m.IdOrigine and EAvrClient.Origine=m.Origine";
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Totaux Avoirs Fournisseurs"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -555,7 +558,7 @@ where EAvrFournisseur.IdOrigine=m.IdOrigine and EAvrFournisseur.Origine=m.Origin
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Avoirs Clients"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -571,7 +574,7 @@ group by OrigineAvrReglEnc,IdOrigineAvrReglEnc) m  on EAvrClient.IdOrigine=m.IdO
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Avoirs Fournisseurs"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -587,7 +590,7 @@ group by OrigineAvrReglEnc,IdOrigineAvrReglEnc) m  on EAvrFournisseur.IdOrigine=
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             // Subtracts from the value set just above, so it depends on that step running first.
@@ -605,7 +608,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Liaisons _ Sans Avoirs Clients"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -617,7 +620,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Liaisons _ Sans Avoirs Fournisseurs"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -628,7 +631,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Terminé Avoirs"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -659,7 +662,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Liaisons _ Sans Encaissement "; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -670,7 +673,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Liaisons _ Accompte "; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -687,7 +690,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Terminé Encaissements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -719,7 +722,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Terminé Amortissements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -749,7 +752,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             cmd.CommandText =
@@ -762,7 +765,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Null  Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -775,7 +778,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Null  Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -786,7 +789,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Null  Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -797,7 +800,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Null  Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -808,7 +811,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Journal - Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -822,7 +825,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Modeles - Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -842,7 +845,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Facture/Client - Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -857,7 +860,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement des dates Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -870,7 +873,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Facture/Fournisseur - Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -881,7 +884,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Avoirs/Client - Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -892,7 +895,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Avoirs/Fournisseur - Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -903,7 +906,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Frais Bancaire - Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -914,7 +917,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Encais/Regl - Mouvements"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -925,7 +928,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement MvtFacClient"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -936,7 +939,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement MvtFacFournisseur"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -947,7 +950,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement MvtFactAvrReglEnc"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -960,7 +963,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement MvtAvrClient"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -971,7 +974,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement MvtAvrFournisseur"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -982,7 +985,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement MvtFraisBancaire"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -993,7 +996,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
 
@@ -1010,7 +1013,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Details Tva Facture Client"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -1021,7 +1024,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Traitement Details Tva Facture Fournisseur"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -1032,7 +1035,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             BarProgression.Text = "Correction Des Cochés Intégration & dates"; BarProgression.Value = BarProgression.Value + 1;BarProgression.Refresh();
@@ -1056,7 +1059,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
 
@@ -1070,7 +1073,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
 
@@ -1087,7 +1090,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             // The same length rule, applied to movement lines.
@@ -1098,7 +1101,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             cmd.CommandText = "delete from MvtModeleFactureAvoir where rubrique is null";
@@ -1108,7 +1111,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             }
             catch (Exception ex)
             {
-                string Message = ex.Message;
+                Erreurs += BarProgression.Text + " : " + ex.Message + "\n";
             }
 
             
@@ -1141,6 +1144,7 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
             //-------------------------------------------Raz
             
             LblMouvements.Text = LblOrpFactures.Text = LblOrpAvoirs.Text = LblOrpEncaissements.Text = "";
+            Erreurs = "";
             LblOrpFactures.Refresh();LblMouvements.Refresh();
             LblOrpAvoirs.Refresh();LblOrpEncaissements.Refresh();
             //-------------------------------------------
@@ -1177,10 +1181,13 @@ group by IdOrigineFacture,OrigineFacture) m  on EAvrFournisseur.IdOrigine=m.IdOr
 
 
             // Reached only if nothing escapes the handler. Every SQL step catches its own
-            // exception, so a failing statement leaves its table as it was and the run goes on.
+            // exception, so a failing statement leaves its table as it was and the run goes on;
+            // its step is listed in Erreurs and shown below.
             ActiverTrigger(true);
             GcConnection.Close();
             BarProgression.Text = "Terminé";
+            if (Erreurs != "")
+                MessageBox.Show("Le recalcul a échoué aux étapes suivantes :\n" + Erreurs, "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Error);
  
 
         }
